@@ -1,0 +1,857 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class Level02 : MonoBehaviour {
+
+	/// <summary>
+	/// Holds layout constants, timers, scoring, hint, zoom, popup and album state for one level.
+	/// docpath is static, so a single value is shared by every Level02 instance.
+	/// </summary>
+	public static string docpath;
+
+	public Camera kameraZaSkrivenuPozadinu;
+	/// <summary>
+	/// The reference layout is 2048 × 1152, a 16:9 frame. Positions below are measured from its
+	/// centre, so x spans ±1024 and y spans ±576. For example, score and time at y = 544 sit 32
+	/// below the top edge.
+	/// </summary>
+	public const float SIRINA_EKRANA = 2048;
+	public const float VISINA_EKRANA = 1152;
+	/// <summary>
+	/// The hidden scene is 1024 × 768, a 4:3 image half as wide as the main screen.
+	/// </summary>
+	public const float VISINA_SKRIVENE_POZADINE = 768;
+	public const float SIRINA_SKRIVENE_POZADINE = 1024;
+	/// <summary>
+	/// x = 10000 lies far beyond the main screen's half-width of 1024, which puts this camera's
+	/// view well outside the main layout's area.
+	/// </summary>
+	public const float POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU = 10000;
+	public const float POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU = 0;
+	public float trenutnaPozicijaXKamereZaSkrivenuPozadinu;
+	public float trenutnaPozicijaYKamereZaSkrivenuPozadinu;
+
+	public GameObject slikaZaIspisPredmeta;
+	public GameObject slikaZaIspisPredmetaKadaPadaju;
+	public GameObject slikaZaIspisPreostalogBrojaPredmeta;
+	public GameObject slikaZaOstaleTextoveULevelu;
+	public Text textScore;
+	public Text textTime;
+
+	public GameObject slikaZaTextLevelCompleted;
+	public Text textLevelCompletedPoints;
+	public Text textLevelCompletedTextPoints;
+	public Text textLevelCompletedBrojNadjenihSrcaText;
+	public Text textLevelCompletedBrojNadjenihSrcaBroj;
+	public Text textLevelCompletedBrojNadjenihSidraText;
+	public Text textLevelCompletedBrojNadjenihSidraBroj;
+
+	public GameObject slikaZaMenijeULevelu;
+	public GameObject slikaZaMenijeULeveluSkrivenaLokacija;
+
+	public Image[] images;
+	RaycastHit2D[] hits;
+
+	private const int BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA = 8000;
+	/// <summary>
+	/// Equal to VISINA_EKRANA (1152).
+	/// </summary>
+	private const int VISINA_KAMERE = 1152; 
+	/// <summary>
+	/// 120 is twice UKUPAN_BROJ_LEVELA_U_MAPI (60).
+	/// </summary>
+	private const int UKUPAN_BROJ_NIVOA = 120;
+	private const int UKUPAN_BROJ_PREDMETA = 40;
+	/// <summary>
+	/// The main scene's 30 items plus the second scene's 10 make up UKUPAN_BROJ_PREDMETA (30 + 10 =
+	/// 40). Change the three together.
+	/// </summary>
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_DRUGOJ_SLICI = 10;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE = 6;
+	/// <summary>
+	/// Of the items searched for, 12 come from the main scene and 3 from the second. Together they
+	/// give UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE (12 + 3 = 15).
+	/// </summary>
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3;
+	private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
+
+	public string stringZaIspisYouGotAPicture;
+
+	public string stringZaLokalizacijuOff;
+	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;
+	public string stringZaLokalizacijuHiljada;
+	public string stringTimeDveTacke;
+	public string stringRELAXED;
+	public string stringITEMS;
+
+	private const int POZADINA_KOORDINATA_X = 0;
+	private const int POZADINA_KOORDINATA_Y = 0;
+	private const int PODLOGA_ZA_HINT_KOORDINATA_X = -923;
+	private const int PODLOGA_ZA_HINT_KOORDINATA_Y = -486;
+	private const int PODLOGA_ZA_PREDMETE_KOORDINATA_X = 0;
+	private const int PODLOGA_ZA_PREDMETE_KOORDINATA_Y = -483;
+	/// <summary>
+	/// The hint button and its backing panel share (-923, -486), close to the bottom-left corner of
+	/// the 2048 × 1152 frame. Move both together.
+	/// </summary>
+	private const int HINT_KOORDINATA_X = -923;
+	private const int HINT_KOORDINATA_Y = -486;
+	/// <summary>
+	/// Back-to-menu and zoom-in share x = 928 and stack at y = -531 and -460, 71 apart.
+	/// </summary>
+	private const int BACK_TO_MAIN_MENU_KOORDINATA_X = 928;
+	private const int BACK_TO_MAIN_MENU_KOORDINATA_Y = -531;
+	private const int ZOOM_IN_KOORDINATA_X = 928;
+	private const int ZOOM_IN_KOORDINATA_Y = -460;
+	/// <summary>
+	/// Score and time mirror each other about the centre at x = ±697.
+	/// </summary>
+	private const int SCORE_KOORDINATA_X = -697;
+	private const int SCORE_KOORDINATA_Y = 544;
+	private const int TIME_KOORDINATA_X = 697;
+	private const int TIME_KOORDINATA_Y = 544;
+
+	private float pozadinaCentarXOsa;
+	private float pozadinaCentarYOsa;
+
+	private float skrivenaPozadinaCentarXOsa;
+	private float skrivenaPozadinaCentarYOsa;
+
+	/// <summary>
+	/// These names are upper case, but they are ordinary fields, not constants, so their values can
+	/// change.
+	/// </summary>
+	private float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X;
+	private float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y;
+	private float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X;
+	private float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y;
+
+	private float aktuelnaPozicijaXPortaDoSkrivenePozadine;
+	private float aktuelnaPozicijaYPortaDoSkrivenePozadine;
+
+	private float aktuelnaPozicijaXSkrivenePozadine;
+	private float aktuelnaPozicijaYSkrivenePozadine;
+
+	private float pocetnaPozicijaXSkrivenePozadine;
+	private float pocetnaPozicijaYSkrivenePozadine;
+
+	/// <summary>
+	/// This is also an ordinary field despite its constant-style name.
+	/// </summary>
+	private float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+
+	/// <summary>
+	/// Unity serializes public fields, so a value saved in the scene or prefab replaces the
+	/// initializer given here. The same holds for the other public flags and for the hint index.
+	/// </summary>
+	public bool skrivenaPozadinaAktivna = false;
+
+	private const float MAX_BRZINA_UDALJAVANJA_ZVEZDICE_DO_SKRIVENE_POZADINE = 30;
+	private const int MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE = 30;
+	/// <summary>
+	/// Gaps between stars run from 0.05 to 0.1 and each star lives 1.5. That allows at most 1.5 /
+	/// 0.05 = 30 stars at once, which equals MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE. A shorter minimum
+	/// gap or a longer life would call for more stars than that cap.
+	/// </summary>
+	private const float TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE = 1.5f;
+	/// <summary>
+	/// Fading starts at 1.0 of the 1.5 lifetime, so each star fades over its last 0.5. This value
+	/// has to stay below TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE.
+	/// </summary>
+	private const float VREME_KADA_POCINJE_GASENJE_ZVEZDICE = 1.0f;
+	private const float MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.05f;
+	private const float MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.1f;
+	private const float MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.35f;
+	private const float MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.55f;
+	private const float MIN_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 3;
+	private const float MAX_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 2;
+	private const float POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA = 5;
+	public bool animacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
+	private float protekloVremeOdPrethodneIspusteneZvezdice = 0;
+	private float vremeCekanjaDoNaredneZvezdice = 0;
+
+	private int currentPlayerBrojPoena;
+	public int currentPlayerPreostaloVreme;
+	private float currentPlayerFloatPreostaloVreme;
+	public int currentPlayerTimedRelaxedMode;
+
+	/// <summary>
+	/// At the average letter width, about 420 / 22 ≈ 19 characters of an item name fit.
+	/// </summary>
+	private const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420;
+	private const float PROSECNA_SIRINA_SLOVA = 22;
+	private const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;
+	private const float TOTAL_TIME_OF_ANIMATION = 0.25f;
+	private float timeOfAnimationFadeIn;
+	private float timeOfAnimationFadeInSkrivenaPozadina;
+
+	private const float UKUPNO_VREME_ANIMACIJE_FADE_IN_TABLE_SA_NATPISOM = 0.3f;
+
+	private const int UKUPAN_BROJ_SRCA = 3;
+	private const int UKUPAN_BROJ_SIDRA = 3;
+	private const int UKUPAN_BROJ_ZIVOTINJA = 9;
+	private const int UKUPAN_BROJ_BRODOVA = 3;
+	private int brojNadjenihPredmetaUOvomLevelu;
+	private int brojNadjenihSrcaUOvomLevelu;
+	private int brojAnimiranihZivotinjaUOvomLevelu;
+	private int brojNadjenihSidraUOvomLevelu;
+
+	private const float ZIVOTINJA_KOORDINATA_X = -735;
+	private const float ZIVOTINJA_KOORDINATA_Y = -500;
+	/// <summary>
+	/// The album buttons sit within a few units of the animal and ship spots: (-735, -493) against
+	/// (-735, -500), and (734, -492) against (735, -500). The two pairs mirror each other left and
+	/// right.
+	/// </summary>
+	private const float ALBUM_ZIVOTINJA_KOORDINATA_X = -735; 
+	private const float ALBUM_ZIVOTINJA_KOORDINATA_Y = -493;
+	private const float BROD_KOORDINATA_X = 735;
+	private const float BROD_KOORDINATA_Y = -500;
+	private const float ALBUM_BROD_KOORDINATA_X = 734;
+	private const float ALBUM_BROD_KOORDINATA_Y = -492;
+
+	/// <summary>
+	/// These repeat the point-flight values below (speed 1200, up to 100 stars, scale 0.3 to 0.6)
+	/// for heart and anchor points.
+	/// </summary>
+	private const float BRZINA_POMERANJA_POENA_SRCE_SIDRO = 1200;
+	private const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
+	private const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;
+	private const float MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_1 = 0.3f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_2 = 2.0f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_3 = 0.3f;
+	private bool animacija1BrodovaUToku = false;
+	private bool animacija2BrodovaUToku = false;
+	private bool animacija3BrodovaUToku = false;
+	private bool otpoceloAnimiranjeBroda = false;
+	private float timeOfAnimation1Brodova;
+	private float timeOfAnimation2Brodova;
+	private float timeOfAnimation3Brodova;
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_1 = 0.3f;
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_2 = 2.0f;
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_3 = 0.3f;
+
+	private const int SCORE_VELICINA_FONTA = 40;
+	private const int TIME_VELICINA_FONTA = 40;
+	private const int SCORE_TEXT_POMERAJ_X = 190;
+	private const int SCORE_TEXT_POMERAJ_Y = 53;
+	private const int TIME_TEXT_POMERAJ_X = 110;
+	private const int TIME_TEXT_POMERAJ_Y = 53;
+
+	private const float BRZINA_POMERANJA_POENA = 1200;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_SCORE = 0.5f;
+	private const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
+	private const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;
+	private const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;
+
+	public bool animiranjePoena = false;
+	public bool animiranjeScore = false;
+	public bool animiranjeZvezdicaPoen = false;
+
+	private const float VREME_ANIMIRANJA_ZVEZDICA_POEN = 2.0f;
+	private const float MINIMALNA_VREDNOST_PAUZA_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.003f;
+	private const float DELTA_TIME_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.03f;
+	private const float DELTA_POZICIJA_X_U_ODNOSU_NA_POENZVEZDICA_POEN = 20.0f;
+	private const float DELTA_POZICIJA_Y_U_ODNOSU_NA_POENZVEZDICA_POEN = 20.0f;
+	private const float BRZINA_PADANA_ZVEZDICA_POEN = 10;
+	private float timeOfAnimationScore;
+
+	public GameObject slikaZaHint;
+	public Button buttonZaHint;
+	public ColorBlock theColor;
+
+	public GameObject[] mustraHint;
+	private GameObject hintHint;
+	private const int BROJ_ZVEZDICA_ZA_HINT = 8;
+	private const float KASNJENJE_ZVEZDICE = 0.12f;
+	private const float POLUPRECNIK_KRUGA_ROTACIJE_ZVEZDICA_ZA_HINT = 50;
+	/// <summary>
+	/// -1 is not a valid array index, so the hint starts out pointing at no item.
+	/// </summary>
+	public int redniBrojPredmetaNaKojiPokazujeHint = -1;
+	public float trenutnoVremePunjenjaHint;
+	private float pocetnaPozicijaXHint;
+	private float pocetnaPozicijaYHint;
+	private float krajnjaPozicijaXHint;
+	private float krajnjaPozicijaYHint;
+	private float timeOfAnimationHintTotal;
+	public bool hintUToku = false;
+	private const float UKUPNO_VREME_ANIMACIJE_HINT1= 2.0f;
+	private const float UKUPNO_VREME_ANIMACIJE_HINT2= 5.0f;
+	private const float VREME_OKRETANJA_ZVEZDICE_HINT2 = 0.38f;
+	private const float UKUPNO_VREME_ANIMACIJE_HINT3= 7.0f;
+
+	public bool animiranjeNadjenogPredmeta = false;
+
+	private const float UKUPNO_VREME_ANIMACIJE_ZOOM_IN = 0.5f;
+	private const float MIN_ZUMIRANJE = 1;
+	private const float MAX_ZUMIRANJE = 2;
+	private const float MAX_UDALJENOST_OD_IVICE_X_OSE_HINT_JURI_EKRAN = 150f;
+	private const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150f;
+	private const float MAX_POMERAJ_JURENJA_HINTA = 1000;
+	private float timeOfAnimationZoomIn;
+	public bool zumiranjeUkljuceno = false;
+	public bool zumiranjeUkljucenoSkrivenaLokacija = false;
+	public bool zumiranjeUkljucenoSkriveneLokacije = false;
+
+	private float pozadinaCentarXOsaUvecan;
+	private float pozadinaCentarYOsaUvecan;
+	private float skrivenaPozadinaCentarXOsaUvecan;
+	private float skrivenaPozadinaCentarYOsaUvecan;
+
+	private float mousePosX;
+	private float mousePosY;
+	private float oldMousePosX;
+	private float oldMousePosY;
+	private float deltaMousePosX;
+	private float deltaMousePosY;
+
+	private float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintXOsa;
+	private float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintYOsa;
+
+	private const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_Y = 0;
+	/// <summary>
+	/// Yes and No mirror each other at x = ±135 on the same row.
+	/// </summary>
+	private const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X = -135;
+	private const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_Y = -160;
+	private const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X = 135;
+	private const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_Y = -160;
+	private const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_Y = 150;
+	private const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_Y = 30;
+	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y = -30;
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEAVE_CURRENT_LEVEL = 0.25f;
+	private float timeOfAnimationLeaveCurrentLevel;
+
+	private const float TIMES_UP_POZADINA_KOORDINATA_X = 0;
+	private const float TIMES_UP_POZADINA_KOORDINATA_Y = 0;
+	private const float TIMES_UP_TRY_AGAIN_KOORDINATA_X = 0;
+	private const float TIMES_UP_TRY_AGAIN_KOORDINATA_Y = -190;
+	private const float TIMES_UP_MENI_NASLOV_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_NASLOV_KOORDINATA_Y = 200;
+	private const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y = 120;
+	private const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_Y = 60;
+	private const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_Y = -20;
+	private const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_Y = -80;
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_TIMES_UP = 0.25f;
+	private float timeOfAnimationTimesUp;
+
+	private const float LEVEL_FINISHED_POZADINA_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_POZADINA_KOORDINATA_Y = 0;
+	private const float LEVEL_FINISHED_CONTINUE_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_CONTINUE_KOORDINATA_Y = -200;
+	private const float LEVEL_FINISHED_NASLOV_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_NASLOV_KOORDINATA_Y = 210;
+	private const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_X = -210;
+	private const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_Y = 125;
+	/// <summary>
+	/// The second through fifth result rows form two mirrored columns at x = -460 and 460, with
+	/// rows 60 apart (65 and 5).
+	/// </summary>
+	private const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_X = -460;
+	private const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_Y = 65;
+	private const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_X = 460;
+	private const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_Y = 65;
+	private const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_X = -460;
+	private const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_Y = 5;
+	private const float LEVEL_FINISHED_PETI_RED_KOORDINATA_X = 460;
+	private const float LEVEL_FINISHED_PETI_RED_KOORDINATA_Y = 5;
+	/// <summary>
+	/// The three result stars for items, hearts and anchors sit 100 apart on y = -75, in that order
+	/// from left to right.
+	/// </summary>
+	private const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X = -100;
+	private const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_Y = -75;
+	private const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_Y = -75;
+	private const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_X = 100;
+	private const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_Y = -75;
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEVEL_FINISHED = 0.25f;
+	private float timeOfAnimationLevelFinished;
+
+	/// <summary>
+	/// The watch-out panel is centred on x = 687, near the time display's x of 697.
+	/// </summary>
+	private const float WATCH_OUT_POZADINA_KOORDINATA_X = 687;
+	private const float WATCH_OUT_POZADINA_KOORDINATA_Y = 50;
+	private const float WATCH_OUT_OK_KOORDINATA_X = 687;	
+	private const float WATCH_OUT_OK_KOORDINATA_Y = -140;
+	/// <summary>
+	/// The arrow's x of 697 equals TIME_KOORDINATA_X, which lines it up below the time display at y
+	/// = 544.
+	/// </summary>
+	private const float WATCH_OUT_STRELICA_KOORDINATA_X = 697;
+	private const float WATCH_OUT_STRELICA_KOORDINATA_Y = 420;
+	private const float WATCH_OUT_BRZINA_STRELICE = 10;
+	private const float AMPLITUDA_STRELICE = 20;
+	private float trenutnaPozicijaXWatchOutStrelica;
+	private float trenutnaPozicijaYWatchOutStrelica;
+	private float timeOfAnimationStrelica;
+
+	private const float WATCH_OUT_NASLOV_KOORDINATA_X = 687;
+	private const float WATCH_OUT_NASLOV_KOORDINATA_Y = 240;
+	private const float WATCH_OUT_PRVI_RED_KOORDINATA_X = 687;
+	private const float WATCH_OUT_PRVI_RED_KOORDINATA_Y = 160;
+	private const float WATCH_OUT_DRUGI_RED_KOORDINATA_X = 687;
+	private const float WATCH_OUT_DRUGI_RED_KOORDINATA_Y = 100;
+	private const float WATCH_OUT_TRECI_RED_KOORDINATA_X = 687;
+	private const float WATCH_OUT_TRECI_RED_KOORDINATA_Y = 40;
+	private const float WATCH_OUT_CETVRTI_RED_KOORDINATA_X = 687;
+	private const float WATCH_OUT_CETVRTI_RED_KOORDINATA_Y = -20;
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_WATCH_OUT = 0.25f;
+	private float timeOfAnimationWatchOut;
+
+	public bool watchOutJeAktiviran;
+
+	private const float RELAXED_MODE_POZADINA_KOORDINATA_X = 597;
+	private const float RELAXED_MODE_POZADINA_KOORDINATA_Y = 50;
+	private const float RELAXED_MODE_OK_KOORDINATA_X = 597;
+	private const float RELAXED_MODE_OK_KOORDINATA_Y = -210;
+	/// <summary>
+	/// The relaxed-mode panel is centred on x = 597. Only the toggle (487, 110 to the left) and the
+	/// fifth row (657, 60 to the right) are offset from it.
+	/// </summary>
+	private const float RELAXED_MODE_TOGLE_KOORDINATA_X = 487;
+	private const float RELAXED_MODE_TOGLE_KOORDINATA_Y = -120;
+	private const float RELAXED_MODE_NASLOV_KOORDINATA_X = 597;
+	private const float RELAXED_MODE_NASLOV_KOORDINATA_Y = 290;
+	private const float RELAXED_MODE_PRVI_RED_KOORDINATA_X = 597;
+	private const float RELAXED_MODE_PRVI_RED_KOORDINATA_Y = 200;
+	private const float RELAXED_MODE_DRUGI_RED_KOORDINATA_X = 597;
+	private const float RELAXED_MODE_DRUGI_RED_KOORDINATA_Y = 140;
+	private const float RELAXED_MODE_TRECI_RED_KOORDINATA_X = 597;
+	private const float RELAXED_MODE_TRECI_RED_KOORDINATA_Y = 60;
+	private const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_X = 597;
+	private const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_Y = 0;
+	private const float RELAXED_MODE_PETI_RED_KOORDINATA_X = 657;	
+	private const float RELAXED_MODE_PETI_RED_KOORDINATA_Y = -80;
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_RELAXED_MODE = 0.25f;
+	private float timeOfAnimationRelaxedMode;
+
+	private const float LEVEL_COMPLETED_KOORDINATA_X = 130;
+	private const float LEVEL_COMPLETED_KOORDINATA_Y = 125;
+	private const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_X = 205;
+	private const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_Y = 125;
+	private const float ZVEZDICA1_KOORDINATA_X = -200;
+	private const float ZVEZDICA1_KOORDINATA_Y = 250;
+	private const float ZVEZDICA2_KOORDINATA_X = -200;
+	private const float ZVEZDICA2_KOORDINATA_Y = 250;
+	private const float ZVEZDICA3_KOORDINATA_X = -200;
+	private const float ZVEZDICA3_KOORDINATA_Y = 250;
+	private const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_X = -200;
+	private const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_Y = 125;
+	/// <summary>
+	/// The heart and anchor labels share x = -200 with the points label, and their numbers share x
+	/// = 255. Rows step down by 60 (125, 65, 5).
+	/// </summary>
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_X = -200;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_Y = 65;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_X = 255;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_Y = 65;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_X = -200;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_Y = 5;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_X = 255;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_Y = 5;
+	private const float MINIMALNA_ALPHA_ZVEZDICE_SCORE_TIME = 0.5f;
+	private const float AMPLITUDA_PUTANJE_ZVEZDICE_SCORE_TIME = 500;
+	private const float UKUPNO_VREME_ANIMIRANJA_JEDNE_ZVEZDICE_SCORE_TIME = 1.5f;
+	private const float VREME_IZMEDJU_SUSEDNIH_ZVEZDICA = 0.1f;
+	private const int BROJ_POENA_ZA_JEDNU_SEKUNDU = 1;
+	private const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000;
+	private const int VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 400;
+	private const float UVECANJE_ZVEZDICE123 = 1.1f;
+	private const float MIN_ALPHA_ZVEZDICE123 = 0.5f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZVEZDICA123 = 0.5f;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_TEXT_SRCE_SIDRO = 1;
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_BROJ_SRCE_SIDRO = 0.5f;
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_OSVOJENIH_ZVEZDICA = 0.5f;
+
+	private int brojPoenaIgracaLevelCompleted;
+	private int brojPoenaIgracaLevelCompletedIzTimedMode;
+	private int brojPoenaIgracaLevelCompletedIzRelaxedMode;
+	private int ukupanPrebaceniBrojPoena;
+	private int brojPoenaKojiSePrikazujuUScore;
+	private int vremeKojeSePrikazujeUTime;
+	private int brojPoenaIgracaIzScore;
+	private int brojPoenaIgracaIzTime;
+	private const float MIN_PROTEKLO_VREME_ZA_NOVU_FRAME_OBRADU_PREBACIVANJA_POENA = 0.01f;
+	private float ukupnoProtekloVremeOdPrethodnogPrebacivanjaPoena;
+	private int indexPoslednjeIspusteneZvezdiceScore;
+	private int indexPoslednjeIspusteneZvezdiceTime;
+	private bool animiranjeUTokuIzScore;
+	private bool animiranjeUTokuIzTime;
+
+	private float timeOfAnimationPrikazBrojaNadjenihSrcaTextToZero;
+	private float timeOfAnimationPrikazBrojaNadjenihSrcaBrojToZero;
+
+	private float timeOfAnimationPrikazBrojaNadjenihSidraTextToZero;
+	private float timeOfAnimationPrikazBrojaNadjenihSidraBrojToZero;
+
+	private float timeOfAnimationPrikazBrojaOsvojenihZvezdicaToZero;
+
+	private bool cekamoPrikazPoena;
+
+	private float preostaloVremeDoIzpustanjaSledeceZvezdiceTime;
+	private const int MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED = 300;
+	/// <summary>
+	/// These start points are the same as SCORE_KOORDINATA and TIME_KOORDINATA, so the stars leave
+	/// from the score and time displays. Moving either display means moving these too.
+	/// </summary>
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X = -697;
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_Y = 544;
+	private const int MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED = 1000;
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_X = 697;
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_Y = 544;
+
+	private const int MAX_BROJ_FREJMOVA_ZA_CEKANJE = 20000;
+	private int indexZaCekanje;
+    
+	private const float UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO = 0.4f;
+	private const float POCETNA_VELICINA_KLIK_U_PRAZNO = 0;
+	private const float POCETNA_ALPHA_KLIK_U_PRAZNO = 0;
+	private float klikUPraznoKoordinataX;
+	private float klikUPraznoKoordinataY;
+	private float klikUPraznoSkriveneLokacijeKoordinataX;
+	private float klikUPraznoSkriveneLokacijeKoordinataY;
+	private float timeOfAnimationKlikUPrazno;
+	private bool animacijaUTokuKlikUPrazno;
+
+	public GameObject mustraPozadina;
+	public GameObject mustraPodlogaZaHint;
+	public GameObject mustraPodlogaZaImenaPredmeta;
+	public GameObject[] mustraPortDoSkrivenePozadine;
+	public GameObject mustraZvezdiceZaPortDoSkrivenePozadine;
+	public GameObject mustraSkrivenaPozadina;
+	public GameObject mustraOkvirSkrivenePozadine;
+	public GameObject[] mustraZoomIn;
+	public GameObject[] mustraBackToMainMenu;
+
+	public GameObject[] mustraAlbumZivotinja;
+	public GameObject[] mustraAlbumBrodova;
+
+	public GameObject[] mustraPredmeti;
+	public GameObject[] mustraPredmetiCeli;
+
+	public GameObject mustraPodlogaZaPrikazPredmeta;
+	public GameObject mustraZvezdicaZaHint;
+
+	public GameObject mustraScore;
+	public GameObject mustraTime;
+	public GameObject mustraKrugZaVaranje;
+	public GameObject mustraKrugZaVaranjeSrce;
+	public GameObject mustraKrugZaVaranjeSidro;
+	public GameObject[] mustraPrikazPoena;
+	public GameObject mustraZvezdicaPoen;	
+
+	public GameObject[] mustraSrce;
+	public GameObject[] mustraSrceCelo;
+	public GameObject[] mustraSidro;
+	public GameObject[] mustraSidroCelo;
+	public GameObject[] mustraPrikazSidraZaBrodove;
+
+	public GameObject[] mustraZivotinje;
+	public GameObject[] mustraBrodovi;
+
+	public GameObject mustraLeaveCurrentLevelPozadina;
+	public GameObject[] mustraLeaveCurrentLevelYes;
+	public GameObject[] mustraLeaveCurrentLevelNo;
+	public GameObject mustraTimesUpPozadina;
+	public GameObject[] mustraTimesUpTryAgain;
+	public GameObject mustraLevelFinishedPozadina;
+	public GameObject[] mustraLevelFinishedContinue;
+	public GameObject[] mustraLevelFinishedZvezdica;
+	public GameObject mustraWatchOutPozadina;
+	public GameObject[] mustraWatchOutOK;
+	public GameObject mustraWatchOutStrelica;
+	public GameObject mustraRelaxedModePozadina;
+	public GameObject[] mustraRelaxedModeOK;
+	public GameObject[] mustraRelaxedModeToggleSkrivenaLokacija;
+	public GameObject mustraZvezdicaScore;
+	public GameObject mustraZvezdicaTime;
+	public GameObject mustraKlikUPrazno;
+
+	private GameObject pozadina;
+	private GameObject podlogaZaHint;
+	private GameObject podlogaZaImenaPredmeta;
+	private GameObject zoomIn;
+	private GameObject zoomInSkrivenaLokacija;
+	private GameObject backToMainMenu;
+	private GameObject albumZivotinja;
+	private GameObject albumBrodova;
+	private GameObject score;
+	private GameObject time;
+	private GameObject portDoSkrivenePozadine;
+	private GameObject krugZaVaranjePortaSkrivenePozadine;
+	private GameObject skrivenaPozadina;
+	private GameObject okvirSkrivenePozadine;
+
+	private GameObject leaveCurrentLevelPozadina;
+	private GameObject leaveCurrentLevelPozadinaSkrivenaLokacija;
+	private GameObject leaveCurrentLevelYes;
+	private GameObject leaveCurrentLevelYesSkrivenaLokacija;
+	private GameObject leaveCurrentLevelNo;
+	private GameObject leaveCurrentLevelNoSkrivenaLokacija;
+	private GameObject timesUpPozadina;
+	private GameObject timesUpPozadinaSkrivenaLokacija;
+	private GameObject timesUpTryAgain;
+	private GameObject timesUpTryAgainSkrivenaLokacija;
+	private GameObject levelFinishedPozadina;
+	private GameObject levelFinishedZvezdicaPredmetiGhost;
+	private GameObject levelFinishedZvezdicaSrceGhost;
+	private GameObject levelFinishedZvezdicaSidroGhost;
+	private GameObject levelFinishedZvezdicaPredmeti;
+	private GameObject levelFinishedZvezdicaSrce;
+	private GameObject levelFinishedZvezdicaSidro;
+	private GameObject levelFinishedContinue;
+	private GameObject watchOutPozadina;
+	private GameObject watchOutPozadinaSkrivenaLokacija;
+	private GameObject watchOutOK;
+	private GameObject watchOutOKSkrivenaLokacija;
+	private GameObject watchOutStrelica;
+	private GameObject watchOutStrelicaSkrivenaLokacija;
+	private GameObject relaxedModePozadina;
+	private GameObject relaxedModePozadinaSkrivenaLokacija;
+	private GameObject relaxedModeOK;
+	private GameObject relaxedModeOKSkrivenaLokacija;
+	
+	private GameObject relaxedModeToggleSkrivenaLokacija;
+	public GameObject slikaZaLevelTimedRelaxedMode;
+	public Toggle levelTimedRelaxedModeToggle;
+	public LevelTimedRelaxedModeScript levelTimedRelaxedModeScript;
+            
+	private GameObject klikUPrazno;
+	private GameObject klikUPraznoSkriveneLokacije;
+
+	public GameObject levelFinishedSlikaZaPrikazSlike;
+	public Text levelFinishedIspisTextaYouGotAPicture;
+
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X = 307;
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_Y = -178;
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X = -332;
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_Y = -178;
+
+	private const float UKUPNO_VREME_ANIMACIJE_LEVEL_FINISHED_DOBIJENA_SLIKA_ZOOM_IN_OUT = 0.3f;
+	private float timeOfAnimationLevelFinishedDobijenaSlika;
+
+	public GameObject[] mustraLevelFinishedDobijenaSlikaPozadina;
+	public GameObject[] mustraLevelFinishedDobijenaSlikaOK;
+
+	private GameObject levelFinishedDobijenaSlikaPozadina;
+	private GameObject levelFinishedDobijenaSlikaOK;
+
+	private bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
+	/// <summary>
+	/// A burst of PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars spaced PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE
+	/// apart takes 10 × 0.02 = 0.2. That is far shorter than the 20 that must pass before the
+	/// hidden scene is shown.
+	/// </summary>
+	private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20f;
+	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
+	private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
+	private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0;
+
+	private const float MAX_OSVETLJENJE = 1;
+	private const float MIN_OSVETLJENJE = 0;
+
+	/// <summary>
+	/// About 330 / 20 ≈ 16 characters of an animal name fit.
+	/// </summary>
+	private const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330;
+	private const float PROSECNA_SIRINA_SLOVA_ZIVOTINJE = 20;
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_ZIVOTONJA = 0.25f;
+	private const int UKUPAN_BROJ_LEVELA_U_MAPI = 60;
+
+	private const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X = -870;
+	private const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+	private const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_X = 870;
+	private const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y = 0;
+	private const int ZIVOTINJE_BACK_POZICIJA_X = -5;
+	private const int ZIVOTINJE_BACK_POZICIJA_Y = -500;
+	/// <summary>
+	/// The animal album holds BROJ_ZIVOTINJA_PO_STRANICI times BROJ_LISTOVA_ZIVOTINJA entries (18 ×
+	/// 10 = 180). The per-page count also has to match the eighteen POZ_X_Z/POZ_Y_Z slots below.
+	/// </summary>
+	private const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;
+	private const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
+	private const int BROJ_LISTOVA_ZIVOTINJA = 10;
+	private const int POMERAJ_IMENA_ZIVOTINJE_X = 0;
+	private const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;
+	private const float UVECANJE_ZIVOTINJE = 1f;
+
+	/// <summary>
+	/// The eighteen animal slots form two 3 × 3 grids. The left grid has columns -700, -450 and
+	/// -200, the right grid 190, 440 and 690, and both share rows 340, 40 and -260. That is 250
+	/// apart across and 300 apart down. Slots 0–8 fill the left grid row by row, then 9–17 fill the
+	/// right grid.
+	/// </summary>
+	private const int POZ_X_Z0 = -700;
+	private const int POZ_Y_Z0 = 340;
+
+	private const int POZ_X_Z1 = -450;
+	private const int POZ_Y_Z1 = 340;
+
+	private const int POZ_X_Z2 = -200;
+	private const int POZ_Y_Z2 = 340;
+
+	private const int POZ_X_Z3 = -700;
+	private const int POZ_Y_Z3 = 40;
+
+	private const int POZ_X_Z4 = -450;
+	private const int POZ_Y_Z4 = 40;
+
+	private const int POZ_X_Z5 = -200;
+	private const int POZ_Y_Z5 = 40;
+
+	private const int POZ_X_Z6 = -700;
+	private const int POZ_Y_Z6 = -260;
+
+	private const int POZ_X_Z7 = -450;
+	private const int POZ_Y_Z7 = -260;
+
+	private const int POZ_X_Z8 = -200;
+	private const int POZ_Y_Z8 = -260;
+
+	private const int POZ_X_Z9 = 190;
+	private const int POZ_Y_Z9 = 340;
+
+	private const int POZ_X_Z10 = 440;
+	private const int POZ_Y_Z10 = 340;
+
+	private const int POZ_X_Z11 = 690;
+	private const int POZ_Y_Z11 = 340;
+
+	private const int POZ_X_Z12 = 190;
+	private const int POZ_Y_Z12 = 40;
+
+	private const int POZ_X_Z13 = 440;
+	private const int POZ_Y_Z13 = 40;
+
+	private const int POZ_X_Z14 = 690;
+	private const int POZ_Y_Z14 = 40;
+
+	private const int POZ_X_Z15 = 190;
+	private const int POZ_Y_Z15 = -260;
+
+	private const int POZ_X_Z16 = 440;
+	private const int POZ_Y_Z16 = -260;
+
+	private const int POZ_X_Z17 = 690;
+	private const int POZ_Y_Z17 = -260;
+
+	private int aktivnaStranicaZivotinje;
+	private float timeOfAnimationPrikazZivotinja;
+
+	public GameObject mustraPodlogaZaPrikazZivotinja;
+	public GameObject[] mustraZivotinjeStrelicaPrevious;
+	public GameObject[] mustraZivotinjeStrelicaNext;
+	public GameObject[] mustraZivotinjeBack;
+	public GameObject[] mustraZivotinjeAlbum;
+	public GameObject[] mustraZivotinjeAlbumSilueta;
+
+	private GameObject podlogaZaPrikazZivotinja;
+	private GameObject zivotinjeStrelicaPrevious;
+	private GameObject zivotinjeStrelicaNext;
+	private GameObject zivotinjeBack;
+
+	public GameObject slikaZaIspisImenaZivotinja;
+
+	/// <summary>
+	/// About 400 / 20 = 20 characters of a ship name fit.
+	/// </summary>
+	private const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400;
+	private const float PROSECNA_SIRINA_SLOVA_BRODOVA = 20;
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_BRODOVA = 0.25f;
+
+	private const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_X = -870;
+	private const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+	private const int BRODOVI_STRELICA_NEXT_POZICIJA_X = 870;
+	private const int BRODOVI_STRELICA_NEXT_POZICIJA_Y = 0;
+	private const int BRODOVI_BACK_POZICIJA_X = -5;
+	private const int BRODOVI_BACK_POZICIJA_Y = -500;
+	/// <summary>
+	/// The ship album follows the same rule: 12 per page over 5 pages gives 60, and there are
+	/// twelve POZ_X_B/POZ_Y_B slots.
+	/// </summary>
+	private const int UKUPAN_BROJ_SVIH_BRODOVA = 60;
+	private const int BROJ_BRODOVA_PO_STRANICI = 12;
+	private const int BROJ_LISTOVA_BRODOVA = 5;
+	private const int POMERAJ_IMENA_BRODOVA_X = 0;
+	private const int POMERAJ_IMENA_BRODOVA_Y = -140;
+	private const float UVECANJE_BRODOVA = 1f;
+
+	/// <summary>
+	/// The twelve ship slots form two grids of two columns by three rows. The left grid sits at
+	/// -650 and -250, the right at 240 and 640, with rows at 330, 30 and -270 (400 across, 300
+	/// down). Slots 0–5 fill the left grid row by row, then 6–11 fill the right grid.
+	/// </summary>
+	private const int POZ_X_B0 = -650;
+	private const int POZ_Y_B0 = 330;
+
+	private const int POZ_X_B1 = -250;
+	private const int POZ_Y_B1 = 330;
+
+	private const int POZ_X_B2 = -650;
+	private const int POZ_Y_B2 = 30;
+
+	private const int POZ_X_B3 = -250;
+	private const int POZ_Y_B3 = 30;
+
+	private const int POZ_X_B4 = -650;
+	private const int POZ_Y_B4 = -270;
+
+	private const int POZ_X_B5 = -250;
+	private const int POZ_Y_B5 = -270;
+
+	private const int POZ_X_B6 = 240;
+	private const int POZ_Y_B6 = 330;
+
+	private const int POZ_X_B7 = 640;
+	private const int POZ_Y_B7 = 330;
+
+	private const int POZ_X_B8 = 240;
+	private const int POZ_Y_B8 = 30;
+
+	private const int POZ_X_B9 = 640;
+	private const int POZ_Y_B9 = 30;
+
+	private const int POZ_X_B10 = 240;
+	private const int POZ_Y_B10 = -270;
+
+	private const int POZ_X_B11 = 640;
+	private const int POZ_Y_B11 = -270;
+
+	private int aktivnaStranicaBrodova;
+	private float timeOfAnimationPrikazBrodova;
+
+	public GameObject mustraPodlogaZaPrikazBrodova;
+	public GameObject[] mustraBrodoviStrelicaPrevious;
+	public GameObject[] mustraBrodoviStrelicaNext;
+	public GameObject[] mustraBrodoviBack;
+	public GameObject[] mustraBrodoviAlbum;
+	public GameObject[] mustraBrodoviAlbumSilueta;
+
+	private GameObject podlogaZaPrikazBrodova;
+	private GameObject brodoviStrelicaPrevious;
+	private GameObject brodoviStrelicaNext;
+	private GameObject brodoviBack;
+
+	public GameObject slikaZaIspisImenaBrodova;
+}

@@ -1,0 +1,158 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class Level03 : MonoBehaviour {
+
+    public void PostaviImenaBrodova() {
+        for (int ii = 0; ii < 12; ii++) {
+            // Page 4 covers indices 48 to 59, so the name and found arrays need at least 60
+            // entries.
+            float sirinaTeksta = VratiSirinuSlovaBrodova(imenaBrodova[(aktivnaStranicaBrodova * 12) + ii]);
+
+            if (brodJeNadjen[(aktivnaStranicaBrodova * 12) + ii])
+            {
+                ispisImenaBrodova[ii].text = imenaBrodova[(aktivnaStranicaBrodova * 12) + ii];
+                ispisImenaBrodova[ii].transform.localScale = new Vector3(sirinaTeksta, 1f, 1f);
+            }
+            else
+            {
+                ispisImenaBrodova[ii].text = string.Empty;
+                ispisImenaBrodova[ii].transform.localScale = new Vector3(sirinaTeksta, 1f, 1f);
+            }
+        }
+    }
+
+    public float VratiSirinuSlovaBrodova(string ime)
+    {
+        float skala = 1f;
+
+        float duljinaStringaUPikselima = 0f;
+        string str = ime;
+        char znak;
+        foreach(char c in str)
+        {
+            znak = c;
+            duljinaStringaUPikselima += 20f;
+        }
+
+        if (duljinaStringaUPikselima > SIRINA_ZA_ISPIS_IMENA_BRODOVA)
+        {
+            // Every character counts as 20 units, so a 15-character name measures 300 and is
+            // squeezed to the limit divided by 300.
+            skala = SIRINA_ZA_ISPIS_IMENA_BRODOVA/ duljinaStringaUPikselima;
+        }
+        else
+        {
+            // Names that fit are drawn at 0.9 rather than full width, and so is an empty name,
+            // whose length is 0.
+            skala = 0.9f;
+        }
+
+        return skala;
+    }
+
+    public void PrikazBrodovaPrevious()
+    {
+        // The page stays within 0 to 4, so clicks past either end only refresh the arrows and the
+        // page.
+        if (aktivnaStranicaBrodova > 0)
+        {
+            aktivnaStranicaBrodova--;
+        }
+
+        if (aktivnaStranicaBrodova == 0)
+        {
+            brodoviStrelicaPrevious.SetActive(false);
+        }
+        else
+        {
+            brodoviStrelicaPrevious.SetActive(true);
+        }
+
+        // Stepping back from page 4 brings the Next arrow back.
+        if (aktivnaStranicaBrodova == 4)
+        {
+            brodoviStrelicaNext.SetActive(false);
+        }
+        else
+        {
+            brodoviStrelicaNext.SetActive(true);
+        }
+
+        PostaviImenaBrodova();
+
+        for (int ii = 0; ii < 60; ii++)
+        {
+            // Only the 12 ships of the active page are shown; every other picture and silhouette
+            // is switched off.
+            if ((ii >= aktivnaStranicaBrodova * 12) && (ii < (aktivnaStranicaBrodova + 1) * 12))
+            {
+                if (brodJeNadjen[ii])
+                {
+                    brodoviAlbum[ii].SetActive(true);
+                    brodoviAlbumSilueta[ii].SetActive(false);
+                }
+                else
+                {
+                    brodoviAlbum[ii].SetActive(false);
+                    brodoviAlbumSilueta[ii].SetActive(true);
+                }
+            }
+            else
+            {
+                brodoviAlbum[ii].SetActive(false);
+                brodoviAlbumSilueta[ii].SetActive(false);
+            }
+        }
+    }
+
+    public void PrikazBrodovaNext()
+    {
+        if (aktivnaStranicaBrodova < 4)
+        {
+            aktivnaStranicaBrodova++;
+        }
+
+        if (aktivnaStranicaBrodova == 4)
+        {
+            brodoviStrelicaNext.SetActive(false);
+        }
+        else
+        {
+            brodoviStrelicaNext.SetActive(true);
+        }
+
+        if (aktivnaStranicaBrodova == 0)
+        {
+            brodoviStrelicaPrevious.SetActive(false);
+        }
+        else
+        {
+            brodoviStrelicaPrevious.SetActive(true);
+        }
+
+        PostaviImenaBrodova();
+
+        for (int ii = 0; ii < 60; ii++)
+        {
+            if ((ii >= aktivnaStranicaBrodova * 12) && (ii < (aktivnaStranicaBrodova + 1) * 12))
+            {
+                if (brodJeNadjen[ii])
+                {
+                    brodoviAlbum[ii].SetActive(true);
+                    brodoviAlbumSilueta[ii].SetActive(false);
+                }
+                else
+                {
+                    brodoviAlbum[ii].SetActive(false);
+                    brodoviAlbumSilueta[ii].SetActive(true);
+                }
+            }
+            else
+            {
+                brodoviAlbum[ii].SetActive(false);
+                brodoviAlbumSilueta[ii].SetActive(false);
+            }
+        }
+    }
+}

@@ -1,0 +1,992 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class Level05 : MonoBehaviour
+{
+	// KONSTANTE
+
+	public static string docpath;
+
+    public Camera kameraZaSkrivenuPozadinu;
+
+    /// <summary>
+    /// Design resolution is 2048 × 1152, a 16:9 ratio (2048 / 1152 ≈ 1.78). The positions below are
+    /// centred on the screen, so visible x runs from -1024 to 1024 and y from -576 to 576.
+    /// </summary>
+    public const float SIRINA_EKRANA = 2048f;
+    public const float VISINA_EKRANA = 1152f;
+
+    /// <summary>
+    /// The hidden scene is 1024 × 768 (4:3) and the screen is 2048 × 1152 (16:9). Heights differ by
+    /// 1152 / 768 = 1.5 and widths by 2048 / 1024 = 2, so one uniform scale cannot fit both axes.
+    /// </summary>
+    public const float VISINA_SKRIVENE_POZADINE = 768f; // skrivena pozadina (kamera ortho size = 384) [-384, 384],  2048/768 = 2.666666, 2.666666 se koristi za menjanje skale animacije 
+    public const float SIRINA_SKRIVENE_POZADINE = 1024f;
+    /// <summary>
+    /// The hidden-background camera sits at x 10000, far outside the main scene, which spans about
+    /// -1024 to 1024 in x at the 2048 design width. This keeps the two scenes from ever showing in
+    /// the same view.
+    /// </summary>
+    public const float POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU = 10000f; // Mora da postoji, sem u Leave Current Level
+    public const float POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU = 0f;
+
+    // Trenutna pozicija objektima se menja u Update sve dok se pritiska na displej
+    public float trenutnaPozicijaXKamereZaSkrivenuPozadinu;
+    public float trenutnaPozicijaYKamereZaSkrivenuPozadinu;
+
+    public GameObject slikaZaIspisPredmeta;
+    public GameObject slikaZaIspisPredmetaKadaPadaju;
+    public GameObject slikaZaIspisPreostalogBrojaPredmeta;
+    public GameObject slikaZaOstaleTextoveULevelu;
+    public Text textScore;
+    public Text textTime;
+
+    public GameObject slikaZaTextLevelCompleted;
+    public Text textLevelCompletedPoints;
+    public Text textLevelCompletedTextPoints;
+
+    public Text textLevelCompletedBrojNadjenihSrcaText; // za novu smenu (pre Semah11) iz srpske varijante
+    public Text textLevelCompletedBrojNadjenihSrcaBroj;
+    public Text textLevelCompletedBrojNadjenihSidraText;
+    public Text textLevelCompletedBrojNadjenihSidraBroj;
+
+    public GameObject slikaZaMenijeULevelu;
+    public GameObject slikaZaMenijeULeveluSkrivenaLokacija; // menu stavka Back to Main Menu 3. dana iz Srbije
+
+    public UnityEngine.UI.Image[] images;
+
+    RaycastHit2D[] hits; // Definicija treba da bude povremeno provera vidljivosti na touch inputu
+
+    // CONSTANTS
+    const int BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA = 8000; // Bytes
+
+    /// <summary>
+    /// This holds the same value as VISINA_EKRANA. Changing one without the other puts the camera
+    /// height and the layout height out of step.
+    /// </summary>
+    const int VISINA_KAMERE = 1152; // pogledaj na svom telefonu
+
+    const int UKUPAN_BROJ_NIVOA = 120;
+	const int UKUPAN_BROJ_PREDMETA = 40;
+    /// <summary>
+    /// 30 in the main picture plus 10 in the hidden one gives UKUPAN_BROJ_PREDMETA (40). Keep the
+    /// three counts consistent.
+    /// </summary>
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30; // Ovi se nalaze u glavnoj kasnije cu da se dodaju i sa druge slike
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_DRUGOJ_SLICI = 10; // Ovi se nalaze u drugoj (sub) slici
+	const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
+    const int UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE = 6; // 6 predmeta se uvek nalaze u svakom levelu
+    /// <summary>
+    /// 12 sought in the main picture plus 3 in the hidden one gives
+    /// UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE (15).
+    /// </summary>
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12; // 12 predmeta se uvek nalaze u svakom levelu u glavnoj slici
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3; // 3 predmeta se uvek nalaze u svakom levelu u drugoj (sub) slici
+
+    const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
+
+    // STRINGS
+    public string stringZaIspisYouGotAPicture;
+    public string stringZaLokalizacijuOff;
+    public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;
+    public string stringZaLokalizacijuHiljada;
+
+    public string stringTimeDveTacke;
+    public string stringRELAXED;
+    public string stringITEMS;
+
+	// GLAVNA SLIKA
+	const int POZADINA_KOORDINATA_X = 0;
+	const int POZADINA_KOORDINATA_Y = 0;
+
+	// GLAVNA SLIKA STAZE
+	const int PODLOGA_ZA_HINT_KOORDINATA_X = -923;
+	const int PODLOGA_ZA_HINT_KOORDINATA_Y = -486;
+
+	// GLAVNA SLIKA FIGURE
+	const int PODLOGA_ZA_PREDMETE_KOORDINATA_X = 0;
+	const int PODLOGA_ZA_PREDMETE_KOORDINATA_Y = -483;
+	const int HINT_KOORDINATA_X = -923;
+	const int HINT_KOORDINATA_Y = -486;
+ 
+	/// <summary>
+	/// The back and zoom buttons share x 928 and are stacked 71 px apart (y -531 and -460).
+	/// </summary>
+	const int BACK_TO_MAIN_MENU_KOORDINATA_X = 928;
+	const int BACK_TO_MAIN_MENU_KOORDINATA_Y = -531;
+	const int ZOOM_IN_KOORDINATA_X = 928;
+	const int ZOOM_IN_KOORDINATA_Y = -460;
+
+	const int SCORE_KOORDINATA_X = -697;
+    /// <summary>
+    /// Score and time are mirrored at x -697 and 697, both at y 544. That is 32 px below the top
+    /// edge at 576 (1152 / 2).
+    /// </summary>
+    const int SCORE_KOORDINATA_Y = 544;
+
+    const int TIME_KOORDINATA_X = 697;
+    const int TIME_KOORDINATA_Y = 544;
+
+	// GLAVNA SLIKA
+
+	float pozadinaCentarXOsa;
+	float pozadinaCentarYOsa;
+
+	float skrivenaPozadinaCentarXOsa;
+	float skrivenaPozadinaCentarYOsa;
+
+	// GLAVNA SLIKA
+
+	float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X; // Lokacija do koje se animiraju sve zvezdice prilikom otvaranja skrivene pozadine
+	float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y;
+	float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X;
+	float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y;
+
+	float aktuelnaPozicijaXPortaDoSkrivenePozadine;
+	float aktuelnaPozicijaYPortaDoSkrivenePozadine;
+
+	float aktuelnaPozicijaXSkrivenePozadine;
+	float aktuelnaPozicijaYSkrivenePozadine;
+
+	float pocetnaPozicijaXSkrivenePozadine;
+	float pocetnaPozicijaYSkrivenePozadine;
+
+	float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE; // 0
+
+	/// <summary>
+	/// Starts false, so the level opens on the main scene.
+	/// </summary>
+	public bool skrivenaPozadinaAktivna = false;
+
+	// GLAVNA SLIKA FIGURE
+
+	const float MAX_BRZINA_UDALJAVANJA_ZVEZDICE_DO_SKRIVENE_POZADINE = 30f; // A random relative speed
+	const int MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE = 30;
+	/// <summary>
+	/// A star lives 1.5 s and starts fading at VREME_KADA_POCINJE_GASENJE_ZVEZDICE (1 s), leaving a
+	/// 0.5 s fade. The fade start has to stay below this total.
+	/// </summary>
+	const float TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE = 1.5f;
+	const float VREME_KADA_POCINJE_GASENJE_ZVEZDICE = 1f;
+	/// <summary>
+	/// A wait of 0.05 to 0.1 s between stars means 10 to 20 new stars per second.
+	/// </summary>
+	const float MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.05f;
+	const float MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.1f;
+	const float MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.35f;
+	const float MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.55f;
+
+	const float MIN_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 3f; // Pomeraj se realizuje kako bi zvezdice funkcionisale do krajnjeg tajminga
+	const float MAX_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 2f; // Pomeraj u odnosu na celu skrivenu pozadinu
+	const float POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA = 5f; // Najveca udaljenost koja se javlja prve frejme na otvaranje skrivene pozadine
+
+	// Nije private iz razloga sto se nekad ova promenljiva koristi i za servisiranje skrivene pozadine, a ne samo za porte do skrivene pozadine
+	public bool animacijaUTokuBarJedneZvezdiceSkrivenePozadine = false; // Nije ista promenljiva kao i u Levelu03
+
+	float protekloVremeOdPrethodneIspusteneZvezdice = 0;
+	float vremeCekanjaDoNaredneZvezdice;
+
+	// SCRIPTS
+	int currentPlayerBrojPoena; // function in Level05
+
+	public int currentPlayerPreostaloVreme; // Cast floata na int, kod imajmo onaj za sakupljanje poena, pa prebacimo iz floata! currentPlayerFloatPreostaloVreme u int, opet, posle animacije uzeti jos jednom currentPlayerIntPreostaloVreme sa timesup i skonvertuj u float, pa pustiti animaciju. // sesnasestice
+
+	float currentPlayerFloatPreostaloVreme; // Cast floata na int
+
+	public int currentPlayerTimedRelaxedMode;
+
+	// GLAVNA SLIKA FIGURE Provera nedostajucih
+
+	const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420f; // Width maximum
+
+	const float PROSECNA_SIRINA_SLOVA = 22f; // pixels
+	const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1f;
+
+	const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;
+	const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;
+	const float TOTAL_TIME_OF_ANIMATION = 0.25f;
+
+	// OPTIMIZACIJA - OVO SECE U SVIM SLICICAMA AKO SE PODESI SAMO JEDAN PUT
+	float timeOfAnimationFadeIn; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+	float timeOfAnimationFadeInSkrivenaPozadina; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+
+	const float UKUPNO_VREME_ANIMACIJE_FADE_IN_TABLE_SA_NATPISOM = 0.3f;
+
+	// SCRIPTS
+	const int UKUPAN_BROJ_SRCA = 3;
+	const int UKUPAN_BROJ_SIDRA = 3;
+	const int UKUPAN_BROJ_ZIVOTINJA = 9;
+	const int UKUPAN_BROJ_BRODOVA = 3;
+
+	int brojNadjenihPredmetaUOvomLevelu;
+	int brojNadjenihSrcaUOvomLevelu;
+	int brojAnimiranihZivotinjaUOvomLevelu;
+	int brojNadjenihSidraUOvomLevelu;
+
+	/// <summary>
+	/// The animal album button at x -735 mirrors the ship button at 735, and both sit at y -500.
+	/// </summary>
+	const float ZIVOTINJA_KOORDINATA_X = -735;
+	const float ZIVOTINJA_KOORDINATA_Y = -500;
+	/// <summary>
+	/// The album variants sit a few pixels off the plain buttons. The animal one is 7 px higher,
+	/// and the ship one is 1 px left and 8 px higher.
+	/// </summary>
+	const float ALBUM_ZIVOTINJA_KOORDINATA_X = -735;
+	const float ALBUM_ZIVOTINJA_KOORDINATA_Y = -493;
+
+	const float BROD_KOORDINATA_X = 735;
+	const float BROD_KOORDINATA_Y = -500;
+	const float ALBUM_BROD_KOORDINATA_X = 734;
+	const float ALBUM_BROD_KOORDINATA_Y = -492;
+
+	const float BRZINA_POMERANJA_POENA_SRCE_SIDRO = 1200f; // pixela/sekundi
+	const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100; // 50, 100
+
+	const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;
+	const float MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;
+
+	/// <summary>
+	/// If the three phases run back to back, an animal animation takes 0.3 + 2 + 0.3 = 2.6 s.
+	/// </summary>
+	const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_1 = 0.3f;
+	const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_2 = 2f;
+	const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_3 = 0.3f;
+
+	// SCRIPTS
+	bool animacija1BrodovaUToku;
+	bool animacija2BrodovaUToku;
+	bool animacija3BrodovaUToku;
+	bool otpoceloAnimiranjeBroda;
+
+	float timeOfAnimation1Brodova;
+	float timeOfAnimation2Brodova;
+	float timeOfAnimation3Brodova;
+
+	/// <summary>
+	/// The ship phases use the same 0.3, 2 and 0.3 s as the animal phases, 2.6 s if they run back
+	/// to back.
+	/// </summary>
+	const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_1 = 0.3f;
+	const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_2 = 2f;
+	const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_3 = 0.3f;
+
+	// SCORE AND TIME
+    const int SCORE_VELICINA_FONTA = 40;
+    const int TIME_VELICINA_FONTA = 40;
+
+    const int SCORE_TEXT_POMERAJ_X = 190;
+    const int SCORE_TEXT_POMERAJ_Y = 53; // 60 - field size 52 - 10 = 42
+
+    const int TIME_TEXT_POMERAJ_X = 110;
+    const int TIME_TEXT_POMERAJ_Y = 53; // 60 - field size 52 - 10 = 42
+
+    const float BRZINA_POMERANJA_POENA = 1200f; // pixela/sekundi
+
+    const float UKUPNO_VREME_ANIMIRANJA_SCORE = 0.5f;
+    const int MAX_BROJ_ZVEZDICA_PO_POENU = 100; //próba 100 150 1000
+    const float MIN_SCALE_ZVEZDICA_POEN = 0.3f; //próba 0.3 0.1f
+    const float MAX_SCALE_ZVEZDICA_POEN = 0.6f; //próba 0.6 1f
+
+    public bool animiranjePoena = false;
+    public bool animiranjeScore = false;
+    public bool animiranjeZvezdicaPoen = false;
+    /// <summary>
+    /// If a star is released every DELTA_TIME_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN (0.03 s) over 2 s,
+    /// about 66 stars fall, which is below the MAX_BROJ_ZVEZDICA_PO_POENU cap of 100.
+    /// </summary>
+    const float VREME_ANIMIRANJA_ZVEZDICA_POEN = 2f;
+    const float MINIMALNA_VREDNOST_PAUZA_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.003f;
+    const float DELTA_TIME_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.03f;
+
+    const float DELTA_POZICIJA_X_U_ODNOSU_NA_POENZVEZDICA_POEN = 20f;
+    const float DELTA_POZICIJA_Y_U_ODNOSU_NA_POENZVEZDICA_POEN = 20f;
+    const float BRZINA_PADANA_ZVEZDICA_POEN = 10f;
+
+    float timeOfAnimationScore; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+
+	// HINT
+    public GameObject slikaZaHint;
+
+    public Button buttonZaHint;
+    public ColorBlock theColor;
+
+    public GameObject[] mustraHint;
+    GameObject hintHint;
+
+    const int BROJ_ZVEZDICA_ZA_HINT = 8;
+	const float KASNJENJE_ZVEZDICE = 0.12f; // nuzno je da bude neki realan broj // 0.09f - ukupno vreme rotacije putanje 1.168 = 13 x 0.09. a bilo je 1.146 = 13 x 0.088, //0.12f - 13 x 0.12 = 1.56f
+	const float POLUPRECNIK_KRUGA_ROTACIJE_ZVEZDICA_ZA_HINT = 50f;
+	public int redniBrojPredmetaNaKojiPokazujeHint; // 0 - nema predmeta iznad koga bi trebalo da pokazuje. 1-15 broj predmeta iznad kog pokazuje strelica. menja se u Update
+	public float trenutnoVremePunjenjaHint; // sesnasestice -> int // 2.5f = 13 * 0.12f + 1.0f // vreme koje pokazuje trenutno stanje punjenja hint-a, kada dodje na vreme, pokaze gde treba 
+	float pocetnaPozicijaXHint;
+	float pocetnaPozicijaYHint;
+	float krajnjaPozicijaXHint;
+	float krajnjaPozicijaYHint;
+	float timeOfAnimationHintTotal;
+	public bool hintUToku;
+    /// <summary>
+    /// The three hint variants last 2, 5 and 7 s respectively.
+    /// </summary>
+    const float UKUPNO_VREME_ANIMACIJE_HINT1 = 2f; //vreme koje je neophodno od prvog okretanja zvezdica do pocetka nicanja hint strelica
+    const float UKUPNO_VREME_ANIMACIJE_HINT2 = 5f; //vreme koje je neophodno od prvog okretanja zvezdica do pocetka nicanja hint strelica 2 (leptirici se slazu jedan pored drugoga i odmah odu i ovde se ne vadi slikica iza)
+    const float VREME_OKRETANJA_ZVEZDICE_HINT2 = 0.38f; //vreme koliko traje animacija okretanja zvezdica kada se pojavi hint 2
+    const float UKUPNO_VREME_ANIMACIJE_HINT3 = 7f; //vreme koje je neophodno od prvog okretanja zvezdica do pocetka nicanja hint strelica 3 (najduze traje animacija, preleti ce predje)
+  
+    // INDEX PREDMETA CE PRILIKOM KLIKA NA PREDMET UVEK DA SE TERMINIRA, DAKLE POSTAVI SE NA NULU
+    // ISTO TAKO I HINT - uzece random prvi predmet koji nije osvojen, i dosl2o se do vremena 9. sesnaestica
+    public bool animiranjeNadjenogPredmeta; // ova promenljiva se prihvata u Update() da bi se javio collider - TreseObjekat()
+
+    // ZOOM IN
+    const float UKUPNO_VREME_ANIMACIJE_ZOOM_IN = 0.5f; //Animacija treba da traje 0.5 sekundi
+    /// <summary>
+    /// The zoom factor ranges from 1 (normal size) to 2 (double size).
+    /// </summary>
+    const float MIN_ZUMIRANJE = 1f;
+    const float MAX_ZUMIRANJE = 2f;
+
+    const float MAX_UDALJENOST_OD_IVICE_X_OSE_HINT_JURI_EKRAN = 150f; // max rastojanje x ose osvetljene od ivice ekrana. kod pozicije pozadina od centra ekrana + 150 f
+    const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150f;
+    const float MAX_POMERAJ_JURENJA_HINTA = 1000f; // 1000 pozadina je 1000 po x i 500 po y od centra. ovaj broj je pomeraj ekrana od mog malog znaka, da bi centar bio na pozadini mogu da ide u bilo kom smeru od ove tacke, ali da ide tacno idem u dva smera istovremeno. tako nece biti problema. ako hint bude naprao pomeraj da idem po 1000 u x osu onda ce preci max x osu za 500 pixels, ako je smer datog hinta y -500 -> idem do 1000, y++ -> idem do y 500, x++ -> idem od 500 na 0, y--, itd.
+    float timeOfAnimationZoomIn; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+    public bool zumiranjeUkljuceno; // promenljiva koja prihvata klik na obe stranice
+    public bool zumiranjeUkljucenoSkrivenaLokacija; // promenljiva koja omogucava komunikaciju izmedju stranica
+    public bool zumiranjeUkljucenoSkriveneLokacije; // promenljiva koja omogucava komunikiranje izmedju skrivene i glavne lokacije
+
+    float pozadinaCentarXOsaUvecan;
+    float pozadinaCentarYOsaUvecan;
+
+    float skrivenaPozadinaCentarXOsaUvecan;
+    float skrivenaPozadinaCentarYOsaUvecan;
+    // deltaMouse menja svee frejmove za onoliko koliko se pomeri mis, odnosno vrednost trenutnaVrednostMiša - prethodnaVrednostMiša. cim ide s pozadina - deltaMouse postaje 0. kad se ponovo klikne prvo frejm deltaMouse postaje 0
+    float mousePosX;
+    float mousePosY;
+    float oldMousePosX;
+    float oldMousePosY;
+    float deltaMousePosX;
+    float deltaMousePosY;
+    // realno da se trazi rastojanje od centra ekrana. da je x=1270 i y=500 vrednost x=500 imala bi duplo vece rastojanje od ivice ekrana nego vrednost y=500. tako da mi treba da dobijem odnose x i y ose u odnosu na odgovarajuce duzine stranica (y,y) x u odnosu na y duzine.
+    // y osa (y/x)*XMaxRastojanje
+    float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintXOsa; // x osa (x/y)*YMaxRastojanje //y osa
+    float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintYOsa; // x osa (x/y)*YMaxRastojanje //y osa
+
+    // LEAVE CURRENT LEVEL
+    const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_X = 0;
+    const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_Y = 0;
+    /// <summary>
+    /// The Yes and No buttons sit symmetrically at x -135 and 135 on the same row.
+    /// </summary>
+    const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X = -135;
+    const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_Y = -160;
+    const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X = 135;
+    const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_Y = -160;
+    
+    const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_X = 0;
+    const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_Y = 150;
+    const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_X = 0;
+    const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_Y = 30;
+    const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_X = 0;
+    const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y = -30;
+
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEAVE_CURRENT_LEVEL = 0.25f;
+    float timeOfAnimationLeaveCurrentLevel; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+
+    // TIMES UP
+    const float TIMES_UP_POZADINA_KOORDINATA_X = 0;
+    const float TIMES_UP_POZADINA_KOORDINATA_Y = 0;
+    const float TIMES_UP_TRY_AGAIN_KOORDINATA_X = 0;
+    const float TIMES_UP_TRY_AGAIN_KOORDINATA_Y = -190;
+    const float TIMES_UP_MENI_NASLOV_KOORDINATA_X = 0;
+    const float TIMES_UP_MENI_NASLOV_KOORDINATA_Y = 200;
+    const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_X = 0;
+    const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y = 120;
+    const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_X = 0;
+    const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_Y = 60;
+    const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_X = 0;
+    const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_Y = -20;
+    const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_X = 0;
+    const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_Y = -80;
+
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_TIMES_UP = 0.25f;
+    float timeOfAnimationTimesUp; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+
+    // LEVEL FINISHED
+    const float LEVEL_FINISHED_POZADINA_KOORDINATA_X = 0;
+    const float LEVEL_FINISHED_POZADINA_KOORDINATA_Y = 0;
+    const float LEVEL_FINISHED_CONTINUE_KOORDINATA_X = 0;
+    const float LEVEL_FINISHED_CONTINUE_KOORDINATA_Y = -200;
+    const float LEVEL_FINISHED_NASLOV_KOORDINATA_X = 0;
+    const float LEVEL_FINISHED_NASLOV_KOORDINATA_Y = 210;
+    const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_X = -210;
+    const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_Y = 125;
+    /// <summary>
+    /// Rows two to five form two columns at x -460 and 460, with rows 60 px apart (y 65 and 5).
+    /// </summary>
+    const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_X = -460;
+    const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_Y = 65;
+    const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_X = 460;
+    const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_Y = 65;
+    const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_X = -460;
+    const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_Y = 5;
+    const float LEVEL_FINISHED_PETI_RED_KOORDINATA_X = 460;
+    const float LEVEL_FINISHED_PETI_RED_KOORDINATA_Y = 5;
+    /// <summary>
+    /// The three result stars for items, hearts and anchors are spaced 100 px apart along y -75.
+    /// </summary>
+    const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X = -100;
+    const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_Y = -75;
+    const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_X = 0;
+    const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_Y = -75;
+    const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_X = 100;
+    const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_Y = -75;
+
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEVEL_FINISHED = 0.25f;
+    float timeOfAnimationLevelFinished; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+
+    // WATCH OUT
+    const float WATCH_OUT_POZADINA_KOORDINATA_X = 687;
+    const float WATCH_OUT_POZADINA_KOORDINATA_Y = 50;
+    const float WATCH_OUT_OK_KOORDINATA_X = 687;
+    const float WATCH_OUT_OK_KOORDINATA_Y = -140;
+    /// <summary>
+    /// x 697 equals TIME_KOORDINATA_X, which keeps the watch-out arrow in line with the time
+    /// display, 124 px below it (544 - 420).
+    /// </summary>
+    const float WATCH_OUT_STRELICA_KOORDINATA_X = 697;
+    const float WATCH_OUT_STRELICA_KOORDINATA_Y = 420;
+
+    const float WATCH_OUT_BRZINA_STRELICE = 10;
+    const float AMPLITUDA_STRELICE = 20;
+    float trenutnaPozicijaXWatchOutStrelica;
+    float trenutnaPozicijaYWatchOutStrelica;
+    float timeOfAnimationStrelica;
+
+    const float WATCH_OUT_NASLOV_KOORDINATA_X = 687;
+    const float WATCH_OUT_NASLOV_KOORDINATA_Y = 240;
+    const float WATCH_OUT_PRVI_RED_KOORDINATA_X = 687;
+    const float WATCH_OUT_PRVI_RED_KOORDINATA_Y = 160;
+    const float WATCH_OUT_DRUGI_RED_KOORDINATA_X = 687;
+    const float WATCH_OUT_DRUGI_RED_KOORDINATA_Y = 100;
+    const float WATCH_OUT_TRECI_RED_KOORDINATA_X = 687;
+    const float WATCH_OUT_TRECI_RED_KOORDINATA_Y = 40;
+    const float WATCH_OUT_CETVRTI_RED_KOORDINATA_X = 687;
+    const float WATCH_OUT_CETVRTI_RED_KOORDINATA_Y = -20;
+
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_WATCH_OUT = 0.25f;
+    float timeOfAnimationWatchOut; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+    public bool watchOutJeAktiviran;
+
+    // RELAXED MODE
+    const float RELAXED_MODE_POZADINA_KOORDINATA_X = 597;
+    const float RELAXED_MODE_POZADINA_KOORDINATA_Y = 50;
+    const float RELAXED_MODE_OK_KOORDINATA_X = 597;
+    const float RELAXED_MODE_OK_KOORDINATA_Y = -210;
+    const float RELAXED_MODE_TOGLE_KOORDINATA_X = 487; // 107 je pomeraj levo u odnosu na centar pozadine
+    const float RELAXED_MODE_TOGLE_KOORDINATA_Y = -120;
+    const float RELAXED_MODE_NASLOV_KOORDINATA_X = 597;
+    const float RELAXED_MODE_NASLOV_KOORDINATA_Y = 290;
+    const float RELAXED_MODE_PRVI_RED_KOORDINATA_X = 597;
+    const float RELAXED_MODE_PRVI_RED_KOORDINATA_Y = 200;
+    const float RELAXED_MODE_DRUGI_RED_KOORDINATA_X = 597;
+    const float RELAXED_MODE_DRUGI_RED_KOORDINATA_Y = 140;
+    const float RELAXED_MODE_TRECI_RED_KOORDINATA_X = 597;
+    const float RELAXED_MODE_TRECI_RED_KOORDINATA_Y = 60;
+    const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_X = 597;
+    const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_Y = 0;
+    const float RELAXED_MODE_PETI_RED_KOORDINATA_X = 657;
+    const float RELAXED_MODE_PETI_RED_KOORDINATA_Y = -80; 
+
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_RELAXED_MODE = 0.25f;
+    float timeOfAnimationRelaxedMode; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
+
+    // LEVEL COMPLETED
+    // SCRIPTS
+    const float LEVEL_COMPLETED_KOORDINATA_X = 130;
+    const float LEVEL_COMPLETED_KOORDINATA_Y = 125;
+    const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_X = 205;
+    const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_Y = 125;
+
+    const float ZVEZDICA1_KOORDINATA_X = -200;
+    const float ZVEZDICA1_KOORDINATA_Y = 250;
+    const float ZVEZDICA2_KOORDINATA_X = -200;
+    const float ZVEZDICA2_KOORDINATA_Y = 250;
+    const float ZVEZDICA3_KOORDINATA_X = -200;
+    const float ZVEZDICA3_KOORDINATA_Y = 250;
+
+    const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_X = -200;
+    const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_Y = 125;
+
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_X = -200;
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_Y = 65;
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_X = 255;
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_Y = 65;
+
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_X = -200;
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_Y = 5;
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_X = 255;
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_Y = 5;
+    const float MINIMALNA_ALPHA_ZVEZDICE_SCORE_TIME = 0.5f;
+    const float AMPLITUDA_PUTANJE_ZVEZDICE_SCORE_TIME = 500;
+    const float UKUPNO_VREME_ANIMIRANJA_JEDNE_ZVEZDICE_SCORE_TIME = 1.5f;
+    /// <summary>
+    /// With one star every 0.1 s and each star lasting 1.5 s, about 15 stars are on screen at once.
+    /// </summary>
+    const float VREME_IZMEDJU_SUSEDNIH_ZVEZDICA = 0.1f;
+    const int BROJ_POENA_ZA_JEDNU_SEKUNDU = 1;
+    /// <summary>
+    /// Together with VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU (400), this gives a ratio of 4000 / 400 =
+    /// 10 points per time unit. Change both together to keep that rate.
+    /// </summary>
+    const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000; // 4000 = 400ms x 10B, 3500, 4000, 4500
+    const int VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 400;
+    /// <summary>
+    /// A factor of 1.1 enlarges these stars by 10 %.
+    /// </summary>
+    const float UVECANJE_ZVEZDICE123 = 1.1f;
+    const float MIN_ALPHA_ZVEZDICE123 = 0.5f;
+    const float UKUPNO_VREME_ANIMIRANJA_ZVEZDICA123 = 0.5f;
+    /// <summary>
+    /// The text takes 1 s and the number 0.5 s, which keeps the number shorter than the word as the
+    /// notes below require.
+    /// </summary>
+    const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_TEXT_SRCE_SIDRO = 1f;
+    const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_BROJ_SRCE_SIDRO = 0.5f; // Broj mora uvek da bude kraci od reci
+    const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_OSVOJENIH_ZVEZDICA = 0.5f; // Broj mora uvek da bude kraci od reci
+    
+    int brojPoenaIgracaLevelCompleted; // poeni koje je osvojio u ovoj rundi
+
+    // ovo su prethodni poeni koji se sabiraju na broj poena koji je na "level completed"
+    int brojPoenaIgracaLevelCompletedIzTimedMode; // poeni koje je trebalo osvojiti ukoliko pre isteka vremena sakupi svaku figuru u levelu
+    int brojPoenaIgracaLevelCompletedIzRelaxedMode; // poeni koje je trebalo osvojiti ukoliko pre isteka vremena sakupi svaku figuru u levelu
+
+    int ukupanPrebaceniBrojPoena;
+
+    int brojPoenaKojiSePrikazujuUScore;
+    int vremeKojeSePrikazujeUTime;
+
+    int brojPoenaIgracaIzScore; // poeni koje je osvojio pri kraju u vreme animacije scora
+
+    int brojPoenaIgracaIzTime; // poeni koji se racunaju iz time u levelCompleted
+
+    /// <summary>
+    /// A 0.01 s minimum between transfer steps allows at most about 100 steps per second when
+    /// frames come faster than that.
+    /// </summary>
+    const float MIN_PROTEKLO_VREME_ZA_NOVU_FRAME_OBRADU_PREBACIVANJA_POENA = 0.01f;
+    float ukupnoProtekloVremeOdPrethodnogPrebacivanjaPoena;
+
+    int indexPoslednjeIspusteneZvezdiceScore;
+    int indexPoslednjeIspusteneZvezdiceTime;
+    bool animiranjeUTokuIzScore;
+    bool animiranjeUTokuIzTime;
+
+    float timeOfAnimationPrikazBrojaNadjenihSrcaTextToZero;
+    float timeOfAnimationPrikazBrojaNadjenihSrcaBrojToZero;
+    float timeOfAnimationPrikazBrojaNadjenihSidraTextToZero;
+    float timeOfAnimationPrikazBrojaNadjenihSidraBrojToZero;
+    float timeOfAnimationPrikazBrojaOsvojenihZvezdicaToZero;
+
+    bool cekamoPrikazPoena;
+
+    float preostaloVremeDoIzpustanjaSledeceZvezdiceTime; // float formula 2 i 1 - koristi se za sve stranice i gde je neophodno da se pri svakom Start() stanu na 0f i gde je neophodno na 0f postavljati kada se pritisne na odredjenu stvar
+
+    const int MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED = 300;
+    /// <summary>
+    /// This must match SCORE_KOORDINATA_X/Y so the level-completed stars leave from the score
+    /// display.
+    /// </summary>
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X = -697;
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_Y = 544;
+
+    const int MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED = 1000;
+    /// <summary>
+    /// This must match TIME_KOORDINATA_X/Y so the level-completed stars leave from the time
+    /// display.
+    /// </summary>
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_X = 697;
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_Y = 544;
+
+    /// <summary>
+    /// At 60 frames per second, 20000 frames is about 333 s. Per the note on this line, it has to
+    /// exceed the sum of the longest waits.
+    /// </summary>
+    const int MAX_BROJ_FREJMOVA_ZA_CEKANJE = 20000; // koliko ima nemuogih frejmova cekanja da se zvezdica ispusta, Trebalo bi da bude veci od zbira najduzih cekanja
+    int indexZaCekanje; // brojac da se nemuogih frejmova ne bi brojao jako dugo, odnosno da se posle uvecanja indexa resetuje na nulu ukoliko bude veci od 20 000
+
+
+    // CLICK ON EMPTY SPACE
+    const float UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO = 0.4f;
+    const float POCETNA_VELICINA_KLIK_U_PRAZNO = 0f;
+    const float POCETNA_ALPHA_KLIK_U_PRAZNO = 0f;
+    float klikUPraznoKoordinataX;
+    float klikUPraznoKoordinataY;
+    float klikUPraznoSkriveneLokacijeKoordinataX;
+    float klikUPraznoSkriveneLokacijeKoordinataY;
+    float timeOfAnimationKlikUPrazno; // float formula 1 - the click on an empty space animation time
+    bool animacijaUTokuKlikUPrazno;
+
+    // GLAVNA SLIKA
+    public GameObject mustraPozadina;
+
+    // GLAVNA SLIKA FIGURE
+    public GameObject mustraPodlogaZaHint;
+    public GameObject mustraPodlogaZaImenaPredmeta;
+    public GameObject[] mustraPortDoSkrivenePozadine;
+    public GameObject mustraZvezdiceZaPortDoSkrivenePozadine;
+    public GameObject mustraSkrivenaPozadina;
+    public GameObject mustraOkvirSkrivenePozadine;
+
+    public GameObject[/*StatusBack*/] mustraZoomIn;
+    public GameObject[/*Status OK*/] mustraBackToMainMenu;
+    public GameObject[] mustraAlbumZivotinja;
+    public GameObject[] mustraAlbumBrodova;
+    public GameObject[] mustraPredmeti;
+    public GameObject[] mustraPredmetiCeli;
+    public GameObject mustraPodlogaZaPrikazPredmeta;
+    public GameObject mustraZvezdicaZaHint;
+
+    public GameObject mustraScore;
+    public GameObject mustraTime;
+    public GameObject mustraKrugZaVaranje;
+    public GameObject mustraKrugZaVaranjeSrce;
+    public GameObject mustraKrugZaVaranjeSidro;
+    public GameObject[] mustraPrikazPoena;
+    public GameObject mustraZvezdicaPoen;
+
+    public GameObject[] mustraSrce;
+    public GameObject[] mustraSrceCelo;
+    public GameObject[] mustraSidro;
+    public GameObject[] mustraSidroCelo;
+    public GameObject[] mustraPrikazSidraZaBrodove;
+
+    public GameObject[] mustraZivotinje;
+    public GameObject[] mustraBrodovi;
+
+    public GameObject mustraLeaveCurrentLevelPozadina;
+    public GameObject[/*Status OK*/] mustraLeaveCurrentLevelYes;
+    public GameObject[/*Status OK*/] mustraLeaveCurrentLevelNo;
+
+    public GameObject mustraTimesUpPozadina;
+    public GameObject[] mustraTimesUpTryAgain;
+
+    // LEVEL FINISHED
+    public GameObject mustraLevelFinishedPozadina;
+    public GameObject[] mustraLevelFinishedContinue;
+    public GameObject[] mustraLevelFinishedZvezdica;
+    
+    // WATCH OUT
+    public GameObject mustraWatchOutPozadina;
+    public GameObject[/*Status OK*/] mustraWatchOutOK;
+    public GameObject mustraWatchOutStrelica;
+
+    // RELAXED MODE
+    public GameObject mustraRelaxedModePozadina;
+    public GameObject[/*Status OK*/] mustraRelaxedModeOK;
+    public GameObject[/*untimed*/] mustraRelaxedModeToggleSkrivenaLokacija;
+
+    public GameObject mustraZvezdicaScore;
+    public GameObject mustraZvezdicaTime;
+    public GameObject mustraKlikUPrazno;
+
+
+    GameObject pozadina;
+    
+    GameObject podlogaZaHint;
+    GameObject podlogaZaImenaPredmeta;
+
+    GameObject zoomIn;
+    GameObject zoomInSkrivenaLokacija;
+
+    GameObject backToMainMenu;
+
+    GameObject albumZivotinja;
+    GameObject albumBrodova;
+    
+    GameObject score;
+    GameObject time;
+
+    GameObject portDoSkrivenePozadine;
+    GameObject krugZaVaranjePortaSkrivenePozadine;
+    GameObject skrivenaPozadina;
+    GameObject okvirSkrivenePozadine;
+
+    GameObject leaveCurrentLevelPozadina;
+    GameObject leaveCurrentLevelPozadinaSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject leaveCurrentLevelYes;
+    GameObject leaveCurrentLevelYesSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject leaveCurrentLevelNo;
+    GameObject leaveCurrentLevelNoSkrivenaLokacija; // sesnasestice event sistem 6
+
+    GameObject timesUpPozadina;
+    GameObject timesUpPozadinaSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject timesUpTryAgain;
+    GameObject timesUpTryAgainSkrivenaLokacija; // sesnasestice event sistem 6
+
+    GameObject levelFinishedPozadina;
+    GameObject levelFinishedZvezdicaPredmetiGhost;
+    GameObject levelFinishedZvezdicaSrceGhost;
+    GameObject levelFinishedZvezdicaSidroGhost;
+    GameObject levelFinishedZvezdicaPredmeti;
+    GameObject levelFinishedZvezdicaSrce;
+    GameObject levelFinishedZvezdicaSidro;
+    GameObject levelFinishedContinue;
+
+    GameObject watchOutPozadina;
+    GameObject watchOutPozadinaSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject watchOutOK;
+    GameObject watchOutOKSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject watchOutStrelica;
+    GameObject watchOutStrelicaSkrivenaLokacija; 
+
+    GameObject relaxedModePozadina;
+    GameObject relaxedModePozadinaSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject relaxedModeOK;
+    GameObject relaxedModeOKSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject relaxedModeToggleSkrivenaLokacija;
+
+
+    // SCRIPTS
+    public GameObject slikaZaLevelTimedRelaxedMode;
+    public Toggle levelTimedRelaxedModeToggle;
+    public LevelTimedRelaxedModeScript levelTimedRelaxedModeScript;
+
+    GameObject klikUPrazno;
+    GameObject klikUPraznoSkriveneLokacije;
+
+    public GameObject levelFinishedSlikaZaPrikazSlike; // nije Canvas poseban, kao u perfectLineInstructions, vec levelFinishedPozadina
+    public Text levelFinishedIspisTextaYouGotAPicture;
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X = 307; // 210 + 210 += 97
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_Y = -178; // 125 - 125 += 97
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X = -332; // -210 - 210 += -97 * 1.414
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_Y = -178; // 125 - 125 += -97 * 1.414
+    const float UKUPNO_VREME_ANIMACIJE_LEVEL_FINISHED_DOBIJENA_SLIKA_ZOOM_IN_OUT = 0.3f;
+    float timeOfAnimationLevelFinishedDobijenaSlika;
+
+    public GameObject[] mustraLevelFinishedDobijenaSlikaPozadina; // mora da bude public da bi se dobile pozicije
+    public GameObject[] mustraLevelFinishedDobijenaSlikaOK; // mora da bude public da bi se dobile pozicije
+
+    GameObject levelFinishedDobijenaSlikaPozadina;
+    GameObject levelFinishedDobijenaSlikaOK;
+
+    // SKRIVENA POZADINA
+    // POCETAK definisanja
+
+    // SCRIPTS
+    // PORTAL
+    bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false; // Nije ista promenljiva kao i u Levelu03
+
+    /// <summary>
+    /// The portal burst of PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars, spaced
+    /// PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE apart, spreads over 10 × 0.02 = 0.2 s.
+    /// </summary>
+    const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20f; // Ispusta se posle 20 sekundi
+    const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
+    float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0;
+    const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
+
+    // Osvetljenost
+
+    const float MAX_OSVETLJENJE = 1.0f; // alpha - 100%
+    const float MIN_OSVETLJENJE = 0.0f; // alpha - 0%
+
+    // KRAJ definisanja
+    // SKRIVENA POZADINA
+
+
+    // ZIVOTINJE
+    // ZIVOTINJE PODLOGA
+
+    // SCRIPTS
+
+    // menja se u Update funkciji
+    const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330; // Width maximum
+    const float PROSECNA_SIRINA_SLOVA_ZIVOTINJE = 20; // pixels
+    const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_ZIVOTONJA = 0.25f;
+
+    /// <summary>
+    /// With UKUPAN_BROJ_NIVOA at 120 and 60 levels per map, there are 120 / 60 = 2 maps.
+    /// </summary>
+    const int UKUPAN_BROJ_LEVELA_U_MAPI = 60;
+
+    // ZIVOTINJE
+    const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X = -870;
+    const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+    const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_X = 870;
+    const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y = 0;
+    const int ZIVOTINJE_BACK_POZICIJA_X = -5;
+    const int ZIVOTINJE_BACK_POZICIJA_Y = -500;
+    /// <summary>
+    /// 180 = BROJ_ZIVOTINJA_PO_STRANICI (18) × BROJ_LISTOVA_ZIVOTINJA (10). Keep the product equal
+    /// to the total when changing either factor.
+    /// </summary>
+    const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;
+    const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
+    const int BROJ_LISTOVA_ZIVOTINJA = 10;
+
+    const int POMERAJ_IMENA_ZIVOTINJE_X = 0;
+    const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;
+
+    const float UVECANJE_ZIVOTINJE = 1f;
+
+    // ZIVOTINJE
+    const int POZ_X_Z0 = -700;
+    const int POZ_Y_Z0 = 340;
+
+    const int POZ_X_Z1 = -450;
+    const int POZ_Y_Z1 = 340;
+
+    const int POZ_X_Z2 = -200;
+    const int POZ_Y_Z2 = 340;
+
+    const int POZ_X_Z3 = -700;
+    const int POZ_Y_Z3 = 40;
+
+    const int POZ_X_Z4 = -450;
+    const int POZ_Y_Z4 = 40;
+
+    const int POZ_X_Z5 = -200;
+    const int POZ_Y_Z5 = 40;
+
+    const int POZ_X_Z6 = -700;
+    const int POZ_Y_Z6 = -260;
+
+    const int POZ_X_Z7 = -450;
+    const int POZ_Y_Z7 = -260;
+
+    const int POZ_X_Z8 = -200;
+    const int POZ_Y_Z8 = -260;
+
+     const int POZ_X_Z9 = 190;
+    const int POZ_Y_Z9 = 340;
+
+     const int POZ_X_Z10 = 440;
+    const int POZ_Y_Z10 = 340;
+
+    const int POZ_X_Z11 = 690;
+    const int POZ_Y_Z11 = 340;
+
+    const int POZ_X_Z12 = 190;
+    const int POZ_Y_Z12 = 40;
+
+    const int POZ_X_Z13 = 440;
+    const int POZ_Y_Z13 = 40;
+
+    const int POZ_X_Z14 = 690;
+    const int POZ_Y_Z14 = 40;
+
+    const int POZ_X_Z15 = 190;
+    const int POZ_Y_Z15 = -260;
+
+   const int POZ_X_Z16 = 440;
+    const int POZ_Y_Z16 = -260;
+
+    const int POZ_X_Z17 = 690;
+    const int POZ_Y_Z17 = -260;
+
+    int aktivnaStranicaZivotinje;
+
+    
+    float timeOfAnimationPrikazZivotinja; // nije potrebno da ustanovljavam jednu brojevnu vrednost jer se animacija pokrece pri promeni stranice. samo ovu i proveru da ne predje preko poslednje moda-dvanaest. mogu slobodno i da stavim 86400s da bima ne predje 12 strana prezeljivo. ali sam za svaki slucaj proverio da se vrednost posle uvecanja ne nadje na pocetoj
+    
+    // GLAVNA SLIKA FIGURE
+    public GameObject mustraPodlogaZaPrikazZivotinja;
+    public GameObject[/*PLAY FORWARD OR BACK*/] mustraZivotinjeStrelicaPrevious;
+    public GameObject[/*PLAY FORWARD OR BACK*/] mustraZivotinjeStrelicaNext;
+    public GameObject[/*BACK*/] mustraZivotinjeBack;
+    public GameObject[/*GAME SCORE*/] mustraZivotinjeAlbum;
+    public GameObject[/*GAME SCORE*/] mustraZivotinjeAlbumSilueta;
+   
+    GameObject podlogaZaPrikazZivotinja;
+    GameObject zivotinjeStrelicaPrevious;
+    GameObject zivotinjeStrelicaNext;
+    GameObject zivotinjeBack;
+
+    public GameObject slikaZaIspisImenaZivotinja; // Poziva se u prefabu 01. VIDEO SUB-A GLAVNE
+
+    // BRODOVI
+    // BRODOVI PODLOGA
+
+    // SCRIPTS
+
+    // menja se u Update funkciji
+    const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400; // Width maximum
+    const float PROSECNA_SIRINA_SLOVA_BRODOVA = 20; // pixels
+    const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_BRODOVA = 0.25f;
+
+    // BRODOVI
+
+    const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_X = -870;
+    const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+    const int BRODOVI_STRELICA_NEXT_POZICIJA_X = 870;
+    const int BRODOVI_STRELICA_NEXT_POZICIJA_Y = 0;
+    const int BRODOVI_BACK_POZICIJA_X = -5;
+    const int BRODOVI_BACK_POZICIJA_Y = -500;
+    const int UKUPAN_BROJ_SVIH_BRODOVA = 60; // 12 x 5
+    /// <summary>
+    /// 5 pages of 12 gives UKUPAN_BROJ_SVIH_BRODOVA (60).
+    /// </summary>
+    const int BROJ_BRODOVA_PO_STRANICI = 12;
+    const int BROJ_LISTOVA_BRODOVA = 5;
+
+    const int POMERAJ_IMENA_BRODOVA_X = 0;
+    const int POMERAJ_IMENA_BRODOVA_Y = -140;
+
+    const float UVECANJE_BRODOVA = 1f;
+
+    // BRODOVI
+    const int POZ_X_B0 = -650;
+    const int POZ_Y_B0 = 330;
+
+    const int POZ_X_B1 = -250;
+    const int POZ_Y_B1 = 330;
+
+    const int POZ_X_B2 = -650;
+    const int POZ_Y_B2 = 30;
+
+    const int POZ_X_B3 = -250;
+    const int POZ_Y_B3 = 30;
+
+    const int POZ_X_B4 = -650;
+    const int POZ_Y_B4 = -270;
+
+    const int POZ_X_B5 = -250;
+    const int POZ_Y_B5 = -270;
+
+    const int POZ_X_B6 = 240;
+    const int POZ_Y_B6 = 330;
+
+    const int POZ_X_B7 = 640;
+    const int POZ_Y_B7 = 330;
+
+    const int POZ_X_B8 = 240;
+    const int POZ_Y_B8 = 30;
+
+    const int POZ_X_B9 = 640;
+    const int POZ_Y_B9 = 30;
+
+     const int POZ_X_B10 = 240;
+    const int POZ_Y_B10 = -270;
+
+    const int POZ_X_B11 = 640;
+    const int POZ_Y_B11 = -270;
+
+
+    int aktivnaStranicaBrodova;
+
+    float timeOfAnimationPrikazBrodova; // nije potrebno da ustanovljavam jednu brojevnu vrednost jer se animacija pokrece pri promeni stranice. samo ovu i proveru da ne predje preko poslednje moda-dvanaest. mogu slobodno i da stavim 86400s da bima ne predje 12 strana prezeljivo. ali sam za svaki slucaj proverio da se vrednost posle uvecanja ne nadje na pocetoj
+
+    // GLAVNA SLIKA FIGURE
+    public GameObject mustraPodlogaZaPrikazBrodova;
+    public GameObject[/*PLAY FORWARD OR BACK*/] mustraBrodoviStrelicaPrevious;
+    public GameObject[/*PLAY FORWARD OR BACK*/] mustraBrodoviStrelicaNext;
+    public GameObject[/*BACK*/] mustraBrodoviBack;
+    public GameObject[/*GAME SCORE*/] mustraBrodoviAlbum;
+    public GameObject[/*GAME SCORE*/] mustraBrodoviAlbumSilueta;
+
+    GameObject podlogaZaPrikazBrodova;
+    GameObject brodoviStrelicaPrevious;
+    GameObject brodoviStrelicaNext;
+    GameObject brodoviBack;
+
+    public GameObject slikaZaIspisImenaBrodova; // Poziva se u prefabu 01. VIDEO SUB-A GLAVNE
+}

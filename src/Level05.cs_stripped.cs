@@ -1,0 +1,90 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public partial class Level05 : MonoBehaviour {
+	
+	public void PostaviImenaBrodova () {
+		for(int a=0; a<12; a++) {
+			// Index is page*12 + slot, so page 2 slot 3 reads entry 27. Scale is set even for
+			// unfound ships, whose text is blank.
+			float x = VratiSirinuSlovaBrodova(imenaBrodova[aktivnaStranicaBrodova*12 + a]);
+			if(brodJeNadjen[aktivnaStranicaBrodova*12 + a]) {				
+				ispisImenaBrodova[a].text = ""+imenaBrodova[aktivnaStranicaBrodova*12 + a];
+				ispisImenaBrodova[a].transform.localScale = new Vector3(x, 1.0f, 1.0f);
+			}
+			else {
+				ispisImenaBrodova[a].text = "";
+				ispisImenaBrodova[a].transform.localScale = new Vector3(x, 1.0f, 1.0f);
+			}
+		}
+	}
+	
+	/// <summary>
+	/// Assumes 20 units per character. Names wider than SIRINA_ZA_ISPIS_IMENA_BRODOVA shrink to
+	/// fit: 10 characters give 200, so a width of 150 gives 0.75. Names that fit get a fixed 0.9.
+	/// </summary>
+	public float VratiSirinuSlovaBrodova (string ime) {
+		float skala = 1.0f;
+		float brojac = 0.0f;
+		foreach(char slovo in ime) { brojac += 20; }
+		if(brojac > SIRINA_ZA_ISPIS_IMENA_BRODOVA) {
+			skala = SIRINA_ZA_ISPIS_IMENA_BRODOVA/brojac;
+		}
+		else { skala = 0.9f; }
+		return skala;
+	}
+	
+	public void PrikazBrodovaPrevious () {
+		// Page stays within 0–4. Arrows and album refresh even when the page did not change.
+		if(aktivnaStranicaBrodova > 0) { aktivnaStranicaBrodova--; }
+		if(aktivnaStranicaBrodova == 0) { brodoviStrelicaPrevious.SetActive (false); }
+			else { brodoviStrelicaPrevious.SetActive (true); }
+		if(aktivnaStranicaBrodova == 4) { brodoviStrelicaNext.SetActive (false); }
+			else { brodoviStrelicaNext.SetActive (true); }
+		
+		PostaviImenaBrodova();
+		// 60 is five pages of twelve. Slots off the current page hide both the ship and its
+		// silhouette.
+		for(int a=0; a<60; a++) {					
+				if((a >= aktivnaStranicaBrodova*12) && (a < (aktivnaStranicaBrodova+1)*12)) {
+					if(brodJeNadjen[a]) {
+						brodoviAlbum[a].SetActive (true);
+						brodoviAlbumSilueta[a].SetActive (false);
+					}
+					else {
+						brodoviAlbum[a].SetActive (false);
+						brodoviAlbumSilueta[a].SetActive (true);
+					}
+				}
+				else { 
+					brodoviAlbum[a].SetActive (false);
+					brodoviAlbumSilueta[a].SetActive (false);
+				}
+			}
+	}
+	
+	public void PrikazBrodovaNext () {
+		if(aktivnaStranicaBrodova < 4) { aktivnaStranicaBrodova++; }
+		if(aktivnaStranicaBrodova == 4) { brodoviStrelicaNext.SetActive (false); }
+			else { brodoviStrelicaNext.SetActive (true); }		
+		if(aktivnaStranicaBrodova == 0) { brodoviStrelicaPrevious.SetActive (false); }
+			else { brodoviStrelicaPrevious.SetActive (true); }	
+		PostaviImenaBrodova();	
+		for(int a=0; a<60; a++) {						
+				if((a >= aktivnaStranicaBrodova*12) && (a < (aktivnaStranicaBrodova+1)*12)) {
+					if(brodJeNadjen[a]) { 
+						brodoviAlbum[a].SetActive (true); 
+						brodoviAlbumSilueta[a].SetActive (false);
+					}
+					else {
+						brodoviAlbum[a].SetActive (false);
+						brodoviAlbumSilueta[a].SetActive (true);
+					}
+				}
+				else { 
+					brodoviAlbum[a].SetActive (false);
+					brodoviAlbumSilueta[a].SetActive (false);
+				}
+			}
+	}
+}

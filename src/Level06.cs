@@ -1,0 +1,1038 @@
+using UnityEngine;
+
+
+using UnityEngine.UI;
+
+public partial class Level06 : MonoBehaviour
+{
+	#region static variables
+
+	/// <summary>
+	/// Static, so every Level06 instance shares one value, and it survives scene loads.
+	/// </summary>
+	public static string docpath;
+
+	#endregion
+
+	public Camera kameraZaSkrivenuPozadinu;
+	
+	/// <summary>
+	/// The layout uses a 2048x1152 (16:9) space. Every position below stays within ±1024
+	/// horizontally and ±576 vertically, which fits offsets measured from the screen centre.
+	/// </summary>
+	public const float SIRINA_EKRANA = 2048f;
+	public const float VISINA_EKRANA = 1152f;
+	/// <summary>
+	/// The hidden scene is 1024x768 (4:3): half the screen width and two thirds of its height.
+	/// </summary>
+	public const float VISINA_SKRIVENE_POZADINE = 768f;
+	public const float SIRINA_SKRIVENE_POZADINE = 1024f;
+
+	/// <summary>
+	/// The hidden-scene camera sits at x 10000, far from the ±1024 band the main layout occupies,
+	/// so the two scenes stay well apart in world space.
+	/// </summary>
+	public const float POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU = 10000f;
+	public const float POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU = 0f;
+	
+	public float trenutnaPozicijaXKamereZaSkrivenuPozadinu;
+	public float trenutnaPozicijaYKamereZaSkrivenuPozadinu;
+	
+	
+	
+	public GameObject slikaZaIspisPredmeta;
+	public GameObject slikaZaIspisPredmetaKadaPadaju;
+	public GameObject slikaZaIspisPreostalogBrojaPredmeta;
+	public GameObject slikaZaOstaleTextoveULevelu;
+	public Text textScore;
+	public Text textTime;
+	
+	public GameObject slikaZaTextLevelCompleted;
+	public Text textLevelCompletedPoints;
+	public Text textLevelCompletedTextPoints;
+	public Text textLevelCompletedBrojNadjenihSrcaText;
+	public Text textLevelCompletedBrojNadjenihSrcaBroj;
+	public Text textLevelCompletedBrojNadjenihSidraText;
+	public Text textLevelCompletedBrojNadjenihSidraBroj;
+	
+	public GameObject slikaZaMenijeULevelu;
+	public GameObject slikaZaMenijeULeveluSkrivenaLokacija;
+	
+	
+	
+	public Image[] images;
+	
+	private RaycastHit2D[] hits;
+	
+	private const int BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA = 8000;
+	
+	/// <summary>
+	/// Equals VISINA_EKRANA (1152) but is a separate int constant, so changing one leaves the other
+	/// as it was.
+	/// </summary>
+	private const int VISINA_KAMERE = 1152;
+	/// <summary>
+	/// 120 levels is twice UKUPAN_BROJ_LEVELA_U_MAPI (60).
+	/// </summary>
+	private const int UKUPAN_BROJ_NIVOA = 120;
+	
+	/// <summary>
+	/// 40 = 30 items in the main picture + 10 in the second picture. These three counts have to
+	/// agree.
+	/// </summary>
+	private const int UKUPAN_BROJ_PREDMETA = 40;
+	
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_DRUGOJ_SLICI = 10;
+	
+	/// <summary>
+	/// 15 sought items = 12 in the main picture + 3 in the second.
+	/// </summary>
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE = 6;
+	
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3;
+	
+	private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
+	
+	
+	public string stringZaIspisYouGotAPicture;
+	public string stringZaLokalizacijuOff;
+	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;
+	public string stringZaLokalizacijuHiljada;
+	public string stringTimeDveTacke;
+	public string stringRELAXED;
+	public string stringITEMS;
+	
+	
+	private const int POZADINA_KOORDINATA_X = 0;
+	private const int POZADINA_KOORDINATA_Y = 0;
+	
+	/// <summary>
+	/// Read from the screen centre, x -923 is 101 units in from the left edge (-1024), and y -486
+	/// is 90 above the bottom (-576).
+	/// </summary>
+	private const int PODLOGA_ZA_HINT_KOORDINATA_X = -923;
+	private const int PODLOGA_ZA_HINT_KOORDINATA_Y = -486;
+	
+	private const int PODLOGA_ZA_PREDMETE_KOORDINATA_X = 0;
+	private const int PODLOGA_ZA_PREDMETE_KOORDINATA_Y = -483;
+	
+	/// <summary>
+	/// Same point as the hint backing above, so the button sits on its backing only while both
+	/// pairs hold equal values.
+	/// </summary>
+	private const int HINT_KOORDINATA_X = -923;
+	private const int HINT_KOORDINATA_Y = -486;
+
+	/// <summary>
+	/// Back and zoom share x 928 and are stacked 71 units apart (y -531 and -460).
+	/// </summary>
+	private const int BACK_TO_MAIN_MENU_KOORDINATA_X = 928;
+	private const int BACK_TO_MAIN_MENU_KOORDINATA_Y = -531;
+
+	private const int ZOOM_IN_KOORDINATA_X = 928;
+	private const int ZOOM_IN_KOORDINATA_Y = -460;
+
+	/// <summary>
+	/// Score and time mirror each other about the centre (x ±697) at y 544, which is 32 units below
+	/// the top edge (576).
+	/// </summary>
+	private const int SCORE_KOORDINATA_X = -697;
+	private const int SCORE_KOORDINATA_Y = 544;
+
+	private const int TIME_KOORDINATA_X = 697;
+	private const int TIME_KOORDINATA_Y = 544;
+	private float pozadinaCentarXOsa, pozadinaCentarYOsa;
+	private float skrivenaPozadinaCentarXOsa, skrivenaPozadinaCentarYOsa;
+
+	private float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y;
+	private float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y;
+	private float aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine;
+
+	private float aktuelnaPozicijaXSkrivenePozadine, aktuelnaPozicijaYSkrivenePozadine;
+	private float pocetnaPozicijaXSkrivenePozadine, pocetnaPozicijaYSkrivenePozadine;
+	private float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+
+	public bool skrivenaPozadinaAktivna;
+
+	private const float MAX_BRZINA_UDALJAVANJA_ZVEZDICE_DO_SKRIVENE_POZADINE = 30f;
+
+	/// <summary>
+	/// A new star every 0.05–0.1 s, each living 1.5 s, gives at most 1.5 / 0.05 = 30 stars alive at
+	/// once. This matches the cap here.
+	/// </summary>
+	private const int MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE = 30;
+	private const float TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE = 1.5f;
+	/// <summary>
+	/// Fading starts 1 s into the 1.5 s lifetime, so each star fades over its last 0.5 s.
+	/// </summary>
+	private const float VREME_KADA_POCINJE_GASENJE_ZVEZDICE = 1f;
+	/// <summary>
+	/// Waits of 0.05 to 0.1 s mean 10 to 20 new stars per second.
+	/// </summary>
+	private const float MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.05f;
+	private const float MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.1f;
+	private const float MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.35f;
+	private const float MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.55f;
+	private const float MIN_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 3f;
+	private const float MAX_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 2f;
+	private const float POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA = 5f;
+
+	public bool animacijaUTokuBarJedneZvezdiceSkrivenePozadine;
+	private float protekloVremeOdPrethodneIspusteneZvezdice;
+	private float vremeCekanjaDoNaredneZvezdice;
+
+	private int currentPlayerBrojPoena;
+	public int currentPlayerPreostaloVreme;
+	private float currentPlayerFloatPreostaloVreme;
+	
+	public int currentPlayerTimedRelaxedMode;
+
+	/// <summary>
+	/// About 420 / 22 ≈ 19 average-width letters fit in the item-name area.
+	/// </summary>
+	private const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420f;
+	private const float PROSECNA_SIRINA_SLOVA = 22f;
+	private const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1f;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;
+
+	private const float TOTAL_TIME_OF_ANIMATION = 0.25f;
+	private float timeOfAnimationFadeIn;
+	
+	private float timeOfAnimationFadeInSkrivenaPozadina;
+	
+	private const float UKUPNO_VREME_ANIMACIJE_FADE_IN_TABLE_SA_NATPISOM = 0.3f;
+
+	private const int UKUPAN_BROJ_SRCA = 3;
+	private const int UKUPAN_BROJ_SIDRA = 3;
+	private const int UKUPAN_BROJ_ZIVOTINJA = 9;
+	private const int UKUPAN_BROJ_BRODOVA = 3;
+	
+	private int brojNadjenihPredmetaUOvomLevelu;
+	private int brojNadjenihSrcaUOvomLevelu;
+	private int brojAnimiranihZivotinjaUOvomLevelu;
+	private int brojNadjenihSidraUOvomLevelu;
+
+	/// <summary>
+	/// Animal and ship spots mirror each other (x -735 and 735, y -500). Their album buttons sit
+	/// 7–8 units higher, and the ship album is also 1 unit further in.
+	/// </summary>
+	private const float ZIVOTINJA_KOORDINATA_X = -735;
+	private const float ZIVOTINJA_KOORDINATA_Y = -500;
+	
+	private const float ALBUM_ZIVOTINJA_KOORDINATA_X = -735;
+	private const float ALBUM_ZIVOTINJA_KOORDINATA_Y = -493;
+	
+	private const float BROD_KOORDINATA_X = 735;
+	private const float BROD_KOORDINATA_Y = -500;
+	
+	private const float ALBUM_BROD_KOORDINATA_X = 734;
+	private const float ALBUM_BROD_KOORDINATA_Y = -492;
+	
+	private const float BRZINA_POMERANJA_POENA_SRCE_SIDRO = 1200f;
+	
+	private const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
+	private const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;
+	private const float MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;
+
+	/// <summary>
+	/// Animal and ship animations use the same phase lengths: 0.3 s, 2 s and 0.3 s.
+	/// </summary>
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_1 = 0.3f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_2 = 2f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_3 = 0.3f;
+
+	private bool animacija1BrodovaUToku, animacija2BrodovaUToku, animacija3BrodovaUToku;
+	private bool otpoceloAnimiranjeBroda;
+	private float timeOfAnimation1Brodova, timeOfAnimation2Brodova, timeOfAnimation3Brodova;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_1 = 0.3f;
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_2 = 2f;
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_3 = 0.3f;
+
+	private const int SCORE_VELICINA_FONTA = 40;
+	private const int TIME_VELICINA_FONTA = 40;
+	
+	private const int SCORE_TEXT_POMERAJ_X = 190;
+	private const int SCORE_TEXT_POMERAJ_Y = 53;
+	
+	private const int TIME_TEXT_POMERAJ_X = 110;
+	private const int TIME_TEXT_POMERAJ_Y = 53;
+	
+	private const float BRZINA_POMERANJA_POENA = 1200f;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_SCORE = 0.5f;
+	
+	private const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
+	private const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;
+	private const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;
+	
+	public bool animiranjePoena;
+	public bool animiranjeScore;
+	public bool animiranjeZvezdicaPoen;
+
+	private const float VREME_ANIMIRANJA_ZVEZDICA_POEN = 2f;
+
+	private const float MINIMALNA_VREDNOST_PAUZA_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.003f;
+	private const float DELTA_TIME_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.03f;
+
+	private const float DELTA_POZICIJA_X_U_ODNOSU_NA_POENZVEZDICA_POEN = 20f;
+	private const float DELTA_POZICIJA_Y_U_ODNOSU_NA_POENZVEZDICA_POEN = 20f;
+	
+	private const float BRZINA_PADANA_ZVEZDICA_POEN = 10f;
+
+	private float timeOfAnimationScore;
+	
+	
+	// Hint
+	
+	public GameObject slikaZaHint;
+	public Button buttonZaHint;
+	public ColorBlock theColor;
+	
+	public GameObject[] mustraHint;
+	private GameObject hintHint;
+
+	/// <summary>
+	/// Eight stars started 0.12 s apart: the last one starts 7 × 0.12 = 0.84 s after the first.
+	/// </summary>
+	private const int BROJ_ZVEZDICA_ZA_HINT = 8;
+
+	private const float KASNJENJE_ZVEZDICE = 0.12f;
+	
+	private const float POLUPRECNIK_KRUGA_ROTACIJE_ZVEZDICA_ZA_HINT = 50f;
+	
+	public int redniBrojPredmetaNaKojiPokazujeHint;
+	public float trenutnoVremePunjenjaHint;
+
+	private float pocetnaPozicijaXHint;
+	private float pocetnaPozicijaYHint;
+	private float krajnjaPozicijaXHint;
+	private float krajnjaPozicijaYHint;
+	
+	private float timeOfAnimationHintTotal;
+	public bool hintUToku;
+
+	private const float UKUPNO_VREME_ANIMACIJE_HINT1 = 2f;
+	private const float UKUPNO_VREME_ANIMACIJE_HINT2 = 5f;
+	
+	private const float VREME_OKRETANJA_ZVEZDICE_HINT2 = 0.38f;
+	
+	private const float UKUPNO_VREME_ANIMACIJE_HINT3 = 7f;
+	
+	
+	public bool animiranjeNadjenogPredmeta;
+	
+	
+	// -------------------
+	// Zoom In
+	private const float UKUPNO_VREME_ANIMACIJE_ZOOM_IN = 0.5f;
+	/// <summary>
+	/// Zoom factor runs from 1 (unzoomed) to 2.
+	/// </summary>
+	private const float MIN_ZUMIRANJE = 1f;
+	private const float MAX_ZUMIRANJE = 2f;
+	private const float MAX_UDALJENOST_OD_IVICE_X_OSE_HINT_JURI_EKRAN = 150f;
+	private const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150f;
+	private const float MAX_POMERAJ_JURENJA_HINTA = 1000f;
+	private float timeOfAnimationZoomIn;
+	public bool zumiranjeUkljuceno;
+	public bool zumiranjeUkljucenoSkrivenaLokacija;
+
+	public bool zumiranjeUkljucenoSkriveneLokacije;
+
+	private float pozadinaCentarXOsaUvecan, pozadinaCentarYOsaUvecan;
+	private float skrivenaPozadinaCentarXOsaUvecan, skrivenaPozadinaCentarYOsaUvecan;
+
+	private float mousePosX, mousePosY;
+	private float oldMousePosX, oldMousePosY;
+	private float deltaMousePosX, deltaMousePosY;
+
+	private float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintXOsa;
+	private float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintYOsa;
+
+	// -------------------
+	
+	
+	// LEAVE CURRENT LEVEL
+	
+	private const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_Y = 0;
+	
+	/// <summary>
+	/// Yes and No sit symmetrically at x ±135 below the title (y 150) and the two text rows (30 and
+	/// -30).
+	/// </summary>
+	private const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X = -135;
+	private const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_Y = -160;
+	
+	private const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X = 135;
+	private const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_Y = -160;
+	
+	private const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_Y = 150;
+	
+	private const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_Y = 30;
+	
+	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_X = 0;
+	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y = -30;
+	
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEAVE_CURRENT_LEVEL = 0.25f;
+	private float timeOfAnimationLeaveCurrentLevel;
+	
+	
+	
+	// TIMES UP
+	
+	private const float TIMES_UP_POZADINA_KOORDINATA_X = 0;
+	private const float TIMES_UP_POZADINA_KOORDINATA_Y = 0;
+	
+	private const float TIMES_UP_TRY_AGAIN_KOORDINATA_X = 0;
+	/// <summary>
+	/// Try Again sits under the title (200) and four rows stepping down (120, 60, -20, -80).
+	/// </summary>
+	private const float TIMES_UP_TRY_AGAIN_KOORDINATA_Y = -190;
+	
+	private const float TIMES_UP_MENI_NASLOV_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_NASLOV_KOORDINATA_Y = 200;
+	
+	private const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y = 120;
+	
+	private const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_Y = 60;
+	
+	private const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_Y = -20;
+	
+	private const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_X = 0;
+	private const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_Y = -80;
+	
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_TIMES_UP = 0.25f;
+	private float timeOfAnimationTimesUp;
+	
+	
+	
+	// LEVEL FINISHED
+	
+	private const float LEVEL_FINISHED_POZADINA_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_POZADINA_KOORDINATA_Y = 0;
+	
+	private const float LEVEL_FINISHED_CONTINUE_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_CONTINUE_KOORDINATA_Y = -200;
+	
+	private const float LEVEL_FINISHED_NASLOV_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_NASLOV_KOORDINATA_Y = 210;
+	
+	private const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_X = -210;
+	private const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_Y = 125;
+	
+	/// <summary>
+	/// The second and fourth rows at x -460 and the third and fifth at 460 form two columns. Rows
+	/// step 60 units (65, then 5).
+	/// </summary>
+	private const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_X = -460;
+	private const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_Y = 65;
+	
+	private const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_X = 460;
+	private const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_Y = 65;
+	
+	private const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_X = -460;
+	private const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_Y = 5;
+	
+	private const float LEVEL_FINISHED_PETI_RED_KOORDINATA_X = 460;
+	private const float LEVEL_FINISHED_PETI_RED_KOORDINATA_Y = 5;
+	
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEVEL_FINISHED = 0.25f;
+	/// <summary>
+	/// The three result stars share y -75, 100 units apart: items at -100, heart at 0, anchor at
+	/// 100.
+	/// </summary>
+	private const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X = -100f;
+	private const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_Y = -75f;
+	
+	private const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_X = 0f;
+	private const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_Y = -75f;
+	
+	private const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_X = 100f;
+	private const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_Y = -75f;
+	
+	private float timeOfAnimationLevelFinished;
+	
+	
+	
+	// WATCH OUT
+	
+	private const float WATCH_OUT_POZADINA_KOORDINATA_X = 687f;
+	private const float WATCH_OUT_POZADINA_KOORDINATA_Y = 50f;
+	
+	private const float WATCH_OUT_OK_KOORDINATA_X = 687f;
+	private const float WATCH_OUT_OK_KOORDINATA_Y = -140f;
+	
+	private const float WATCH_OUT_STRELICA_KOORDINATA_X = 697f;
+	private const float WATCH_OUT_STRELICA_KOORDINATA_Y = 420f;
+	
+	private const float WATCH_OUT_BRZINA_STRELICE = 10;
+	private const float AMPLITUDA_STRELICE = 20;
+	
+	private float trenutnaPozicijaXWatchOutStrelica;
+	private float trenutnaPozicijaYWatchOutStrelica;
+	
+	private float timeOfAnimationStrelica;
+	
+	
+	
+	
+	private const float WATCH_OUT_NASLOV_KOORDINATA_X = 687f;
+	private const float WATCH_OUT_NASLOV_KOORDINATA_Y = 240f;
+	
+	private const float WATCH_OUT_PRVI_RED_KOORDINATA_X = 687f;
+	private const float WATCH_OUT_PRVI_RED_KOORDINATA_Y = 160f;
+	
+	private const float WATCH_OUT_DRUGI_RED_KOORDINATA_X = 687f;
+	private const float WATCH_OUT_DRUGI_RED_KOORDINATA_Y = 100f;
+	
+	private const float WATCH_OUT_TRECI_RED_KOORDINATA_X = 687f;
+	private const float WATCH_OUT_TRECI_RED_KOORDINATA_Y = 40f;
+	
+	private const float WATCH_OUT_CETVRTI_RED_KOORDINATA_X = 687f;
+	private const float WATCH_OUT_CETVRTI_RED_KOORDINATA_Y = -20f;
+	
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_WATCH_OUT = 0.25f;
+	private float timeOfAnimationWatchOut;
+	
+	public bool watchOutJeAktiviran;
+	
+	
+	
+	// RELAXED MODE
+	
+	private const float RELAXED_MODE_POZADINA_KOORDINATA_X = 597f;
+	private const float RELAXED_MODE_POZADINA_KOORDINATA_Y = 50f;
+	
+	private const float RELAXED_MODE_OK_KOORDINATA_X = 597f;
+	private const float RELAXED_MODE_OK_KOORDINATA_Y = -210f;
+	
+	private const float RELAXED_MODE_TOGLE_KOORDINATA_X = 487f;
+	private const float RELAXED_MODE_TOGLE_KOORDINATA_Y = -120f;
+	
+	private const float RELAXED_MODE_NASLOV_KOORDINATA_X = 597f;
+	private const float RELAXED_MODE_NASLOV_KOORDINATA_Y = 290f;
+	
+	private const float RELAXED_MODE_PRVI_RED_KOORDINATA_X = 597f;
+	private const float RELAXED_MODE_PRVI_RED_KOORDINATA_Y = 200f;
+	
+	private const float RELAXED_MODE_DRUGI_RED_KOORDINATA_X = 597f;
+	private const float RELAXED_MODE_DRUGI_RED_KOORDINATA_Y = 140f;
+	
+	private const float RELAXED_MODE_TRECI_RED_KOORDINATA_X = 597f;
+	private const float RELAXED_MODE_TRECI_RED_KOORDINATA_Y = 60f;
+	
+	private const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_X = 597f;
+	private const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_Y = 0f;
+	
+	private const float RELAXED_MODE_PETI_RED_KOORDINATA_X = 657f;
+	private const float RELAXED_MODE_PETI_RED_KOORDINATA_Y = -80f;
+	
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_RELAXED_MODE = 0.25f;
+	private float timeOfAnimationRelaxedMode;
+
+
+
+	private const float LEVEL_COMPLETED_KOORDINATA_X = 130;
+	private const float LEVEL_COMPLETED_KOORDINATA_Y = 125;
+	
+	private const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_X = 205;
+	private const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_Y = 125;
+	
+	private const float ZVEZDICA1_KOORDINATA_X = -200;
+	private const float ZVEZDICA1_KOORDINATA_Y = 250;
+	
+	private const float ZVEZDICA2_KOORDINATA_X = -200;
+	private const float ZVEZDICA2_KOORDINATA_Y = 250;
+	
+	private const float ZVEZDICA3_KOORDINATA_X = -200;
+	private const float ZVEZDICA3_KOORDINATA_Y = 250;
+	
+	private const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_X = -200;
+	private const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_Y = 125;
+
+	/// <summary>
+	/// Heart rows (y 65) and anchor rows (y 5) use the same y as the level-finished second/third
+	/// and fourth/fifth rows, so text and panel rows line up.
+	/// </summary>
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_X = -200;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_Y = 65;
+
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_X = 255;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_Y = 65;
+
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_X = -200;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_Y = 5;
+
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_X = 255;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_Y = 5;
+
+
+	private const float MINIMALNA_ALPHA_ZVEZDICE_SCORE_TIME = 0.5f;
+	/// <summary>
+	/// Each star flies for 1.5 s and a new one starts every 0.1 s, so up to 15 are in the air at
+	/// once.
+	/// </summary>
+	private const float AMPLITUDA_PUTANJE_ZVEZDICE_SCORE_TIME = 500f;
+	private const float UKUPNO_VREME_ANIMIRANJA_JEDNE_ZVEZDICE_SCORE_TIME = 1.5f;
+	private const float VREME_IZMEDJU_SUSEDNIH_ZVEZDICA = 0.1f;
+	
+	private const int BROJ_POENA_ZA_JEDNU_SEKUNDU = 1;
+	private const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000;
+	private const int VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 400;
+	
+	private const float UVECANJE_ZVEZDICE123 = 1.1f;
+	private const float MIN_ALPHA_ZVEZDICE123	= 0.5f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZVEZDICA123 = 0.5f;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_TEXT_SRCE_SIDRO = 1f;
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_BROJ_SRCE_SIDRO = 0.5f;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_OSVOJENIH_ZVEZDICA = 0.5f;
+
+
+	private int brojPoenaIgracaLevelCompleted, brojPoenaIgracaLevelCompletedIzTimedMode, brojPoenaIgracaLevelCompletedIzRelaxedMode;
+	private int ukupanPrebaceniBrojPoena;
+	private int brojPoenaKojiSePrikazujuUScore, vremeKojeSePrikazujeUTime;
+	private int brojPoenaIgracaIzScore, brojPoenaIgracaIzTime;
+	
+	private const float MIN_PROTEKLO_VREME_ZA_NOVU_FRAME_OBRADU_PREBACIVANJA_POENA = 0.01f;
+	
+	private float ukupnoProtekloVremeOdPrethodnogPrebacivanjaPoena;
+	
+	private int indexPoslednjeIspusteneZvezdiceScore, indexPoslednjeIspusteneZvezdiceTime;
+	
+	private bool animiranjeUTokuIzScore, animiranjeUTokuIzTime;
+	
+	private float timeOfAnimationPrikazBrojaNadjenihSrcaTextToZero;
+	private float timeOfAnimationPrikazBrojaNadjenihSrcaBrojToZero;
+	private float timeOfAnimationPrikazBrojaNadjenihSidraTextToZero;
+	private float timeOfAnimationPrikazBrojaNadjenihSidraBrojToZero;
+	
+	private float timeOfAnimationPrikazBrojaOsvojenihZvezdicaToZero;
+	
+	private bool cekamoPrikazPoena;
+
+	private float preostaloVremeDoIzpustanjaSledeceZvezdiceTime;
+
+	private const int MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED = 300;
+	
+	/// <summary>
+	/// Same point as SCORE_KOORDINATA_X/Y. The two sets are separate constants and must be moved
+	/// together.
+	/// </summary>
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X = -697;
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_Y = 544;
+	
+	private const int MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED = 1000;
+	/// <summary>
+	/// Same point as TIME_KOORDINATA_X/Y. The two sets are separate constants and must be moved
+	/// together.
+	/// </summary>
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_X = 697;
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_Y = 544;
+	
+	private const int MAX_BROJ_FREJMOVA_ZA_CEKANJE = 20000;
+	private int indexZaCekanje;
+
+	private const float UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO = 0.4f;
+	
+	private const float POCETNA_VELICINA_KLIK_U_PRAZNO = 0f;
+	private const float POCETNA_ALPHA_KLIK_U_PRAZNO = 0f;
+	
+	private float klikUPraznoKoordinataX;
+	private float klikUPraznoKoordinataY;
+
+	private float klikUPraznoSkriveneLokacijeKoordinataX;
+	private float klikUPraznoSkriveneLokacijeKoordinataY;
+
+	private float timeOfAnimationKlikUPrazno;
+	private bool animacijaUTokuKlikUPrazno;
+	
+	public GameObject mustraPozadina;
+	public GameObject mustraPodlogaZaHint;
+	public GameObject mustraPodlogaZaImenaPredmeta;
+	
+	public GameObject[] mustraPortDoSkrivenePozadine;
+	public GameObject mustraZvezdiceZaPortDoSkrivenePozadine;
+	public GameObject mustraSkrivenaPozadina;
+	public GameObject mustraOkvirSkrivenePozadine;
+	
+	public GameObject[] mustraZoomIn;
+	
+	public GameObject[] mustraBackToMainMenu;
+	public GameObject[] mustraAlbumZivotinja;
+	public GameObject[] mustraAlbumBrodova;
+	
+	public GameObject[] mustraPredmeti;
+	public GameObject[] mustraPredmetiCeli;
+	public GameObject mustraPodlogaZaPrikazPredmeta;
+	public GameObject mustraZvezdicaZaHint;
+	
+	public GameObject mustraScore;
+	public GameObject mustraTime;
+	
+	public GameObject mustraKrugZaVaranje;
+	public GameObject mustraKrugZaVaranjeSrce;
+	public GameObject mustraKrugZaVaranjeSidro;
+	
+	public GameObject[] mustraPrikazPoena;
+	public GameObject mustraZvezdicaPoen;
+	
+	public GameObject[] mustraSrce;
+	public GameObject[] mustraSrceCelo;
+	public GameObject[] mustraSidro;
+	public GameObject[] mustraSidroCelo;
+	public GameObject[] mustraPrikazSidraZaBrodove;
+	
+	public GameObject[] mustraZivotinje;
+	public GameObject[] mustraBrodovi;
+	
+	public GameObject mustraLeaveCurrentLevelPozadina;
+	public GameObject[] mustraLeaveCurrentLevelYes;
+	public GameObject[] mustraLeaveCurrentLevelNo;
+	
+	public GameObject mustraTimesUpPozadina;
+	public GameObject[] mustraTimesUpTryAgain;
+	
+	public GameObject mustraLevelFinishedPozadina;
+	public GameObject[] mustraLevelFinishedContinue;
+	public GameObject[] mustraLevelFinishedZvezdica;
+	
+	public GameObject mustraWatchOutPozadina;
+	public GameObject[] mustraWatchOutOK;
+	public GameObject mustraWatchOutStrelica;
+	
+	public GameObject mustraRelaxedModePozadina;
+	public GameObject[] mustraRelaxedModeOK;
+	public GameObject[] mustraRelaxedModeToggleSkrivenaLokacija;
+	
+	public GameObject mustraZvezdicaScore, mustraZvezdicaTime;
+	public GameObject mustraKlikUPrazno;
+	
+	
+	
+	private GameObject pozadina;
+	private GameObject podlogaZaHint;
+	private GameObject podlogaZaImenaPredmeta;
+	
+	private GameObject zoomIn;
+	private GameObject zoomInSkrivenaLokacija;
+
+	private GameObject backToMainMenu;
+	private GameObject albumZivotinja;
+	private GameObject albumBrodova;
+
+	private GameObject score;
+	private GameObject time;
+	
+	private GameObject portDoSkrivenePozadine;
+
+	private GameObject krugZaVaranjePortaSkrivenePozadine;
+	
+	private GameObject skrivenaPozadina;
+	private GameObject okvirSkrivenePozadine;
+	
+	
+	private GameObject leaveCurrentLevelPozadina;
+	private GameObject leaveCurrentLevelPozadinaSkrivenaLokacija;
+
+	private GameObject leaveCurrentLevelYes;
+	private GameObject leaveCurrentLevelYesSkrivenaLokacija;
+
+	private GameObject leaveCurrentLevelNo;
+	private GameObject leaveCurrentLevelNoSkrivenaLokacija;
+	
+	
+	private GameObject timesUpPozadina;
+	private GameObject timesUpPozadinaSkrivenaLokacija;
+
+	private GameObject timesUpTryAgain;
+	private GameObject timesUpTryAgainSkrivenaLokacija;
+	
+	
+	private GameObject levelFinishedPozadina;
+	private GameObject levelFinishedZvezdicaPredmetiGhost;
+	private GameObject levelFinishedZvezdicaSrceGhost;
+	private GameObject levelFinishedZvezdicaSidroGhost;
+	private GameObject levelFinishedZvezdicaPredmeti;
+	private GameObject levelFinishedZvezdicaSrce;
+	private GameObject levelFinishedZvezdicaSidro;
+	private GameObject levelFinishedContinue;
+	
+	
+	private GameObject watchOutPozadina;
+	private GameObject watchOutPozadinaSkrivenaLokacija;
+	
+	private GameObject watchOutOK;
+	private GameObject watchOutOKSkrivenaLokacija;
+	
+	private GameObject watchOutStrelica;
+	private GameObject watchOutStrelicaSkrivenaLokacija;
+	
+	
+	private GameObject relaxedModePozadina;
+	private GameObject relaxedModePozadinaSkrivenaLokacija;
+	
+	private GameObject relaxedModeOK;
+	private GameObject relaxedModeOKSkrivenaLokacija;
+	
+	private GameObject relaxedModeToggleSkrivenaLokacija;
+	
+	public GameObject slikaZaLevelTimedRelaxedMode;
+	public Toggle levelTimedRelaxedModeToggle;
+	public LevelTimedRelaxedModeScript levelTimedRelaxedModeScript;
+	
+	private GameObject klikUPrazno;
+	private GameObject klikUPraznoSkriveneLokacije;
+
+	public GameObject levelFinishedSlikaZaPrikazSlike;
+	public Text levelFinishedIspisTextaYouGotAPicture;
+
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X = 307f;
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_Y = -178f;
+	
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X = -332f;
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_Y = -178f;
+
+	private const float UKUPNO_VREME_ANIMACIJE_LEVEL_FINISHED_DOBIJENA_SLIKA_ZOOM_IN_OUT = 0.3f;
+	private float timeOfAnimationLevelFinishedDobijenaSlika;
+	
+	public GameObject[] mustraLevelFinishedDobijenaSlikaPozadina;
+	public GameObject[] mustraLevelFinishedDobijenaSlikaOK;
+	
+	private GameObject levelFinishedDobijenaSlikaPozadina;
+	private GameObject levelFinishedDobijenaSlikaOK;
+
+	// Option: Press The Pause Button
+	private bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine;
+	/// <summary>
+	/// A burst of 10 stars 0.02 s apart spans 9 × 0.02 = 0.18 s from first to last.
+	/// </summary>
+	private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20f;
+	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
+	private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
+	private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+	
+	
+	
+	
+	// Brodovi / Zivotinje
+	
+	private const float MAX_OSVETLJENJE = 1f;
+	private const float MIN_OSVETLJENJE = 0f;
+
+	/// <summary>
+	/// 330 / 20 = 16.5 average-width letters fit an animal name.
+	/// </summary>
+	private const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330f;
+	private const float PROSECNA_SIRINA_SLOVA_ZIVOTINJE = 20f;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_ZIVOTONJA = 0.25f;
+	
+	private const int UKUPAN_BROJ_LEVELA_U_MAPI = 60;
+	
+	/// <summary>
+	/// The previous and next arrows mirror each other at x ±870. Back sits near the bottom centre
+	/// (-5, -500).
+	/// </summary>
+	private const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X = -870;
+	private const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+	
+	private const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_X = 870;
+	private const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y = 0;
+	
+	private const int ZIVOTINJE_BACK_POZICIJA_X = -5;
+	private const int ZIVOTINJE_BACK_POZICIJA_Y = -500;
+	
+	/// <summary>
+	/// 180 animals = 18 per page × 10 pages. Changing one of these three constants means changing
+	/// the others too.
+	/// </summary>
+	private const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;
+	private const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
+	private const int BROJ_LISTOVA_ZIVOTINJA = 10;
+
+	private const int POMERAJ_IMENA_ZIVOTINJE_X = 0;
+	private const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;
+
+	private const float UVECANJE_ZIVOTINJE = 1f;
+	
+	/// <summary>
+	/// The 18 slots form two 3×3 grids. Columns are at x -700/-450/-200 (left) and 190/440/690
+	/// (right), rows at y 340/40/-260: 250 apart across, 300 down. Z0–Z8 fill the left grid row by
+	/// row, Z9–Z17 the right.
+	/// </summary>
+	private const int POZ_X_Z0 = -700;
+	private const int POZ_Y_Z0 = 340;
+	
+	private const int POZ_X_Z1 = -450;
+	private const int POZ_Y_Z1 = 340;
+
+	private const int POZ_X_Z2 = -200;
+	private const int POZ_Y_Z2 = 340;
+	
+	private const int POZ_X_Z3 = -700;
+	private const int POZ_Y_Z3 = 40;
+
+	private const int POZ_X_Z4 = -450;
+	private const int POZ_Y_Z4 = 40;
+	
+	private const int POZ_X_Z5 = -200;
+	private const int POZ_Y_Z5 = 40;
+
+	private const int POZ_X_Z6 = -700;
+	private const int POZ_Y_Z6 = -260;
+	
+	private const int POZ_X_Z7 = -450;
+	private const int POZ_Y_Z7 = -260;
+	
+	private const int POZ_X_Z8 = -200;
+	private const int POZ_Y_Z8 = -260;
+	
+	
+	private const int POZ_X_Z9 = 190;
+	private const int POZ_Y_Z9 = 340;
+
+	private const int POZ_X_Z10 = 440;
+	private const int POZ_Y_Z10 = 340;
+
+	private const int POZ_X_Z11 = 690;
+	private const int POZ_Y_Z11 = 340;
+	
+	private const int POZ_X_Z12 = 190;
+	private const int POZ_Y_Z12 = 40;
+
+	private const int POZ_X_Z13 = 440;
+	private const int POZ_Y_Z13 = 40;
+	
+	private const int POZ_X_Z14 = 690;
+	private const int POZ_Y_Z14 = 40;
+
+	private const int POZ_X_Z15 = 190;
+	private const int POZ_Y_Z15 = -260;
+
+	private const int POZ_X_Z16 = 440;
+	private const int POZ_Y_Z16 = -260;
+	
+	private const int POZ_X_Z17 = 690;
+	private const int POZ_Y_Z17 = -260;
+
+
+	private int aktivnaStranicaZivotinje;
+	private float timeOfAnimationPrikazZivotinja;
+
+	public GameObject mustraPodlogaZaPrikazZivotinja;
+	public GameObject[] mustraZivotinjeStrelicaPrevious;
+	public GameObject[] mustraZivotinjeStrelicaNext;
+	public GameObject[] mustraZivotinjeBack;
+	public GameObject[] mustraZivotinjeAlbum;
+	public GameObject[] mustraZivotinjeAlbumSilueta;
+
+	private GameObject podlogaZaPrikazZivotinja;
+	private GameObject zivotinjeStrelicaPrevious;
+	private GameObject zivotinjeStrelicaNext;
+	private GameObject zivotinjeBack;
+	
+	public GameObject slikaZaIspisImenaZivotinja;
+
+	/// <summary>
+	/// 400 / 20 = 20 average-width letters fit a ship name.
+	/// </summary>
+	private const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400f;
+	private const float PROSECNA_SIRINA_SLOVA_BRODOVA = 20f;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_BRODOVA = 0.25f;
+	
+	private const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_X = -870;
+	private const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+
+	private const int BRODOVI_STRELICA_NEXT_POZICIJA_X = 870;
+	private const int BRODOVI_STRELICA_NEXT_POZICIJA_Y = 0;
+	
+	private const int BRODOVI_BACK_POZICIJA_X = -5;
+	private const int BRODOVI_BACK_POZICIJA_Y = -500;
+	
+	/// <summary>
+	/// 60 ships = 12 per page × 5 pages. Changing one of these three constants means changing the
+	/// others too.
+	/// </summary>
+	private const int UKUPAN_BROJ_SVIH_BRODOVA = 60;
+	private const int BROJ_BRODOVA_PO_STRANICI = 12;
+	private const int BROJ_LISTOVA_BRODOVA = 5;
+	
+	private const int POMERAJ_IMENA_BRODOVA_X = 0;
+	private const int POMERAJ_IMENA_BRODOVA_Y = -140;
+
+	private const float UVECANJE_BRODOVA = 1f;
+
+	/// <summary>
+	/// The 12 slots form two 2×3 grids. Columns are at x -650/-250 (left) and 240/640 (right), rows
+	/// at y 330/30/-270: 400 apart across, 300 down. B0–B5 fill the left grid row by row, B6–B11
+	/// the right.
+	/// </summary>
+	private const int POZ_X_B0 = -650;
+	private const int POZ_Y_B0 = 330;
+	
+	private const int POZ_X_B1 = -250;
+	private const int POZ_Y_B1 = 330;
+	
+	private const int POZ_X_B2 = -650;
+	private const int POZ_Y_B2 = 30;
+	
+	private const int POZ_X_B3 = -250;
+	private const int POZ_Y_B3 = 30;
+	
+	private const int POZ_X_B4 = -650;
+	private const int POZ_Y_B4 = -270;
+	
+	private const int POZ_X_B5 = -250;
+	private const int POZ_Y_B5 = -270;
+	
+	
+	private const int POZ_X_B6 = 240;
+	private const int POZ_Y_B6 = 330;
+	
+	private const int POZ_X_B7 = 640;
+	private const int POZ_Y_B7 = 330;
+
+	private const int POZ_X_B8 = 240;
+	private const int POZ_Y_B8 = 30;
+
+	private const int POZ_X_B9 = 640;
+	private const int POZ_Y_B9 = 30;
+
+	private const int POZ_X_B10 = 240;
+	private const int POZ_Y_B10 = -270;
+
+	private const int POZ_X_B11 = 640;
+	private const int POZ_Y_B11 = -270;
+	
+	private int aktivnaStranicaBrodova;
+	private float timeOfAnimationPrikazBrodova;
+
+	public GameObject mustraPodlogaZaPrikazBrodova;
+	public GameObject[] mustraBrodoviStrelicaPrevious;
+	public GameObject[] mustraBrodoviStrelicaNext;
+	public GameObject[] mustraBrodoviBack;
+	public GameObject[] mustraBrodoviAlbum;
+	public GameObject[] mustraBrodoviAlbumSilueta;
+
+	private GameObject podlogaZaPrikazBrodova;
+	private GameObject brodoviStrelicaPrevious;
+	private GameObject brodoviStrelicaNext;
+	private GameObject brodoviBack;
+	
+	public GameObject slikaZaIspisImenaBrodova;
+}

@@ -1,0 +1,606 @@
+using UnityEngine;
+using System;
+using UnityEngine.UI;
+
+public partial class Level07 : MonoBehaviour {
+
+    /// <summary>
+    /// Puts every found-item, point, star and score animation back to its start state at once, so
+    /// an interrupted animation leaves no half-scaled object behind. Items, hearts and anchors
+    /// return to scale vrednostZumiranja, while animals and the ship go to scale 0.
+    /// </summary>
+    public void NasilnoPrekinutaAnimacijaNadjenogPredmetaPoenaZvezdicaPoenScorePostaviPocetneVrednosti(bool cheatOn){
+      animiranjeNadjenogPredmeta = false;
+      for(int k = 0; k < 40; k++){
+        animacija0UToku[k] = false;
+        animacija1UToku[k] = false;
+        animacija2UToku[k] = false;
+        timeOfAnimation0[k] = 0.0f;
+        timeOfAnimation1[k] = 0.0f;
+        timeOfAnimation2[k] = 0.0f;
+        alphaAnimation0[k] = 0.0f;
+        predmeti[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        predmetiCeli[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      }
+      for (int k = 0; k < 3; k++)
+      {
+        animacija0SrceUToku[k] = false;
+        animacija1SrceUToku[k] = false;
+        animacija2SrceUToku[k] = false;
+        timeOfAnimation0Srce[k] = 0.0f;
+        timeOfAnimation1Srce[k] = 0.0f;
+        timeOfAnimation2Srce[k] = 0.0f;
+        alphaAnimation0Srce[k] = 0.0f;
+        srce[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        srceCelo[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      }
+      for (int k = 0; k < 3; k++)
+      {
+        animacija0SidraUToku[k] = false;
+        animacija1SidraUToku[k] = false;
+        animacija2SidraUToku[k] = false;
+        timeOfAnimation0Sidra[k] = 0.0f;
+        timeOfAnimation1Sidra[k] = 0.0f;
+        timeOfAnimation2Sidra[k] = 0.0f;
+        alphaAnimation0Sidra[k] = 0.0f;
+        sidro[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        sidroCelo[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      }
+      for (int k = 0; k < 9; k++)
+      {
+        animacija1ZivotinjaUToku[k] = false;
+        animacija2ZivotinjaUToku[k] = false;
+        animacija3ZivotinjaUToku[k] = false;
+        timeOfAnimation1Zivotinja[k] = 0.0f;
+        timeOfAnimation2Zivotinja[k] = 0.0f;
+        timeOfAnimation3Zivotinja[k] = 0.0f;
+        zivotinje[k].transform.localScale = new Vector3(0.0f, 0.0f, 1.0f);
+      }
+      animacija1BrodovaUToku = false;
+      animacija2BrodovaUToku = false;
+      animacija3BrodovaUToku = false;
+      timeOfAnimation1Brodova = 0.0f;
+      timeOfAnimation2Brodova = 0.0f;
+      timeOfAnimation3Brodova = 0.0f;
+      // tekucePojavljivanjeNivoa must be at least 1, and only the ship for the current appearance
+      // is hidden.
+      brodovi[tekucePojavljivanjeNivoa - 1].transform.localScale = new Vector3(0.0f, 0.0f, 1.0f);
+
+       // Da bi se nasilno prekidanje animacija poena postavile sve vrednosti na pocetna stanja
+      animiranjePoena = false;
+      for(int i = 0; i < 40; i++){
+        animacijaUTokuPoeni[i] = false;
+        timeOfAnimationPoeni[i] = 0;
+        prikazPoena[i].SetActive(true);
+        prikazPoena[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        prikazPoenaSkrivenaLokacija[i].SetActive(true);
+        prikazPoenaSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1.0f);
+      }
+      for (int i = 0; i < 3; i++)
+      {
+        animacijaUTokuPoeniSrce[i] = false;
+        timeOfAnimationPoeniSrce[i] = 0;
+        prikazPoenaSrce[i].SetActive(true);
+        prikazPoenaSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      }
+      for (int i = 0; i < 3; i++)
+      {
+        animacijaUTokuPoeniSidro[i] = false;
+        timeOfAnimationPoeniSidro[i] = 0;
+        prikazPoenaSidro[i].SetActive(true);
+        prikazPoenaSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      }
+
+      // Da bi se nasilno prekidanje animacija svih zvezdica preko animacija poena postavile sve vrednosti na pocetna stanja
+      animiranjeZvezdicaPoen = false;
+      // The arrays here need at least BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU entries, and those
+      // in the two loops below need at least MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED.
+      for(int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++){
+        timeOfAnimationZvezdicaPoen[i] = 0;
+        animacijaUTokuZvezdicaPoen[i] = false;
+        prikazZvezdicaPoen[i].SetActive(true);
+        prikazZvezdicaPoen[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        prikazZvezdicaPoenSkrivenaLokacija[i].SetActive(true);
+        prikazZvezdicaPoenSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1.0f);
+      }
+      for(int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++){
+        timeOfAnimationZvezdicaPoenSrce[i] = 0;
+        animacijaUTokuZvezdicaPoenSrce[i] = false;
+        prikazZvezdicaPoenSrce[i].SetActive(true);
+        prikazZvezdicaPoenSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      }
+      for(int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++){
+        timeOfAnimationZvezdicaPoenSidro[i] = 0;
+        animacijaUTokuZvezdicaPoenSidro[i] = false;
+        prikazZvezdicaPoenSidro[i].SetActive(true);
+        prikazZvezdicaPoenSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      }
+      for(int i = 0; i < 40; i++){
+        timeOfAnimationZvezdicaPoenProtekloVremeOdIspustanjaPrethodneZvezdice[i] = 0;
+        timeOfAnimationZvezdicaPoenVremeDoSledeceZvezdice[i] = 0;
+        indexRednogBrojaZvezdice[i] = 0;
+      }
+      for(int i = 0; i < 3; i++){
+        timeOfAnimationZvezdicaPoenSrceProtekloVremeOdIspustanjaPrethodneZvezdice[i] = 0;
+        timeOfAnimationZvezdicaPoenSrceVremeDoSledeceZvezdice[i] = 0;
+        indexRednogBrojaZvezdiceSrce[i] = 0;
+      }
+      for(int i = 0; i < 3; i++){
+        timeOfAnimationZvezdicaPoenSidroProtekloVremeOdIspustanjaPrethodneZvezdice[i] = 0;
+        timeOfAnimationZvezdicaPoenSidroVremeDoSledeceZvezdice[i] = 0;
+        indexRednogBrojaZvezdiceSidro[i] = 0;
+      }
+
+      // Da bi se nasilno prekidanje animacije scora postavile sve vrednosti na pocetna stanja
+      animiranjeScore = false;
+      // fontSize 40 is the same size AnimirajScore restores when a pulse ends.
+      timeOfAnimationScore = 0;
+      for(int i = 0; i < 40; i++){
+        animacijaUTokuPoeni[i] = false;
+        timeOfAnimationPoeni[i] = 0;
+				textScore.fontSize = 40;
+      }
+    }
+
+		/// <summary>
+		/// Starts the score pulse that AnimirajScore plays, and calling it again mid-pulse restarts
+		/// the pulse from the beginning.
+		/// </summary>
+		public void PostaviParametreZaPocetakAnimacijeScore(){
+			animiranjeScore = true;
+			timeOfAnimationScore = 0;
+		}
+
+    public void AnimirajScore()
+    {
+      if(animiranjeScore){
+        timeOfAnimationScore += Time.deltaTime;
+        // After 0.5 s the pulse ends and fontSize goes back to 40.
+        if(timeOfAnimationScore > 0.5f){
+					timeOfAnimationScore = 0;
+          animiranjeScore = false; // Ako je vreme animacije isteklo postavlja se animiranjeScore = false
+					textScore.fontSize = 40;
+        }
+        else{
+					// coefScore rises from 1 to 1.5 at 0.25 s and falls back near 1 at 0.5 s, so
+					// the font peaks at 1.5 times WATCH_OUT_TRECI_RED_KOORDINATA_Y.
+					float coefScore = 1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
+
+					textScore.fontSize = (int)(coefScore * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+        }
+      }
+    }
+
+    public void SmanjujVreme()
+    {
+      // In mode 1 the text shows stringRELAXED and the clock never counts down.
+      if (currentPlayerTimedRelaxedMode == 1)
+      {
+        textTime.text = stringRELAXED;
+      }
+      else
+      {
+        // The clock stops once every sought item is found.
+        if (!LevelCompleted())
+        {
+          currentPlayerFloatPreostaloVreme -= Time.deltaTime;
+          // The float keeps the fractional seconds from frame to frame, and only the display uses
+          // the truncated int.
+          currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme;
+          int minutes = currentPlayerPreostaloVreme / 60;
+          int sekundi = currentPlayerPreostaloVreme % 60;
+          int sekundi_1 = sekundi % 10;
+          int sekundi_10 = sekundi / 10;
+          int minuti_1 = minutes % 10;
+          int minuti_10 = minutes / 10;
+          // Each field is built from two digits. Example: 125.7 s truncates to 125, which is 2
+          // minutes and 5 seconds, shown as 02:05 after stringTimeDveTacke. At 100 minutes or more
+          // the minute field gets three digits, since minuti_10 is then 10 or more.
+          textTime.text = stringTimeDveTacke + Convert.ToString(minuti_10) + Convert.ToString(minuti_1) + ":" + Convert.ToString(sekundi_10) + Convert.ToString(sekundi_1);
+
+        }
+      }
+    }
+
+    /// <summary>
+    /// Fills the hint button over UKUPNO_VREME_PUNJENJA_HINT seconds. That constant must be above
+    /// zero because it divides below.
+    /// </summary>
+    public void PuniHint(){
+      trenutnoVremePunjenjaHint += Time.deltaTime;
+      // The marker is checked before the snap below, so it stays off in the frame that snaps. It
+      // turns on the next frame, when the added deltaTime brings the value to or past the total.
+      if(trenutnoVremePunjenjaHint < UKUPNO_VREME_PUNJENJA_HINT){
+        hintHint.SetActive(false);
+      }
+      else{
+        hintHint.SetActive(true);
+      }
+      // Above 99% the counter is pinned to the total, so the fill shows exactly 1 and the counter
+      // stops growing. Example: with a total of 30 s the snap happens once 29.7 s is passed.
+      if(trenutnoVremePunjenjaHint > 0.99f * UKUPNO_VREME_PUNJENJA_HINT){
+        trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
+      }
+      float fiH = (trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT);
+      buttonZaHint.image.fillAmount = fiH;
+    }
+
+    /// <summary>
+    /// Runs each frame while hintUToku is true. After its own start delay, each star flies to the
+    /// target for 2 s, circles it for 5 s, and then fades for about 2 s.
+    /// </summary>
+    public void AnimirajHint(){
+      if(hintUToku){
+        timeOfAnimationHintTotal += Time.deltaTime;
+        // Za lokacije koje nisu skrivene pozadine: redniBrojPredmetaNaKojiPokazujeHint je od 0 do 29, a praktično je 0 do 5
+        // Za skrivenu pozadinu redniBrojPredmetaNaKojiPokazujeHint je od 30 do 34, a takođe, praktično je 30 do 35
+        // Port do skrivene pozadine ima vrednost 100
+        if(redniBrojPredmetaNaKojiPokazujeHint != 100){
+          if(redniBrojPredmetaNaKojiPokazujeHint >= 30){
+            krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine + aktuelnaPozicijaXPredmeta[redniBrojPredmetaNaKojiPokazujeHint];
+            krajnjaPozicijaYHint = aktuelnaPozicijaYSkrivenePozadine + aktuelnaPozicijaYPredmeta[redniBrojPredmetaNaKojiPokazujeHint];
+          }
+          else{
+            krajnjaPozicijaXHint = aktuelnaPozicijaXPredmeta[redniBrojPredmetaNaKojiPokazujeHint];
+            krajnjaPozicijaYHint = aktuelnaPozicijaYPredmeta[redniBrojPredmetaNaKojiPokazujeHint];
+          }
+        }
+        else{ // Za predmet 100
+          krajnjaPozicijaXHint = aktuelnaPozicijaXPortaDoSkrivenePozadine;
+          krajnjaPozicijaYHint = aktuelnaPozicijaYPortaDoSkrivenePozadine;
+        }
+
+        // There are exactly 8 stars, so every star array used here needs at least 8 entries.
+        for(int i = 0; i < 8; i++){
+
+          // Prva animacija zvezdice za hint
+          if(animacija1HintUToku[i]){
+            // Star i waits i * KASNJENJE_ZVEZDICE seconds before it is drawn or moved, so the
+            // eight stars leave one after another; until then only its clock runs. After the delay
+            // the progress term runs from 0 to 1 over 2 seconds. 18.849552 is 6π, so the sideways
+            // wobble of 50 * vrednostZumiranja makes three full waves and is back at zero when the
+            // star arrives.
+            if(timeOfAnimationHint1[i] >= i * KASNJENJE_ZVEZDICE){
+              // Sin(18.8495..) je 6Pi
+              // Zvezdice u hintu se do predmeta kreću 2 sekunde
+              trenutnaPozicijaXZvezdiceZaHint[i] = pocetnaPozicijaXHint + (krajnjaPozicijaXHint - pocetnaPozicijaXHint) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / (2.0f))
+                                                  + vrednostZumiranja * 50 * Mathf.Sin(18.849552f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / (2.0f));
+              // The extra -50 ends the flight 50 units below the target. Phase 2 starts its circle
+              // at angle 0, which is 50 * vrednostZumiranja below the target, so the hand-over has
+              // no jump when vrednostZumiranja is 1.
+              trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / (2.0f))
+                                                  + vrednostZumiranja * 50 * Mathf.Sin(18.849552f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / (2.0f));
+              // Za Alpha koristimo amplitudu u sinusoidi Abs(0.3f * Cos(timeOfAnimationHint1 * 5)). Osnovni oblik je Cos() kao funkcija, a u zagradi je ugao sinusoide koju razmatramo
+
+              float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+              // The alpha just computed stays between 0.7 and 1.0 times alphaZvezdiceZaHint[i].
+              // |cos(5t)| repeats every π/5 s, about 0.63 s, and the i * KASNJENJE_ZVEZDICE phase
+              // keeps the stars from pulsing in step.
+              zvezdicaZaHint[i].SetActive(true);
+              zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
+              zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
+              // All stars share one rotation angle taken from the total hint time, so they spin in
+              // step whatever their own delay.
+              zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, - BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+              zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color( 1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha );
+
+              zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
+              // The copy for the hidden locations follows the same path, shifted by
+              // POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU and by
+              // -KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE.
+              zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+              zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
+              zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, - BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+              zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, trenutnaVrednostAlpha);
+            }
+            timeOfAnimationHint1[i] += Time.deltaTime;
+            if(timeOfAnimationHint1[i] > 2.0f + i * KASNJENJE_ZVEZDICE){ // Ako je vreme 1. animacije isteklo prelazimo na 2. animaciju
+              animacija1HintUToku[i] = false;
+              animacija2HintUToku[i] = true;
+              // The time past the end of phase 1 is carried into phase 2, so the circle goes on
+              // from the overshoot instead of restarting at 0. Example: with a delay of 0.2 s for
+              // star 1, a clock of 2.23 s gives phase 2 a start of 0.03 s.
+              timeOfAnimationHint2[i] = timeOfAnimationHint1[i] - 2.0f - i * KASNJENJE_ZVEZDICE;
+              timeOfAnimationHint1[i] = 0.0f;
+            }
+            if(timeOfAnimationHint1[i] > i * KASNJENJE_ZVEZDICE && timeOfAnimationHint1[i] <= 2.0f + i * KASNJENJE_ZVEZDICE){
+              animacija1HintUToku[i] = true;
+            }
+          }
+
+          // Druga animacija zvezdice za hint
+          else if(animacija2HintUToku[i]){
+            // Poluprečnik kružnice koju opisuje zvezdica je 50*vrednostZumiranja
+
+            // Ovakav izraz opisuje i pomeranje po x i y osi istovremeno
+            trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50 * Mathf.Sin(2.0f * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+            // The star circles the target at a radius of 50 * vrednostZumiranja. The angle is 2t /
+            // VREME_OKRETANJA_ZVEZDICE_HINT2, so one full turn takes π *
+            // VREME_OKRETANJA_ZVEZDICE_HINT2 seconds. Phase 2 lasts 5 s.
+            trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2.0f * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+            float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+            zvezdicaZaHint[i].SetActive(true);
+            zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
+            zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
+            zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, - BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+            zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color( 1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha );
+
+            zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, - BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+            zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, trenutnaVrednostAlpha);
+
+            timeOfAnimationHint2[i] += Time.deltaTime;
+            if(timeOfAnimationHint2[i] > 5.0f){ // Ako je vreme 2. animacije isteklo prelazimo na 3. animaciju
+              animacija2HintUToku[i] = false;
+              animacija3HintUToku[i] = true;
+              // Phase 3 keeps the phase 2 clock of about 5 s, so the circle goes on without a
+              // jump. Phase 3 ends at 7 s, which leaves about 2 s for the fade.
+              timeOfAnimationHint3[i] = timeOfAnimationHint2[i];
+              timeOfAnimationHint2[i] = 0.0f;
+            }
+          }
+
+          // Treca animacija zvezdice za hint
+          else if(animacija3HintUToku[i]){
+            // Ovakav izraz opisuje i pomeranje po x i y osi istovremeno
+            trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50 * Mathf.Sin(2.0f * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+            trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2.0f * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+            float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5.0f) / 2.0f;
+            // The expression drops by 0.5 per second of clock past 5 s, and it is held at 0 once
+            // it runs out.
+            if(trenutnaVrednostAlpha <= 0){
+              trenutnaVrednostAlpha = 0;
+            }
+            zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
+            zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
+            zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, - BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+            zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color( 1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha );
+
+            zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, - BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+            zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, trenutnaVrednostAlpha);
+
+            timeOfAnimationHint3[i] += Time.deltaTime;
+            if(timeOfAnimationHint3[i] >= 7.0f){
+              zvezdicaZaHint[i].SetActive(false);
+              zvezdicaZaHintSkriveneLokacije[i].SetActive(false);
+              // Star 7 has the longest delay, so it finishes last. hintUToku is cleared only then,
+              // which lets every earlier star run out its time first.
+              if(i == 7){ // Kada je zavrsena treca animacija poslednje zvezdice, postavimo da je hint zavrsen, odnosno da hint nije u toku
+                hintUToku = false;
+              }
+              animacija3HintUToku[i] = false;
+            }
+          }
+        }
+      }
+    }
+
+    // Vraća true kada bar jedan od prvih 6 elemenata niza nizIndexaDaLiSeTraziDatiPredmet ima postavljen indeks predmeta (različit od 999)
+    public bool DaLiPostojiHintUProstoriji(){
+      // 999 marks an empty slot. Only the first 6 slots are checked, and six 999 entries give
+      // false.
+      bool daLiPostojiHint = false;
+      int brojac = 0;
+      for(int i = 0; i < 6; i++){
+        if(nizIndexaDaLiSeTraziDatiPredmet[i] != 999){ // 999 je postavljena vrednost za na koji način se inicijalizuju vrednosti niza nizIndeksaDaLiSeTraziDatiPredmet
+          brojac++;
+        }
+      }
+      if(brojac > 0){
+        daLiPostojiHint = true;
+      }
+      return daLiPostojiHint;
+    }
+
+    // Vraća true kada bar jedan od prvih 6 elemenata niza nizIndexaDaLiSeTraziDatiPredmet pokazuje na predmet sa skrivene pozadine (indeks 30 ili veći)
+    public bool DaLiPostojiSkriveniPredmetUSkrivenojPozadini(){
+      bool daLiPostojiHint = false;
+      int brojac = 0;
+      for(int i = 0; i < 6; i++){
+        // Both tests are needed because 999 is itself 30 or more.
+        if(nizIndexaDaLiSeTraziDatiPredmet[i] >= 30 && nizIndexaDaLiSeTraziDatiPredmet[i] != 999){
+          brojac++;
+        }
+      }
+      if(brojac > 0){
+        daLiPostojiHint = true;
+      }
+      return daLiPostojiHint;
+    }
+
+    // Prilikom pokretanja levela postavlja se pocetna vrednost hinta (bez obzira da li je dugme klikano da se pokrne hint ili ne)
+    public void PostaviPocenteVrednostiZaHint(int brojPozadine){
+      // brojPozadine 0 means the main background, and any other value means the hidden background.
+      // This method does not set hintUToku, and AnimirajHint moves nothing until that flag is
+      // true.
+      int trenutnaPozadina = brojPozadine;
+
+      // Ako postoji barem jedan predmet koji se traži - hint pokazuje na jedan od njih
+      // Ako ne postoji nijedan takav predmet - sve vrednosti se vraćaju na početna stanja
+      if(DaLiPostojiHintUProstoriji()){
+        // Inicijalne vrednosti za animacije
+        for(int i = 0; i < 8; i++){
+          if(i == 0){
+            animacija1HintUToku[i] = true;
+          }
+          else{
+            animacija1HintUToku[i] = true;
+          }
+          animacija2HintUToku[i] = false;
+          animacija3HintUToku[i] = false;
+        }
+
+        // Every star starts from this fixed point, the same one NasilnoOkoncajHint resets to.
+        pocetnaPozicijaXHint = -923.0f;
+        pocetnaPozicijaYHint = -486.0f;
+
+        if(trenutnaPozadina == 0){ // Pozadina sa prvih 5 ekrana
+          int brojacPreostalihPredmetaZaUtvrdjivanje = 0;
+          int granicaSlucajnogBroja = 0;
+          // The sought slots are packed to the front of this array, so
+          // UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE must be at least 6.
+          int[] nizIndexaDaLiSeTraziDatiPredmetPomocniNiz = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
+          for(int i = 0; i < 6; i++){ // Popunjavamo pomoćni niz i odredjujemo granicu slučajnog RNG-a
+            if(nizIndexaDaLiSeTraziDatiPredmet[i] != 999){ // 999 je postavljena vrednost za na koji način se inicijalizuju vrednosti niza nizIndeksaDaLiSeTraziDatiPredmet
+              nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[granicaSlucajnogBroja] = nizIndexaDaLiSeTraziDatiPredmet[i];
+              granicaSlucajnogBroja++;
+              brojacPreostalihPredmetaZaUtvrdjivanje++;
+            }
+          }
+          // Random.Range with int arguments leaves out the upper bound, so rndBroj is always a
+          // valid index into the packed entries. The count is at least 1 here because
+          // DaLiPostojiHintUProstoriji returned true.
+          int rndBroj = UnityEngine.Random.Range(0,brojacPreostalihPredmetaZaUtvrdjivanje); // Slučajni broj koji određuje na koji predmet ćemo pokazivati hint sa pozadinu sa prvih 5 ekrana
+
+          // Za lokacije koje nisu skrivene pozadine: brojac je od 0 do 29, a praktično je 0 do 5
+          // Za skrivenu pozadinu brojac je od 30 do 34, a takođe, praktično je 30 do 34
+          if(nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj] < 30){ // Pozicije za predmete za Pozadinu sa prvih 5 ekrana
+            krajnjaPozicijaXHint = aktuelnaPozicijaXPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj]];
+            krajnjaPozicijaYHint = aktuelnaPozicijaYPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj]];
+            redniBrojPredmetaNaKojiPokazujeHint = nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj];
+          }
+          else{ // Za predmete koji su na SKRIVENOJ pozadini hint sa PRVIH 5 ekrana pokazuje na port do skrivene pozadine, sto se oznacava vrednoscu 100
+            krajnjaPozicijaXHint = aktuelnaPozicijaXPortaDoSkrivenePozadine;
+            krajnjaPozicijaYHint = aktuelnaPozicijaYPortaDoSkrivenePozadine;
+            redniBrojPredmetaNaKojiPokazujeHint = 100;
+          }
+        }
+        else{ // Pozicije za predmete za skrivene pozadine
+          int brojacPreostalihPredmetaZaUtvrdjivanjeSkrivenePozadine = 0;
+          int granicaSlucajnogBroja = 0;
+          int[] nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
+          for(int i = 0; i < 6; i++){ // Popunjavamo pomoćni niz i odredjujemo granicu slučajnog RNG-a
+            if(nizIndexaDaLiSeTraziDatiPredmet[i] >= 30 && nizIndexaDaLiSeTraziDatiPredmet[i] != 999){ // 999 je postavljena nasumična vrednost za inicijalizuju vrednosti niza nizIndeksaDaLiSeTraziDatiPredmet
+              nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[granicaSlucajnogBroja] = nizIndexaDaLiSeTraziDatiPredmet[i];
+              granicaSlucajnogBroja++;
+              brojacPreostalihPredmetaZaUtvrdjivanjeSkrivenePozadine++;
+            }
+          }
+
+          // Only slots of 30 and up count here. With none, Random.Range(0, 0) returns 0, and the
+          // zero-filled first entry of the packed array is used as the index. This branch
+          // therefore gives a hidden-background target only when
+          // DaLiPostojiSkriveniPredmetUSkrivenojPozadini is true.
+          int rndBroj = UnityEngine.Random.Range(0,brojacPreostalihPredmetaZaUtvrdjivanjeSkrivenePozadine); // Slučajni broj koji određuje na koji predmet ćemo pokazivati hint na skrivenoj pozadini
+
+          // Za lokacije koje nisu skrivene pozadine: brojac je od 0 do 29, a praktično je 0 do 5
+          // Za skrivenu pozadinu brojac je od 30 do 34, a takođe, praktično je 30 do 34
+          krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine + aktuelnaPozicijaXPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[rndBroj]];
+          krajnjaPozicijaYHint = aktuelnaPozicijaYSkrivenePozadine + aktuelnaPozicijaYPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[rndBroj]];
+          redniBrojPredmetaNaKojiPokazujeHint = nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[rndBroj];
+        }
+
+        // Inicijalne vrednosti pozicija za zvezdice
+        for(int i = 0; i < 8; i++){
+          trenutnaPozicijaXZvezdiceZaHint[i] = pocetnaPozicijaXHint;
+          trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint;
+        }
+
+        // Inicijalne vrednosti brojača animacija za zvezdice
+        for(int i = 0; i < 8; i++){
+          timeOfAnimationHint1[i] = 0.0f;
+          timeOfAnimationHint2[i] = 0.0f;
+          timeOfAnimationHint3[i] = 0.0f;
+        }
+        timeOfAnimationHintTotal = 0.0f;
+
+        // Showing a hint empties the hint button, so PuniHint refills it from zero.
+        trenutnoVremePunjenjaHint = 0.0f; // U trenutku kada se pokrene PostaviPocenteVrednostiZaHint predmet se pokazuje Hintom i u tom trenutku se na količinu punjenja Hint-a gleda kao da je 0
+
+        zvezdicaZaHint[0].SetActive(true);
+        zvezdicaZaHintSkriveneLokacije[0].SetActive(true);
+
+        // Aktiviramo sve zvezdice za hint
+        for(int i = 0; i < 8; i++){
+          zvezdicaZaHint[i].SetActive(true);
+          // sortingOrder runs from 100 for star 0 down to 93 for star 7, so the leading star is
+          // drawn above the ones trailing it.
+          zvezdicaZaHint[i].GetComponent<Renderer>().sortingOrder = 100 - i;
+          // Skrivene zvezdice
+          zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
+          zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().sortingOrder = 100 - i;
+        }
+      }
+
+      // Ponovo postavljamo sve vrednosti na inicijalna stanja, bez animacije
+      else{
+        // Inicijalne vrednosti za animacije
+        for(int i = 0; i < 8; i++){
+          if(i == 0){
+            animacija1HintUToku[i] = false;
+          }
+          else{
+            animacija1HintUToku[i] = false;
+          }
+          animacija2HintUToku[i] = false;
+          animacija3HintUToku[i] = false;
+        }
+
+        // Inicijalne vrednosti brojača animacija za zvezdice
+        for(int i = 0; i < 8; i++){
+          timeOfAnimationHint1[i] = 0.0f;
+          timeOfAnimationHint2[i] = 0.0f;
+          timeOfAnimationHint3[i] = 0.0f;
+        }
+        // With nothing to find, only flags and clocks are cleared. The star objects and their
+        // positions are left as they are.
+        timeOfAnimationHintTotal = 0.0f;
+      }
+    }
+
+    // Prekidanje hint-a takvo da se sve animacije zvezda hint-a vrate na početna stanja
+    public void NasilnoOkoncajHint(){
+      hintUToku = false;
+      // -100 matches neither a real index nor the port value 100. AnimirajHint reads this index
+      // only while hintUToku is true, and that flag is cleared just above.
+      redniBrojPredmetaNaKojiPokazujeHint = - 100;
+
+      // Pre pokretanja hint-a prvo treba postaviti animacije na false (neke su možda bile aktivne kada smo okinuli završetak potpunj animacije scene)
+      for(int i = 0; i < 8; i++) {
+        animacija1HintUToku[i] = false;
+        animacija2HintUToku[i] = false;
+        animacija3HintUToku[i] = false;
+      }
+
+      pocetnaPozicijaXHint = -923.0f;
+      pocetnaPozicijaYHint = -486.0f;
+
+      for(int i = 0; i < 8; i++){
+        trenutnaPozicijaXZvezdiceZaHint[i] = -923.0f;
+        trenutnaPozicijaYZvezdiceZaHint[i] = -486.0f;
+        zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
+        // Alpha goes back to the base value before the star is hidden, so a later hint does not
+        // start from a faded color.
+        zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color( 1.0f, 1.0f, 1.0f, alphaZvezdiceZaHint[i] );
+        zvezdicaZaHint[i].SetActive(false);
+        zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+        zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdiceZaHint[i]);
+        zvezdicaZaHintSkriveneLokacije[i].SetActive(false);
+      }
+
+      // Inicijalne vrednosti brojača animacija za zvezdice
+      for(int i = 0; i < 8; i++){
+        timeOfAnimationHint1[i] = 0.0f;
+        timeOfAnimationHint2[i] = 0.0f;
+        timeOfAnimationHint3[i] = 0.0f;
+      }
+      timeOfAnimationHintTotal = 0.0f;
+    }
+
+    // Funkcija vraća true kada je nadjen svaki predmet koji se traži
+    public bool LevelCompleted(){
+      // An item counts as missing only when it is sought (1) and not yet found (0), and with
+      // nothing sought the result is true. All 40 slots are scanned even after a miss.
+      bool daLiJeLevelZavrsen = true;
+      for(int i = 0; i < 40; i++){
+        if( (currentPlayerDaLiSeTraziDatiPredmet[i] == 1) && (currentPlayerDaLiJeNadjenDatiPredmet[i] == 0) ){
+          daLiJeLevelZavrsen = false;
+        }
+      }
+      return daLiJeLevelZavrsen;
+    }
+}

@@ -1,0 +1,1122 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public partial class Level11 : MonoBehaviour {
+
+
+
+	//*********Public-promenljive-pocetak************
+	public static string docpath;				  //*
+	/// <summary>
+	/// A separate camera aimed at the hidden background at the offset position below.
+	/// </summary>
+	public Camera kameraZaSkrivenuPozadinu;		  //*
+    //*********Public-promenljive-kraj**************
+
+
+	//*********Konstante-pocetak************
+	public const float SIRINA_EKRANA = 2048;								//*
+	/// <summary>
+	/// 2048 x 1152 is 16:9. VISINA_KAMERE above uses the same 1152, so keep the two equal.
+	/// </summary>
+	public const float VISINA_EKRANA = 1152;								//*
+	/// <summary>
+	/// The hidden background is 1024 x 768 (4:3), half the screen width and two thirds of its
+	/// height.
+	/// </summary>
+	public const float VISINA_SKRIVENE_POZADINE = 768;						//*
+	public const float SIRINA_SKRIVENE_POZADINE = 1024;						//*
+	/// <summary>
+	/// The hidden background camera starts at x 10000, far outside the main scene's x range of
+	/// -1024..1024 (half of SIRINA_EKRANA either side of 0).
+	/// </summary>
+	public const float POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU = 10000;		//*	
+	public const float POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU = 0;      	//*
+	/// <summary>
+	/// The current camera position, set apart from the fixed starting values above.
+	/// </summary>
+	public float trenutnaPozicijaXKamereZaSkrivenuPozadinu;
+	public float trenutnaPozicijaYKamereZaSkrivenuPozadinu;
+	//*********Konstante-kraj***************
+
+
+	//*********Images-pocetak***************
+	public GameObject slikaZaIspisPredmeta;						 //*
+	public GameObject slikaZaIspisPredmetaKadaPadaju;			 //*
+	public GameObject slikaZaIspisPreostalogBrojaPredmeta;		 //*
+	public GameObject slikaZaOstaleTextoveULevelu;				 //*
+    //*********Images-kraj******************
+
+
+
+    //*********Text-pocetak*****************
+    public Text textScore;										 //*
+    public Text textTime;							 			 //* 
+	public GameObject slikaZaTextLevelCompleted;				 //*
+	public Text textLevelCompletedPoints;						 //*
+	public Text textLevelCompletedTextPoints;					 //*
+	public Text textLevelCompletedBrojNadjenihSrcaText;			 //*
+	public Text textLevelCompletedBrojNadjenihSrcaBroj;			 //*
+	public Text textLevelCompletedBrojNadjenihSidraText;		 //*
+	public Text textLevelCompletedBrojNadjenihSidraBroj;		 //*
+    //***********Text-kraj******************** 
+
+
+	//*********Images-Menije-pocetak***************
+	public GameObject slikaZaMenijeULevelu;					    //*
+	public GameObject slikaZaMenijeULeveluSkrivenaLokacija;		    //*	
+	//*********Images-Menije-kraj******************
+
+
+
+
+    //**********Deklaracija-Dugmadi-pocetak********************
+    public UnityEngine.UI.Image[] images;                       //*
+    RaycastHit2D[] hits;									    //*
+    /// <summary>
+    /// A fixed size of 8000 bytes for the player's progress data.
+    /// </summary>
+    const int BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA = 8000;    //*
+    //**********Deklaracija-Dugmadi-kraj***********************
+    //---------------------------------------------------------
+    //***************Zapocinjanje-kraj*************************
+
+
+
+
+
+    //***********Deklaracija-podataka-o-igracu-i-levelima-pocetak****************
+    const int VISINA_KAMERE = 1152;                                                                                   //*
+    /// <summary>
+    /// Twice UKUPAN_BROJ_LEVELA_U_MAPI (120 / 60 = 2).
+    /// </summary>
+    const int UKUPAN_BROJ_NIVOA  = 120;                                                                               //*
+    /// <summary>
+    /// Must equal the main-scene count plus the second-scene count below (30 + 10 = 40); change all
+    /// three together.
+    /// </summary>
+    const int UKUPAN_BROJ_PREDMETA = 40;                                                                              //*
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30;                                               //*
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_DRUGOJ_SLICI = 10;                                                //*
+    /// <summary>
+    /// Must equal the two per-scene counts below (12 + 3 = 15). Each of those must stay within its
+    /// scene's total: 12 of 30 and 3 of 10.
+    /// </summary>
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;                                                                //*
+    /// <summary>
+    /// Only 6 of the 15 searched items, a separate limit that does not follow from the other
+    /// counts.
+    /// </summary>
+    const int UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE = 6;                                                         //*
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12;                                                //*
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3;                                                  //*
+    const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;																		  //*
+
+	
+    
+
+
+
+	
+
+	//***********------YOU GOT A PICTURE---------*****************
+	public string stringZaIspisYouGotAPicture;											  //*
+	public string stringZaLokalizacijuOff;												  //*	
+	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;					  //*
+	//******************************************************************
+
+
+
+		
+
+public string stringZaLokalizacijuHiljada;                                            //*
+public string stringTimeDveTacke;                                                      //*
+
+
+    
+
+
+
+    
+
+	public string stringRELAXED;														  //*
+	public string stringITEMS;															  //*
+	//*********Deklaracija-podataka-o-igracu-i-levelima-kraj************************************************
+
+
+    
+
+
+    //*******Deklaracije-slika-za-high-i-low-level-processing-pocetak*********
+    //------Koordinate-pocetak-------
+    const int POZADINA_KOORDINATA_X = 0;              //*
+    const int POZADINA_KOORDINATA_Y = 0;              //*
+    /// <summary>
+    /// Same point as HINT_KOORDINATA_X/Y (-923, -486). The hint button sits on its background, so
+    /// move both together.
+    /// </summary>
+    const int PODLOGA_ZA_HINT_KOORDINATA_X = -923;     //*
+    const int PODLOGA_ZA_HINT_KOORDINATA_Y = -486;     //*
+    const int PODLOGA_ZA_PREDMETE_KOORDINATA_X = 0;    //*
+    /// <summary>
+    /// Three units above the hint row (-486). The two backgrounds share the bottom strip.
+    /// </summary>
+    const int PODLOGA_ZA_PREDMETE_KOORDINATA_Y = -483; //*
+    const int HINT_KOORDINATA_X = -923;               //*
+    const int HINT_KOORDINATA_Y = -486;               //*
+    /// <summary>
+    /// Shares x 928 with ZOOM_IN_KOORDINATA_X, 96 units in from the right edge (1024). The two
+    /// buttons are stacked 71 units apart (-531 vs -460).
+    /// </summary>
+    const int BACK_TO_MAIN_MENU_KOORDINATA_X = 928;   //*
+    const int BACK_TO_MAIN_MENU_KOORDINATA_Y = -531;   //*
+    const int ZOOM_IN_KOORDINATA_X = 928;             //*
+    const int ZOOM_IN_KOORDINATA_Y = -460;             //*
+    /// <summary>
+    /// Mirrors TIME_KOORDINATA_X (697) about the screen centre.
+    /// </summary>
+    const int SCORE_KOORDINATA_X = -697;              //*
+    /// <summary>
+    /// 544 is 32 units below the top edge (1152 / 2 = 576).
+    /// </summary>
+    const int SCORE_KOORDINATA_Y = 544;               //*
+    const int TIME_KOORDINATA_X = 697;                //*
+    const int TIME_KOORDINATA_Y = 544;                //*
+    //------Koordinate-kraj---------
+
+    float pozadinaCentarXOsa, pozadinaCentarYOsa;               //*
+    float skrivenaPozadinaCentarXOsa, skrivenaPozadinaCentarYOsa; //* 
+
+
+   
+
+
+
+
+
+
+    //SLike za high-processing
+    GameObject pozadina;                //*
+    GameObject podlogaZaHint;           //*
+    GameObject podlogaZaImenaPredmeta;  //*
+    GameObject zoomIn;                  //*
+    GameObject zoomInSkrivenaLokacija;  //*
+    GameObject backToMainMenu;          //*
+    GameObject albumZivotinja;          //*
+    GameObject albumBrodova;            //*
+    GameObject score;                   //* 
+    GameObject time;                    //*
+    //*******Deklaracije-slika-za-high-i-low-level-processing-kraj***********
+
+
+
+    //-----Port-i-skrivena-pozadina-----
+    float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y;                    //*
+    float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y;     //*
+    float aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine; //*
+    float aktuelnaPozicijaXSkrivenePozadine, aktuelnaPozicijaYSkrivenePozadine, pocetnaPozicijaXSkrivenePozadine, pocetnaPozicijaYSkrivenePozadine, KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;     //*
+
+
+    /// <summary>
+    /// True while the hidden background, not the main scene, is the active view.
+    /// </summary>
+    public bool skrivenaPozadinaAktivna;                   //*
+    //-----Port-i-skrivena-pozadina-----
+    GameObject portDoSkrivenePozadine;                      //*
+    GameObject krugZaVaranjePortaSkrivenePozadine;          //* 
+    GameObject skrivenaPozadina;                            //*      
+    GameObject okvirSkrivenePozadine;                       //*   
+    //--------------------------------
+
+
+
+    //Ulazak-pocetak   
+    const float MAX_BRZINA_UDALJAVANJA_ZVEZDICE_DO_SKRIVENE_POZADINE = 30; //*
+ 
+    const int MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE = 30;                    //*
+    /// <summary>
+    /// The lifetime includes the fade. Fading starts at VREME_KADA_POCINJE_GASENJE_ZVEZDICE (1.0
+    /// s), so the last 0.5 s is the fade; that start must stay below 1.5.
+    /// </summary>
+    const float TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE = 1.5f;                //*
+    const float VREME_KADA_POCINJE_GASENJE_ZVEZDICE = 1.0f;                //*
+    /// <summary>
+    /// Each wait falls between this and MAX_CEKANJE (0.05..0.1 s). At those rates, 30 stars take
+    /// about 1.5 to 3 s to release.
+    /// </summary>
+    const float MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.05f; //*
+    const float MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.1f; //*
+     
+    const float MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.35f;               //*
+    const float MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.55f;               //*
+    const float MIN_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 3f;                //*
+    const float MAX_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 2f;                //* 
+    const float POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA = 5; //*
+    //Ulazak-kraj
+    
+    
+    public bool animacijaUTokuBarJedneZvezdiceSkrivenePozadine;                 //*
+    private float protekloVremeOdPrethodneIspusteneZvezdice;                    //*
+    private float vremeCekanjaDoNaredneZvezdice;                                //*
+
+
+
+    //Score-pocetak
+    int currentPlayerBrojPoena;                 //*
+    /// <summary>
+    /// Kept alongside currentPlayerFloatPreostaloVreme below; this int form holds whole units only.
+    /// </summary>
+    public int currentPlayerPreostaloVreme;     //*
+    private float currentPlayerFloatPreostaloVreme; //*
+
+
+    /// <summary>
+    /// Stored as an int, not a bool, even though it stands for the timed or relaxed choice.
+    /// </summary>
+    public int currentPlayerTimedRelaxedMode;                   //*
+
+    /// <summary>
+    /// At PROSECNA_SIRINA_SLOVA 22, about 420 / 22 ≈ 19 average letters fit.
+    /// </summary>
+    private const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420;    //*
+    private const float PROSECNA_SIRINA_SLOVA = 22f;             //*
+    private const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1; //*
+    //Score-kraj 
+
+
+    //----Aplicira-se-na-sve-pojedinacno---
+    const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;                        //*
+    const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;      //*
+    const float TOTAL_TIME_OF_ANIMATION = 0.25f;                                //*
+        float timeOfAnimationFadeIn;                                            //*
+    float timeOfAnimationFadeInSkrivenaPozadina;                                //*
+    //--------------------------------------
+
+
+    
+    //***2018*** PRIMENJEN NA SVE KOJI SU OKARAKTERISANI SA ***2018
+    const float UKUPNO_VREME_ANIMACIJE_FADE_IN_TABLE_SA_NATPISOM = 0.3f;        //***2018
+    //***2018***--------------------
+
+
+    //---------------------------------------
+    const int UKUPAN_BROJ_SRCA = 3;                                     //*
+    const int UKUPAN_BROJ_SIDRA = 3;                                    //*
+    /// <summary>
+    /// Per level; the album total of 180 divides into 180 / 9 = 20 groups. For ships, 60 / 3 = 20
+    /// as well.
+    /// </summary>
+    const int UKUPAN_BROJ_ZIVOTINJA = 9;                                //*
+    const int UKUPAN_BROJ_BRODOVA = 3;                                   //*
+
+
+
+    int brojNadjenihPredmetaUOvomLevelu;                                 //*
+    int brojNadjenihSrcaUOvomLevelu;                                     //*
+    int brojAnimiranihZivotinjaUOvomLevelu;                              //*
+    int brojNadjenihSidraUOvomLevelu;                                    //*
+
+    //***2018*** ZIVOTINJE I BRODOVI  
+    const float ZIVOTINJA_KOORDINATA_X = -735;                          //*
+    /// <summary>
+    /// Album y is -493, 7 units above this. The album sits slightly offset from where the animal is
+    /// placed.
+    /// </summary>
+    const float ZIVOTINJA_KOORDINATA_Y = -500;                          //*
+    const float ALBUM_ZIVOTINJA_KOORDINATA_X = -735;					 //*
+    const float ALBUM_ZIVOTINJA_KOORDINATA_Y = -493;					 //*
+
+    /// <summary>
+    /// Mirrors ZIVOTINJA_KOORDINATA_X (-735) about the centre. The album x (734) and y (-492)
+    /// differ by one unit from the animal-side mirror.
+    /// </summary>
+    const float BROD_KOORDINATA_X = 735;                                 //*
+    const float BROD_KOORDINATA_Y = -500;                                //*
+    const float ALBUM_BROD_KOORDINATA_X = 734;							 //*
+    const float ALBUM_BROD_KOORDINATA_Y = -492;                          //*
+    //***2018***--------------------
+
+
+
+    //************SRCA-I-SIDRA******************
+    const float BRZINA_POMERANJA_POENA_SRCE_SIDRO = 1200;                 //*
+    /// <summary>
+    /// Same cap as MAX_BROJ_ZVEZDICA_PO_POENU (100) for ordinary points.
+    /// </summary>
+    const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;                //*
+    const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;                //*
+    const float MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;                //*
+    //************SRCA-I-SIDRA******************
+
+    //**********ZIVOTINJA***********
+    const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_1 = 0.3f;             	 //*
+    const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_2 = 2;                 	 //*
+    const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_3 = 0.3f;              	 //*
+
+    /// <summary>
+    /// One flag per phase of the ship animation, for phases 1 to 3 timed by the fields below.
+    /// </summary>
+    bool animacija1BrodovaUToku;										     //*
+    bool animacija2BrodovaUToku;										     //*
+    bool animacija3BrodovaUToku;											 //*
+    bool otpoceloAnimiranjeBroda;											 //*
+    //**********ZIVOTINJA***********
+
+
+    //**********BRODOVA***********
+    const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_1 = 0.3f;  		            //*
+    const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_2 = 2;                      //*
+    const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_3 = 0.3f;                   //*
+    float timeOfAnimation1Brodova;										    //*
+    float timeOfAnimation2Brodova;										    //*
+    float timeOfAnimation3Brodova;										    //*
+    //**********BRODOVA***********
+
+
+
+
+
+
+    const int SCORE_VELICINA_FONTA = 40;                                     //*
+    const int TIME_VELICINA_FONTA = 40;                                     //*
+
+    /// <summary>
+    /// Score text is shifted 190 in x and time text 110, both 53 in y.
+    /// </summary>
+    const int SCORE_TEXT_POMERAJ_X = 190;                                    //*
+    const int SCORE_TEXT_POMERAJ_Y = 53;                                    //*
+
+    const int TIME_TEXT_POMERAJ_X = 110;                                    //*
+    const int TIME_TEXT_POMERAJ_Y = 53;                                    //*
+
+    const float BRZINA_POMERANJA_POENA = 1200;                              //*
+
+    const float UKUPNO_VREME_ANIMIRANJA_SCORE = 0.5f;                        //*
+
+    const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;                              //*
+
+    const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;                             //*
+    const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;                             //*
+
+public bool animiranjePoena;                                            //*
+    public bool animiranjeScore;                                            //*
+    public bool animiranjeZvezdicaPoen;                                     //*
+    const float VREME_ANIMIRANJA_ZVEZDICA_POEN = 2;                         //*
+
+    /// <summary>
+    /// A lower limit for the gap between neighbouring point stars. It is a tenth of
+    /// DELTA_TIME_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN (0.03 s).
+    /// </summary>
+    const float MINIMALNA_VREDNOST_PAUZA_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.003f; //*
+    const float DELTA_TIME_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.03f;          //*
+    const float DELTA_POZICIJA_X_U_ODNOSU_NA_POENZVEZDICA_POEN = 20;        //*
+    const float DELTA_POZICIJA_Y_U_ODNOSU_NA_POENZVEZDICA_POEN = 20;        //*
+    const float BRZINA_PADANA_ZVEZDICA_POEN = 10;                           //*
+
+    float timeOfAnimationScore;
+    //*******---Glavne-promenljive-kraj-------**********
+
+    //##########################################################################################################
+    //##########################################################################################################
+    //##########################################################################################################
+
+
+    //********Variables-for-Hint-pocetak***********	
+    public GameObject slikaZaHint;                //*
+    public UnityEngine.UI.Button buttonZaHint;     	//*
+    public UnityEngine.UI.ColorBlock theColor;	//*
+    public GameObject[] mustraHint;               //*
+    GameObject hintHint;                          //*
+    /// <summary>
+    /// With KASNJENJE_ZVEZDICE 0.12 s, the eighth star starts 7 * 0.12 = 0.84 s after the first.
+    /// </summary>
+    const int BROJ_ZVEZDICA_ZA_HINT = 8;          //*
+    const float KASNJENJE_ZVEZDICE = 0.12f;       //*
+    const float POLUPRECNIK_KRUGA_ROTACIJE_ZVEZDICA_ZA_HINT = 50; //*
+
+public int redniBrojPredmetaNaKojiPokazujeHint;                 //*
+    public float trenutnoVremePunjenjaHint;                        //*
+
+    float pocetnaPozicijaXHint, pocetnaPozicijaYHint, krajnjaPozicijaXHint, krajnjaPozicijaYHint;   //*
+    float timeOfAnimationHintTotal;                                //*
+    public bool hintUToku;                                         //*
+
+    /// <summary>
+    /// The three hint durations rise 2, 5, 7. Keep that order if they are changed.
+    /// </summary>
+    const float UKUPNO_VREME_ANIMACIJE_HINT1 = 2;                //*
+    const float UKUPNO_VREME_ANIMACIJE_HINT2 = 5;               //*
+    /// <summary>
+    /// A full turn time of 0.38 s. This gives about 13 turns within UKUPNO_VREME_ANIMACIJE_HINT2 (5
+    /// / 0.38).
+    /// </summary>
+    const float VREME_OKRETANJA_ZVEZDICE_HINT2 = 0.38f;          //*
+    const float UKUPNO_VREME_ANIMACIJE_HINT3 = 7;               //*
+
+
+
+public bool animiranjeNadjenogPredmeta;                 //*
+    //********Variables-for-Hint-kraj*************
+
+    
+   
+    //********Variables-for-ZOOM-pocetak***********
+    const float UKUPNO_VREME_ANIMACIJE_ZOOM_IN = 0.5f;  //*
+    /// <summary>
+    /// The zoom factor runs from 1 (no zoom) to 2 (double size).
+    /// </summary>
+    const float MIN_ZUMIRANJE = 1;                      //*
+    const float MAX_ZUMIRANJE = 2;                      //*
+    const float MAX_UDALJENOST_OD_IVICE_X_OSE_HINT_JURI_EKRAN = 150; //*
+    const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150; //*
+    /// <summary>
+    /// Separate from the 150-unit edge margins above; both axes use the same margins.
+    /// </summary>
+    const float MAX_POMERAJ_JURENJA_HINTA = 1000; //*
+
+	
+    float timeOfAnimationZoomIn;                        //*
+    public bool zumiranjeUkljuceno;                     //*
+    public bool zumiranjeUkljucenoSkrivenaLokacija;     //*
+
+	public bool zumiranjeUkljucenoSkriveneLokacije;
+
+    float pozadinaCentarXOsaUvecan, pozadinaCentarYOsaUvecan;                   //*
+    float skrivenaPozadinaCentarXOsaUvecan, skrivenaPozadinaCentarYOsaUvecan;   //*
+
+    float mousePosX, mousePosY,oldMousePosX, oldMousePosY, deltaMousePosX, deltaMousePosY; //*
+
+    float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintXOsa, maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintYOsa; //*
+
+    //********Variables-for-ZOOM-kraj***********
+
+   
+    //**Variables-for-leaveCurrentLevel**
+    const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_X = 0;    //*
+    const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_Y = 0;    //*
+    /// <summary>
+    /// Yes and No sit at ±135 on the same row (y -160), symmetric about the centre.
+    /// </summary>
+    const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X = -135;       //*
+    const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_Y = -160;      //*
+    const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X = 135;         //*
+    const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_Y = -160;       //*
+    const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_X = 0; //*
+    const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_Y = 150; //*
+    const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_X=0;   //*
+    const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_Y=30; //*
+    const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_X = 0;  //*
+    const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y = -30;//*
+    
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEAVE_CURRENT_LEVEL = 0.25f;  //*
+    float timeOfAnimationLeaveCurrentLevel;                                 //*
+    GameObject leaveCurrentLevelPozadina;                                   //*
+    GameObject leaveCurrentLevelPozadinaSkrivenaLokacija;                   //*
+    GameObject leaveCurrentLevelYes;  //*
+    GameObject leaveCurrentLevelYesSkrivenaLokacija;                        //*	
+    GameObject leaveCurrentLevelNo;   //*
+    GameObject leaveCurrentLevelNoSkrivenaLokacija;                         //*	
+    //************************************
+    
+    //**Variables-for-timesUp**
+    const float TIMES_UP_POZADINA_KOORDINATA_X = 0;    //*
+    const float TIMES_UP_POZADINA_KOORDINATA_Y = 0;    //*
+    const float TIMES_UP_TRY_AGAIN_KOORDINATA_X = 0;     //*
+    const float TIMES_UP_TRY_AGAIN_KOORDINATA_Y = -190;  //*
+    const float TIMES_UP_MENI_NASLOV_KOORDINATA_X = 0;  //*
+    /// <summary>
+    /// The title is at 200. Rows follow at 120, 60, -20, -80, and Try Again at -190.
+    /// </summary>
+    const float TIMES_UP_MENI_NASLOV_KOORDINATA_Y = 200; //*
+    const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_X=0;   //*
+    const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y=120; //*
+    const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_X=0;  //*
+    const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_Y=60; //*
+    const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_X=0;   //*
+    const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_Y=-20; //*
+    const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_X=0;   //*
+    const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_Y=-80; //*
+    
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_TIMES_UP = 0.25f;             //*
+    float timeOfAnimationTimesUp;                                           //*
+    GameObject timesUpPozadina;                                             //*
+    GameObject timesUpPozadinaSkrivenaLokacija;                             //*
+    GameObject timesUpTryAgain;                                             //*
+    GameObject timesUpTryAgainSkrivenaLokacija;                             //*
+    //**********************
+
+    //**Variables-for-LevelFinished**
+    const float LEVEL_FINISHED_POZADINA_KOORDINATA_X = 0;   //*
+    const float LEVEL_FINISHED_POZADINA_KOORDINATA_Y = 0;   //*
+    const float LEVEL_FINISHED_CONTINUE_KOORDINATA_X = 0;     //*
+    const float LEVEL_FINISHED_CONTINUE_KOORDINATA_Y = -200;  //*  
+    const float LEVEL_FINISHED_NASLOV_KOORDINATA_X = 0;       //*
+    const float LEVEL_FINISHED_NASLOV_KOORDINATA_Y = 210;     //*
+
+    const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_X = -210;  //*
+    const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_Y = 125;   //*
+
+    /// <summary>
+    /// Rows two and three share y 65 at x ±460, and rows four and five share y 5 at x ±460. Each
+    /// pair is one left and one right column.
+    /// </summary>
+    const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_X = -460; //*
+    const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_Y = 65;   //*
+    const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_X = 460;  //*
+    const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_Y = 65;   //*
+
+    const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_X = -460;  //*
+    const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_Y = 5;     //*
+    const float LEVEL_FINISHED_PETI_RED_KOORDINATA_X = 460;      //*
+    const float LEVEL_FINISHED_PETI_RED_KOORDINATA_Y = 5;        //*
+
+    /// <summary>
+    /// The items, heart and anchor stars sit 100 apart on one row (x -100, 0, 100; y -75).
+    /// </summary>
+    const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X = -100; //*
+    const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_Y = -75;  //*
+    const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_X = 0;       //*
+    const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_Y = -75;      //*
+    const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_X = 100;     //*
+    const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_Y = -75;     //**
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEVEL_FINISHED = 0.25f;       //*
+    float timeOfAnimationLevelFinished;                                 //*
+    GameObject levelFinishedPozadina;                                         //*
+    GameObject levelFinishedZvezdicaPredmetiGhost;                      //*
+    GameObject levelFinishedZvezdicaSrceGhost;                          //*
+    GameObject levelFinishedZvezdicaSidroGhost;                         //*
+    GameObject levelFinishedZvezdicaPredmeti;                           //*
+    GameObject levelFinishedZvezdicaSrce;                               //*
+    GameObject levelFinishedZvezdicaSidro;                              //*
+    GameObject levelFinishedContinue;                                   //*
+
+
+    // EDITOR
+    //def pozicija Strelice      					                  //*
+    const float WATCH_OUT_POZADINA_KOORDINATA_X = 687; //*
+    const float WATCH_OUT_POZADINA_KOORDINATA_Y = 50;  //*
+    const float WATCH_OUT_OK_KOORDINATA_X = 687;       //*
+    const float WATCH_OUT_OK_KOORDINATA_Y = -140;      //*
+    /// <summary>
+    /// Same x as TIME_KOORDINATA_X (697) and 124 units below the time display (544 - 420).
+    /// </summary>
+    const float WATCH_OUT_STRELICA_KOORDINATA_X = 697; //*
+    const float WATCH_OUT_STRELICA_KOORDINATA_Y = 420; //*
+    const float WATCH_OUT_BRZINA_STRELICE = 10;        //*
+    /// <summary>
+    /// With AMPLITUDA_STRELICE 20 around a base of y 420, the arrow stays within y 400..440, still
+    /// under the time display at 544.
+    /// </summary>
+    const float AMPLITUDA_STRELICE = 20;               //*
+    float trenutnaPozicijaXWatchOutStrelica, trenutnaPozicijaYWatchOutStrelica; //*
+    float timeOfAnimationStrelica;
+
+    const float WATCH_OUT_NASLOV_KOORDINATA_X = 687;  //*
+    const float WATCH_OUT_NASLOV_KOORDINATA_Y = 240;  //*
+
+    const float WATCH_OUT_PRVI_RED_KOORDINATA_X = 687;//*
+    const float WATCH_OUT_PRVI_RED_KOORDINATA_Y = 160;//*
+    const float WATCH_OUT_DRUGI_RED_KOORDINATA_X = 687;//*
+    const float WATCH_OUT_DRUGI_RED_KOORDINATA_Y = 100;//*
+    const float WATCH_OUT_TRECI_RED_KOORDINATA_X = 687;//*
+    const float WATCH_OUT_TRECI_RED_KOORDINATA_Y = 40; //*
+    const float WATCH_OUT_CETVRTI_RED_KOORDINATA_X = 687;//*
+    const float WATCH_OUT_CETVRTI_RED_KOORDINATA_Y = -20;//*
+
+
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_WATCH_OUT = 0.25f; //*
+    float timeOfAnimationWatchOut;                                 //*
+
+
+    GameObject watchOutPozadina;                                   //*
+    GameObject watchOutPozadinaSkrivenaLokacija;                   //*
+    GameObject watchOutOK;                                         //*
+    GameObject watchOutOKSkrivenaLokacija;                         //*
+    GameObject watchOutStrelica;                                   //*
+    GameObject watchOutStrelicaSkrivenaLokacija;                   //*
+    public bool watchOutJeAktiviran;                  //*
+
+    const float RELAXED_MODE_POZADINA_KOORDINATA_X = 597;  //*
+    const float RELAXED_MODE_POZADINA_KOORDINATA_Y = 50;   //*
+    const float RELAXED_MODE_OK_KOORDINATA_X = 597;        //*
+    const float RELAXED_MODE_OK_KOORDINATA_Y = -210;       //*
+    /// <summary>
+    /// 110 units left of the panel centre (597 - 110 = 487).
+    /// </summary>
+    const float RELAXED_MODE_TOGLE_KOORDINATA_X = 487;     //*
+    const float RELAXED_MODE_TOGLE_KOORDINATA_Y = -120;    //*
+    const float RELAXED_MODE_NASLOV_KOORDINATA_X = 597;    //*
+    const float RELAXED_MODE_NASLOV_KOORDINATA_Y = 290;    //*
+
+    const float RELAXED_MODE_PRVI_RED_KOORDINATA_X = 597;  //*
+    const float RELAXED_MODE_PRVI_RED_KOORDINATA_Y = 200;  //*
+    const float RELAXED_MODE_DRUGI_RED_KOORDINATA_X = 597; //*
+    const float RELAXED_MODE_DRUGI_RED_KOORDINATA_Y = 140;//*
+    const float RELAXED_MODE_TRECI_RED_KOORDINATA_X = 597;// *
+    const float RELAXED_MODE_TRECI_RED_KOORDINATA_Y = 60; //*
+    const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_X = 597;//*
+    const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_Y = 0;  //*
+    //***2018***
+    const float RELAXED_MODE_PETI_RED_KOORDINATA_X = 657;  //*
+    const float RELAXED_MODE_PETI_RED_KOORDINATA_Y = -80;  //*
+    //***2018***
+
+    const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_RELAXED_MODE = 0.25f;   //*
+    float timeOfAnimationRelaxedMode;                               //*
+    GameObject relaxedModePozadina;                                 //*
+    GameObject relaxedModePozadinaSkrivenaLokacija;                 //*
+    GameObject relaxedModeOK;                                       //*
+    GameObject relaxedModeOKSkrivenaLokacija;                       //*
+    GameObject relaxedModeToggleSkrivenaLokacija;                   //*
+    //----------
+
+    //**Variables-for-LevelCompleted-podaci-o-dobijenim-poenima-kao-zvezdice****    
+
+    //------------------------------------------------------
+    const float LEVEL_COMPLETED_KOORDINATA_X = 130;              //*
+    const float LEVEL_COMPLETED_KOORDINATA_Y = 125;              //*
+    const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_X = 205;  //*
+    const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_Y = 125;  //*
+
+    const float ZVEZDICA1_KOORDINATA_X = -200; //*
+    const float ZVEZDICA1_KOORDINATA_Y = 250;  //*
+    const float ZVEZDICA2_KOORDINATA_X = -200; //*	UVEK KAD SE MENJA JEDNA MENJA SE DVE DRUGE I TO ZA TRI OD OVIH KOORDINATA
+    const float ZVEZDICA2_KOORDINATA_Y = 250;  //*
+    const float ZVEZDICA3_KOORDINATA_X = -200; //*
+    const float ZVEZDICA3_KOORDINATA_Y = 250;  //*
+
+    const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_X = -200;  //*
+    const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_Y = 125;   //*
+
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_X = -200;  //*
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_Y = 65;   //*
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_X = 255;  //*
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_Y = 65;   //*
+
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_X = -200;  //*
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_Y = 5;   //*
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_X = 255;  //*
+    const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_Y = 5;   //*
+
+
+    /// <summary>
+    /// Stars never fade below half opacity; the range is 0.5..1.
+    /// </summary>
+    const float MINIMALNA_ALPHA_ZVEZDICE_SCORE_TIME = 0.5f;                     //*
+    const float AMPLITUDA_PUTANJE_ZVEZDICE_SCORE_TIME = 500;                    //*
+    /// <summary>
+    /// With VREME_IZMEDJU_SUSEDNIH_ZVEZDICA at 0.1 s, 1.5 / 0.1 = 15 stars are in flight at once
+    /// when released steadily.
+    /// </summary>
+    const float UKUPNO_VREME_ANIMIRANJA_JEDNE_ZVEZDICE_SCORE_TIME = 1.5f;       //*
+    const float VREME_IZMEDJU_SUSEDNIH_ZVEZDICA = 0.1f;                         //*
+    /// <summary>
+    /// One point per second, far below the 4000 per second in the next constant.
+    /// </summary>
+    const int BROJ_POENA_ZA_JEDNU_SEKUNDU = 1;                                  //*
+    /// <summary>
+    /// Paired with VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU: 4000 against 400 keeps a 10:1 ratio between
+    /// points and time per second. Change both to keep that ratio.
+    /// </summary>
+    const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000;                  //*
+    const int VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 400;                        //*
+
+    /// <summary>
+    /// A 10% size increase, with alpha going down to MIN_ALPHA_ZVEZDICE123 (0.5).
+    /// </summary>
+    const float UVECANJE_ZVEZDICE123 = 1.1f;                                    //*  
+    const float MIN_ALPHA_ZVEZDICE123 = 0.5f;                                   //*
+    const float UKUPNO_VREME_ANIMIRANJA_ZVEZDICA123 = 0.5f;                     //*
+    const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_TEXT_SRCE_SIDRO = 1;  //*
+    const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_BROJ_SRCE_SIDRO = 0.5f;  //*
+    const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_OSVOJENIH_ZVEZDICA = 0.5f;                //*
+
+    int brojPoenaIgracaLevelCompleted;                                                  //*
+    int brojPoenaIgracaLevelCompletedIzTimedMode;                                       //*
+    int brojPoenaIgracaLevelCompletedIzRelaxedMode;                                     //*
+    int ukupanPrebaceniBrojPoena;                                                       //*
+    int brojPoenaKojiSePrikazujuUScore;                                                 //*
+    int vremeKojeSePrikazujeUTime;                                                      //*
+    int brojPoenaIgracaIzScore;                                                         //*
+    int brojPoenaIgracaIzTime;                                                          //*
+
+    //--  
+    const float MIN_PROTEKLO_VREME_ZA_NOVU_FRAME_OBRADU_PREBACIVANJA_POENA = 0.01f;     //*
+    float ukupnoProtekloVremeOdPrethodnogPrebacivanjaPoena;                             //*
+
+    //--
+    int indexPoslednjeIspusteneZvezdiceScore;                                           //*
+    int indexPoslednjeIspusteneZvezdiceTime;                                            //*
+    bool animiranjeUTokuIzScore;                                                        //*
+    bool animiranjeUTokuIzTime;                                                         //*
+
+    //--
+    float timeOfAnimationPrikazBrojaNadjenihSrcaTextToZero;                             //*
+    float timeOfAnimationPrikazBrojaNadjenihSrcaBrojToZero;                             //*
+    float timeOfAnimationPrikazBrojaNadjenihSidraTextToZero;                            //*
+    float timeOfAnimationPrikazBrojaNadjenihSidraBrojToZero;                            //*
+    float timeOfAnimationPrikazBrojaOsvojenihZvezdicaToZero;                            //*
+
+    bool cekamoPrikazPoena;                                                             //*
+    float preostaloVremeDoIzpustanjaSledeceZvezdiceTime;                                //*
+    //**Variables-for-LevelCompleted-podaci-o-dobijenim-poenima-kao-zvezdice****
+
+
+
+    //**********************************ZVEZDICE-PODACI-END-************************    
+
+    //A [1] - Zvezdice-score
+    const int MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED = 300;             //*
+    /// <summary>
+    /// Same point as SCORE_KOORDINATA_X/Y (-697, 544). Move the score display and this moves with
+    /// it only if both are edited.
+    /// </summary>
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X = -697;     //*
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_Y = 544;      //*
+
+    //B [1] - Zvezdice-time
+    const int MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED = 1000;             //*
+    /// <summary>
+    /// Same point as TIME_KOORDINATA_X/Y (697, 544); keep them in step.
+    /// </summary>
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_X = 697;       //*
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_Y = 544;       //*
+
+    //C [1]  - Zvezdice-time-muzika
+    const int MAX_BROJ_FREJMOVA_ZA_CEKANJE = 20000;                         //*
+    int indexZaCekanje;                                                     //*
+    //**********************************ZVEZDICE-PODACI-END-************************    
+
+    //**Variables-for-klikUPrazno**
+    const float UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO = 0.4f;                    //*
+    const float POCETNA_VELICINA_KLIK_U_PRAZNO = 0;                             //*
+    const float POCETNA_ALPHA_KLIK_U_PRAZNO = 0;                                //*
+
+
+
+    float klikUPraznoKoordinataX, klikUPraznoKoordinataY, klikUPraznoSkriveneLokacijeKoordinataX, klikUPraznoSkriveneLokacijeKoordinataY;     //*
+    float timeOfAnimationKlikUPrazno;                                           //*
+    bool animacijaUTokuKlikUPrazno;                                             //*
+    GameObject klikUPrazno;                                                     //*
+    GameObject klikUPraznoSkriveneLokacije;                                     //*
+    //*************************************
+
+
+
+
+    //Prototypes-za-mustre-for-high-level-processing-pocetak****
+    public GameObject mustraPozadina;                //*
+    public GameObject mustraPodlogaZaHint;           //*
+    public GameObject mustraPodlogaZaImenaPredmeta;  //*
+    public GameObject[] mustraPortDoSkrivenePozadine;  //*
+    public GameObject mustraZvezdiceZaPortDoSkrivenePozadine; //*
+    public GameObject mustraSkrivenaPozadina;        //*
+    public GameObject mustraOkvirSkrivenePozadine;   //*
+    public GameObject[] mustraZoomIn;                //*
+    public GameObject[] mustraBackToMainMenu;        //*
+    public GameObject[] mustraAlbumZivotinja;        //*
+    public GameObject[] mustraAlbumBrodova;          //*
+    public GameObject[] mustraPredmeti;              //*
+    public GameObject[] mustraPredmetiCeli;          //*
+    public GameObject mustraPodlogaZaPrikazPredmeta; //*
+    public GameObject mustraZvezdicaZaHint;          //*
+    public GameObject mustraScore;                   //*
+    public GameObject mustraTime;                    //*
+    public GameObject mustraKrugZaVaranje;           //*
+    //***2018***
+    public GameObject mustraKrugZaVaranjeSrce;        //*
+    public GameObject mustraKrugZaVaranjeSidro;       //*
+    //***2018***
+    public GameObject[] mustraPrikazPoena;           //*      
+    public GameObject mustraZvezdicaPoen;            //*
+    //***2018***
+    public GameObject[] mustraSrce;                  //*
+    public GameObject[] mustraSrceCelo;              //*
+    public GameObject[] mustraSidro;                 //*
+    public GameObject[] mustraSidroCelo;             //*
+    public GameObject[] mustraPrikazSidraZaBrodove;  //*
+    public GameObject[] mustraZivotinje;             //*
+    public GameObject[] mustraBrodovi;               //*
+	//***2018***
+    public GameObject mustraLeaveCurrentLevelPozadina;  //* 
+    public GameObject[] mustraLeaveCurrentLevelYes; //*
+    public GameObject[] mustraLeaveCurrentLevelNo;  //*
+    public GameObject mustraTimesUpPozadina;            //*
+    public GameObject[] mustraTimesUpTryAgain;    //*
+    public GameObject mustraLevelFinishedPozadina;      //*
+    public GameObject[] mustraLevelFinishedContinue;//*
+    public GameObject[] mustraLevelFinishedZvezdica; //*
+    public GameObject mustraWatchOutPozadina;           //*
+    public GameObject[] mustraWatchOutOK;         //*
+    public GameObject mustraWatchOutStrelica;           //*
+    public GameObject mustraRelaxedModePozadina;        //*
+    public GameObject[] mustraRelaxedModeOK;      //*
+    public GameObject[] mustraRelaxedModeToggleSkrivenaLokacija;  //*
+    public GameObject mustraZvezdicaScore;              //*
+    public GameObject mustraZvezdicaTime;               //*
+    public GameObject mustraKlikUPrazno;                //*
+    //Prototypes-za-mustre-for-high-level-processing-krај****
+    //---------------------------
+
+
+    //....LEVEL-TIMED-RELAXED-MODE-TOGGLE.....
+    public GameObject slikaZaLevelTimedRelaxedMode;                                 //*  
+	public UnityEngine.UI.Toggle levelTimedRelaxedModeToggle;                              //*
+	public LevelTimedRelaxedModeScript levelTimedRelaxedModeScript;					//*
+	
+
+
+
+
+
+
+
+
+
+
+
+    //***2018*** REAMLAVIANJE!!! NOVA SLIKA !!!
+    //***2018*** ZBOG NOVOG NACINA APLIKOVANJA SLIKE SA NATPISOM TYPE FIRST ARTER       
+    public GameObject levelFinishedSlikaZaPrikazSlike;
+    public Text levelFinishedIspisTextaYouGotAPicture;
+
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X = 307;  //*
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_Y = -178;  //*   
+
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X = -332;  //*
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_Y = -178;  //*  
+
+
+    const float UKUPNO_VREME_ANIMACIJE_LEVEL_FINISHED_DOBIJENA_SLIKA_ZOOM_IN_OUT = 0.3f; //*
+    float timeOfAnimationLevelFinishedDobijenaSlika;                                 //*
+    public GameObject[] mustraLevelFinishedDobijenaSlikaPozadina;
+    public GameObject[] mustraLevelFinishedDobijenaSlikaOK;
+    GameObject levelFinishedDobijenaSlikaPozadina;
+    GameObject levelFinishedDobijenaSlikaOK;
+
+    //...PP.....Pretpostavka na letece gugice na kraju leveta
+    bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine;   //**
+
+
+    /// <summary>
+    /// Seconds, at the same scale as the other time constants in this class.
+    /// </summary>
+    const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20;  //**
+    /// <summary>
+    /// Ten stars (PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO) 0.02 s apart leave in about 0.2 s.
+    /// </summary>
+    const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;           //**
+    const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;                     //**
+    float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;    //**
+    //...PP....
+
+
+    const float MAX_OSVETLJENJE = 1;                      //*
+    const float MIN_OSVETLJENJE = 0;                      //*
+
+    /// <summary>
+    /// At PROSECNA_SIRINA_SLOVA_ZIVOTINJE 20, about 330 / 20 = 16 letters fit.
+    /// </summary>
+    const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330;     //*
+    const float PROSECNA_SIRINA_SLOVA_ZIVOTINJE = 20f;     //*
+    const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_ZIVOTONJA = 0.25f; //*
+    const int UKUPAN_BROJ_LEVELA_U_MAPI = 60;              //*
+
+    //Pozicija strelica
+    const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X = -870;  //*
+    const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y = 0;     //*
+    /// <summary>
+    /// The next and previous arrows sit at ±870, symmetric about the centre. The back button is at
+    /// (-5, -500).
+    /// </summary>
+    const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_X = 870;       //*
+    const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y = 0;         //*
+    const int ZIVOTINJE_BACK_POZICIJA_X = -5;                 //*
+    const int ZIVOTINJE_BACK_POZICIJA_Y = -500;
+    /// <summary>
+    /// Must equal BROJ_ZIVOTINJA_PO_STRANICI times BROJ_LISTOVA_ZIVOTINJA (18 * 10 = 180). Change
+    /// one and the other two no longer agree.
+    /// </summary>
+    const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;               //*
+    /// <summary>
+    /// Must match the number of slot coordinates POZ_X_Z0..POZ_Y_Z17 (Z0 to Z17 is 18 slots). A
+    /// larger page has no position for the extra animals.
+    /// </summary>
+    const int BROJ_ZIVOTINJA_PO_STRANICI = 18;                //*
+    const int BROJ_LISTOVA_ZIVOTINJA = 10;                    //*
+    const int POMERAJ_IMENA_ZIVOTINJE_X = 0;                  //*
+    const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;               //*
+
+    const float UVECANJE_ZIVOTINJE = 1.0f;                     //*
+
+
+    //Prototype-for-mustra-prikaza-zivotinje
+    public GameObject mustraPodlogaZaPrikazZivotinja;
+    public GameObject[] mustraZivotinjeStrelicaPrevious;
+    public GameObject[] mustraZivotinjeStrelicaNext;
+    public GameObject[] mustraZivotinjeBack;
+    public GameObject[] mustraZivotinjeAlbum;
+    public GameObject[] mustraZivotinjeAlbumSilueta;
+
+
+    //Game-Objects-for-mustra-prikaza-zivotinja
+    GameObject podlogaZaPrikazZivotinja;
+    GameObject zivotinjeStrelicaPrevious;
+    GameObject zivotinjeStrelicaNext;
+    GameObject zivotinjeBack;
+    public GameObject slikaZaIspisImenaZivotinja;
+
+
+    //--Koordinate-za-pojedine-zivotinje--
+    const int POZ_X_Z0 = -700;       //*
+    /// <summary>
+    /// Z0 to Z8 form the left 3x3 block: columns at x -700, -450, -200 (250 apart), rows at y 340,
+    /// 40, -260 (300 apart).
+    /// </summary>
+    const int POZ_Y_Z0 = 340;        //*    
+    const int POZ_X_Z1 = -450;       //*
+    const int POZ_Y_Z1 = 340;        //*    
+    const int POZ_X_Z2 = -200;       //*
+    const int POZ_Y_Z2 = 340;        //*    
+    const int POZ_X_Z3 = -700;       //*
+    const int POZ_Y_Z3 = 40;         //*
+    const int POZ_X_Z4 = -450;       //*
+    const int POZ_Y_Z4 = 40;         //*
+    const int POZ_X_Z5 = -200;       //*
+    const int POZ_Y_Z5 = 40;         //*
+    const int POZ_X_Z6 = -700;       //*
+    const int POZ_Y_Z6 = -260;       //*
+    const int POZ_X_Z7 = -450;       //*
+    const int POZ_Y_Z7 = -260;       //*
+    const int POZ_X_Z8 = -200;       //*
+    const int POZ_Y_Z8 = -260;       //*    
+    /// <summary>
+    /// Z9 to Z17 form the right 3x3 block with the same row heights as the left block. Its columns
+    /// at 190, 440, 690 keep the same 250 spacing.
+    /// </summary>
+    const int POZ_X_Z9 = 190;        //*
+    const int POZ_Y_Z9 = 340;        //*    
+    const int POZ_X_Z10 = 440;       //*
+    const int POZ_Y_Z10 = 340;       //*    
+    const int POZ_X_Z11 = 690;       //*
+    const int POZ_Y_Z11 = 340;       //*
+    const int POZ_X_Z12 = 190;       //*
+    const int POZ_Y_Z12 = 40;        //*
+    const int POZ_X_Z13 = 440;       //*
+    const int POZ_Y_Z13 = 40;        //*
+    const int POZ_X_Z14 = 690;       //*
+    const int POZ_Y_Z14 = 40;        //*
+    const int POZ_X_Z15 = 190;       //*
+    const int POZ_Y_Z15 = -260;      //*
+    const int POZ_X_Z16 = 440;       //*
+    const int POZ_Y_Z16 = -260;      //*
+    const int POZ_X_Z17 = 690;       //*
+    const int POZ_Y_Z17 = -260;      //**
+    //---Koordinate-za-pojedine-zivotinje-kraj
+
+    
+    //--Related-to-skrolaya--
+    int aktivnaStranicaZivotinje;                                     //*
+    float timeOfAnimationPrikazZivotinja;                             //*
+    
+    
+
+
+
+    //####################################
+    const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400;    //*
+    const float PROSECNA_SIRINA_SLOVA_BRODOVA = 20f;    //*
+    const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_BRODOVA = 0.25f; //*
+    /// <summary>
+    /// Same arrow and back-button layout as the animal album.
+    /// </summary>
+    const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_X = -870;  //*
+    const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y = 0;     //*
+    const int BRODOVI_STRELICA_NEXT_POZICIJA_X = 870;       //*
+    const int BRODOVI_STRELICA_NEXT_POZICIJA_Y = 0;         //*
+    const int BRODOVI_BACK_POZICIJA_X = -5;                 //*
+    const int BRODOVI_BACK_POZICIJA_Y = -500;               //*
+    /// <summary>
+    /// Must equal BROJ_BRODOVA_PO_STRANICI times BROJ_LISTOVA_BRODOVA (12 * 5 = 60).
+    /// </summary>
+    const int UKUPAN_BROJ_SVIH_BRODOVA = 60;                //*
+    /// <summary>
+    /// Must match the slot coordinates POZ_X_B0..POZ_Y_B11 (B0 to B11 is 12 slots).
+    /// </summary>
+    const int BROJ_BRODOVA_PO_STRANICI = 12;                //*
+    const int BROJ_LISTOVA_BRODOVA = 5;                     //*
+    const int POMERAJ_IMENA_BRODOVA_X = 0;                              //*
+    const int POMERAJ_IMENA_BRODOVA_Y = -140;                             //*
+
+    const float UVECANJE_BRODOVA = 1.0f;                               //*
+    //####################################
+    //Pozicija strelica - brodovi
+    //Z0-Do-Z8-Leva-kolona
+    //Z9-Do-Z17-Desna-kolona
+
+    //--Koordinate-za-pojedine-zivotinje--
+    const int POZ_X_B0 = -650;       //*
+    /// <summary>
+    /// B0 to B5 form the left block, two columns at x -650 and -250 (400 apart) and three rows at y
+    /// 330, 30, -270 (300 apart).
+    /// </summary>
+    const int POZ_Y_B0 = 330;        //*    
+    const int POZ_X_B1 = -250;       //*
+    const int POZ_Y_B1 = 330;        //*    
+
+    const int POZ_X_B2 = -650;       //*
+    const int POZ_Y_B2 = 30;         //*
+    const int POZ_X_B3 = -250;       //*
+    const int POZ_Y_B3 = 30;         //*
+
+    const int POZ_X_B4 = -650;       //*
+    const int POZ_Y_B4 = -270;       //*
+    const int POZ_X_B5 = -250;       //*
+    const int POZ_Y_B5 = -270;       //*
+
+    /// <summary>
+    /// B6 to B11 repeat the left ship block's rows on the right, at x 240 and 640.
+    /// </summary>
+    const int POZ_X_B6 = 240;        //*
+    const int POZ_Y_B6 = 330;        //*    
+    const int POZ_X_B7 = 640;       //*
+    const int POZ_Y_B7 = 330;        //*
+
+    const int POZ_X_B8 = 240;       //*
+    const int POZ_Y_B8 = 30;        //*
+    const int POZ_X_B9 = 640;       //*
+    const int POZ_Y_B9 = 30;        //*
+
+    const int POZ_X_B10 = 240;       //*
+    const int POZ_Y_B10 = -270;      //*
+    const int POZ_X_B11 = 640;       //*
+    const int POZ_Y_B11 = -270;      //*
+    //----Koordinate-za-pojedine-zivotinje--kraj
+
+    int aktivnaStranicaBrodova;                           //*
+    float timeOfAnimationPrikazBrodova;                   //*
+    //---------------
+
+
+    //Prototype-for-mustra-prikaza-Brodova
+    public GameObject mustraPodlogaZaPrikazBrodova;
+    public GameObject[] mustraBrodoviStrelicaPrevious;
+    public GameObject[] mustraBrodoviStrelicaNext;
+    public GameObject[] mustraBrodoviBack;
+    public GameObject[] mustraBrodoviAlbum;
+    public GameObject[] mustraBrodoviAlbumSilueta;
+
+
+
+    //Game-Objects-for-mustra-prikaza-zivotinja
+    GameObject podlogaZaPrikazBrodova;
+    GameObject brodoviStrelicaPrevious;
+    GameObject brodoviStrelicaNext;
+    GameObject brodoviBack;
+    public GameObject slikaZaIspisImenaBrodova;
+
+
+
+
+}

@@ -1,0 +1,1040 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+
+public partial class Level12 : MonoBehaviour 
+{
+	/* START - NA POCETKU ZA SVE LEVELE | AT THE BEGINNING FOR ALL LEVELS */		
+	public static string docpath;
+
+	public Camera kameraZaSkrivenuPozadinu;
+
+	/// <summary>
+	/// 2048 × 1152 is a 16:9 layout. Every coordinate constant in this class falls within ±1024 on
+	/// X and ±576 on Y.
+	/// </summary>
+	public const float SIRINA_EKRANA = 2048.0f;
+	public const float VISINA_EKRANA = 1152.0f;
+
+	/// <summary>
+	/// 1024 × 768 is a 4:3 area, half the screen width and two thirds of its height.
+	/// </summary>
+	public const float VISINA_SKRIVENE_POZADINE = 768.0f;
+	public const float SIRINA_SKRIVENE_POZADINE = 1024.0f;
+
+	/// <summary>
+	/// The hidden-background camera starts at X 10000. That is far outside the ±1024 span of the
+	/// 2048-wide main screen, so it sits well clear of the main layout.
+	/// </summary>
+	public const float POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU = 10000.0f;
+	public const float POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU = 0.0f;
+
+	/// <summary>
+	/// This is the camera's current position, kept apart from the fixed starting constants above.
+	/// </summary>
+	public float trenutnaPozicijaXKamereZaSkrivenuPozadinu;
+	public float trenutnaPozicijaYKamereZaSkrivenuPozadinu;
+
+	public GameObject slikaZaIspisPredmeta;
+	public GameObject slikaZaIspisPredmetaKadaPadaju;
+
+	public GameObject slikaZaIspisPreostalogBrojaPredmeta;
+	public GameObject slikaZaOstaleTextoveULevelu;
+
+	public Text textScore;		// Potrebno za ispis/iscitavanje important labela
+	public Text textTime;		// Potrebno za ispis/iscitavanje important labela
+	public GameObject slikaZaTextLevelCompleted;
+	public Text textLevelCompletedPoints;		// Potrebno za ispis/iscitavanje important labela
+	public Text textLevelCompletedTextPoints;		// Potrebno za ispis/iscitavanje important labela
+
+	public Text textLevelCompletedBrojNadjenihSrcaText;
+	public Text textLevelCompletedBrojNadjenihSrcaBroj;
+	public Text textLevelCompletedBrojNadjenihSidraText;
+	public Text textLevelCompletedBrojNadjenihSidraBroj;
+
+	public GameObject slikaZaMenijeULevelu;
+	public GameObject slikaZaMenijeULeveluSkrivenaLokacija;
+
+	public Image [] images;
+	private RaycastHit2D[] hits;
+
+	private const int BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA = 8000;
+	/// <summary>
+	/// This is the same 1152 as VISINA_EKRANA, held as an int. Change both together.
+	/// </summary>
+	private const int VISINA_KAMERE = 1152;
+
+	/// <summary>
+	/// 120 levels in total is twice UKUPAN_BROJ_LEVELA_U_MAPI (60).
+	/// </summary>
+	private const int UKUPAN_BROJ_NIVOA = 120;
+	/// <summary>
+	/// 40 = 30 items in the main picture plus 10 in the second picture. Change the parts and the
+	/// total together.
+	/// </summary>
+	private const int UKUPAN_BROJ_PREDMETA = 40;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_DRUGOJ_SLICI = 10;	
+	/// <summary>
+	/// 15 = 12 items sought in the main picture plus 3 in the second. Change the parts and the
+	/// total together.
+	/// </summary>
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE = 6;	
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12;
+	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3;	
+	private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
+
+	// PROMENLJIVE KOJA SE KORISTE U LOKALIZACIJI	
+	public string stringZaIspisYouGotAPicture;
+	public string stringZaLokalizacijuOff;
+	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;
+	public string stringZaLokalizacijuHiljada;
+	public string stringTimeDveTacke;
+	public string stringRELAXED;
+	public string stringITEMS;
+
+	/* END - NA POCETKU ZA SVE LEVELE | AT THE BEGINNING FOR ALL LEVELS */		
+
+	private const int POZADINA_KOORDINATA_X = 0;
+	private const int POZADINA_KOORDINATA_Y = 0;
+
+	private const int PODLOGA_ZA_HINT_KOORDINATA_X = -923;
+	private const int PODLOGA_ZA_HINT_KOORDINATA_Y = -486;
+
+	private const int PODLOGA_ZA_PREDMETE_KOORDINATA_X = 0;
+	private const int PODLOGA_ZA_PREDMETE_KOORDINATA_Y = -483;
+
+	/// <summary>
+	/// The hint shares the exact position of its backing (-923, -486). Change both together.
+	/// </summary>
+	private const int HINT_KOORDINATA_X = -923;
+	private const int HINT_KOORDINATA_Y = -486;
+
+	/// <summary>
+	/// Back-to-menu and zoom-in share X 928 and are stacked 71 apart (-531 and -460).
+	/// </summary>
+	private const int BACK_TO_MAIN_MENU_KOORDINATA_X = 928;
+	private const int BACK_TO_MAIN_MENU_KOORDINATA_Y = -531;
+
+	private const int ZOOM_IN_KOORDINATA_X = 928;
+	private const int ZOOM_IN_KOORDINATA_Y = -460;
+
+	/// <summary>
+	/// Score and time mirror each other at X ±697, at Y 544, which is 32 below the top edge of 576.
+	/// </summary>
+	private const int SCORE_KOORDINATA_X = -697;
+	private const int SCORE_KOORDINATA_Y = 544;
+
+	private const int TIME_KOORDINATA_X = 697;
+	private const int TIME_KOORDINATA_Y = 544;
+
+	private float pozadinaCentarXOsa;
+	private float pozadinaCentarYOsa;
+
+	private float skrivenaPozadinaCentarXOsa;
+	private float skrivenaPozadinaCentarYOsa;
+
+	private float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X;
+	private float PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y;
+
+	private float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X;
+	private float PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y;
+	
+	private float aktuelnaPozicijaXPortaDoSkrivenePozadine;
+	private float aktuelnaPozicijaYPortaDoSkrivenePozadine;
+	
+	private float aktuelnaPozicijaXSkrivenePozadine;
+	private float aktuelnaPozicijaYSkrivenePozadine;
+
+	private float pocetnaPozicijaXSkrivenePozadine;
+	private float pocetnaPozicijaYSkrivenePozadine;
+
+	private float KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+
+	public bool skrivenaPozadinaAktivna;
+
+	private const float MAX_BRZINA_UDALJAVANJA_ZVEZDICE_DO_SKRIVENE_POZADINE = 30.0f;
+	/// <summary>
+	/// 30 covers the worst case: a 1.5 s lifetime divided by the 0.05 s minimum gap gives 30 stars
+	/// alive at once.
+	/// </summary>
+	private const int MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE = 30;
+
+	private const float TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE = 1.5f;
+	/// <summary>
+	/// Fading begins 1.0 s into the 1.5 s lifetime above, which leaves a 0.5 s fade. Keep this
+	/// value below TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE.
+	/// </summary>
+	private const float VREME_KADA_POCINJE_GASENJE_ZVEZDICE = 1.0f;
+
+	/// <summary>
+	/// A new star every 0.05 to 0.10 s means 10 to 20 stars per second.
+	/// </summary>
+	private const float MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.05f;
+	private const float MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE = 0.10f;
+
+	private const float MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.35f;
+	private const float MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE = 0.55f;
+
+	private const float MIN_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 3.0f;
+	private const float MAX_POMERAJ_ZVEZDICE_SKRIVENE_POZADINE = 2.0f;
+
+	private const float POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA = 5.0f;
+
+	public bool animacijaUTokuBarJedneZvezdiceSkrivenePozadine;	// Ova mi treba da ne bi animirao obican port i animiranu zvezdicu u isto vreme
+	private float protekloVremeOdPrethodneIspusteneZvezdice;
+	private float vremeCekanjaDoNaredneZvezdice;
+
+	private int currentPlayerBrojPoena;
+	public int currentPlayerPreostaloVreme;
+	private float currentPlayerFloatPreostaloVreme;
+	public int currentPlayerTimedRelaxedMode;
+	
+	private const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420.0f;
+	/// <summary>
+	/// 420 / 22 leaves room for about 19 average letters per item name.
+	/// </summary>
+	private const float PROSECNA_SIRINA_SLOVA = 22.0f;		// Empirijski podatak za prosecnu sirinu slova
+	private const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1.0f;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;
+	
+	private const float TOTAL_TIME_OF_ANIMATION = 0.25f;
+
+	private float timeOfAnimationFadeIn;	// U sekundama
+	private float timeOfAnimationFadeInSkrivenaPozadina;	// U sekundama
+	
+	private const float UKUPNO_VREME_ANIMACIJE_FADE_IN_TABLE_SA_NATPISOM = 0.3f;
+		
+	private const int UKUPAN_BROJ_SRCA = 3;
+	private const int UKUPAN_BROJ_SIDRA = 3;
+	private const int UKUPAN_BROJ_ZIVOTINJA = 9;
+	private const int UKUPAN_BROJ_BRODOVA = 3;
+
+	private int brojNadjenihPredmetaUOvomLevelu;
+	private int brojNadjenihSrcaUOvomLevelu;
+	private int brojAnimiranihZivotinjaUOvomLevelu;
+	private int brojNadjenihSidraUOvomLevelu;
+
+	/// <summary>
+	/// Animal and ship slots mirror each other at X ±735 on the same Y of -500.
+	/// </summary>
+	private const float ZIVOTINJA_KOORDINATA_X = -735.0f;
+	private const float ZIVOTINJA_KOORDINATA_Y = -500.0f;
+
+	/// <summary>
+	/// The album icon follows the animal slot and is raised 7 units, giving (-735, -493). Moving
+	/// ZIVOTINJA_KOORDINATA moves it too.
+	/// </summary>
+	private const float ALBUM_ZIVOTINJA_KOORDINATA_X = ZIVOTINJA_KOORDINATA_X;
+	private const float ALBUM_ZIVOTINJA_KOORDINATA_Y = ZIVOTINJA_KOORDINATA_Y + 7.0f;
+	
+	private const float BROD_KOORDINATA_X = 735.0f;
+	private const float BROD_KOORDINATA_Y = -500.0f;
+
+	/// <summary>
+	/// The album icon follows the ship slot, 1 unit left and 8 up, giving (734, -492). Moving
+	/// BROD_KOORDINATA moves it too.
+	/// </summary>
+	private const float ALBUM_BROD_KOORDINATA_X = BROD_KOORDINATA_X - 1.0f;
+	private const float ALBUM_BROD_KOORDINATA_Y = BROD_KOORDINATA_Y + 8.0f;
+
+	private const float BRZINA_POMERANJA_POENA_SRCE_SIDRO = 1200.0f;
+	private const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
+
+	private const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;
+	private const float MAX_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.6f;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_1 = 0.3f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_2 = 2.0f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZIVOTINJA_3 = 0.3f;
+
+	private bool animacija1BrodovaUToku;
+	private bool animacija2BrodovaUToku;
+	private bool animacija3BrodovaUToku;
+	private bool otpoceloAnimiranjeBroda;
+
+	private float timeOfAnimation1Brodova;
+	private float timeOfAnimation2Brodova;
+	private float timeOfAnimation3Brodova;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_1 = 0.3f;
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_2 = 2.0f;
+	private const float UKUPNO_VREME_ANIMIRANJA_BRODOVA_3 = 0.3f;
+
+	private const int SCORE_VELICINA_FONTA = 40;
+	private const int TIME_VELICINA_FONTA = 40;
+
+	private const int SCORE_TEXT_POMERAJ_X = 190;
+	private const int SCORE_TEXT_POMERAJ_Y = 53;
+
+	private const int TIME_TEXT_POMERAJ_X = 110;
+	private const int TIME_TEXT_POMERAJ_Y = 53;
+
+ 	// Za score i time sto se tici pomeranja
+ 	
+	private const float BRZINA_POMERANJA_POENA = 1200.0f;
+	private const float UKUPNO_VREME_ANIMIRANJA_SCORE = 0.5f;
+
+	private const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
+	
+	private const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;
+	private const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;
+
+	public bool animiranjePoena;
+	public bool animiranjeScore;
+	public bool animiranjeZvezdicaPoen;
+
+	private const float VREME_ANIMIRANJA_ZVEZDICA_POEN = 2.0f;
+	
+	private const float MINIMALNA_VREDNOST_PAUZA_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.003f;
+	private const float DELTA_TIME_IZMEDJU_SUSEDNIH_ZVEZDICA_POEN = 0.03f;	
+
+	private const float DELTA_POZICIJA_X_U_ODNOSU_NA_POENZVEZDICA_POEN = 20.0f;
+	private const float DELTA_POZICIJA_Y_U_ODNOSU_NA_POENZVEZDICA_POEN = 20.0f;
+
+	private const float BRZINA_PADANA_ZVEZDICA_POEN = 10.0f;
+
+	private float timeOfAnimationScore;
+	
+	public GameObject slikaZaHint;
+	public Button buttonZaHint;
+	public ColorBlock theColor;
+	
+	public GameObject[] mustraHint;	
+	private GameObject hintHint;
+
+	private const int BROJ_ZVEZDICA_ZA_HINT = 8;
+
+	private const float KASNJENJE_ZVEZDICE = 0.12f;
+
+	private const float POLUPRECNIK_KRUGA_ROTACIJE_ZVEZDICA_ZA_HINT = 50.0f;
+	public int redniBrojPredmetaNaKojiPokazujeHint;
+	public float trenutnoVremePunjenjaHint;
+	private float pocetnaPozicijaXHint;
+	private float pocetnaPozicijaYHint;
+	private float krajnjaPozicijaXHint;
+	private float krajnjaPozicijaYHint;
+
+	private float timeOfAnimationHintTotal;	// Za sva tri dela animacije
+
+	public bool hintUToku;
+
+	private const float UKUPNO_VREME_ANIMACIJE_HINT1 = 2.0f;
+	private const float UKUPNO_VREME_ANIMACIJE_HINT2 = 5.0f;
+	private const float VREME_OKRETANJA_ZVEZDICE_HINT2 = 0.38f;
+	private const float UKUPNO_VREME_ANIMACIJE_HINT3 = 7.0f;
+
+	public bool animiranjeNadjenogPredmeta;
+
+	private const float UKUPNO_VREME_ANIMACIJE_ZOOM_IN = 0.5f;
+	/// <summary>
+	/// The zoom factor runs from 1, no magnification, to 2, double size.
+	/// </summary>
+	private const float MIN_ZUMIRANJE = 1.0f;
+	private const float MAX_ZUMIRANJE = 2.0f;
+	
+	// Za zooming delove
+
+	private const float MAX_UDALJENOST_OD_IVICE_X_OSE_HINT_JURI_EKRAN = 150.0f;
+	private const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150.0f;
+	private const float MAX_POMERAJ_JURENJA_HINTA = 1000.0f;
+
+	private float timeOfAnimationZoomIn;	// U sekundama
+
+	public bool zumiranjeUkljuceno;
+	/// <summary>
+	/// This is a separate field from zumiranjeUkljucenoSkriveneLokacije below, despite the
+	/// near-identical name.
+	/// </summary>
+	public bool zumiranjeUkljucenoSkrivenaLokacija;
+	public bool zumiranjeUkljucenoSkriveneLokacije;
+
+	private float pozadinaCentarXOsaUvecan;
+	private float pozadinaCentarYOsaUvecan;
+
+	private float skrivenaPozadinaCentarXOsaUvecan;
+	private float skrivenaPozadinaCentarYOsaUvecan;
+
+	// Za update
+	private float mousePosX;
+	private float mousePosY;
+	private float oldMousePosX;
+	private float oldMousePosY;
+	private float deltaMousePosX;
+	private float deltaMousePosY;
+
+	private float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintXOsa;
+	private float maxRastojanjeOdCentraEkranaDoObjektaNaKojiPokazujeHintYOsa;
+
+	private const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_X = 0.0f;
+	private const float LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_Y = 0.0f;
+
+	/// <summary>
+	/// Yes and No mirror each other at X ±135 on the same row.
+	/// </summary>
+	private const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X = -135.0f;
+	private const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_Y = -160.0f;
+
+	private const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X = 135.0f;
+	private const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_Y = -160.0f;
+
+	private const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_X = 0.0f;
+	private const float LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_Y = 150.0f;
+
+	private const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_X = 0.0f;
+	private const float LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_Y = 30.0f;
+
+	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_X = 0.0f;
+	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y = -30.0f;
+
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEAVE_CURRENT_LEVEL = 0.25f;
+	private float timeOfAnimationLeaveCurrentLevel;	// U sekundama
+
+	private const float TIMES_UP_POZADINA_KOORDINATA_X = 0;
+	private const float TIMES_UP_POZADINA_KOORDINATA_Y = 0;
+
+	private const float TIMES_UP_TRY_AGAIN_KOORDINATA_X = 0.0f;
+	private const float TIMES_UP_TRY_AGAIN_KOORDINATA_Y = -190;
+
+	private const float TIMES_UP_MENI_NASLOV_KOORDINATA_X = 0.0f;
+	private const float TIMES_UP_MENI_NASLOV_KOORDINATA_Y = 200;
+
+	private const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_X = 0.0f;
+	private const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y = 120;
+
+	private const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_X = 0.0f;
+	private const float TIMES_UP_MENI_DRUGI_RED_KOORDINATA_Y = 60;
+
+	private const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_X = 0.0f;
+	private const float TIMES_UP_MENI_TRECI_RED_KOORDINATA_Y = -20;
+
+	private const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_X = 0.0f;
+	private const float TIMES_UP_MENI_CETVRTI_RED_KOORDINATA_Y = -80;
+
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_TIMES_UP = 0.25f;
+	private float timeOfAnimationTimesUp;	// U sekundama
+
+	private const float LEVEL_FINISHED_POZADINA_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_POZADINA_KOORDINATA_Y = 0;
+
+	private const float LEVEL_FINISHED_CONTINUE_KOORDINATA_X = 0.0f;
+	private const float LEVEL_FINISHED_CONTINUE_KOORDINATA_Y = -200.0f;
+
+	private const float LEVEL_FINISHED_NASLOV_KOORDINATA_X = 0.0f;
+	private const float LEVEL_FINISHED_NASLOV_KOORDINATA_Y = 210.0f;
+
+	private const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_X = -210.0f;
+	private const float LEVEL_FINISHED_PRVI_RED_KOORDINATA_Y = 125.0f;
+
+	/// <summary>
+	/// Rows two to five form two columns at X ±460, with rows 60 apart (65, 5).
+	/// </summary>
+	private const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_X = -460.0f;
+	private const float LEVEL_FINISHED_DRUGI_RED_KOORDINATA_Y = 65.0f;
+
+	private const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_X = 460.0f;
+	private const float LEVEL_FINISHED_TRECI_RED_KOORDINATA_Y = 65.0f;
+
+	private const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_X = -460.0f;
+	private const float LEVEL_FINISHED_CETVRTI_RED_KOORDINATA_Y = 5.0f;
+
+	private const float LEVEL_FINISHED_PETI_RED_KOORDINATA_X = 460.0f;
+	private const float LEVEL_FINISHED_PETI_RED_KOORDINATA_Y = 5.0f;
+
+	/// <summary>
+	/// The three result stars for items, heart and anchor sit 100 apart on one row (-100, 0, 100).
+	/// </summary>
+	private const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X = -100;
+	private const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_Y = -75;
+
+	private const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_X = 0;
+	private const float LEVEL_FINISHED_ZVEZDICA_SRCE_KOORDINATA_Y = -75;
+
+	private const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_X = 100;
+	private const float LEVEL_FINISHED_ZVEZDICA_SIDRO_KOORDINATA_Y = -75;
+
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEVEL_FINISHED = 0.25f;
+	private float timeOfAnimationLevelFinished;	// U sekundama
+
+	private const float WATCH_OUT_POZADINA_KOORDINATA_X = 687.0f;
+	private const float WATCH_OUT_POZADINA_KOORDINATA_Y = 50.0f;
+
+	private const float WATCH_OUT_OK_KOORDINATA_X = 687.0f;
+	private const float WATCH_OUT_OK_KOORDINATA_Y = -140.0f;
+	
+	/// <summary>
+	/// The arrow shares the time label's X of 697 and sits 124 below it (420 against 544).
+	/// </summary>
+	private const float WATCH_OUT_STRELICA_KOORDINATA_X = 697.0f;
+	private const float WATCH_OUT_STRELICA_KOORDINATA_Y = 420.0f;
+	
+	private const float WATCH_OUT_BRZINA_STRELICE = 10.0f;
+	private const float AMPLITUDA_STRELICE = 20.0f;
+	private float trenutnaPozicijaXWatchOutStrelica;
+	private float trenutnaPozicijaYWatchOutStrelica;	
+	private float timeOfAnimationStrelica;
+	
+	private const float WATCH_OUT_NASLOV_KOORDINATA_X = 687.0f;
+	private const float WATCH_OUT_NASLOV_KOORDINATA_Y = 240.0f;
+
+	/// <summary>
+	/// Watch-out rows step down by 60 (160, 100, 40, -20), all on the panel's X of 687.
+	/// </summary>
+	private const float WATCH_OUT_PRVI_RED_KOORDINATA_X = 687.0f;
+	private const float WATCH_OUT_PRVI_RED_KOORDINATA_Y = 160.0f;
+
+	private const float WATCH_OUT_DRUGI_RED_KOORDINATA_X = 687.0f;
+	private const float WATCH_OUT_DRUGI_RED_KOORDINATA_Y = 100.0f;
+
+	private const float WATCH_OUT_TRECI_RED_KOORDINATA_X = 687.0f;
+	private const float WATCH_OUT_TRECI_RED_KOORDINATA_Y = 40.0f;
+
+	private const float WATCH_OUT_CETVRTI_RED_KOORDINATA_X = 687.0f;
+	private const float WATCH_OUT_CETVRTI_RED_KOORDINATA_Y = -20.0f;
+
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_WATCH_OUT = 0.25f;
+	private float timeOfAnimationWatchOut;	// U sekundama
+	
+	public bool watchOutJeAktiviran;
+
+	private const float RELAXED_MODE_POZADINA_KOORDINATA_X = 597.0f;
+	private const float RELAXED_MODE_POZADINA_KOORDINATA_Y = 50.0f;
+
+	private const float RELAXED_MODE_OK_KOORDINATA_X = 597.0f;
+	private const float RELAXED_MODE_OK_KOORDINATA_Y = -210.0f;
+
+	private const float RELAXED_MODE_TOGLE_KOORDINATA_X = 487.0f;
+	private const float RELAXED_MODE_TOGLE_KOORDINATA_Y = -120.0f;
+
+	private const float RELAXED_MODE_NASLOV_KOORDINATA_X = 597.0f;
+	private const float RELAXED_MODE_NASLOV_KOORDINATA_Y = 290.0f;
+
+	private const float RELAXED_MODE_PRVI_RED_KOORDINATA_X = 597.0f;
+	private const float RELAXED_MODE_PRVI_RED_KOORDINATA_Y = 200.0f;
+
+	private const float RELAXED_MODE_DRUGI_RED_KOORDINATA_X = 597.0f;
+	private const float RELAXED_MODE_DRUGI_RED_KOORDINATA_Y = 140.0f;
+
+	private const float RELAXED_MODE_TRECI_RED_KOORDINATA_X = 597.0f;
+	private const float RELAXED_MODE_TRECI_RED_KOORDINATA_Y = 60.0f;
+
+	private const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_X = 597.0f;
+	private const float RELAXED_MODE_CETVRTI_RED_KOORDINATA_Y = 0.0f;
+
+	private const float RELAXED_MODE_PETI_RED_KOORDINATA_X = 657.0f;
+	private const float RELAXED_MODE_PETI_RED_KOORDINATA_Y = -80.0f;
+
+	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_RELAXED_MODE = 0.25f;
+	private float timeOfAnimationRelaxedMode;	// U sekundama
+	
+	/// <summary>
+	/// The level-completed texts use the same row heights (125, 65, 5) as the LEVEL_FINISHED rows
+	/// above. Keep the two sets aligned.
+	/// </summary>
+	private const float LEVEL_COMPLETED_KOORDINATA_X = 130.0f;
+	private const float LEVEL_COMPLETED_KOORDINATA_Y = 125.0f;
+	
+	private const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_X = 205.0f;
+	private const float TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_Y = 125.0f;
+
+	private const float ZVEZDICA1_KOORDINATA_X = -200.0f;
+	private const float ZVEZDICA1_KOORDINATA_Y = 250.0f;
+
+	private const float ZVEZDICA2_KOORDINATA_X = -200.0f;
+	private const float ZVEZDICA2_KOORDINATA_Y = 250.0f;
+
+	private const float ZVEZDICA3_KOORDINATA_X = -200.0f;
+	private const float ZVEZDICA3_KOORDINATA_Y = 250.0f;
+
+	private const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_X = -200.0f;
+	private const float TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_Y = 125.0f;
+
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_X = -200.0f;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_TEXT_KOORDINATA_Y = 65.0f;
+
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_X = 255.0f;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SRCA_BROJ_KOORDINATA_Y = 65.0f;
+
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_X = -200.0f;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_TEXT_KOORDINATA_Y = 5.0f;
+
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_X = 255.0f;
+	private const float TEXT_LEVEL_COMPLETED_BROJ_NADJENIH_SIDRA_BROJ_KOORDINATA_Y = 5.0f;
+
+	private const float MINIMALNA_ALPHA_ZVEZDICE_SCORE_TIME = 0.5f;
+
+	private const float AMPLITUDA_PUTANJE_ZVEZDICE_SCORE_TIME = 500;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_JEDNE_ZVEZDICE_SCORE_TIME = 1.5f;
+	/// <summary>
+	/// With each star flying 1.5 s and a new one every 0.1 s, up to 15 stars from one source are in
+	/// the air at once.
+	/// </summary>
+	private const float VREME_IZMEDJU_SUSEDNIH_ZVEZDICA = 0.1f;
+
+	private const int BROJ_POENA_ZA_JEDNU_SEKUNDU = 1;
+	private const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000;
+	private const int VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 400;
+
+	private const float UVECANJE_ZVEZDICE123 = 1.1f;
+	private const float MIN_ALPHA_ZVEZDICE123 = 0.5f;
+	private const float UKUPNO_VREME_ANIMIRANJA_ZVEZDICA123 = 0.5f;
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_TEXT_SRCE_SIDRO = 1.0f;
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_NADJENIH_PREDMETA_BROJ_SRCE_SIDRO = 0.5f;
+
+	private const float UKUPNO_VREME_ANIMIRANJA_PRIKAZA_BROJA_OSVOJENIH_ZVEZDICA = 0.5f;
+
+	private int brojPoenaIgracaLevelCompleted;
+	private int brojPoenaIgracaLevelCompletedIzTimedMode;
+	private int brojPoenaIgracaLevelCompletedIzRelaxedMode;
+
+	private int ukupanPrebaceniBrojPoena;
+	
+	private int brojPoenaKojiSePrikazujuUScore;
+	private int vremeKojeSePrikazujeUTime;
+	private int brojPoenaIgracaIzScore;
+	private int brojPoenaIgracaIzTime;
+	
+	/// <summary>
+	/// A 0.01 s floor allows at most about 100 point-transfer steps per second.
+	/// </summary>
+	private const float MIN_PROTEKLO_VREME_ZA_NOVU_FRAME_OBRADU_PREBACIVANJA_POENA = 0.01f;
+	private float ukupnoProtekloVremeOdPrethodnogPrebacivanjaPoena;
+
+	private int indexPoslednjeIspusteneZvezdiceScore;
+	private int indexPoslednjeIspusteneZvezdiceTime;
+	
+	private bool animiranjeUTokuIzScore;
+	private bool animiranjeUTokuIzTime;
+	
+	private float timeOfAnimationPrikazBrojaNadjenihSrcaTextToZero;
+	private float timeOfAnimationPrikazBrojaNadjenihSrcaBrojToZero;
+	
+	private float timeOfAnimationPrikazBrojaNadjenihSidraTextToZero;
+	private float timeOfAnimationPrikazBrojaNadjenihSidraBrojToZero;
+
+	private float timeOfAnimationPrikazBrojaOsvojenihZvezdicaToZero;
+
+	private bool cekamoPrikazPoena;
+
+	private float preostaloVremeDoIzpustanjaSledeceZvezdiceTime;
+
+	private const int MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED = 300;
+
+	/// <summary>
+	/// Stars from the score start exactly on the score label (SCORE_KOORDINATA, -697, 544). Move
+	/// both pairs together or the stars leave from an empty spot.
+	/// </summary>
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X = -697;
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_Y = 544;
+
+	private const int MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED = 1000;
+	
+	/// <summary>
+	/// Stars from the time start exactly on the time label (TIME_KOORDINATA, 697, 544). Keep both
+	/// pairs in step.
+	/// </summary>
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_X = 697;
+	private const float POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_Y = 544;
+	
+	private const int MAX_BROJ_FREJMOVA_ZA_CEKANJE = 20000;
+	private int indexZaCekanje;
+
+
+	// Za klik u prazno
+	private const float UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO = 0.4f;
+	private const float POCETNA_VELICINA_KLIK_U_PRAZNO = 0.0f;
+	private const float POCETNA_ALPHA_KLIK_U_PRAZNO = 0.0f;
+
+	private float klikUPraznoKoordinataX;
+	private float klikUPraznoKoordinataY;
+	private float klikUPraznoSkriveneLokacijeKoordinataX;
+	private float klikUPraznoSkriveneLokacijeKoordinataY;
+	private float timeOfAnimationKlikUPrazno;
+
+	private bool animacijaUTokuKlikUPrazno;
+
+	// Mustre
+	// Scene
+	public GameObject mustraPozadina;
+	public GameObject mustraPodlogaZaHint;
+	public GameObject mustraPodlogaZaImenaPredmeta;
+	public GameObject[] mustraPortDoSkrivenePozadine;
+	public GameObject mustraZvezdiceZaPortDoSkrivenePozadine;
+	public GameObject mustraSkrivenaPozadina;
+	public GameObject mustraOkvirSkrivenePozadine;
+	public GameObject[] mustraZoomIn;
+	public GameObject[] mustraBackToMainMenu;
+	public GameObject[] mustraAlbumZivotinja;
+	public GameObject[] mustraAlbumBrodova;
+	public GameObject[] mustraPredmeti;
+	public GameObject[] mustraPredmetiCeli;
+	public GameObject mustraPodlogaZaPrikazPredmeta;
+	
+	public GameObject mustraZvezdicaZaHint;
+	
+	public GameObject mustraScore;
+	public GameObject mustraTime;
+
+	public GameObject mustraKrugZaVaranje;
+	public GameObject mustraKrugZaVaranjeSrce;
+	public GameObject mustraKrugZaVaranjeSidro;
+
+	public GameObject[] mustraPrikazPoena;
+	public GameObject mustraZvezdicaPoen;
+
+	public GameObject[] mustraSrce;
+	public GameObject[] mustraSrceCelo;
+
+	public GameObject[] mustraSidro;
+	public GameObject[] mustraSidroCelo;
+
+	public GameObject[] mustraPrikazSidraZaBrodove;
+
+	public GameObject[] mustraZivotinje;
+	public GameObject[] mustraBrodovi;
+	public GameObject mustraLeaveCurrentLevelPozadina;
+	public GameObject[] mustraLeaveCurrentLevelYes;
+	public GameObject[] mustraLeaveCurrentLevelNo;
+
+	public GameObject mustraTimesUpPozadina;
+	public GameObject[] mustraTimesUpTryAgain;
+
+	public GameObject mustraLevelFinishedPozadina;
+	public GameObject[] mustraLevelFinishedContinue;
+	public GameObject[] mustraLevelFinishedZvezdica;
+
+	public GameObject mustraWatchOutPozadina;
+	public GameObject[] mustraWatchOutOK;
+	public GameObject mustraWatchOutStrelica;
+
+	public GameObject mustraRelaxedModePozadina;
+	public GameObject[] mustraRelaxedModeOK;
+	public GameObject[] mustraRelaxedModeToggleSkrivenaLokacija;
+
+	public GameObject mustraZvezdicaScore;
+	public GameObject mustraZvezdicaTime;
+	public GameObject mustraKlikUPrazno;
+
+	// Objekti
+	private GameObject pozadina;
+	private GameObject podlogaZaHint;
+	private GameObject podlogaZaImenaPredmeta;
+	private GameObject zoomIn;
+	private GameObject zoomInSkrivenaLokacija;
+	private GameObject backToMainMenu;
+	private GameObject albumZivotinja;
+	private GameObject albumBrodova;
+	private GameObject score;
+	private GameObject time;
+	
+	private GameObject portDoSkrivenePozadine;
+	private GameObject krugZaVaranjePortaSkrivenePozadine;
+	private GameObject skrivenaPozadina;
+	private GameObject okvirSkrivenePozadine;
+	/// <summary>
+	/// Each pop-up object is held twice: once for the main view and once with the SkrivenaLokacija
+	/// suffix for the hidden location. A layout change to one usually needs the same change in the
+	/// other.
+	/// </summary>
+	private GameObject leaveCurrentLevelPozadina;
+	private GameObject leaveCurrentLevelPozadinaSkrivenaLokacija;
+	private GameObject leaveCurrentLevelYes;
+	private GameObject leaveCurrentLevelYesSkrivenaLokacija;
+	private GameObject leaveCurrentLevelNo;
+	private GameObject leaveCurrentLevelNoSkrivenaLokacija;
+	private GameObject timesUpPozadina;
+	private GameObject timesUpPozadinaSkrivenaLokacija;
+	private GameObject timesUpTryAgain;
+	private GameObject timesUpTryAgainSkrivenaLokacija;
+
+	private GameObject levelFinishedPozadina;
+
+	private GameObject levelFinishedZvezdicaPredmetiGhost;
+	private GameObject levelFinishedZvezdicaSrceGhost;
+	private GameObject levelFinishedZvezdicaSidroGhost;
+
+	private GameObject levelFinishedZvezdicaPredmeti;
+	private GameObject levelFinishedZvezdicaSrce;
+	private GameObject levelFinishedZvezdicaSidro;
+	
+	private GameObject levelFinishedContinue;
+
+	private GameObject watchOutPozadina;
+	private GameObject watchOutPozadinaSkrivenaLokacija; 
+	private GameObject watchOutOK;
+	private GameObject watchOutOKSkrivenaLokacija;
+	private GameObject watchOutStrelica;
+	private GameObject watchOutStrelicaSkrivenaLokacija;
+
+	private GameObject relaxedModePozadina;
+	private GameObject relaxedModePozadinaSkrivenaLokacija;
+	private GameObject relaxedModeOK;
+	private GameObject relaxedModeOKSkrivenaLokacija;
+	private GameObject relaxedModeToggleSkrivenaLokacija;
+
+	public GameObject slikaZaLevelTimedRelaxedMode;
+
+	// Za TOGGLE
+	public Toggle levelTimedRelaxedModeToggle;
+	public LevelTimedRelaxedModeScript levelTimedRelaxedModeScript;
+	
+	private GameObject klikUPrazno;
+	private GameObject klikUPraznoSkriveneLokacije;
+
+	/* PROMENLJIVE ZA ANIMIRANJE SLIKE DOBIJENE NAKON ZAVRSETKA LEVELA */
+	public GameObject levelFinishedSlikaZaPrikazSlike;
+	public Text levelFinishedIspisTextaYouGotAPicture;
+
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X = 307.0f;
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_Y = -178.0f;
+
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X = -332.0f;
+	private const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_Y = -178.0f;
+		
+	private const float UKUPNO_VREME_ANIMACIJE_LEVEL_FINISHED_DOBIJENA_SLIKA_ZOOM_IN_OUT = 0.3f;
+		
+	private float timeOfAnimationLevelFinishedDobijenaSlika;	// U sekundama
+
+	public GameObject[] mustraLevelFinishedDobijenaSlikaPozadina;
+	public GameObject[] mustraLevelFinishedDobijenaSlikaOK;
+	
+	private GameObject levelFinishedDobijenaSlikaPozadina;
+	private GameObject levelFinishedDobijenaSlikaOK;
+
+	private bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine;
+	
+	private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20.0f;
+	/// <summary>
+	/// 10 stars (PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO) released 0.02 s apart make a burst of 0.2 s.
+	/// </summary>
+	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
+	private const int PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO = 10;
+
+	private float ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine;
+
+	private const float MAX_OSVETLJENJE = 1.0f;
+	private const float MIN_OSVETLJENJE = 0.0f;
+
+	private const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330.0f;
+	/// <summary>
+	/// 330 / 20 leaves room for about 16 average letters per animal name.
+	/// </summary>
+	private const float PROSECNA_SIRINA_SLOVA_ZIVOTINJE = 20.0f;	// Empirijski podatak za prosecnu sirinu slova
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_ZIVOTONJA = 0.25f;
+	private const int UKUPAN_BROJ_LEVELA_U_MAPI = 60;
+	
+	private const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_X = -870;
+	private const int ZIVOTINJE_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+
+	private const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_X = 870;
+	private const int ZIVOTINJE_STRELICA_NEXT_POZICIJA_Y = 0;
+
+	private const int ZIVOTINJE_BACK_POZICIJA_X = -5;
+	private const int  ZIVOTINJE_BACK_POZICIJA_Y = -500;
+
+	/// <summary>
+	/// 180 = BROJ_ZIVOTINJA_PO_STRANICI (18) × BROJ_LISTOVA_ZIVOTINJA (10). Keep the three values
+	/// consistent.
+	/// </summary>
+	private const int UKUPAN_BROJ_SVIH_ZIVOTINJA = 180;	// Od 0 do 179 ukupno 180	
+	
+	/// <summary>
+	/// This must match the number of POZ_X_Z/POZ_Y_Z slot pairs below (Z0 to Z17). Z0–Z8 form a 3×3
+	/// grid on the left and Z9–Z17 a second 3×3 grid on the right. Columns are 250 apart (-700,
+	/// -450, -200 and 190, 440, 690) and rows 300 apart (340, 40, -260).
+	/// </summary>
+	private const int BROJ_ZIVOTINJA_PO_STRANICI = 18;
+	private const int BROJ_LISTOVA_ZIVOTINJA = 10;
+
+	private const int POMERAJ_IMENA_ZIVOTINJE_X = 0;
+	private const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;
+
+	private const float UVECANJE_ZIVOTINJE = 1.0f;
+	
+	// POZICIJE ZIVOTINJA u odnosu sa pozadinu prva 9
+	private const int POZ_X_Z0 = -700;
+	private const int POZ_Y_Z0 = 340;
+
+	private const int POZ_X_Z1 = -450;
+	private const int POZ_Y_Z1 = 340;
+
+	private const int POZ_X_Z2 = -200;
+	private const int POZ_Y_Z2 = 340;
+
+	private const int POZ_X_Z3 = -700;
+	private const int POZ_Y_Z3 = 40;
+
+	private const int POZ_X_Z4 = -450;
+	private const int POZ_Y_Z4 = 40;
+
+	private const int POZ_X_Z5 = -200;
+	private const int POZ_Y_Z5 = 40;
+
+	private const int POZ_X_Z6 = -700;
+	private const int POZ_Y_Z6 = -260;
+
+	private const int POZ_X_Z7 = -450;
+	private const int POZ_Y_Z7 = -260;
+
+	private const int POZ_X_Z8 = -200;
+	private const int POZ_Y_Z8 = -260;
+
+	// POZICIJA DRUGA 9
+
+	private const int POZ_X_Z9 = 190;
+	private const int POZ_Y_Z9 = 340;
+
+	private const int POZ_X_Z10 = 440;
+	private const int POZ_Y_Z10 = 340;
+
+	private const int POZ_X_Z11 = 690;
+	private const int POZ_Y_Z11 = 340;
+
+	private const int POZ_X_Z12 = 190;
+	private const int POZ_Y_Z12 = 40;
+
+	private const int POZ_X_Z13 = 440;
+	private const int POZ_Y_Z13 = 40;
+
+	private const int POZ_X_Z14 = 690;
+	private const int POZ_Y_Z14 = 40;
+
+	private const int POZ_X_Z15 = 190;
+	private const int POZ_Y_Z15 = -260;
+
+	private const int POZ_X_Z16 = 440;
+	private const int POZ_Y_Z16 = -260;
+
+	private const int POZ_X_Z17 = 690;
+	private const int POZ_Y_Z17 = -260;
+
+	// Trenutna aktivna stranica kada pokrenes meni sa zivotinjama
+	private int aktivnaStranicaZivotinje;
+
+	private float timeOfAnimationPrikazZivotinja;
+
+	public GameObject mustraPodlogaZaPrikazZivotinja;
+	
+	public GameObject[] mustraZivotinjeStrelicaPrevious;
+	public GameObject[] mustraZivotinjeStrelicaNext;
+	public GameObject[] mustraZivotinjeBack;
+
+	public GameObject[] mustraZivotinjeAlbum;
+	public GameObject[] mustraZivotinjeAlbumSilueta;
+	
+	private GameObject podlogaZaPrikazZivotinja;	
+
+	private GameObject zivotinjeStrelicaPrevious;
+	private GameObject zivotinjeStrelicaNext;
+	private GameObject zivotinjeBack;
+
+	public GameObject slikaZaIspisImenaZivotinja;
+
+	/* END - PROMENLJIVE ZA MENI SA ZIVOTINJAMA */
+
+	/* START - PROMENLJIVE ZA MENI SA BRODOVIMA */
+	private const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400.0f;	
+	/// <summary>
+	/// 400 / 20 leaves room for 20 average letters per ship name.
+	/// </summary>
+	private const float PROSECNA_SIRINA_SLOVA_BRODOVA = 20.0f;	// Empirijski podatak za prosecnu sirinu slova
+	
+	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_BRODOVA = 0.25f;
+
+	private const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_X = -870;
+	private const int BRODOVI_STRELICA_PREVIOUS_POZICIJA_Y = 0;
+
+	private const int BRODOVI_STRELICA_NEXT_POZICIJA_X = 870;
+	private const int BRODOVI_STRELICA_NEXT_POZICIJA_Y = 0;
+
+	private const int BRODOVI_BACK_POZICIJA_X = -5;
+	private const int  BRODOVI_BACK_POZICIJA_Y = -500;
+
+	/// <summary>
+	/// 60 = BROJ_BRODOVA_PO_STRANICI (12) × BROJ_LISTOVA_BRODOVA (5). Keep the three values
+	/// consistent.
+	/// </summary>
+	private const int UKUPAN_BROJ_SVIH_BRODOVA = 60;	// Od 0 do 59 ukupno 60	
+	
+	/// <summary>
+	/// This must match the number of POZ_X_B/POZ_Y_B slot pairs below (B0 to B11). Each half is a
+	/// grid two columns wide and three rows high. Columns are 400 apart (-650, -250 and 240, 640)
+	/// and rows 300 apart (330, 30, -270).
+	/// </summary>
+	private const int BROJ_BRODOVA_PO_STRANICI = 12;
+	private const int BROJ_LISTOVA_BRODOVA = 5;
+
+	private const int POMERAJ_IMENA_BRODOVA_X = 0;
+	private const int POMERAJ_IMENA_BRODOVA_Y = -140;
+
+	private const float UVECANJE_BRODOVA = 1.0f;
+
+	// POZICIJE BRODOVA u odnosu sa pozadinu prva 6
+	private const int POZ_X_B0 = -650;
+	private const int POZ_Y_B0 = 330;
+
+	private const int POZ_X_B1 = -250;
+	private const int POZ_Y_B1 = 330;
+
+	private const int POZ_X_B2 = -650;
+	private const int POZ_Y_B2 = 30;
+
+	private const int POZ_X_B3 = -250;
+	private const int POZ_Y_B3 = 30;
+
+	private const int POZ_X_B4 = -650;
+	private const int POZ_Y_B4 = -270;
+
+	private const int POZ_X_B5 = -250;
+	private const int POZ_Y_B5 = -270;
+
+	// POZICIJA DRUGA 6
+
+	private const int POZ_X_B6 = 240;
+	private const int POZ_Y_B6 = 330;
+
+	private const int POZ_X_B7 = 640;
+	private const int POZ_Y_B7 = 330;
+
+	private const int POZ_X_B8 = 240;
+	private const int POZ_Y_B8 = 30;
+
+	private const int POZ_X_B9 = 640;
+	private const int POZ_Y_B9 = 30;
+
+	private const int POZ_X_B10 = 240;
+	private const int POZ_Y_B10 = -270;
+
+	private const int POZ_X_B11 = 640;
+	private const int POZ_Y_B11 = -270;
+
+	// Trenutna aktivna stranica kada pokrenes meni sa brodovima
+	private int aktivnaStranicaBrodova;
+
+	private float timeOfAnimationPrikazBrodova;
+
+	public GameObject mustraPodlogaZaPrikazBrodova;
+	
+	public GameObject[] mustraBrodoviStrelicaPrevious;
+	public GameObject[] mustraBrodoviStrelicaNext;
+	public GameObject[] mustraBrodoviBack;
+
+	public GameObject[] mustraBrodoviAlbum;
+	public GameObject[] mustraBrodoviAlbumSilueta;
+	
+	private GameObject podlogaZaPrikazBrodova;	
+
+	private GameObject brodoviStrelicaPrevious;
+	private GameObject brodoviStrelicaNext;
+	private GameObject brodoviBack;
+
+	public GameObject slikaZaIspisImenaBrodova;
+
+	/* END - PROMENLJIVE ZA MENI SA BRODOVIMA */	
+}
