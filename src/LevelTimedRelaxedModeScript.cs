@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LevelTimedRelaxedModeScript : MonoBehaviour
+{
+	public bool submitted;
+}
