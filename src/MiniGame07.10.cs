@@ -5,30 +5,8 @@ using UnityEngine.UI;
 /// Holds the fixed layout of one board, with 210 tiles in three layers. UcitajSemu7 writes it into
 /// sviPodaci as five ints per slot.
 /// </summary>
-public class MiniGame07 : MonoBehaviour
+public partial class MiniGame07 : MonoBehaviour
 {
-    private const int UKUPAN_BROJ_NIVOA = 120;
-    private const int TEKST_TILES_REMAINING_KOORDINATA_X = 170;
-    /// <summary>
-    /// Number of slots written for every board. This board fills 210 of the 256, and the remaining
-    /// 46 are written as all zeros. Raising this value also raises the size sviPodaci must have,
-    /// which is five times this count.
-    /// </summary>
-    private const int UKUPAN_BROJ_ELEMENATA = 256;
-    private const int MAX_BROJ_RAZLICITIH_ELEMENATA = 48;
-    private const int SIRINA_ELEMENTA = 67;
-    private const int VISINA_ELEMENTA = 91;
-    const int BROJ_REDOVA = 20;
-    private const int SCORE_TEXT_POMERAJ_X = 190;
-    private const int TIME_TEXT_POMERAJ_X = 110;
-    private const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
-
-    /// <summary>
-    /// Flat buffer with five ints per slot, in the order x, y, slike_iz_sprajta, z_niz_pozicija,
-    /// visina_i_sirina. UcitajSemu7 writes indices 0 to 1279, so the buffer must already exist with
-    /// at least 5 * UKUPAN_BROJ_ELEMENATA = 1280 entries before the call.
-    /// </summary>
-    private int[] sviPodaci;//petice
 
     /// <summary>
     /// Overwrites all 256 slots in sviPodaci every time it runs, so calling it twice gives the same

@@ -3,44 +3,8 @@ using UnityEngine.UI;
 using System;
 using System.IO;
 
-public class MiniGame07 : MonoBehaviour
+public partial class MiniGame07 : MonoBehaviour
 {
-	public static string docpath;
-	public Text textScore;
-	public Text textLevelCompletedPoints;
-	public GameObject slikaZaMenijeULevelu;
-	public Image[] images;
-
-	public string stringZaLokalizacijuHiljada;
-
-	// relaxed mode
-	public int currentPlayerTimedRelaxedMode;
-
-	// Semas
-	private const int UKUPAN_BROJ_ELEMENATA = 256;
-	private const int MAX_BROJ_RAZLICITIH_ELEMENATA = 48;
-	private const int SIRINA_ELEMENTA = 67;
-	private const int VISINA_ELEMENTA = 91;
-	private const int BROJ_REDOVA = 20;
-	private const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
-
-	// Levels
-	private const float SKIP_MENI_NASLOV_KOORDINATA_Y = 220f;
-	private const float SKIP_MENI_PRVI_RED_KOORDINATA_Y = 130f;
-	private const float SKIP_MENI_DRUGI_RED_KOORDINATA_Y = 70f;
-	private float timeOfAnimationSkip;
-	private const int MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED = 1000;
-	public GameObject[] mustraSkipSkip;
-	public GameObject[] mustraSkipResume;
-	private GameObject relaxedModePozadina;
-	private GameObject relaxedModeOK;
-	private GameObject skipPozadina;
-	private GameObject skipSkip;
-	private GameObject skipResume;
-	public GameObject slikaZaLevelTimedRelaxedMode;
-	public Toggle levelTimedRelaxedModeToggle;
-	public LevelTimedRelaxedModeScript levelTimedRelaxedModeScript;
-	public Text[] textUMeniju;
 
 	/// <summary>
 	/// Makes the relaxed-mode sprites, every Image under slikaZaLevelTimedRelaxedMode, and the 10
@@ -281,8 +245,6 @@ public class MiniGame07 : MonoBehaviour
 	}
 
 
-	private int activePlayerIndex;
-	private int[] sviPodaci;
 
 	public void UpisiUFilePromenuModaTimedRelaxedMode(int index)
 	{

@@ -44,6 +44,13 @@ public partial class MiniGame07 : MonoBehaviour
 	public string stringTilesRemaining = "Tiles\nremaining:";
 	public string stringMatchesAvailable = "Matches\navailable:";
 
+	public string[] stringoviZaLeaveCurrentLevel = { "Leave level", "Do you want to leave this level?", "Your game will be saved.", "", "", "", "", "", "", "" };
+	public string[] stringoviZaTimesUp = { "Time's up", "You ran out of time.", "Try again!", "", "", "", "", "", "", "" };
+	public string[] stringoviZaNoMoreAvailableTiles = { "No more matches", "No free tiles match any more.", "Try again!", "", "", "", "", "", "", "" };
+	public string[] stringoviZaLevelFinished = { "Level completed", "Points:", "", "", "", "", "", "", "", "" };
+	public string[] stringoviZaSkip = { "Skip level", "Do you want to skip this level?", "", "", "", "", "", "", "", "" };
+	public string[] stringoviZaObjasnjenjePrviNivo = { "How to play", "Click two matching free tiles to remove them.", "A tile is free when no tile lies on it", "and its left or right side is open.", "", "", "", "", "", "" };
+
 	private const int POZADINA_KOORDINATA_X = 0;
 	private const int POZADINA_KOORDINATA_Y = 0;
 	private const int BACK_TO_MAIN_MENU_KOORDINATA_X = 928;
@@ -534,4 +541,416 @@ public partial class MiniGame07 : MonoBehaviour
 	public GameObject mustraObjasnjenjePrviNivoPozadina;
 	public GameObject[] mustraObjasnjenjePrviNivoOK;
 	//KRAJ
+
+	//POKRETANJE I VODJENJE IGRE
+	// 0 - igra nije na ekranu, 1 - fade in levela, 2 - igra, 3 - fade in menija, 4 - meni ceka dugme,
+	// 5 - fade out menija, 6 - prebacivanje poena, 7 - fade in Continue dugmeta, 8 - fade out levela
+	public int stanjeIgreMiniGame07;
+
+	private const int MENI_LEAVE_CURRENT_LEVEL = 1;
+	private const int MENI_TIMES_UP = 2;
+	private const int MENI_NO_MORE_AVAILABLE_TILES = 3;
+	private const int MENI_LEVEL_FINISHED = 4;
+	private const int MENI_SKIP = 5;
+	private const int MENI_OBJASNJENJE_PRVI_NIVO = 6;
+
+	private const int MENI_NASLOV_VELICINA_FONTA = 40;
+	private const int MENI_TEXT_VELICINA_FONTA = 30;
+	private Color bojaNaslovaMenija = new Color(1f, 1f, 1f, 1f);
+	private Color bojaTekstaMenija = new Color(1f, 1f, 1f, 1f);
+
+	private int otvoreniMeni;
+	private int kodPritisnutogDugmetaUMeniju;
+
+	void Start()
+	{
+		InitLevel();
+		LevelDeaktiviraj();
+	}
+
+	public void PokreniLevel(int brLevela)
+	{
+		PokreniMiniGame(brLevela, false);
+	}
+
+	public void NastaviLevel(int brLevela)
+	{
+		PokreniMiniGame(brLevela, true);
+	}
+
+	void PokreniMiniGame(int brLevela, bool nastavljamPostojecuIgru)
+	{
+		PostaviBrojLevelaIOstaleParametre(brLevela);
+		ProslediIndexAktivnogIgraca(0);
+		LevelAktiviraj(nastavljamPostojecuIgru);
+		LevelZatamni();
+		SetTimeOfAnimationFadeInToZero();
+		stanjeIgreMiniGame07 = 1;
+	}
+
+	void Update()
+	{
+		if(stanjeIgreMiniGame07 == 0)
+		{
+			return;
+		}
+
+		Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		hits = Physics2D.RaycastAll(p, Vector2.zero);
+
+		switch(stanjeIgreMiniGame07)
+		{
+			case 1://STANJE 1 - FADE IN LEVELA
+				{
+					bool uspesno = LevelFadeIn(0f, 1f);
+					if(uspesno)
+					{
+						if(ObjasnjenoUputstvoZaPrviNivo(activePlayerIndex))
+						{
+							stanjeIgreMiniGame07 = 2;
+						}
+						else
+						{
+							OtvoriMeni(MENI_OBJASNJENJE_PRVI_NIVO);
+						}
+					}
+				}
+				break;
+
+			case 2://STANJE 2 - IGRA
+				{
+					AnimirajNadjenePredmete();
+					AnimirajPoene();
+					AnimirajZvezdicePoena();
+					AnimirajScore();
+					AnimirajZvezdiceHint1(indexHint1);
+					AnimirajZvezdiceHint2(indexHint2);
+					SmanjujVreme();
+
+					MouseNotOver();
+					for(int i = 0; i < hits.Length; i++)
+					{
+						if(MouseOver(hits[i].collider.gameObject))
+						{
+							break;
+						}
+					}
+
+					if(Input.GetMouseButtonDown(0))
+					{
+						GameObject dugme = null;
+						for(int i = 0; i < hits.Length; i++)
+						{
+							if(AzurirajIznadKojihElemenataJePritisnutoDugme(hits[i].collider.gameObject))
+							{
+								dugme = hits[i].collider.gameObject;
+							}
+						}
+
+						if(dugme == null)
+						{
+							NadjiAktivniElement();
+						}
+						else
+						{
+							int kod = PritisnutoDugme(dugme);
+							if(kod == 1009)
+							{
+								OtvoriMeni(MENI_LEAVE_CURRENT_LEVEL);
+							}
+							if(kod == 1002)
+							{
+								OtvoriMeni(MENI_SKIP);
+							}
+							if(kod == 1003 && imaMogucihPoteza)
+							{
+								AktivirajHint();
+							}
+						}
+					}
+					if(Input.GetMouseButtonUp(0))
+					{
+						AzurirajDaJeOtpustenoDugme();
+					}
+
+					// kraj igre se proverava tek kada se zavrse animacije para i poena
+					if(stanjeIgreMiniGame07 == 2 && !animiranjeNadjenogElementa && !animiranjePoena)
+					{
+						if(LevelCompleted())
+						{
+							OtvoriMeni(MENI_LEVEL_FINISHED);
+						}
+						else if(currentPlayerTimedRelaxedMode == 0 && currentPlayerFloatPreostaloVreme <= 0f)
+						{
+							OtvoriMeni(MENI_TIMES_UP);
+						}
+						else if(!imaMogucihPoteza)
+						{
+							OtvoriMeni(MENI_NO_MORE_AVAILABLE_TILES);
+						}
+					}
+				}
+				break;
+
+			case 3://STANJE 3 - FADE IN MENIJA
+				{
+					bool uspesno = MeniFadeIn();
+					if(uspesno)
+					{
+						if(otvoreniMeni == MENI_LEVEL_FINISHED)
+						{
+							SetNaInicijalnoParametreVelikihZvezdica();
+							PostaviPocetneVrednostiPromenljivihZaAnimiranjeLevelFinished();
+							stanjeIgreMiniGame07 = 6;
+						}
+						else
+						{
+							stanjeIgreMiniGame07 = 4;
+						}
+					}
+				}
+				break;
+
+			case 4://STANJE 4 - MENI CEKA DUGME
+				{
+					MeniMouseOver();
+					if(Input.GetMouseButtonDown(0))
+					{
+						int kod = MeniPritisnutoDugme();
+						if(kod != 0)
+						{
+							kodPritisnutogDugmetaUMeniju = kod;
+							PostaviVremeAnimacijeMenijaNaNulu();
+							stanjeIgreMiniGame07 = 5;
+						}
+					}
+				}
+				break;
+
+			case 5://STANJE 5 - FADE OUT MENIJA
+				{
+					bool uspesno = MeniFadeOut();
+					if(uspesno)
+					{
+						ZatvoriMeni();
+					}
+				}
+				break;
+
+			case 6://STANJE 6 - PREBACIVANJE POENA U LEVEL COMPLETED
+				{
+					bool uspesno = LevelFinishedAnimirajPrebacivanjePoena();
+					if(uspesno)
+					{
+						SetTimeOfAnimationLevelFinishedToZero();
+						stanjeIgreMiniGame07 = 7;
+					}
+				}
+				break;
+
+			case 7://STANJE 7 - FADE IN CONTINUE DUGMETA
+				{
+					bool uspesno = LevelFadeInLevelFinishedContinueButton();
+					if(uspesno)
+					{
+						stanjeIgreMiniGame07 = 4;
+					}
+				}
+				break;
+
+			case 8://STANJE 8 - FADE OUT LEVELA I POVRATAK NA MAPU
+				{
+					bool uspesno = LevelFadeOut(1f, 0f);
+					if(uspesno)
+					{
+						LevelDeaktiviraj();
+						stanjeIgreMiniGame07 = 0;
+						GameObject.Find("Mapa").SendMessage("VratiSeNaMapu");
+					}
+				}
+				break;
+		}
+	}
+
+	void OtvoriMeni(int meni)
+	{
+		otvoreniMeni = meni;
+		switch(meni)
+		{
+			case MENI_LEAVE_CURRENT_LEVEL:
+				AktivirajLeaveCurrentLevel(stringoviZaLeaveCurrentLevel, MENI_NASLOV_VELICINA_FONTA, MENI_TEXT_VELICINA_FONTA);
+				ZatamniLeaveCurrentLevel();
+				break;
+			case MENI_TIMES_UP:
+				AktivirajTimesUp(stringoviZaTimesUp, MENI_NASLOV_VELICINA_FONTA, MENI_TEXT_VELICINA_FONTA);
+				ZatamniTimesUp();
+				break;
+			case MENI_NO_MORE_AVAILABLE_TILES:
+				AktivirajNoMoreAvailableTiles(stringoviZaNoMoreAvailableTiles, MENI_NASLOV_VELICINA_FONTA, MENI_TEXT_VELICINA_FONTA);
+				ZatamniNoMoreAvailableTiles();
+				break;
+			case MENI_LEVEL_FINISHED:
+				AktivirajLevelFinished(stringoviZaLevelFinished, MENI_NASLOV_VELICINA_FONTA, MENI_TEXT_VELICINA_FONTA);
+				ZatamniLevelFinished();
+				break;
+			case MENI_SKIP:
+				AktivirajSkip(stringoviZaSkip, MENI_NASLOV_VELICINA_FONTA, MENI_TEXT_VELICINA_FONTA);
+				ZatamniSkip();
+				break;
+			case MENI_OBJASNJENJE_PRVI_NIVO:
+				AktivirajObjasnjenjePrviNivo(stringoviZaObjasnjenjePrviNivo, MENI_NASLOV_VELICINA_FONTA, MENI_TEXT_VELICINA_FONTA);
+				ZatamniObjasnjenjePrviNivo();
+				break;
+		}
+		PostaviVremeAnimacijeMenijaNaNulu();
+		stanjeIgreMiniGame07 = 3;
+	}
+
+	void PostaviVremeAnimacijeMenijaNaNulu()
+	{
+		switch(otvoreniMeni)
+		{
+			case MENI_LEAVE_CURRENT_LEVEL: SetTimeOfAnimationLeaveCurrentLevelToZero(); break;
+			case MENI_TIMES_UP: SetTimeOfAnimationTimesUpToZero(); break;
+			case MENI_NO_MORE_AVAILABLE_TILES: SetTimeOfAnimationNoMoreAvailableTilesToZero(); break;
+			case MENI_LEVEL_FINISHED: SetTimeOfAnimationLevelFinishedToZero(); break;
+			case MENI_SKIP: SetTimeOfAnimationSkipToZero(); break;
+			case MENI_OBJASNJENJE_PRVI_NIVO: SetTimeOfAnimationObjasnjenjePrviNivoToZero(); break;
+		}
+	}
+
+	bool MeniFadeIn()
+	{
+		switch(otvoreniMeni)
+		{
+			case MENI_LEAVE_CURRENT_LEVEL: return LevelFadeInLeaveCurrentLevel(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_TIMES_UP: return LevelFadeInTimesUp(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_NO_MORE_AVAILABLE_TILES: return LevelFadeInNoMoreAvailableTiles(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_LEVEL_FINISHED: return LevelFadeInLevelFinished(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_SKIP: return LevelFadeInSkip(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_OBJASNJENJE_PRVI_NIVO: return LevelFadeInObjasnjenjePrviNivo(bojaNaslovaMenija, bojaTekstaMenija);
+		}
+		return true;
+	}
+
+	bool MeniFadeOut()
+	{
+		switch(otvoreniMeni)
+		{
+			case MENI_LEAVE_CURRENT_LEVEL: return LevelFadeOutLeaveCurrentLevel(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_TIMES_UP: return LevelFadeOutTimesUp(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_NO_MORE_AVAILABLE_TILES: return LevelFadeOutNoMoreAvailableTiles(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_LEVEL_FINISHED: return LevelFadeOutLevelFinished(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_SKIP: return LevelFadeOutSkip(bojaNaslovaMenija, bojaTekstaMenija);
+			case MENI_OBJASNJENJE_PRVI_NIVO: return LevelFadeOutObjasnjenjePrviNivo(bojaNaslovaMenija, bojaTekstaMenija);
+		}
+		return true;
+	}
+
+	void MeniMouseOver()
+	{
+		switch(otvoreniMeni)
+		{
+			case MENI_LEAVE_CURRENT_LEVEL: MouseNotOverLeaveCurrentLevel(); break;
+			case MENI_TIMES_UP: MouseNotOverTimesUp(); break;
+			case MENI_NO_MORE_AVAILABLE_TILES: MouseNotOverNoMoreAvailableTiles(); break;
+			case MENI_LEVEL_FINISHED: MouseNotOverLevelFinished(); break;
+			case MENI_SKIP: MouseNotOverSkip(); break;
+			case MENI_OBJASNJENJE_PRVI_NIVO: MouseNotOverObjasnjenjePrviNivo(); break;
+		}
+		for(int i = 0; i < hits.Length; i++)
+		{
+			GameObject xxx = hits[i].collider.gameObject;
+			bool uspesno = false;
+			switch(otvoreniMeni)
+			{
+				case MENI_LEAVE_CURRENT_LEVEL: uspesno = MouseOverLeaveCurrentLevel(xxx); break;
+				case MENI_TIMES_UP: uspesno = MouseOverTimesUp(xxx); break;
+				case MENI_NO_MORE_AVAILABLE_TILES: uspesno = MouseOverNoMoreAvailableTiles(xxx); break;
+				case MENI_LEVEL_FINISHED: uspesno = MouseOverLevelFinished(xxx); break;
+				case MENI_SKIP: uspesno = MouseOverSkip(xxx); break;
+				case MENI_OBJASNJENJE_PRVI_NIVO: uspesno = MouseOverObjasnjenjePrviNivo(xxx); break;
+			}
+			if(uspesno)
+			{
+				break;
+			}
+		}
+	}
+
+	int MeniPritisnutoDugme()
+	{
+		for(int i = 0; i < hits.Length; i++)
+		{
+			GameObject xxx = hits[i].collider.gameObject;
+			int kod = 0;
+			switch(otvoreniMeni)
+			{
+				case MENI_LEAVE_CURRENT_LEVEL: kod = PritisnutoDugmeLeaveCurrentLevel(xxx); break;
+				case MENI_TIMES_UP: kod = PritisnutoDugmeTimesUp(xxx); break;
+				case MENI_NO_MORE_AVAILABLE_TILES: kod = PritisnutoDugmeNoMoreAvailableTiles(xxx); break;
+				case MENI_LEVEL_FINISHED: kod = PritisnutoDugmeLevelFinished(xxx); break;
+				case MENI_SKIP: kod = PritisnutoDugmeSkip(xxx); break;
+				case MENI_OBJASNJENJE_PRVI_NIVO: kod = PritisnutoDugmeObjasnjenjePrviNivo(xxx); break;
+			}
+			if(kod != 0)
+			{
+				return kod;
+			}
+		}
+		return 0;
+	}
+
+	void ZatvoriMeni()
+	{
+		int kod = kodPritisnutogDugmetaUMeniju;
+		stanjeIgreMiniGame07 = 2;
+		switch(otvoreniMeni)
+		{
+			case MENI_LEAVE_CURRENT_LEVEL:
+				DeaktivirajLeaveCurrentLevel();
+				if(kod == 1)
+				{
+					UpdateFileOAktivnomIgracu(activePlayerIndex, 0);
+					SetTimeOfAnimationFadeInToZero();
+					stanjeIgreMiniGame07 = 8;
+				}
+				break;
+			case MENI_TIMES_UP:
+			case MENI_NO_MORE_AVAILABLE_TILES:
+				if(otvoreniMeni == MENI_TIMES_UP)
+				{
+					DeaktivirajTimesUp();
+				}
+				else
+				{
+					DeaktivirajNoMoreAvailableTiles();
+				}
+				LevelAktiviraj(false);
+				LevelZatamni();
+				SetTimeOfAnimationFadeInToZero();
+				stanjeIgreMiniGame07 = 1;
+				break;
+			case MENI_LEVEL_FINISHED:
+				DeaktivirajLevelFinished();
+				UpdateFileOAktivnomIgracu(activePlayerIndex, 1);
+				SetTimeOfAnimationFadeInToZero();
+				stanjeIgreMiniGame07 = 8;
+				break;
+			case MENI_SKIP:
+				DeaktivirajSkip();
+				if(kod == 1)
+				{
+					UpdateFileOAktivnomIgracuSkip(activePlayerIndex);
+					SetTimeOfAnimationFadeInToZero();
+					stanjeIgreMiniGame07 = 8;
+				}
+				break;
+			case MENI_OBJASNJENJE_PRVI_NIVO:
+				DeaktivirajObjasnjenjePrviNivo();
+				PostaviUFajluDaJeObjasnjenPrviNivo(activePlayerIndex);
+				break;
+		}
+	}
+	//KRAJ POKRETANJA I VODJENJA IGRE
 }

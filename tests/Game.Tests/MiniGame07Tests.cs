@@ -1,0 +1,275 @@
+using System.Collections.Generic;
+using System.IO;
+using UnityEngine;
+using UnityEngine.StandIn;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>MiniGame07 (pairs of tiles) on map index 1, level number 2, played by clicks through the real hit test.</summary>
+public class MiniGame07Tests
+{
+	const string Plocica = "mustraMiniGameElementi[0](Clone)";
+	const string Okvir = "mustraOkvirAktivnogElementa(Clone)";
+
+	string data;
+	MiniGame07 igra;
+
+	/// <summary>Starts the game and opens level 2 for player 1 (a new game, or Continue).</summary>
+	void Pokreni(bool objasnjenoUputstvo)
+	{
+		data = Igra.PokreniDoScene1();
+		char[] fajl = new string('0', 8000).ToCharArray();
+		if (objasnjenoUputstvo) fajl[12] = '1';
+		File.WriteAllText(Path.Combine(data, "Player1.text"), new string(fajl));
+		igra = Igra.Skripta<MiniGame07>("MiniGame07");
+		Otvori("PokreniLevel");
+	}
+
+	void Otvori(string poruka)
+	{
+		GameObject.Find("MiniGame07").SendMessage(poruka, 2);
+		CekajStanje(2, 4);
+	}
+
+	void CekajStanje(params int[] stanja)
+	{
+		for (int i = 0; i < 2000 && System.Array.IndexOf(stanja, igra.stanjeIgreMiniGame07) < 0; i++) World.Frame();
+		Assert.Contains(igra.stanjeIgreMiniGame07, stanja);
+	}
+
+	string Fajl(int od, int duzina) { return File.ReadAllText(Path.Combine(data, "Player1.text")).Substring(od, duzina); }
+
+	static List<GameObject> Plocice()
+	{
+		List<GameObject> l = new List<GameObject>();
+		foreach (GameObject g in World.Objects) if (g.activeSelf && g.name == Plocica) l.Add(g);
+		return l;
+	}
+
+	/// <summary>The sprite a tile shows: its face 0..47 when free, 48 + face when blocked.</summary>
+	static int Slika(GameObject g)
+	{
+		string s = g.GetComponent<SpriteRenderer>().sprite.name;
+		return int.Parse(s.Substring(s.IndexOf('[') + 1).TrimEnd(']'));
+	}
+
+	static Vector3 Mesto(GameObject g) { return g.transform.localPosition; }
+
+	/// <summary>A point on the tile where the hit test finds it and no other free tile (null if there is none).</summary>
+	static Vector3? TackaZa(GameObject plocica)
+	{
+		Vector3 c = Mesto(plocica);
+		float[][] pomaci = { new[] { 0f, 0f }, new[] { 25f, 0f }, new[] { -25f, 0f }, new[] { 0f, 35f }, new[] { 0f, -35f }, new[] { 25f, 35f }, new[] { -25f, 35f }, new[] { 25f, -35f }, new[] { -25f, -35f } };
+		foreach (float[] d in pomaci)
+		{
+			Vector3 p = new Vector3(c.x + d[0], c.y + d[1], 0);
+			bool pogodjena = false, druga = false;
+			foreach (RaycastHit2D h in Physics2D.RaycastAll(p, Vector2.zero))
+			{
+				GameObject g = h.collider.gameObject;
+				if (g == plocica) pogodjena = true;
+				else if (g.name == Plocica && Slika(g) < 48) druga = true;
+			}
+			if (pogodjena && !druga) return p;
+		}
+		return null;
+	}
+
+	static void Klikni(GameObject plocica)
+	{
+		Vector3 p = TackaZa(plocica).Value;
+		Program.Click(p.x, p.y);
+	}
+
+	/// <summary>Two free tiles with the same face that can each be clicked alone, or null.</summary>
+	static GameObject[] SlobodanPar()
+	{
+		List<GameObject> slobodne = Plocice().FindAll(g => Slika(g) < 48 && TackaZa(g) != null);
+		for (int i = 0; i < slobodne.Count; i++)
+			for (int j = i + 1; j < slobodne.Count; j++)
+				if (Slika(slobodne[i]) == Slika(slobodne[j])) return new[] { slobodne[i], slobodne[j] };
+		return null;
+	}
+
+	[Fact]
+	public void PrvaIgraPocinjeUputstvomAParKojiHintPokazeNestajeKlikovimaIDonosiPoene()
+	{
+		Pokreni(false);
+		Assert.Equal(4, igra.stanjeIgreMiniGame07);
+		Assert.Equal("How to play", Igra.Skripta<Text>("textUMeniju[0]").text);
+		Assert.True(Program.ClickName("mustraObjasnjenjePrviNivoOK[0](Clone)"));
+		CekajStanje(2);
+		Assert.Equal("1", Fajl(12, 1));
+
+		Assert.Equal(96, Plocice().Count);
+		Assert.True(Program.ClickName("mustraHint[0](Clone)"));
+		List<GameObject> zvezdice = new List<GameObject>();
+		foreach (GameObject g in World.Objects) if (g.activeSelf && g.name == "mustraZvezdiceHint(Clone)") zvezdice.Add(g);
+		Assert.Equal(2, zvezdice.Count);
+		GameObject[] par = { Najbliza(zvezdice[0]), Najbliza(zvezdice[1]) };
+		Assert.NotSame(par[0], par[1]);
+		Assert.True(Slika(par[0]) < 48);
+		Assert.Equal(Slika(par[0]), Slika(par[1]));
+		Klikni(par[0]);
+		Assert.True(World.FindActive(Okvir).activeSelf);
+		Klikni(par[1]);
+		Program.Frames(90);
+
+		Assert.False(par[0].activeSelf);
+		Assert.False(par[1].activeSelf);
+		Assert.Equal(94, Plocice().Count);
+		Assert.Equal(50, igra.currentPlayerBrojPoena);
+		Assert.Equal("50", Igra.Skripta<Text>("textScore").text);
+		Assert.Equal("94", Igra.Skripta<Text>("textBrojTilesRemaining").text);
+		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
+	}
+
+	static GameObject Najbliza(GameObject zvezdica)
+	{
+		Vector3 z = Mesto(zvezdica);
+		GameObject najbliza = null;
+		float min = 40;
+		foreach (GameObject g in Plocice())
+		{
+			float d = System.Math.Abs(Mesto(g).x - z.x) + System.Math.Abs(Mesto(g).y - z.y);
+			if (d < min) { min = d; najbliza = g; }
+		}
+		return najbliza;
+	}
+
+	[Fact]
+	public void BlokiranaPlocicaSeNeBiraANeslaganaDrugaPlocicaPostajeIzbor()
+	{
+		Pokreni(true);
+		GameObject blokirana = Plocice().Find(g => Slika(g) >= 48 && PogadjaSamoBlokiranu(g));
+		Vector3 b = Mesto(blokirana);
+		Program.Click(b.x, b.y);
+		Assert.Null(World.FindActive(Okvir));
+
+		List<GameObject> slobodne = Plocice().FindAll(g => Slika(g) < 48 && TackaZa(g) != null);
+		GameObject prva = slobodne[0];
+		GameObject druga = slobodne.Find(g => Slika(g) != Slika(prva) && slobodne.Exists(t => t != g && Slika(t) == Slika(g)));
+		GameObject par = slobodne.Find(g => g != druga && Slika(g) == Slika(druga));
+		Klikni(prva);
+		Klikni(druga);
+		Program.Frames(30);
+		Assert.True(prva.activeSelf && druga.activeSelf);
+		Assert.Equal(Mesto(druga).x, Mesto(World.FindActive(Okvir)).x);
+		Assert.Equal(Mesto(druga).y, Mesto(World.FindActive(Okvir)).y);
+
+		Klikni(par);
+		Program.Frames(30);
+		Assert.False(druga.activeSelf);
+		Assert.False(par.activeSelf);
+		Assert.True(prva.activeSelf);
+		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
+	}
+
+	static bool PogadjaSamoBlokiranu(GameObject g)
+	{
+		foreach (RaycastHit2D h in Physics2D.RaycastAll(Mesto(g), Vector2.zero))
+			if (h.collider.gameObject.name == Plocica && Slika(h.collider.gameObject) < 48) return false;
+		return true;
+	}
+
+	[Fact]
+	public void OciscenaTablaBeleziZavrsenLevel()
+	{
+		Pokreni(true);
+		int pokusaja = 1;
+		while (World.FindActive("mustraLevelFinishedPozadina(Clone)") == null)
+		{
+			GameObject[] par = SlobodanPar();
+			if (par != null)
+			{
+				Klikni(par[0]);
+				Klikni(par[1]);
+				Program.Frames(20);
+				continue;
+			}
+			CekajStanje(4, 6);
+			if (World.FindActive("mustraNoMoreAvailableTilesTryAgain[0](Clone)") != null)
+			{
+				Assert.True(Program.ClickName("mustraNoMoreAvailableTilesTryAgain[0](Clone)"));
+				CekajStanje(2);
+				Assert.Equal(96, Plocice().Count);
+				Assert.True(++pokusaja < 30);
+			}
+		}
+		CekajStanje(4);
+		Assert.Equal(2400 + igra.currentPlayerPreostaloVreme, igra.currentPlayerBrojPoena);
+		Assert.True(Program.ClickName("mustraLevelFinishedContinue[0](Clone)"));
+		CekajStanje(0);
+
+		Assert.Equal("002000", Fajl(20, 6));
+		Assert.Equal("002", Fajl(41, 3));
+		Assert.Equal("100", Fajl(203, 3));
+		Assert.Equal("0002400", Fajl(1010, 7));
+		Assert.Empty(Plocice());
+		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
+	}
+
+	[Fact]
+	public void IzlazakCuvaIgruANastavakVracaIstuTabluAIstekVremenaOtvaraSvojDijalog()
+	{
+		Pokreni(true);
+		GameObject[] par = SlobodanPar();
+		Klikni(par[0]);
+		Klikni(par[1]);
+		Program.Frames(90);
+		List<string> tabla = Opis();
+
+		Assert.True(Program.ClickName("mustraBackToMainMenu[0](Clone)"));
+		CekajStanje(4);
+		Assert.True(Program.ClickName("mustraLeaveCurrentLevelYes[0](Clone)"));
+		CekajStanje(0);
+		Assert.Empty(Plocice());
+		Assert.Equal("002", Fajl(23, 3));
+		Assert.Equal("0000050", Fajl(26, 7));
+
+		Otvori("NastaviLevel");
+		Assert.Equal(tabla, Opis());
+		Assert.Equal(50, igra.currentPlayerBrojPoena);
+
+		// istek vremena: sacuvana igra sa jednom sekundom
+		Assert.True(Program.ClickName("mustraBackToMainMenu[0](Clone)"));
+		CekajStanje(4);
+		Assert.True(Program.ClickName("mustraLeaveCurrentLevelYes[0](Clone)"));
+		CekajStanje(0);
+		string fajl = File.ReadAllText(Path.Combine(data, "Player1.text"));
+		File.WriteAllText(Path.Combine(data, "Player1.text"), fajl.Substring(0, 33) + "0001" + fajl.Substring(37));
+		Otvori("NastaviLevel");
+		Program.Frames(30);
+		Assert.Equal(2, igra.stanjeIgreMiniGame07);
+		Program.Frames(60);
+		Assert.Equal(4, igra.stanjeIgreMiniGame07);
+		Assert.Equal("Time's up", Igra.Skripta<Text>("textUMeniju[0]").text);
+		Assert.True(Program.ClickName("mustraTimesUpTryAgain[0](Clone)"));
+		CekajStanje(2);
+		Assert.Equal(96, Plocice().Count);
+		Assert.Equal(420, igra.currentPlayerPreostaloVreme);
+		Assert.Equal(0, igra.currentPlayerBrojPoena);
+		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
+	}
+
+	static List<string> Opis()
+	{
+		List<string> l = new List<string>();
+		foreach (GameObject g in Plocice()) l.Add(Mesto(g).x + "," + Mesto(g).y + ":" + Slika(g));
+		return l;
+	}
+
+	[Fact]
+	public void PreskakanjeBeleziPreskocenLevel()
+	{
+		Pokreni(true);
+		Assert.True(Program.ClickName("mustraSkip[0](Clone)"));
+		CekajStanje(4);
+		Assert.True(Program.ClickName("mustraSkipSkip[0](Clone)"));
+		CekajStanje(0);
+		Assert.Equal("002000", Fajl(20, 6));
+		Assert.Equal("002", Fajl(41, 3));
+		Assert.Equal("000", Fajl(203, 3));
+		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
+	}
+}
