@@ -450,8 +450,8 @@ public partial class Mapa
 	  currentPlayerBrojZvezdicaNadjenaSvaSidra[i]=Convert.ToInt32(s3);
 	}
       // With no saved level, the last played level (or minigame) is used, capped at the highest
-      // played. With a saved level, that level is used unless it or the last played one exceeds
-      // the highest played, in which case the highest played is used.
+      // played. With a saved level, its index (the saved number less one) is used unless it or
+      // the last played one exceeds the highest played, in which case the highest played is used.
       if (currentPlayerPoslednjiSnimljeniLevel==0)
 	{
 	  if (currentPlayerPoslednjiOdigraniLevelIliMiniGame>
@@ -478,7 +478,7 @@ public partial class Mapa
 	  else
 	    {
 	      currentPlayerIzabraniLevel=
-		currentPlayerPoslednjiSnimljeniLevel;
+		currentPlayerPoslednjiSnimljeniLevel-1;
 	    }
 	  if (currentPlayerIzabraniLevel<0)
 	    {

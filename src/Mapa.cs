@@ -19,6 +19,7 @@ public partial class Mapa : MonoBehaviour
 	public const int UKUPAN_BROJ_SLIKA_MAPE   = 4;
 	public const int UKUPAN_BROJ_NIVOA        = 120;
 	public const int UKUPAN_BROJ_LEVELA_U_MAPI = 60;
+	public const int BROJ_NIVOA = 120;
 
 	//podaci o aktivnom igracu
 	public int currentPlayerIndexAktivnogIgraca;
@@ -35,11 +36,27 @@ public partial class Mapa : MonoBehaviour
 	public int [] currentPlayerBrojZvezdicaNadjenaSvaSrca         = new int[UKUPAN_BROJ_NIVOA];
 	public int [] currentPlayerBrojZvezdicaNadjenaSvaSidra        = new int[UKUPAN_BROJ_NIVOA];
 
+	//pozicije podataka u fajlu igraca
+	public const int POZ_FILE_maksimalni_odigrani_nivo_LEVO_CIFRA = 20;
+	public const int POZ_FILE_POSLEDNJI_SNIMLJENI_LEVEL_LEVO_CIFRA = 23;
+	public const int POZ_FILE_POSLEDNJI_ODIGRANI_LEVEL_ILI_MINIGAME_LEVO_CIFRA = 41;
+	public const int POZ_FILE_BROJ_ZVEZDICA_NIVO_OSNOVA = 200;
+
 	public const int BROJ_PIXELA_U_SEKUNDI = 1000;
 
 	private int mapaPozicijaXExit = -964;
 	private int mapaPozicijaYExit = 516;
 	private const int MAPA_UDALJENOST_OD_IVICA_EXIT = 120;
+
+	//indeksi spriteova dugmadi
+	public const int MAPA_EXIT_UNSELECTED = 0;
+	public const int MAPA_EXIT_SELECTED = 1;
+	public const int MAPA_NIVO_GOLD_UNSELECTED = 1;
+	public const int MAPA_NIVO_GOLD_SELECTED = 2;
+	public const int MAPA_NIVO_WATER_UNSELECTED = 4;
+	public const int MAPA_NIVO_WATER_SELECTED = 5;
+	public const int ENABLED_BUTTONS_UNSELECTED = 0;
+	public const int ENABLED_BUTTONS_SELECTED = 1;
 
 	//koordinate pozadina
 	public int [] koordinataXMape = new int[UKUPAN_BROJ_SLIKA_MAPE];
@@ -141,6 +158,16 @@ public partial class Mapa : MonoBehaviour
 	private const float POD_MENI_EXIT_MENI_NASLOV_KOORDINATA_Y = 120f;
 	private float podMeniExitTimeOfAnimation;
 	private const float POD_MENI_EXIT_UKUPNO_VREME_ANIMACIJE = 0.25f;
+	private const float PODMENI_EXIT_VREME_FADE_IN_TRAJANJA = 0.25f;
+	private const float MAPA_COLOR_ZATAMNJENO = 0.5f;
+	private const float FORMUALARI_COLOR_PO_DOLASKU = 1f;
+	private const float FORMUALARI_START_ALPHA_VALUE = 0f;
+	private const float FORMUALARI_COLOR_PRED_ODLAZAK = 0f;
+	private const int BROJ_PODMENIJA_EXIT = 10;
+	private const int ZBUFLAYER_NEAR = 2;
+	private const int MENU_NE_IDE_U_PRITISKE_DUGMETA = -10;
+	private const int EXIT_IZ_APLIKACIJE = 1;
+	private const int NE_IZLAZI_IZ_APLIKACIJE = 2;
 	
 	public GameObject [] mustraMapaPozadina;
 	public GameObject mustraMapaPodlogaZaDugmad;
@@ -235,6 +262,7 @@ public partial class Mapa : MonoBehaviour
 	private const int BROJ_LISTOVA_ZIVOTINJA = 10;
 	private const int POMERAJ_IMENA_ZIVOTINJE_X = 0;
 	private const int POMERAJ_IMENA_ZIVOTINJE_Y = -140;
+	private const int BROJ_FORMULARA_ZA_ZIVOTINJICE_I_BRODOVE = 10;
 	private string [] imenaZivotinja = new string[UKUPAN_BROJ_ZIVOTINJA];
 	private bool [] zivotinjaJeNadjena = new bool[UKUPAN_BROJ_ZIVOTINJA];
 	private const float UVECANJE_ZIVOTINJE = 1f;
@@ -504,6 +532,31 @@ public partial class Mapa : MonoBehaviour
 	private float oldMousePosY;
 	private float deltaMousePosY;
 
+	//stanje mape (0 = mapa nije na ekranu)
+	public int stanjeMape;
+	private int izabranoDugmeProgresIgraca;
+	private bool izlazakUMeni;
+	private int aktivanAlbum;
+	private int klasaObjasnjenogLevela;
+	private int brojLevelaZaPokretanje;
+	private string porukaZaLevel;
+
+	//tekstovi dijaloga
+	private string[] stringoviZaProgresIgraca = { "Saved game", "You have a saved game on this level.", "Continue it or start it again?", "", "", "", "", "", "", "" };
+	private string[] stringoviZaPodMeniExit = { "Back to the main menu?", "", "", "", "", "", "", "", "", "" };
+	private string[] stringoviZaObjasnjenLevel = { "New place", "Find the objects named in the list.", "Click an object to pick it up.", "Find all hearts and anchors for more stars.", "", "", "", "", "", "" };
+	private int fontSizeNaslovDijaloga = 50;
+	private int fontSizeTextDijaloga = 40;
+	private Color colorNaslovDijaloga = new Color(1f, 1f, 1f, 1f);
+	private Color colorTextDijaloga = new Color(1f, 1f, 1f, 1f);
+
+	//brojevi levela koje pokrece svaka klasa Level01..Level20 (prvo, drugo i trece pojavljivanje)
+	private static readonly int[,] POJAVLJIVANJA_KLASE_LEVELA = {
+		{ 1, 49,  87}, { 3, 41,  85}, { 5, 51,  91}, { 7, 47,  89}, { 9, 43,  83},
+		{11, 45,  97}, {13, 55,  81}, {15, 59,  99}, {17, 53,  95}, {19, 57,  93},
+		{21, 67, 105}, {23, 61, 119}, {25, 75, 101}, {27, 63, 107}, {29, 79, 117},
+		{31, 73, 113}, {33, 71, 109}, {35, 65, 115}, {37, 77, 111}, {39, 69, 103} };
+
    /// <summary>
    /// Metoda u kojoj se izracunavaju globalne promenljive
    /// </summary>
@@ -515,4 +568,490 @@ public partial class Mapa : MonoBehaviour
 
        MapaAktiviraj();
    }
+
+	void Start()
+	{
+		MapaInit();
+		MapaDeaktiviraj();
+		stanjeMape = 0;
+	}
+
+	/// <summary>
+	/// Meni salje indeks aktivnog igraca: cita se njegov fajl, racunaju poeni i mapa se pali.
+	/// </summary>
+	public void PokreniMapu(int indexIgraca)
+	{
+		UcitajIzFilePotrebnePodatke(indexIgraca);
+		MapaDeaktiviraj();
+		MapaAktiviraj();
+		ukupanBrojBodovaGame = 0;
+		IzracunajIPostaviBrojBodova(indexIgraca);
+		MapaZatamni();
+		MapaSetTimeOfAnimationToZero();
+		stanjeMape = 1;
+	}
+
+	/// <summary>
+	/// Level ili mini igra se vraca na mapu: novi progres iz fajla.
+	/// </summary>
+	public void VratiSeNaMapu()
+	{
+		PokreniMapu(currentPlayerIndexAktivnogIgraca);
+	}
+
+	/// <summary>
+	/// Upisuje preskocen level u fajl igraca (kao MiniGame07.UpdateFileOAktivnomIgracuSkip) i vraca mapu.
+	/// </summary>
+	public void PreskociLevel(int brojLevela)
+	{
+		docpath = Application.persistentDataPath;
+		string putanja = docpath + "/Player" + System.Convert.ToString(currentPlayerIndexAktivnogIgraca + 1) + ".text";
+		char[] podaci = System.IO.File.ReadAllText(putanja).ToCharArray();
+
+		podaci[0] = 'A';
+		podaci[1] = '2';
+		if (ProcitajBroj(podaci, POZ_FILE_maksimalni_odigrani_nivo_LEVO_CIFRA) < brojLevela)
+			UpisiBroj(podaci, POZ_FILE_maksimalni_odigrani_nivo_LEVO_CIFRA, brojLevela);
+		UpisiBroj(podaci, POZ_FILE_POSLEDNJI_SNIMLJENI_LEVEL_LEVO_CIFRA, 0);
+		for (int i = 26; i < 33; i++)
+			podaci[i] = '0';
+		UpisiBroj(podaci, POZ_FILE_POSLEDNJI_ODIGRANI_LEVEL_ILI_MINIGAME_LEVO_CIFRA, brojLevela);
+
+		System.IO.File.WriteAllText(putanja, new string(podaci));
+		VratiSeNaMapu();
+	}
+
+	int ProcitajBroj(char[] podaci, int pozicija)
+	{
+		return 100 * (podaci[pozicija] - 48) + 10 * (podaci[pozicija + 1] - 48) + (podaci[pozicija + 2] - 48);
+	}
+
+	void UpisiBroj(char[] podaci, int pozicija, int broj)
+	{
+		podaci[pozicija] = (char)(48 + broj / 100);
+		podaci[pozicija + 1] = (char)(48 + broj / 10 % 10);
+		podaci[pozicija + 2] = (char)(48 + broj % 10);
+	}
+
+	/// <summary>
+	/// Upisuje '1' na 50+klasaLevela: objasnjenje te klase je vidjeno.
+	/// </summary>
+	public void PostaviUFajluDaJeObjasnjenLevel(int klasaLevela)
+	{
+		docpath = Application.persistentDataPath;
+		string putanja = docpath + "/Player" + System.Convert.ToString(currentPlayerIndexAktivnogIgraca + 1) + ".text";
+		char[] podaci = System.IO.File.ReadAllText(putanja).ToCharArray();
+		podaci[50 + klasaLevela] = '1';
+		System.IO.File.WriteAllText(putanja, new string(podaci));
+	}
+
+	/// <summary>
+	/// Klasa Level01..Level20 (0..19) koja pokrece dati broj levela, ili -1.
+	/// </summary>
+	int KlasaLevela(int brojLevela)
+	{
+		for (int n = 0; n < 20; n++)
+			for (int j = 0; j < 3; j++)
+				if (POJAVLJIVANJA_KLASE_LEVELA[n, j] == brojLevela)
+					return n;
+		return -1;
+	}
+
+	/// <summary>
+	/// Ime klase (i objekta u sceni) koja pokrece dati broj levela, ili null kada ta klasa ne postoji.
+	/// </summary>
+	string ImeKlaseZaLevel(int brojLevela)
+	{
+		int n = KlasaLevela(brojLevela);
+		if (n >= 0)
+			return "Level" + (n + 1).ToString("00");
+		switch (brojLevela % 14)
+		{
+			case 2: return "MiniGame07";
+			case 4: return "MiniGame05";
+			case 10: return "MiniGame03";
+		}
+		return null;
+	}
+
+	void PritisnutPlay()
+	{
+		int brojLevela = currentPlayerIzabraniLevel + 1;
+		string ime = ImeKlaseZaLevel(brojLevela);
+		if (ime == null || GameObject.Find(ime) == null)
+		{
+			PreskociLevel(brojLevela);
+			return;
+		}
+
+		if (PostojeSnimljeniPodaciOIgriUFileu())
+		{
+			MapaAktivirajProgresIgraca(stringoviZaProgresIgraca, fontSizeNaslovDijaloga, fontSizeTextDijaloga);
+			MapaZatamniProgresIgraca();
+			MapaSetTimeOfAnimationProgresIgracaToZero();
+			stanjeMape = 10;
+			return;
+		}
+
+		klasaObjasnjenogLevela = KlasaLevela(brojLevela);
+		if (klasaObjasnjenogLevela >= 0 && !DaLiJeObjasnjenLevel(klasaObjasnjenogLevela))
+		{
+			PostaviAvatarITextNaOdgovarajuceMesto(klasaObjasnjenogLevela);
+			AktivirajObjasnjenLevel(stringoviZaObjasnjenLevel, fontSizeNaslovDijaloga, fontSizeTextDijaloga);
+			SkalirajPodlogu(klasaObjasnjenogLevela);
+			ZatamniObjasnjenLevel();
+			SetTimeOfAnimationObjasnjenLevelToZero();
+			stanjeMape = 40;
+			return;
+		}
+
+		PokreniIzabraniLevel("PokreniLevel");
+	}
+
+	void PokreniIzabraniLevel(string poruka)
+	{
+		porukaZaLevel = poruka;
+		brojLevelaZaPokretanje = currentPlayerIzabraniLevel + 1;
+		MapaSetTimeOfAnimationToZero();
+		stanjeMape = 3;
+	}
+
+	void PosaljiLevelu()
+	{
+		MapaDeaktiviraj();
+		stanjeMape = 0;
+		GameObject.Find(ImeKlaseZaLevel(brojLevelaZaPokretanje)).SendMessage(porukaZaLevel, brojLevelaZaPokretanje);
+	}
+
+	/// <summary>
+	/// Pogoci ispod misa; svaki se nudi metodi dok neki ne odgovori.
+	/// </summary>
+	void UzmiPogotkeMisa()
+	{
+		Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		hits = Physics2D.RaycastAll(p, Vector2.zero);
+	}
+
+	void OsvetliIspodMisa(System.Action nijeIznad, System.Func<GameObject, bool> iznad)
+	{
+		nijeIznad();
+		for (int i = 0; i < hits.Length; i++)
+			if (iznad(hits[i].collider.gameObject))
+				break;
+	}
+
+	int PritisnutoIspodMisa(System.Func<GameObject, int> dugme, int nista)
+	{
+		if (!Input.GetMouseButtonDown(0))
+			return nista;
+		for (int i = 0; i < hits.Length; i++)
+		{
+			int rez = dugme(hits[i].collider.gameObject);
+			if (rez != nista)
+				return rez;
+		}
+		return nista;
+	}
+
+	//albumi: 211 zivotinje, 212 brodovi, 213 slike
+	void AlbumAktiviraj()
+	{
+		switch (aktivanAlbum)
+		{
+			case 211: MapaAktivirajPrikazZivotinja(currentPlayerIndexAktivnogIgraca); MapaZatamniPrikazZivotinja(); break;
+			case 212: MapaAktivirajPrikazBrodova(currentPlayerIndexAktivnogIgraca); MapaZatamniPrikazBrodova(); break;
+			case 213: MapaAktivirajPrikazSlika(currentPlayerIndexAktivnogIgraca); MapaZatamniPrikazSlika(); break;
+		}
+		AlbumVremeNaNulu();
+	}
+
+	void AlbumVremeNaNulu()
+	{
+		switch (aktivanAlbum)
+		{
+			case 211: MapaSetTimeOfAnimationPrikazZivotinjaToZero(); break;
+			case 212: MapaSetTimeOfAnimationPrikazBrodovaToZero(); break;
+			case 213: MapaSetTimeOfAnimationPrikazSlikaToZero(); break;
+		}
+	}
+
+	bool AlbumFadeIn()
+	{
+		switch (aktivanAlbum)
+		{
+			case 211: return PrikazZivotinjaAnimirajFadeInElemenata();
+			case 212: return PrikazBrodovaAnimirajFadeInElemenata();
+		}
+		return PrikazSlikaAnimirajFadeInElemenata();
+	}
+
+	bool AlbumFadeOut()
+	{
+		switch (aktivanAlbum)
+		{
+			case 211: return PrikazZivotinjaAnimirajFadeOutElemenata();
+			case 212: return PrikazBrodovaAnimirajFadeOutElemenata();
+		}
+		return PrikazSlikaAnimirajFadeOutElemenata();
+	}
+
+	void AlbumDeaktiviraj()
+	{
+		switch (aktivanAlbum)
+		{
+			case 211: MapaDeaktivirajPrikazZivotinja(); break;
+			case 212: MapaDeaktivirajPrikazBrodova(); break;
+			case 213: MapaDeaktivirajPrikazSlika(); break;
+		}
+	}
+
+	void AlbumOsvetli()
+	{
+		switch (aktivanAlbum)
+		{
+			case 211: OsvetliIspodMisa(PrikazZivotinjaMouseNotOver, PrikazZivotinjaMouseOver); break;
+			case 212: OsvetliIspodMisa(PrikazBrodovaMouseNotOver, PrikazBrodovaMouseOver); break;
+			case 213: OsvetliIspodMisa(PrikazSlikaMouseNotOver, PrikazSlikaMouseOver); break;
+		}
+	}
+
+	//1 previous, 2 next, 3 back
+	int AlbumPritisnuto()
+	{
+		int dugme = -10;
+		switch (aktivanAlbum)
+		{
+			case 211: dugme = PritisnutoIspodMisa(PrikazZivotinjaPritisnutoDugme, -10); break;
+			case 212: dugme = PritisnutoIspodMisa(PrikazBrodovaPritisnutoDugme, -10); break;
+			case 213: dugme = PritisnutoIspodMisa(PrikazSlikaPritisnutoDugme, -10); break;
+		}
+		if (dugme == 1)
+		{
+			if (aktivanAlbum == 211) PrikazZivotinjaPrevious();
+			if (aktivanAlbum == 212) PrikazBrodovaPrevious();
+			if (aktivanAlbum == 213) PrikazSlikaPrevious();
+		}
+		if (dugme == 2)
+		{
+			if (aktivanAlbum == 211) PrikazZivotinjaNext();
+			if (aktivanAlbum == 212) PrikazBrodovaNext();
+			if (aktivanAlbum == 213) PrikazSlikaNext();
+		}
+		return dugme;
+	}
+
+	// UPDATE
+	void Update()
+	{
+		if (stanjeMape == 0)
+			return;
+		UzmiPogotkeMisa();
+
+		switch (stanjeMape)
+		{
+			case 1://FADE IN MAPE
+				{
+					bool uspesno = MapaFadeInSveElemente();
+					if (uspesno)
+					{
+						stanjeMape = 2;
+					}
+				}
+				break;
+
+			case 2://MAPA
+				{
+					PulseAktivniNivo();
+					PomeriElementeMape();
+					OsvetliIspodMisa(MouseNotOver, MouseOver);
+					int dugme = PritisnutoIspodMisa(PritisnutoDugme, -10);
+					if (dugme >= 0 && dugme < BROJ_NIVOA)
+					{
+						PostaviNoviIzabraniLevel(dugme);
+					}
+					if (dugme == 201)
+					{
+						PritisnutPlay();
+					}
+					if (dugme == 209)
+					{
+						PodMeniExitAktiviraj(stringoviZaPodMeniExit, fontSizeNaslovDijaloga, fontSizeTextDijaloga);
+						PodMeniExitZatamni();
+						PodMeniExitPostaviTimeOfAnimationToZero();
+						stanjeMape = 20;
+					}
+					if (dugme == 211 || dugme == 212 || dugme == 213)
+					{
+						aktivanAlbum = dugme;
+						AlbumAktiviraj();
+						stanjeMape = 30;
+					}
+				}
+				break;
+
+			case 3://FADE OUT MAPE, POKRECE SE LEVEL
+				{
+					bool uspesno = MapaFadeOutSveElemente();
+					if (uspesno)
+					{
+						PosaljiLevelu();
+					}
+				}
+				break;
+
+			case 4://FADE OUT MAPE, POVRATAK U MENI
+				{
+					bool uspesno = MapaFadeOutSveElemente();
+					if (uspesno)
+					{
+						MapaDeaktiviraj();
+						stanjeMape = 0;
+						GameObject.Find("MenuScript").SendMessage("VratiSeUMeni");
+					}
+				}
+				break;
+
+			case 10://FADE IN PROGRES IGRACA
+				{
+					bool uspesno = MapaFadeInProgresIgraca(colorNaslovDijaloga, colorTextDijaloga);
+					if (uspesno)
+					{
+						stanjeMape = 11;
+					}
+				}
+				break;
+
+			case 11://PROGRES IGRACA: 201 CONTINUE, 202 RESTART
+				{
+					OsvetliIspodMisa(MouseNotOverProgresIgraca, MouseOverProgresIgraca);
+					int dugme = PritisnutoIspodMisa(PritisnutoDugmeProgresIgraca, -10);
+					if (dugme == 201 || dugme == 202)
+					{
+						izabranoDugmeProgresIgraca = dugme;
+						MapaSetTimeOfAnimationProgresIgracaToZero();
+						stanjeMape = 12;
+					}
+				}
+				break;
+
+			case 12://FADE OUT PROGRES IGRACA I MAPE
+				{
+					bool uspesno = MapaFadeOutProgresIgraca(colorNaslovDijaloga, colorTextDijaloga);
+					if (uspesno)
+					{
+						porukaZaLevel = izabranoDugmeProgresIgraca == 201 ? "NastaviLevel" : "PokreniLevel";
+						brojLevelaZaPokretanje = currentPlayerIzabraniLevel + 1;
+						PosaljiLevelu();
+					}
+				}
+				break;
+
+			case 20://FADE IN PODMENI EXIT
+				{
+					bool uspesno = PodMeniExitAnimirajFadeInElemenata(colorNaslovDijaloga, colorTextDijaloga);
+					if (uspesno)
+					{
+						stanjeMape = 21;
+					}
+				}
+				break;
+
+			case 21://PODMENI EXIT: YES ILI NO
+				{
+					OsvetliIspodMisa(PodMeniExitMouseNotOver, PodMeniExitMouseOver);
+					int dugme = PritisnutoIspodMisa(PodMeniExitPritisnutoDugme, MENU_NE_IDE_U_PRITISKE_DUGMETA);
+					if (dugme == EXIT_IZ_APLIKACIJE || dugme == NE_IZLAZI_IZ_APLIKACIJE)
+					{
+						izlazakUMeni = dugme == EXIT_IZ_APLIKACIJE;
+						PodMeniExitPostaviTimeOfAnimationToZero();
+						stanjeMape = 22;
+					}
+				}
+				break;
+
+			case 22://FADE OUT PODMENI EXIT
+				{
+					bool uspesno = PodMeniExitAnimirajFadeOutElemenata(colorNaslovDijaloga, colorTextDijaloga);
+					if (uspesno)
+					{
+						PodMeniExitDeaktiviraj();
+						stanjeMape = 2;
+						if (izlazakUMeni)
+						{
+							PodMeniExitYes();
+							MapaSetTimeOfAnimationToZero();
+							stanjeMape = 4;
+						}
+					}
+				}
+				break;
+
+			case 30://FADE IN ALBUMA
+				{
+					bool uspesno = AlbumFadeIn();
+					if (uspesno)
+					{
+						stanjeMape = 31;
+					}
+				}
+				break;
+
+			case 31://ALBUM: PREVIOUS, NEXT, BACK
+				{
+					AlbumOsvetli();
+					int dugme = AlbumPritisnuto();
+					if (dugme == 3)
+					{
+						AlbumVremeNaNulu();
+						stanjeMape = 32;
+					}
+				}
+				break;
+
+			case 32://FADE OUT ALBUMA
+				{
+					bool uspesno = AlbumFadeOut();
+					if (uspesno)
+					{
+						AlbumDeaktiviraj();
+						stanjeMape = 2;
+					}
+				}
+				break;
+
+			case 40://FADE IN OBJASNJENJA LEVELA
+				{
+					bool uspesno = LevelFadeInObjasnjenLevel(colorNaslovDijaloga, colorTextDijaloga);
+					if (uspesno)
+					{
+						stanjeMape = 41;
+					}
+				}
+				break;
+
+			case 41://OBJASNJENJE LEVELA: OK
+				{
+					OsvetliIspodMisa(MouseNotOverObjasnjenLevel, MouseOverObjasnjenLevel);
+					int dugme = PritisnutoIspodMisa(PritisnutoDugmeObjasnjenLevel, 0);
+					if (dugme == 1)
+					{
+						SetTimeOfAnimationObjasnjenLevelToZero();
+						stanjeMape = 42;
+					}
+				}
+				break;
+
+			case 42://FADE OUT OBJASNJENJA LEVELA
+				{
+					bool uspesno = LevelFadeOutObjasnjenLevel(colorNaslovDijaloga, colorTextDijaloga);
+					if (uspesno)
+					{
+						DeaktivirajObjasnjenLevel();
+						PostaviUFajluDaJeObjasnjenLevel(klasaObjasnjenogLevela);
+						PokreniIzabraniLevel("PokreniLevel");
+					}
+				}
+				break;
+		}
+	}
 }
