@@ -91,6 +91,42 @@ public class MapaTests
 		var (x6, y6) = Mesto(6);
 		Assert.NotNull(Na("mustraMapaAktivniNivo[0](Clone)", x6, y6));
 		Assert.Equal("13k345", Igra.Skripta<UnityEngine.UI.Text>("ispisScoreGame").text);
+		GameObject.Find("Mapa").SendMessage("VratiSeNaMapu");
+		Program.Frames(20);
+		Assert.Equal("13k345", Igra.Skripta<UnityEngine.UI.Text>("ispisScoreGame").text);
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void AktivniLevelPulsiraMisOsvetljavaAVucenjeSkroluje()
+	{
+		Pokreni((20, "006"));
+		GameObject aktivni = World.FindActive("mustraMapaAktivniNivo[0](Clone)");
+		float skala = aktivni.transform.localScale.x;
+		Program.Frames(3);
+		Assert.NotEqual(skala, aktivni.transform.localScale.x);
+		Assert.InRange(aktivni.transform.localScale.x, 1f, 1.2f);
+
+		var (x, y) = Mesto(2);
+		Input.SetMouse(World.WorldToScreen(new Vector3(x, y, 0)), false);
+		World.Frame();
+		Assert.Equal("mustraMapaNivo[2]", SpriteNivoa(2));
+		Assert.Equal("mustraMapaNivo[1]", SpriteNivoa(0));
+		Input.SetMouse(World.WorldToScreen(new Vector3(x + 400, y, 0)), false);
+		World.Frame();
+		Assert.Equal("mustraMapaNivo[1]", SpriteNivoa(2));
+
+		// dragging down scrolls up the map, no further than the highest unlocked level
+		Assert.Equal(576, mapa.pomerajYOsa);
+		Program.Drag(600, 300, 600, -300);
+		int pomeraj = mapa.pomerajYOsa;
+		Assert.InRange(pomeraj, mapa.koordinataYNivo[6], mapa.koordinataYNivo[6] + 60);
+		Assert.NotNull(Na("mustraMapaNivo[0](Clone)", mapa.koordinataXNivo[0], mapa.koordinataYNivo[0] - pomeraj));
+		Program.Drag(600, 300, 600, -300);
+		Assert.Equal(pomeraj, mapa.pomerajYOsa);
+		Program.Drag(600, -300, 600, 300);
+		Assert.Equal(576, mapa.pomerajYOsa);
+		Assert.Equal(0, mapa.currentPlayerIzabraniLevel);
 		Assert.Empty(World.Errors);
 	}
 
