@@ -678,7 +678,7 @@ public partial class Mapa : MonoBehaviour
 	{
 		int brojLevela = currentPlayerIzabraniLevel + 1;
 		string ime = ImeKlaseZaLevel(brojLevela);
-		if (ime == null || GameObject.Find(ime) == null)
+		if (ime == null)
 		{
 			PreskociLevel(brojLevela);
 			return;
