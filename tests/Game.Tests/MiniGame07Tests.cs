@@ -13,21 +13,36 @@ public class MiniGame07Tests
 
 	string data;
 	MiniGame07 igra;
+	Mapa mapa;
 
-	/// <summary>Starts the game and opens level 2 for player 1 (a new game, or Continue).</summary>
+	/// <summary>Starts the game for player 1 (level 1 finished, so map index 1 is selected), shows the map and presses Play: MiniGame07 opens level 2.</summary>
 	void Pokreni(bool objasnjenoUputstvo)
 	{
 		data = Igra.PokreniDoScene1();
 		char[] fajl = new string('0', 8000).ToCharArray();
 		if (objasnjenoUputstvo) fajl[12] = '1';
+		"001".CopyTo(0, fajl, 20, 3);
+		"001".CopyTo(0, fajl, 41, 3);
 		File.WriteAllText(Path.Combine(data, "Player1.text"), new string(fajl));
 		igra = Igra.Skripta<MiniGame07>("MiniGame07");
-		Otvori("PokreniLevel");
+		mapa = Igra.Skripta<Mapa>("Mapa");
+		GameObject.Find("Mapa").SendMessage("PokreniMapu", 0);
+		NaMapiKlikni("mustraPlay[0](Clone)");
+		CekajStanje(2, 4);
 	}
 
-	void Otvori(string poruka)
+	/// <summary>Once the map is on screen, clicks that object of the map.</summary>
+	void NaMapiKlikni(string ime)
 	{
-		GameObject.Find("MiniGame07").SendMessage(poruka, 2);
+		for (int i = 0; i < 200 && mapa.stanjeMape != 2 && mapa.stanjeMape != 11; i++) World.Frame();
+		Assert.True(Program.ClickName(ime), ime);
+	}
+
+	/// <summary>Back on the map: Play offers the saved game, Continue resumes it.</summary>
+	void NastaviSaMape()
+	{
+		NaMapiKlikni("mustraPlay[0](Clone)");
+		NaMapiKlikni("mustraMapaContinue[0](Clone)");
 		CekajStanje(2, 4);
 	}
 
@@ -96,7 +111,7 @@ public class MiniGame07Tests
 	{
 		Pokreni(false);
 		Assert.Equal(4, igra.stanjeIgreMiniGame07);
-		Assert.Equal("How to play", Igra.Skripta<Text>("textUMeniju[0]").text);
+		Assert.Equal("How to play", igra.textUMeniju[0].text);
 		Assert.True(Program.ClickName("mustraObjasnjenjePrviNivoOK[0](Clone)"));
 		CekajStanje(2);
 		Assert.Equal("1", Fajl(12, 1));
@@ -119,8 +134,8 @@ public class MiniGame07Tests
 		Assert.False(par[1].activeSelf);
 		Assert.Equal(94, Plocice().Count);
 		Assert.Equal(50, igra.currentPlayerBrojPoena);
-		Assert.Equal("50", Igra.Skripta<Text>("textScore").text);
-		Assert.Equal("94", Igra.Skripta<Text>("textBrojTilesRemaining").text);
+		Assert.Equal("50", igra.textScore.text);
+		Assert.Equal("94", igra.textBrojTilesRemaining.text);
 		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
 	}
 
@@ -206,6 +221,11 @@ public class MiniGame07Tests
 		Assert.Equal("100", Fajl(203, 3));
 		Assert.Equal("0002400", Fajl(1010, 7));
 		Assert.Empty(Plocice());
+
+		// na mapi: index 1 ima checkmark, izabran je sledeci level
+		for (int i = 0; i < 200 && mapa.stanjeMape != 2; i++) World.Frame();
+		Assert.Equal(2, mapa.currentPlayerIzabraniLevel);
+		Assert.True(Checkmark(1));
 		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
 	}
 
@@ -227,7 +247,7 @@ public class MiniGame07Tests
 		Assert.Equal("002", Fajl(23, 3));
 		Assert.Equal("0000050", Fajl(26, 7));
 
-		Otvori("NastaviLevel");
+		NastaviSaMape();
 		Assert.Equal(tabla, Opis());
 		Assert.Equal(50, igra.currentPlayerBrojPoena);
 
@@ -238,18 +258,27 @@ public class MiniGame07Tests
 		CekajStanje(0);
 		string fajl = File.ReadAllText(Path.Combine(data, "Player1.text"));
 		File.WriteAllText(Path.Combine(data, "Player1.text"), fajl.Substring(0, 33) + "0001" + fajl.Substring(37));
-		Otvori("NastaviLevel");
+		NastaviSaMape();
 		Program.Frames(30);
 		Assert.Equal(2, igra.stanjeIgreMiniGame07);
 		Program.Frames(60);
 		Assert.Equal(4, igra.stanjeIgreMiniGame07);
-		Assert.Equal("Time's up", Igra.Skripta<Text>("textUMeniju[0]").text);
+		Assert.Equal("Time's up", igra.textUMeniju[0].text);
 		Assert.True(Program.ClickName("mustraTimesUpTryAgain[0](Clone)"));
 		CekajStanje(2);
 		Assert.Equal(96, Plocice().Count);
 		Assert.Equal(420, igra.currentPlayerPreostaloVreme);
 		Assert.Equal(0, igra.currentPlayerBrojPoena);
 		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
+	}
+
+	/// <summary>Whether the map shows the finished checkmark over the marker of that map index.</summary>
+	bool Checkmark(int index)
+	{
+		float x = mapa.koordinataXNivo[index], y = mapa.koordinataYNivo[index] - mapa.pomerajYOsa + 63;
+		foreach (GameObject g in World.Objects)
+			if (g.activeSelf && g.name == "mustraMapaCheckmark(Clone)" && Mathf.Abs(g.transform.localPosition.x - x) < 0.5f && Mathf.Abs(g.transform.localPosition.y - y) < 0.5f) return true;
+		return false;
 	}
 
 	static List<string> Opis()
@@ -270,6 +299,9 @@ public class MiniGame07Tests
 		Assert.Equal("002000", Fajl(20, 6));
 		Assert.Equal("002", Fajl(41, 3));
 		Assert.Equal("000", Fajl(203, 3));
+		for (int i = 0; i < 200 && mapa.stanjeMape != 2; i++) World.Frame();
+		Assert.Equal(2, mapa.currentPlayerIzabraniLevel);
+		Assert.False(Checkmark(1));
 		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
 	}
 }
