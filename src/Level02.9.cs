@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Global;
 
 
 public partial class Level02 : MonoBehaviour
@@ -12,7 +11,7 @@ public partial class Level02 : MonoBehaviour
       
       // The 20-second countdown runs only while a hidden item is still in the hidden background.
       // Once none remain, the timer freezes and no new burst of sparkles starts.
-      if(PostojiSkriveniPredmetUSkrivenojPozadini())
+      if(DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
       {
          ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += vremeFrame;
       }

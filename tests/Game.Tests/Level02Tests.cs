@@ -1,0 +1,353 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.StandIn;
+using UnityEngine.UI;
+using Xunit;
+
+public class Level02Tests
+{
+	/// <summary>A level class in scene 1, started as the map starts it, played through the player's clicks.</summary>
+	public class Nivo
+	{
+		public readonly string Data;
+		public readonly MonoBehaviour Skripta;
+		readonly string ime;
+		public readonly int BrojLevela;
+
+		/// <summary>Scene 1 with a new player's file (mode at offset 37), then PokreniLevel.</summary>
+		public Nivo(string klasa, int brojLevela, char mod = '0')
+		{
+			ime = klasa;
+			BrojLevela = brojLevela;
+			Data = Igra.PokreniDoScene1();
+			char[] fajl = new string('0', 8000).ToCharArray();
+			fajl[37] = mod;
+			File.WriteAllText(Fajl, new string(fajl));
+			Skripta = World.FindActive(klasa).GetComponent<MonoBehaviour>();
+			if (World.FindActive("Mapa") == null) new GameObject("Mapa").AddComponent<MapaProba>();
+			Pokreni();
+		}
+
+		public string Fajl { get { return Path.Combine(Data, "Player1.text"); } }
+		public void Pokreni() { World.FindActive(ime).SendMessage("PokreniLevel", BrojLevela); World.Frame(); }
+
+		public T Polje<T>(string polje)
+		{
+			return (T)Skripta.GetType().GetField(polje, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(Skripta);
+		}
+
+		public void Postavi(string polje, object vrednost)
+		{
+			Skripta.GetType().GetField(polje, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(Skripta, vrednost);
+		}
+
+		public GameObject Objekat(string polje) { return Polje<GameObject>(polje); }
+		public int Stanje { get { return Polje<int>("stanjeIgre" + ime); } }
+		public GameObject[] Predmeti { get { return Polje<GameObject[]>("predmeti"); } }
+		public int[] Trazeni { get { return Polje<int[]>("nizIndexaDaLiSeTraziDatiPredmet"); } }
+		public int[] Ispisani { get { return Trazeni.Take(6).Where(i => i != 999).ToArray(); } }
+		public string[] Imena { get { return Polje<string[]>("imenaSvihPredmeta"); } }
+		public int[] Poeni { get { return Polje<int[]>("brojPoenaPredmeta"); } }
+		public string[] Natpisi { get { return Polje<Text[]>("ispisPredmeta").Select(t => t.text).ToArray(); } }
+		public string Brojac(int k) { return Polje<Text[]>("ispisPreostalogBrojaPredmeta")[k].text; }
+		public string Rezultat { get { return Polje<Text>("textScore").text; } }
+		public Rect Skrivena { get { return Polje<Camera>("kameraZaSkrivenuPozadinu").rect; } }
+
+		public void Klik(GameObject g) { Program.Click(g.transform.localPosition.x, g.transform.localPosition.y); }
+
+		/// <summary>Pokreni again until a hidden-background item is (or is not) among the six names.</summary>
+		public void Ispisan(bool skriveni)
+		{
+			while (Ispisani.Any(i => i >= 30) != skriveni) Pokreni();
+		}
+
+		/// <summary>A listed (or a not sought) item of the main picture whose box no sought item, heart or anchor overlaps;
+		/// the level is started again until there is one.</summary>
+		public int Sam(bool trazen)
+		{
+			for (int pokusaj = 0; pokusaj < 100; pokusaj++, Pokreni())
+			{
+				GameObject[] drugi = Polje<GameObject[]>("srce").Concat(Polje<GameObject[]>("sidro")).Concat(Trazeni.Where(i => i < 30).Select(i => Predmeti[i])).ToArray();
+				for (int i = 0; i < 30; i++)
+				{
+					Vector3 p = Predmeti[i].transform.localPosition;
+					if (Ispisani.Contains(i) == trazen && (trazen || !Trazeni.Contains(i)) && drugi.All(g => g == Predmeti[i] || Math.Abs(g.transform.localPosition.x - p.x) > 100 || Math.Abs(g.transform.localPosition.y - p.y) > 100)) return i;
+				}
+			}
+			throw new InvalidOperationException("no such item");
+		}
+
+		/// <summary>Finds every sought item, opening the hidden background when a label asks for one of its items.</summary>
+		public void NadjiSve()
+		{
+			for (int n = 0; n < 40 && Stanje != 20; n++)
+			{
+				int i = Ispisani[0];
+				if (i >= 30 && Stanje == 1) { Klik(Objekat("portDoSkrivenePozadine")); Program.Frames(20); }
+				if (i < 30 && Stanje == 12) { Program.Click(-900, 0); Program.Frames(20); }
+				Klik(Predmeti[i]);
+			}
+		}
+	}
+
+	/// <summary>Receives the level's hand-back while Mapa is not in the build.</summary>
+	public class MapaProba : MonoBehaviour
+	{
+		public int vracanja;
+		public void VratiSeNaMapu() { vracanja++; }
+	}
+
+	[Fact]
+	public void StartShowsTheSixFirstSoughtNamesOfTwelveMainAndThreeHiddenItems()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		Assert.Equal(1, n.Stanje);
+		int[] t = n.Trazeni;
+		Assert.Equal(15, t.Distinct().Count());
+		Assert.Equal(12, t.Count(i => i < 30));
+		Assert.Equal(3, t.Count(i => i >= 30 && i < 40));
+		Assert.Equal(t.Take(6).Select(i => n.Imena[i]), n.Natpisi);
+		Assert.Equal("0/15", n.Brojac(2));
+		Assert.Equal(n.Ispisani.Any(i => i >= 30), n.Objekat("portDoSkrivenePozadine").activeSelf);
+		Assert.All(n.Predmeti.Take(30), p => Assert.True(p.activeSelf));
+		Assert.All(n.Predmeti.Skip(30), p => Assert.False(p.activeSelf));
+		Assert.Equal(899, n.Polje<int>("currentPlayerPreostaloVreme"));
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void ClickOnASoughtItemFindsItScoresAndGivesItsNameToTheNextSoughtItem()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		int i = n.Sam(true);
+		int slot = Array.IndexOf(n.Trazeni, i);
+		int sledeci = n.Trazeni[6];
+		n.Klik(n.Predmeti[i]);
+		Assert.False(n.Predmeti[i].activeSelf);
+		Assert.Equal("" + n.Poeni[i], n.Rezultat);
+		Assert.Equal("1/15", n.Brojac(2));
+		Assert.Equal(n.Imena[sledeci], n.Natpisi[slot]);
+		Assert.DoesNotContain(i, n.Trazeni);
+		Assert.Equal(999, n.Trazeni[14]);
+
+		GameObject srce = n.Polje<GameObject[]>("srce")[1], sidro = n.Polje<GameObject[]>("sidro")[0];
+		n.Klik(srce);
+		n.Klik(sidro);
+		Assert.False(srce.activeSelf);
+		Assert.False(sidro.activeSelf);
+		Assert.Equal("1/3", n.Brojac(0));
+		Assert.Equal("1/3", n.Brojac(3));
+		Assert.True(n.Polje<GameObject[]>("prikazSidraZaBrodove")[0].activeSelf);
+		Assert.Equal("" + (n.Poeni[i] + n.Polje<int[]>("brojPoenaPredmetaSrce")[1] + n.Polje<int[]>("brojPoenaPredmetaSidro")[0]), n.Rezultat);
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void ClickOnAnItemNotSoughtFindsNothing()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		int i = n.Sam(false);
+		int[] trazeni = n.Trazeni.ToArray();
+		n.Klik(n.Predmeti[i]);
+		Assert.True(n.Predmeti[i].activeSelf);
+		Assert.Equal("", n.Rezultat);
+		Assert.Equal("0/15", n.Brojac(2));
+		Assert.Equal(trazeni, n.Trazeni);
+		Assert.Equal(1, n.Stanje);
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void HintPointsAtAListedItemThenRechargesAndStopsWhenThatItemIsFound()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		n.Ispisan(false);
+		GameObject hint = n.Objekat("hintHint");
+		n.Klik(hint);
+		int cilj = n.Polje<int>("redniBrojPredmetaNaKojiPokazujeHint");
+		Assert.Contains(cilj, n.Ispisani);
+		Assert.True(n.Polje<bool>("hintUToku"));
+		Assert.False(hint.activeSelf);
+		Program.Frames(150);
+		GameObject zvezdica = n.Polje<GameObject[]>("zvezdicaZaHint")[0];
+		Vector3 z = zvezdica.transform.localPosition, p = n.Predmeti[cilj].transform.localPosition;
+		Assert.True(Math.Abs(z.x - p.x) <= 51 && Math.Abs(z.y - p.y) <= 51);
+
+		n.Klik(n.Predmeti[cilj]);
+		Assert.False(n.Polje<bool>("hintUToku"));
+		Assert.False(zvezdica.activeSelf);
+		Program.Frames(30 * 60);
+		Assert.True(hint.activeSelf);
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void PortalOpensTheHiddenBackgroundWhereItsItemIsFoundAndAPressOutsideClosesIt()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		n.Ispisan(true);
+		int i = n.Ispisani.First(k => k >= 30);
+		n.Klik(n.Objekat("portDoSkrivenePozadine"));
+		Program.Frames(20);
+		Assert.Equal(12, n.Stanje);
+		Assert.True(n.Skrivena.width > 0);
+		Assert.True(n.Objekat("skrivenaPozadina").activeSelf);
+		Assert.All(n.Predmeti.Skip(30), p => Assert.True(p.activeSelf));
+
+		Program.Click(450, 64);
+		Assert.Equal(12, n.Stanje);
+		Assert.Equal("", n.Rezultat);
+		n.Klik(n.Predmeti[i]);
+		Assert.False(n.Predmeti[i].activeSelf);
+		Assert.Equal("" + n.Poeni[i], n.Rezultat);
+		Assert.Equal("1/15", n.Brojac(2));
+
+		Program.Click(-900, 0);
+		Program.Frames(20);
+		Assert.Equal(1, n.Stanje);
+		Assert.Equal(0, n.Skrivena.width);
+		Assert.All(n.Predmeti.Skip(30), p => Assert.False(p.activeSelf));
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void TimesUpOpensItsDialogTryAgainRestartsAndRelaxedModeHasNoLimit()
+	{
+		Nivo n = new Nivo("Level02", 41);
+		n.Klik(n.Predmeti[n.Ispisani.First(k => k < 30)]);
+		Assert.NotEqual("", n.Rezultat);
+		n.Postavi("currentPlayerFloatPreostaloVreme", 0.05f);
+		Program.Frames(30);
+		Assert.Equal(15, n.Stanje);
+		Assert.True(n.Objekat("timesUpTryAgain").activeSelf);
+		Assert.Equal("Time's up", n.Polje<Text[]>("textUMeniju")[0].text);
+
+		n.Klik(n.Objekat("timesUpTryAgain"));
+		Assert.Equal(1, n.Stanje);
+		Assert.False(n.Objekat("timesUpTryAgain").activeSelf);
+		Assert.Equal("0/15", n.Brojac(2));
+		Assert.Equal("", n.Rezultat);
+		Assert.Equal(599, n.Polje<int>("currentPlayerPreostaloVreme"));
+
+		char[] fajl = File.ReadAllText(n.Fajl).ToCharArray();
+		fajl[37] = '1';
+		File.WriteAllText(n.Fajl, new string(fajl));
+		n.Pokreni();
+		n.Postavi("currentPlayerFloatPreostaloVreme", 0f);
+		Program.Frames(30);
+		Assert.Equal(1, n.Stanje);
+		Assert.Equal("RELAXED", n.Polje<Text>("textTime").text);
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void CompletionShowsTheTableRecordsProgressAndContinueReturnsToTheMap()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		n.NadjiSve();
+		Assert.Equal(20, n.Stanje);
+		Assert.True(n.Objekat("levelFinishedContinue").activeSelf);
+		Assert.Equal(n.Rezultat, n.Polje<Text>("textLevelCompletedPoints").text);
+		int poeni = int.Parse(n.Rezultat.Replace(",", ""));
+		string f = File.ReadAllText(n.Fajl);
+		Assert.Equal(8000, f.Length);
+		Assert.Equal("003000", f.Substring(20, 6));
+		Assert.Equal("003", f.Substring(41, 3));
+		Assert.Equal("100", f.Substring(206, 3));
+		Assert.Equal(poeni.ToString("0000000"), f.Substring(1020, 7));
+
+		n.Klik(n.Objekat("levelFinishedContinue"));
+		Assert.Equal(0, n.Stanje);
+		Assert.False(n.Objekat("pozadina").activeSelf);
+		Assert.Equal(1, World.FindActive("Mapa").GetComponent<MapaProba>().vracanja);
+
+		// a replay keeps the higher level reached and the best score
+		char[] c = f.ToCharArray();
+		"050".CopyTo(0, c, 20, 3);
+		"9999999".CopyTo(0, c, 1020, 7);
+		File.WriteAllText(n.Fajl, new string(c));
+		n.Pokreni();
+		n.NadjiSve();
+		f = File.ReadAllText(n.Fajl);
+		Assert.Equal("050", f.Substring(20, 3));
+		Assert.Equal("9999999", f.Substring(1020, 7));
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void LeaveDialogNoGoesBackYesLeavesToTheMapWithoutRecording()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		int i = n.Sam(true);
+		n.Klik(n.Predmeti[i]);
+		n.Klik(n.Objekat("backToMainMenu"));
+		Program.Frames(20);
+		Assert.Equal(3, n.Stanje);
+		Assert.True(n.Objekat("leaveCurrentLevelNo").activeSelf);
+		n.Klik(n.Objekat("leaveCurrentLevelNo"));
+		Program.Frames(20);
+		Assert.Equal(1, n.Stanje);
+		Assert.False(n.Objekat("leaveCurrentLevelNo").activeSelf);
+		Assert.False(n.Predmeti[i].activeSelf);
+		Assert.Equal("1/15", n.Brojac(2));
+
+		string pre = File.ReadAllText(n.Fajl);
+		n.Klik(n.Objekat("backToMainMenu"));
+		Program.Frames(20);
+		n.Klik(n.Objekat("leaveCurrentLevelYes"));
+		Program.Frames(20);
+		Assert.Equal(0, n.Stanje);
+		Assert.False(n.Objekat("pozadina").activeSelf);
+		Assert.Equal(1, World.FindActive("Mapa").GetComponent<MapaProba>().vracanja);
+		Assert.Equal(pre, File.ReadAllText(n.Fajl));
+		Assert.Empty(World.Errors);
+	}
+	[Fact]
+	public void ZoomDoublesTheSceneOnShowAndASecondPressRestoresIt()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		n.Ispisan(true);
+		GameObject predmet = n.Predmeti[0], skriveni = n.Predmeti[30];
+		n.Klik(n.Objekat("zoomIn"));
+		Assert.Equal(2, n.Polje<float>("vrednostZumiranja"));
+		Assert.Equal(2 * n.Polje<float[]>("PREDMET_KOORDINATA_X")[0], predmet.transform.localPosition.x);
+		Assert.Equal(2, predmet.transform.localScale.x);
+		n.Klik(n.Objekat("zoomIn"));
+		Assert.Equal(1, n.Polje<float>("vrednostZumiranja"));
+		Assert.Equal(n.Polje<float[]>("PREDMET_KOORDINATA_X")[0], predmet.transform.localPosition.x);
+
+		n.Klik(n.Objekat("portDoSkrivenePozadine"));
+		Program.Frames(20);
+		n.Klik(n.Objekat("zoomInSkrivenaLokacija"));
+		Assert.Equal(2, n.Polje<float>("vrednostZumiranjaSkrivenaLokacija"));
+		Assert.Equal(10000 + 2 * n.Polje<float[]>("PREDMET_KOORDINATA_X")[30], skriveni.transform.localPosition.x);
+		Assert.Equal(1, n.Polje<float>("vrednostZumiranja"));
+		n.Klik(n.Objekat("zoomInSkrivenaLokacija"));
+		Assert.Equal(1, n.Polje<float>("vrednostZumiranjaSkrivenaLokacija"));
+		Assert.Equal(10000 + n.Polje<float[]>("PREDMET_KOORDINATA_X")[30], skriveni.transform.localPosition.x);
+		Assert.Equal(12, n.Stanje);
+		Assert.True(n.Skrivena.width > 0);
+		Assert.Empty(World.Errors);
+	}
+
+	[Fact]
+	public void AlbumButtonsOpenTheirAlbumAndBackReturnsToTheLevel()
+	{
+		Nivo n = new Nivo("Level02", 3);
+		foreach (string album in new[] { "Zivotinja", "Brodova" })
+		{
+			n.Klik(n.Objekat("album" + album));
+			Program.Frames(20);
+			Assert.Equal(7, n.Stanje);
+			Assert.True(n.Objekat("podlogaZaPrikaz" + album).activeSelf);
+			n.Klik(n.Objekat(album == "Zivotinja" ? "zivotinjeBack" : "brodoviBack"));
+			Program.Frames(20);
+			Assert.Equal(1, n.Stanje);
+			Assert.False(n.Objekat("podlogaZaPrikaz" + album).activeSelf);
+		}
+		Assert.Empty(World.Errors);
+	}
+}
