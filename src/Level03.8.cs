@@ -10,7 +10,7 @@ public partial class Level03 : MonoBehaviour
 		
 		deltaTime = Time.deltaTime;
 		
-		if( PostojiSkriveniPredmetUSkrivenojPozadini() )
+		if( DaLiPostojiSkriveniPredmetUSkrivenojPozadini() )
 		{			
 			// Accumulated only while a hidden item remains, so the twenty second wait counts only
 			// time in which there is something left to find.

@@ -350,4 +350,18 @@ public class Level02Tests
 		}
 		Assert.Empty(World.Errors);
 	}
+	[Theory]
+	[InlineData("Level03", 5)]
+	public void LevelPlaysFromStartToCompletionAndReturnsToTheMap(string klasa, int brojLevela)
+	{
+		Nivo n = new Nivo(klasa, brojLevela);
+		Assert.Equal(6, n.Ispisani.Length);
+		n.NadjiSve();
+		Assert.Equal(20, n.Stanje);
+		Assert.Equal("1", File.ReadAllText(n.Fajl).Substring(200 + 3 * (brojLevela - 1), 1));
+		n.Klik(n.Objekat("levelFinishedContinue"));
+		Assert.Equal(0, n.Stanje);
+		Assert.Equal(1, World.FindActive("Mapa").GetComponent<MapaProba>().vracanja);
+		Assert.Empty(World.Errors);
+	}
 }
