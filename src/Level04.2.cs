@@ -326,7 +326,7 @@ private GameObject[] prikazZvezdicaPoenSidro = new GameObject[600];
 
 
 private GameObject[] zvezdicaScore = new GameObject[3*100];
-private GameObject[] zvezdicaTime = new GameObject[3+2*4*100];	
+private GameObject[] zvezdicaTime = new GameObject[1000];	
 	
 	
 	

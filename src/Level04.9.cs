@@ -11,7 +11,7 @@ public partial class Level04 : MonoBehaviour {
 	/// </summary>
 	public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis() {
 		float protekloVreme = Time.deltaTime;
-		if (PostojiSkriveniPredmetUSkrivenojPozadini ()) { 
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini ()) { 
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += protekloVreme;
 		} 
 		if (ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine>20) {

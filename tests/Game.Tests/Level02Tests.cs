@@ -352,6 +352,7 @@ public class Level02Tests
 	}
 	[Theory]
 	[InlineData("Level03", 5)]
+	[InlineData("Level04", 7)]
 	public void LevelPlaysFromStartToCompletionAndReturnsToTheMap(string klasa, int brojLevela)
 	{
 		Nivo n = new Nivo(klasa, brojLevela);
