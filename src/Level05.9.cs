@@ -12,7 +12,7 @@ public partial class Level05 : MonoBehaviour
 
         // The burst timer only accumulates while a hidden object remains, so once none is left no
         // new burst is ever started. Stars already in flight still finish below.
-        if (PostojiSkriveniPredmetUSkrivenojPozadini())
+        if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
             ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += frametime;
 
         // Starts a new burst of sparkles once more than twenty seconds have built up. Resetting

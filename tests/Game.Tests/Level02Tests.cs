@@ -353,6 +353,7 @@ public class Level02Tests
 	[Theory]
 	[InlineData("Level03", 5)]
 	[InlineData("Level04", 7)]
+	[InlineData("Level05", 9)]
 	public void LevelPlaysFromStartToCompletionAndReturnsToTheMap(string klasa, int brojLevela)
 	{
 		Nivo n = new Nivo(klasa, brojLevela);
