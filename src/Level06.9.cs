@@ -7,7 +7,7 @@ public partial class Level06 : MonoBehaviour {
  /// </summary>
  public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis() { 
 float deltaTime = Time.deltaTime; 
-if (PostojiSkriveniPredmetUSkrivenojPozadini()) { 
+if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini()) { 
  ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += deltaTime; 
  } 
 // The accumulated time starts a new burst of stars only once it passes 20 seconds. It grows only

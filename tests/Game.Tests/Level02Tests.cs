@@ -354,6 +354,7 @@ public class Level02Tests
 	[InlineData("Level03", 5)]
 	[InlineData("Level04", 7)]
 	[InlineData("Level05", 9)]
+	[InlineData("Level06", 11)]
 	public void LevelPlaysFromStartToCompletionAndReturnsToTheMap(string klasa, int brojLevela)
 	{
 		Nivo n = new Nivo(klasa, brojLevela);
