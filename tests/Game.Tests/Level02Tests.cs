@@ -17,19 +17,31 @@ public class Level02Tests
 		readonly string ime;
 		public readonly int BrojLevela;
 
-		/// <summary>Scene 1 with a new player's file (mode at offset 37), then PokreniLevel.</summary>
-		public Nivo(string klasa, int brojLevela, char mod = '0')
+		/// <summary>Scene 1 with a new player's file (mode at offset 37), then PokreniLevel as the map sends it;
+		/// or, sMape, a file that unlocks the level (explanations seen), the map, and its Play.</summary>
+		public Nivo(string klasa, int brojLevela, char mod = '0', bool sMape = false)
 		{
 			ime = klasa;
 			BrojLevela = brojLevela;
 			Data = Igra.PokreniDoScene1();
 			char[] fajl = new string('0', 8000).ToCharArray();
 			fajl[37] = mod;
+			if (sMape)
+			{
+				(brojLevela - 1).ToString("000").CopyTo(0, fajl, 20, 3);
+				(brojLevela - 1).ToString("000").CopyTo(0, fajl, 41, 3);
+				new string('1', 20).CopyTo(0, fajl, 50, 20);
+			}
 			File.WriteAllText(Fajl, new string(fajl));
 			Skripta = World.FindActive(klasa).GetComponent<MonoBehaviour>();
-			if (World.FindActive("Mapa") == null) new GameObject("Mapa").AddComponent<MapaProba>();
-			Pokreni();
+			if (!sMape) { Pokreni(); return; }
+			GameObject.Find("Mapa").SendMessage("PokreniMapu", 0);
+			Program.Frames(20);
+			Program.ClickName("mustraPlay[0](Clone)");
+			Program.Frames(40);
 		}
+
+		public Mapa Mapa { get { return Igra.Skripta<Mapa>("Mapa"); } }
 
 		public string Fajl { get { return Path.Combine(Data, "Player1.text"); } }
 		public void Pokreni() { World.FindActive(ime).SendMessage("PokreniLevel", BrojLevela); World.Frame(); }
@@ -91,13 +103,6 @@ public class Level02Tests
 				Klik(Predmeti[i]);
 			}
 		}
-	}
-
-	/// <summary>Receives the level's hand-back while Mapa is not in the build.</summary>
-	public class MapaProba : MonoBehaviour
-	{
-		public int vracanja;
-		public void VratiSeNaMapu() { vracanja++; }
 	}
 
 	[Fact]
@@ -262,7 +267,8 @@ public class Level02Tests
 		n.Klik(n.Objekat("levelFinishedContinue"));
 		Assert.Equal(0, n.Stanje);
 		Assert.False(n.Objekat("pozadina").activeSelf);
-		Assert.Equal(1, World.FindActive("Mapa").GetComponent<MapaProba>().vracanja);
+		Program.Frames(20);
+		Assert.Equal(2, n.Mapa.stanjeMape);
 
 		// a replay keeps the higher level reached and the best score
 		char[] c = f.ToCharArray();
@@ -301,7 +307,8 @@ public class Level02Tests
 		Program.Frames(20);
 		Assert.Equal(0, n.Stanje);
 		Assert.False(n.Objekat("pozadina").activeSelf);
-		Assert.Equal(1, World.FindActive("Mapa").GetComponent<MapaProba>().vracanja);
+		Program.Frames(20);
+		Assert.Equal(2, n.Mapa.stanjeMape);
 		Assert.Equal(pre, File.ReadAllText(n.Fajl));
 		Assert.Empty(World.Errors);
 	}
@@ -351,20 +358,25 @@ public class Level02Tests
 		Assert.Empty(World.Errors);
 	}
 	[Theory]
+	[InlineData("Level02", 3)]
 	[InlineData("Level03", 5)]
 	[InlineData("Level04", 7)]
 	[InlineData("Level05", 9)]
 	[InlineData("Level06", 11)]
-	public void LevelPlaysFromStartToCompletionAndReturnsToTheMap(string klasa, int brojLevela)
+	public void PlayOnTheMapOpensTheLevelAndItsCompletionShowsOnTheMap(string klasa, int brojLevela)
 	{
-		Nivo n = new Nivo(klasa, brojLevela);
-		Assert.Equal(6, n.Ispisani.Length);
+		Nivo n = new Nivo(klasa, brojLevela, sMape: true);
+		Assert.Equal(1, n.Stanje);
+		Assert.Equal(0, n.Mapa.stanjeMape);
 		n.NadjiSve();
 		Assert.Equal(20, n.Stanje);
-		Assert.Equal("1", File.ReadAllText(n.Fajl).Substring(200 + 3 * (brojLevela - 1), 1));
 		n.Klik(n.Objekat("levelFinishedContinue"));
+		Program.Frames(20);
 		Assert.Equal(0, n.Stanje);
-		Assert.Equal(1, World.FindActive("Mapa").GetComponent<MapaProba>().vracanja);
+		Assert.Equal(2, n.Mapa.stanjeMape);
+		Assert.Equal(1, n.Mapa.currentPlayerBrojZvezdicaZavrsenNivo[brojLevela - 1]);
+		Assert.Equal(brojLevela, n.Mapa.currentPlayerMaksimalniOdigraniLevel);
+		Assert.Equal(brojLevela, n.Mapa.currentPlayerIzabraniLevel);
 		Assert.Empty(World.Errors);
 	}
 }
