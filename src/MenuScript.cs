@@ -46,6 +46,8 @@ public partial class MenuScript : MonoBehaviour {
 
 
     private RaycastHit2D[] hits;
+    public int stanjeIgreMenu;      // 0 - meni nije na ekranu, 1 - glavni meni, 2..8 - podmeniji, 10 - unos imena
+    const int MENU_NE_IDE_U_PRITISKE_DUGMETA = -10;
     public static string docpath;
 
     public string help1;
@@ -54,6 +56,7 @@ public partial class MenuScript : MonoBehaviour {
     const int UKUPAN_BROJ_NIVOA = 120;
     const int MAX_BROJ_IGRACA = 6;
     const int DUZINA_FILE_GAME_DATA = 4;
+    const int POZ_FILE_TIMED_RELAXED_MODE = 37;
 
     public int musicVolume;
     public int sFXVolume;
@@ -246,6 +249,16 @@ public partial class MenuScript : MonoBehaviour {
     const float POD_MENI_SETTINGS_UKUPNO_VREME_ANIMACIJE = TOTAL_TIME_OF_ANIMATION;
 
     int podMeniHowToPlayAktivanEkran; // 0, 1 ... 7
+    const int POD_MENI_HOW_TO_PLAY_BROJ_EKRANA = 8;
+    string[] podMeniHowToPlayTekst = {
+        "Find the objects listed at the bottom of the screen.",
+        "Click an object in the picture to collect it.",
+        "A hint shows where one of the objects is.",
+        "Hearts and anchors are hidden in every level.",
+        "Some places hide more objects: open them to look inside.",
+        "The animals and ships you find go to your albums on the map.",
+        "Between the levels, mini games wait on the map.",
+        "Timed mode plays against the clock, relaxed mode has no clock." };
 
     const int POD_MENI_HOW_TO_PLAY_POZICIJA_X_POZADINA = 0;
     const int POD_MENI_HOW_TO_PLAY_POZICIJA_Y_POZADINA = 0;
@@ -374,6 +387,8 @@ public partial class MenuScript : MonoBehaviour {
     /// The length of 6 matches MAX_BROJ_IGRACA, one backdrop per player name slot.
     /// </summary>
     private GameObject[] podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca = new GameObject[6];
+    private Text[] ispisImenaIgraca;
+    private int izabraniIgracUPodMeniju = -1;
 
     private GameObject podPodMeniAddPlayerPozadina;
     private GameObject podPodMeniAddPlayerOK;
@@ -592,5 +607,515 @@ public partial class MenuScript : MonoBehaviour {
         // The x position is always 0 here, because it is multiplied by zero. The y of 320 matches
         // GLAVNI_MENI_POZICIJA_Y_POZADINA_ZA_HI_PLAYER.
         ispisTekstaImeAktivnogIgraca.transform.localPosition = new Vector3(0 * MAX_SIRINA_SLOVA_ZA_ISPIS_AKTIVNOG_IGRACA, 320, 1);
+    }
+
+    // Kanvasi sa tekstovima, unosom imena, klizacima i prekidacima
+    public void UcitajSveKanvase()
+    {
+        slikaZaImeAktivnogIgraca.SetActive(true);
+        slikaZaIfThisIsNotYouIspisImena.SetActive(true);
+        slikaZaIspisImenaIgracaKojiSeBrise.SetActive(true);
+        unosPodataka.SetActive(true);
+        slikaZaSettings.SetActive(true);
+        slikaZaMenijeULevelu.SetActive(true);
+        slikaZaMeniPlayers.SetActive(true);
+        slikaZaMenijeHowToPlay.SetActive(true);
+        ispisImenaIgraca = new Text[] { ispisImenaPlayer1, ispisImenaPlayer2, ispisImenaPlayer3, ispisImenaPlayer4, ispisImenaPlayer5, ispisImenaPlayer6 };
+    }
+
+    public void DeaktivirajSveKanvase()
+    {
+        slikaZaImeAktivnogIgraca.SetActive(false);
+        ispisTekstaImeAktivnogIgraca.gameObject.SetActive(false);
+        slikaZaIfThisIsNotYouIspisImena.SetActive(false);
+        PrikaziTekstove(ispisImenaIgraca, false);
+        slikaZaIspisImenaIgracaKojiSeBrise.SetActive(false);
+        ispisImenaIgracaKojiSeBrise.gameObject.SetActive(false);
+        unosPodataka.SetActive(false);
+        unosImena.gameObject.SetActive(false);
+        slikaZaSettings.SetActive(false);
+        musicVolumeSlider.gameObject.SetActive(false);
+        sFXVolumeSlider.gameObject.SetActive(false);
+        muteToggle.gameObject.SetActive(false);
+        fullscreenToggle.gameObject.SetActive(false);
+        slikaZaMenijeULevelu.SetActive(false);
+        PrikaziTekstove(textUMeniju, false);
+        slikaZaMeniPlayers.SetActive(false);
+        textPlayers.gameObject.SetActive(false);
+        slikaZaMenijeHowToPlay.SetActive(false);
+        PrikaziTekstove(textUMenijuHowToPlay, false);
+    }
+
+    void PrikaziTekstove(Text[] tekstovi, bool prikazi)
+    {
+        for (int i = 0; i < tekstovi.Length; i++)
+        {
+            tekstovi[i].gameObject.SetActive(prikazi);
+        }
+    }
+
+    void PostaviTextUMeniju(int red, string tekst, float x, float y)
+    {
+        textUMeniju[red].text = tekst;
+        textUMeniju[red].transform.localPosition = new Vector3(x, y, 1);
+    }
+
+    // Prikazuje (ili sakriva) textUMeniju; pri prikazu brise redove koje podmeni ne koristi
+    void PrikaziTextUMeniju(bool prikazi)
+    {
+        if (prikazi == false)
+        {
+            for (int i = 0; i < UKUPAN_BROJ_REDOVA_U_MENIJU; i++)
+            {
+                textUMeniju[i].text = string.Empty;
+            }
+        }
+        slikaZaMenijeULevelu.SetActive(prikazi);
+        PrikaziTekstove(textUMeniju, prikazi);
+    }
+
+    // Dugme: [0] - normalno, [1] - osvetljeno
+    bool OsvetliDugme(GameObject dugme, GameObject[] mustra, GameObject xxx)
+    {
+        bool rez = false;
+        if (dugme == xxx)
+        {
+            PostaviIzgledDugmeta(dugme, mustra, 1);
+            rez = true;
+        }
+        return rez;
+    }
+
+    void PostaviIzgledDugmeta(GameObject dugme, GameObject[] mustra, int izgled)
+    {
+        dugme.GetComponent<SpriteRenderer>().sprite = mustra[izgled].GetComponent<SpriteRenderer>().sprite;
+    }
+
+    void PrikaziPozdravAktivnogIgraca()
+    {
+        ispisTekstaImeAktivnogIgraca.text = "Hi " + activePlayerName + "!";
+        PreurediSirinuPodlogeZaIspisImenaAktivnogIgraca();
+        slikaZaImeAktivnogIgraca.SetActive(true);
+        ispisTekstaImeAktivnogIgraca.gameObject.SetActive(true);
+    }
+
+    // GLAVNI MENI
+    public void GlavniMeniUcitaj()
+    {
+        glavniMeniPozadina = (GameObject)Instantiate(mustraGlavniMeniPozadina, new Vector3(0, 0, 0), Quaternion.identity);
+        glavniMeniPlay = (GameObject)Instantiate(mustraGlavniMeniPlay[0], new Vector3(GLAVNI_MENI_POZICIJA_X_PLAY, GLAVNI_MENI_POZICIJA_Y_PLAY, 0), Quaternion.identity);
+        glavniMeniSettings = (GameObject)Instantiate(mustraGlavniMeniSettings[0], new Vector3(GLAVNI_MENI_POZICIJA_X_SETTINGS, GLAVNI_MENI_POZICIJA_Y_SETTINGS, 0), Quaternion.identity);
+        glavniMeniIfThisIsNotYou = (GameObject)Instantiate(mustraGlavniMeniIfThisIsNotYou[0], new Vector3(GLAVNI_MENI_POZICIJA_X_IF_THIS_IS_NOT_YOU, GLAVNI_MENI_POZICIJA_Y_IF_THIS_IS_NOT_YOU, 0), Quaternion.identity);
+        glavniMeniHowToPlay = (GameObject)Instantiate(mustraGlavniMeniHowToPlay[0], new Vector3(GLAVNI_MENI_POZICIJA_X_HOW_TO_PLAY, GLAVNI_MENI_POZICIJA_Y_HOW_TO_PLAY, 0), Quaternion.identity);
+        glavniMeniCredits = (GameObject)Instantiate(mustraGlavniMeniCredits[0], new Vector3(GLAVNI_MENI_POZICIJA_X_CREDITS, GLAVNI_MENI_POZICIJA_Y_CREDITS, 0), Quaternion.identity);
+        glavniMeniExit = (GameObject)Instantiate(mustraGlavniMeniExit[0], new Vector3(glavniMeniPozicijaXExit, glavniMeniPozicijaYExit, 0), Quaternion.identity);
+    }
+
+    GameObject[] GlavniMeniElementi()
+    {
+        return new GameObject[] { glavniMeniPozadina, glavniMeniPlay, glavniMeniSettings, glavniMeniIfThisIsNotYou, glavniMeniHowToPlay, glavniMeniCredits, glavniMeniExit };
+    }
+
+    void GlavniMeniPostaviOsvetljenje(float osvetljenje)
+    {
+        GameObject[] elementi = GlavniMeniElementi();
+        for (int i = 0; i < elementi.Length; i++)
+        {
+            elementi[i].GetComponent<Renderer>().material.color = new Color(osvetljenje, osvetljenje, osvetljenje, 1);
+        }
+    }
+
+    public void GlavniMeniOsvetli()
+    {
+        GameObject[] elementi = GlavniMeniElementi();
+        for (int i = 0; i < elementi.Length; i++)
+        {
+            elementi[i].SetActive(true);
+        }
+        ispisTekstaImeAktivnogIgraca.gameObject.SetActive(true);
+        GlavniMeniPostaviOsvetljenje(MAX_OSVETLJENJE);
+    }
+
+    // dok je podmeni otvoren, glavni meni je zatamnjen
+    public void GlavniMeniZatamni()
+    {
+        GlavniMeniPostaviOsvetljenje(MIN_OSVETLJENJE);
+    }
+
+    public void GlavniMeniDeaktiviraj()
+    {
+        GameObject[] elementi = GlavniMeniElementi();
+        for (int i = 0; i < elementi.Length; i++)
+        {
+            elementi[i].SetActive(false);
+        }
+        slikaZaImeAktivnogIgraca.SetActive(false);
+        ispisTekstaImeAktivnogIgraca.gameObject.SetActive(false);
+    }
+
+    // ADD PLAYER (unos imena kad nema igraca)
+    public void AddPlayerUcitaj()
+    {
+        addPlayerPozadina = (GameObject)Instantiate(mustraAddPlayerPozadina, new Vector3(ADD_PLAYER_POZICIJA_X_POZADINA, ADD_PLAYER_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        addPlayerOK = (GameObject)Instantiate(mustraAddPlayerOK[0], new Vector3(ADD_PLAYER_POZICIJA_X_OK, ADD_PLAYER_POZICIJA_Y_OK, 0), Quaternion.identity);
+    }
+
+    public void AddPlayerAktiviraj()
+    {
+        GlavniMeniZatamni();
+        addPlayerPozadina.SetActive(true);
+        addPlayerOK.SetActive(true);
+        unosPodataka.transform.localPosition = new Vector3(ADD_PLAYER_POZICIJA_X_UNOS_PLAYER_NAME, ADD_PLAYER_POZICIJA_Y_UNOS_PLAYER_NAME, 0);
+        unosImena.transform.localPosition = new Vector3(ADD_PLAYER_POZICIJA_X_UNOS_PLAYER_NAME, ADD_PLAYER_POZICIJA_Y_UNOS_PLAYER_NAME, 0);
+        unosImena.text = string.Empty;
+        unosPodataka.SetActive(true);
+        unosImena.gameObject.SetActive(true);
+        PostaviTextUMeniju(0, "Enter your name", ADD_PLAYER_MENI_NASLOV_KOORDINATA_X, ADD_PLAYER_MENI_NASLOV_KOORDINATA_Y);
+        PrikaziTextUMeniju(true);
+    }
+
+    public void AddPlayerDeaktiviraj()
+    {
+        addPlayerPozadina.SetActive(false);
+        addPlayerOK.SetActive(false);
+        unosPodataka.SetActive(false);
+        unosImena.gameObject.SetActive(false);
+        PrikaziTextUMeniju(false);
+    }
+
+    public bool AddPlayerMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(addPlayerOK, mustraAddPlayerOK, xxx);
+    }
+
+    public void AddPlayerMouseNotOver()
+    {
+        PostaviIzgledDugmeta(addPlayerOK, mustraAddPlayerOK, 0);
+    }
+
+    public int AddPlayerPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (addPlayerOK == xxx)
+        {
+            rez = 1; // OK
+        }
+        return rez;
+    }
+
+    // POD MENI IF THIS IS NOT YOU (izbor igraca)
+    public void PodMeniIfThisIsNotYouUcitaj()
+    {
+        podMeniIfThisIsNotYouPozadina = (GameObject)Instantiate(mustraPodMeniIfThisIsNotYouPozadina, new Vector3(POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_X_POZADINA, POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        podMeniIfThisIsNotYouAdd = (GameObject)Instantiate(mustraPodMeniIfThisIsNotYouAdd[0], new Vector3(POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_X_ADD, POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_Y_ADD, 0), Quaternion.identity);
+        podMeniIfThisIsNotYouDelete = (GameObject)Instantiate(mustraPodMeniIfThisIsNotYouDelete[0], new Vector3(POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_X_DELETE, POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_Y_DELETE, 0), Quaternion.identity);
+        podMeniIfThisIsNotYouOK = (GameObject)Instantiate(mustraPodMeniIfThisIsNotYouOK[0], new Vector3(POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_X_OK, POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_Y_OK, 0), Quaternion.identity);
+        for (int j = 0; j < MAX_BROJ_IGRACA; j++)
+        {
+            Vector3 pozicija = new Vector3(POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_X_FIRST_PLAYER, POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_Y_FIRST_PLAYER + j * POD_MENI_IF_THIS_IS_NOT_YOU_POZICIJA_Y_PLAYER_OFFSET, 0);
+            podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[j] = (GameObject)Instantiate(mustraPodMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[0], pozicija, Quaternion.identity);
+            ispisImenaIgraca[j].transform.localPosition = new Vector3(pozicija.x, pozicija.y, 1);
+        }
+        textPlayers.transform.localPosition = new Vector3(POD_MENI_PLAYERS_MENI_NASLOV_KOORDINATA_X, POD_MENI_PLAYERS_MENI_NASLOV_KOORDINATA_Y, 1);
+    }
+
+    public void PodMeniIfThisIsNotYouDeaktiviraj()
+    {
+        podMeniIfThisIsNotYouPozadina.SetActive(false);
+        podMeniIfThisIsNotYouAdd.SetActive(false);
+        podMeniIfThisIsNotYouDelete.SetActive(false);
+        podMeniIfThisIsNotYouOK.SetActive(false);
+        for (int j = 0; j < MAX_BROJ_IGRACA; j++)
+        {
+            podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[j].SetActive(false);
+        }
+        slikaZaIfThisIsNotYouIspisImena.SetActive(false);
+        PrikaziTekstove(ispisImenaIgraca, false);
+        slikaZaMeniPlayers.SetActive(false);
+        textPlayers.gameObject.SetActive(false);
+    }
+
+    // PODPODMENI ADD PLAYER
+    public void PodPodMeniAddPlayerUcitaj()
+    {
+        podPodMeniAddPlayerPozadina = (GameObject)Instantiate(mustraPodPodMeniAddPlayerPozadina, new Vector3(POD_POD_MENI_ADD_PLAYER_POZICIJA_X_POZADINA, POD_POD_MENI_ADD_PLAYER_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        podPodMeniAddPlayerOK = (GameObject)Instantiate(mustraPodPodMeniAddPlayerOK[0], new Vector3(POD_POD_MENI_ADD_PLAYER_POZICIJA_X_OK, POD_POD_MENI_ADD_PLAYER_POZICIJA_Y_OK, 0), Quaternion.identity);
+    }
+
+    public void PodPodMeniAddPlayerDeaktiviraj()
+    {
+        podPodMeniAddPlayerPozadina.SetActive(false);
+        podPodMeniAddPlayerOK.SetActive(false);
+        unosPodataka.SetActive(false);
+        unosImena.gameObject.SetActive(false);
+        PrikaziTextUMeniju(false);
+    }
+
+    // PODPODMENI DELETE PLAYER
+    public void PodPodMeniDeletePlayerUcitaj()
+    {
+        podPodMeniDeletePlayerPozadina = (GameObject)Instantiate(mustraPodPodMeniDeletePlayerPozadina, new Vector3(POD_POD_MENI_DELETE_PLAYER_POZICIJA_X_POZADINA, POD_POD_MENI_DELETE_PLAYER_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        podPodMeniDeletePlayerOK = (GameObject)Instantiate(mustraPodPodMeniDeletePlayerOK[0], new Vector3(POD_POD_MENI_DELETE_PLAYER_POZICIJA_X_OK, POD_POD_MENI_DELETE_PLAYER_POZICIJA_Y_OK, 0), Quaternion.identity);
+        podPodMeniDeletePlayerCancel = (GameObject)Instantiate(mustraPodPodMeniDeletePlayerCancel[0], new Vector3(POD_POD_MENI_DELETE_PLAYER_POZICIJA_X_CANCEL, POD_POD_MENI_DELETE_PLAYER_POZICIJA_Y_CANCEL, 0), Quaternion.identity);
+        podPodMeniDeletePlayerPodlogaZaIspisImenaIgraca = (GameObject)Instantiate(mustraPodPodMeniDeletePlayerPodlogaZaIspisImenaIgraca, new Vector3(POD_POD_MENI_DELETE_PLAYER_POZICIJA_X_POZADINA_ZA_ISPIS_IMENA_IGRACA, POD_POD_MENI_DELETE_PLAYER_POZICIJA_Y_POZADINA_ZA_ISPIS_IMENA_IGRACA, 0), Quaternion.identity);
+        ispisImenaIgracaKojiSeBrise.transform.localPosition = new Vector3(POD_POD_MENI_DELETE_PLAYER_POZICIJA_X_PLAYER_NAME, POD_POD_MENI_DELETE_PLAYER_POZICIJA_Y_PLAYER_NAME, 1);
+    }
+
+    public void PodPodMeniDeletePlayerDeaktiviraj()
+    {
+        podPodMeniDeletePlayerPozadina.SetActive(false);
+        podPodMeniDeletePlayerOK.SetActive(false);
+        podPodMeniDeletePlayerCancel.SetActive(false);
+        podPodMeniDeletePlayerPodlogaZaIspisImenaIgraca.SetActive(false);
+        slikaZaIspisImenaIgracaKojiSeBrise.SetActive(false);
+        ispisImenaIgracaKojiSeBrise.gameObject.SetActive(false);
+        PrikaziTextUMeniju(false);
+    }
+
+    // POD MENI SETTINGS
+    public void PodMeniSettingsUcitaj()
+    {
+        podMeniSettingsPozadina = (GameObject)Instantiate(mustraPodMeniSettingsPozadina, new Vector3(POD_MENI_SETTINGS_POZICIJA_X_POZADINA, POD_MENI_SETTINGS_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        podMeniSettingsOK = (GameObject)Instantiate(mustraPodMeniSettingsOK[0], new Vector3(POD_MENI_SETTINGS_POZICIJA_X_OK, POD_MENI_SETTINGS_POZICIJA_Y_OK, 0), Quaternion.identity);
+        podMeniSettingsTimedMode = (GameObject)Instantiate(mustraPodMeniSettingsTimedMode[0], new Vector3(POD_MENI_SETTINGS_POZICIJA_X_TIMED_MODE, POD_MENI_SETTINGS_POZICIJA_Y_TIMED_MODE, 0), Quaternion.identity);
+        podMeniSettingsRelaxedMode = (GameObject)Instantiate(mustraPodMeniSettingsRelaxedMode[0], new Vector3(POD_MENI_SETTINGS_POZICIJA_X_RELAXED_MODE, POD_MENI_SETTINGS_POZICIJA_Y_RELAXED_MODE, 0), Quaternion.identity);
+        musicVolumeSlider.transform.localPosition = new Vector3(POD_MENI_SETTINGS_POZICIJA_X_MUSIC_VOLUME, POD_MENI_SETTINGS_POZICIJA_Y_MUSIC_VOLUME, 0);
+        sFXVolumeSlider.transform.localPosition = new Vector3(POD_MENI_SETTINGS_POZICIJA_X_SFX_VOLUME, POD_MENI_SETTINGS_POZICIJA_Y_SFX_VOLUME, 0);
+        muteToggle.transform.localPosition = new Vector3(POD_MENI_SETTINGS_POZICIJA_X_MUTE, POD_MENI_SETTINGS_POZICIJA_Y_MUTE, 0);
+        fullscreenToggle.transform.localPosition = new Vector3(POD_MENI_SETTINGS_POZICIJA_X_FULLSCREEN, POD_MENI_SETTINGS_POZICIJA_Y_FULLSCREEN, 0);
+    }
+
+    public void PodMeniSettingsDeaktiviraj()
+    {
+        podMeniSettingsPozadina.SetActive(false);
+        podMeniSettingsOK.SetActive(false);
+        podMeniSettingsTimedMode.SetActive(false);
+        podMeniSettingsRelaxedMode.SetActive(false);
+        slikaZaSettings.SetActive(false);
+        musicVolumeSlider.gameObject.SetActive(false);
+        sFXVolumeSlider.gameObject.SetActive(false);
+        muteToggle.gameObject.SetActive(false);
+        fullscreenToggle.gameObject.SetActive(false);
+        PrikaziTextUMeniju(false);
+    }
+
+    // POD MENI HOW TO PLAY
+    public void PodMeniHowToPlayUcitaj()
+    {
+        podMeniHowToPlayPozadina = (GameObject)Instantiate(mustraPodMeniHowToPlayPozadina[0], new Vector3(POD_MENI_HOW_TO_PLAY_POZICIJA_X_POZADINA, POD_MENI_HOW_TO_PLAY_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        podMeniHowToPlayPozadinaOpis = (GameObject)Instantiate(mustraPodMeniHowToPlayPozadinaOpis, new Vector3(POD_MENI_HOW_TO_PLAY_POZICIJA_X_POZADINA_OPIS, POD_MENI_HOW_TO_PLAY_POZICIJA_Y_POZADINA_OPIS, 0), Quaternion.identity);
+        podMeniHowToPlayBackToMainMenu = (GameObject)Instantiate(mustraPodMeniHowToPlayBackToMainMenu[0], new Vector3(POD_MENI_HOW_TO_PLAY_POZICIJA_X_BACK_TO_MAIN_MENU, POD_MENI_HOW_TO_PLAY_POZICIJA_Y_BACK_TO_MAIN_MENU, 0), Quaternion.identity);
+        textUMenijuHowToPlay[0].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_NASLOV_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_NASLOV_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[1].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_PRVI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_PRVI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[2].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_DRUGI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_DRUGI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[3].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_TRECI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_TRECI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[4].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_CETVRTI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_CETVRTI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[5].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_PETI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_PETI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[6].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_SESTI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_SESTI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[7].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_SEDMI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_SEDMI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[8].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_OSMI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_OSMI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[9].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_DEVETI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_DEVETI_RED_KOORDINATA_Y, 1);
+        textUMenijuHowToPlay[10].transform.localPosition = new Vector3(POD_MENI_HOW_TO_PLAY_MENI_DESETI_RED_KOORDINATA_X, POD_MENI_HOW_TO_PLAY_MENI_DESETI_RED_KOORDINATA_Y, 1);
+    }
+
+    public void PodMeniHowToPlayDeaktiviraj()
+    {
+        podMeniHowToPlayPozadina.SetActive(false);
+        podMeniHowToPlayPozadinaOpis.SetActive(false);
+        podMeniHowToPlayBackToMainMenu.SetActive(false);
+        slikaZaMenijeHowToPlay.SetActive(false);
+        PrikaziTekstove(textUMenijuHowToPlay, false);
+    }
+
+    // POD MENI CREDITS
+    public void PodMeniCreditsUcitaj()
+    {
+        podMeniCreditsPozadina = (GameObject)Instantiate(mustraPodMeniCreditsPozadina, new Vector3(POD_MENI_CREDITS_POZICIJA_X_POZADINA, POD_MENI_CREDITS_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        podMeniCreditsBackToMainMenu = (GameObject)Instantiate(mustraPodMeniCreditsBackToMainMenu[0], new Vector3(POD_MENI_CREDITS_POZICIJA_X_BACK_TO_MAIN_MENU, POD_MENI_CREDITS_POZICIJA_Y_BACK_TO_MAIN_MENU, 0), Quaternion.identity);
+    }
+
+    public void PodMeniCreditsDeaktiviraj()
+    {
+        podMeniCreditsPozadina.SetActive(false);
+        podMeniCreditsBackToMainMenu.SetActive(false);
+        PrikaziTextUMeniju(false);
+    }
+
+    // POD MENI EXIT
+    public void PodMeniExitUcitaj()
+    {
+        podMeniExitPozadina = (GameObject)Instantiate(mustraPodMeniExitPozadina, new Vector3(POD_MENI_EXIT_POZICIJA_X_POZADINA, POD_MENI_EXIT_POZICIJA_Y_POZADINA, 0), Quaternion.identity);
+        podMeniExitYes = (GameObject)Instantiate(mustraPodMeniExitYes[0], new Vector3(POD_MENI_EXIT_POZICIJA_X_YES, POD_MENI_EXIT_POZICIJA_Y_YES, 0), Quaternion.identity);
+        podMeniExitNo = (GameObject)Instantiate(mustraPodMeniExitNo[0], new Vector3(POD_MENI_EXIT_POZICIJA_X_NO, POD_MENI_EXIT_POZICIJA_Y_NO, 0), Quaternion.identity);
+    }
+
+    public void PodMeniExitDeaktiviraj()
+    {
+        podMeniExitPozadina.SetActive(false);
+        podMeniExitYes.SetActive(false);
+        podMeniExitNo.SetActive(false);
+        PrikaziTextUMeniju(false);
+    }
+
+    // IGRACI: imena su u Game.ini posle DUZINA_FILE_GAME_DATA bajtova, jedan red za svako od MAX_BROJ_IGRACA mesta
+    // (prazan red - mesto je slobodno); igrac sa indeksom j ima fajl Player(j+1).text
+    public bool IzaberiAktivnogIgracaAkoPostoji()
+    {
+        bool rez = false;
+
+        if (gameData.Length > DUZINA_FILE_GAME_DATA)
+        {
+            string[] imena = System.Text.Encoding.UTF8.GetString(gameData, DUZINA_FILE_GAME_DATA, gameData.Length - DUZINA_FILE_GAME_DATA).Split('\n');
+            for (int j = 0; j < MAX_BROJ_IGRACA && j < imena.Length; j++)
+            {
+                playersNames[j] = imena[j];
+            }
+        }
+        brojIgracaKojiPostoje = 0;
+        for (int j = 0; j < MAX_BROJ_IGRACA; j++)
+        {
+            if (playersNames[j] != string.Empty)
+            {
+                brojIgracaKojiPostoje++;
+            }
+        }
+        // ostaje izabrani igrac ako jos postoji, inace prvi koji postoji
+        if (activePlayerIndex < 0 || playersNames[activePlayerIndex] == string.Empty)
+        {
+            activePlayerIndex = -1;
+            for (int j = MAX_BROJ_IGRACA - 1; j >= 0; j--)
+            {
+                if (playersNames[j] != string.Empty)
+                {
+                    activePlayerIndex = j;
+                }
+            }
+        }
+        activePlayerName = string.Empty;
+        if (activePlayerIndex >= 0)
+        {
+            activePlayerName = playersNames[activePlayerIndex];
+            rez = true;
+        }
+        return rez;
+    }
+
+    // vraca indeks novog igraca, ili -1 kad je ime prazno ili nema slobodnog mesta
+    int DodajIgraca(string ime)
+    {
+        int rez = -1;
+
+        if (ime != string.Empty)
+        {
+            for (int j = MAX_BROJ_IGRACA - 1; j >= 0; j--)
+            {
+                if (playersNames[j] == string.Empty)
+                {
+                    rez = j;
+                }
+            }
+        }
+        if (rez >= 0)
+        {
+            playersNames[rez] = ime;
+            brojIgracaKojiPostoje++;
+            File.WriteAllText(docpath + "/Player" + (rez + 1) + ".text", new string('0', BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA));
+            UpisiGameIni();
+        }
+        return rez;
+    }
+
+    void ObrisiIgraca(int indeks)
+    {
+        playersNames[indeks] = string.Empty;
+        File.Delete(docpath + "/Player" + (indeks + 1) + ".text");
+        UpisiGameIni();
+        IzaberiAktivnogIgracaAkoPostoji();
+    }
+
+    // Game.ini: sFXVolume, musicVolume, mute, fullscreen, pa imena igraca
+    void UpisiGameIni()
+    {
+        string imena = string.Empty;
+        for (int j = 0; j < MAX_BROJ_IGRACA; j++)
+        {
+            imena += playersNames[j] + "\n";
+        }
+        byte[] imenaUBajtovima = System.Text.Encoding.UTF8.GetBytes(imena);
+        gameData = new byte[DUZINA_FILE_GAME_DATA + imenaUBajtovima.Length];
+        gameData[0] = (byte)sFXVolume;
+        gameData[1] = (byte)musicVolume;
+        if (mute) { gameData[2] = 1; }
+        if (fullscreen) { gameData[3] = 1; }
+        System.Array.Copy(imenaUBajtovima, 0, gameData, DUZINA_FILE_GAME_DATA, imenaUBajtovima.Length);
+        File.WriteAllBytes(docpath + "/Game.ini", gameData);
+    }
+
+    // Mis: objekti ispod misa se nude metodi dok neka ne odgovori
+    bool MisIznad(System.Func<GameObject, bool> mouseOver)
+    {
+        bool rez = false;
+        for (int i = 0; i < hits.Length && rez == false; i++)
+        {
+            rez = mouseOver(hits[i].collider.gameObject);
+        }
+        return rez;
+    }
+
+    int PritisnutoIspodMisa(System.Func<GameObject, int> pritisnutoDugme)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (Input.GetMouseButtonDown(0))
+        {
+            for (int i = 0; i < hits.Length && rez == MENU_NE_IDE_U_PRITISKE_DUGMETA; i++)
+            {
+                rez = pritisnutoDugme(hits[i].collider.gameObject);
+            }
+        }
+        return rez;
+    }
+
+    void Start()
+    {
+        stanjeIgreMenu = InitMenu();
+        if (stanjeIgreMenu == UKUPAN_BROJ_REDOVA_U_MENIJU)
+        {
+            AddPlayerAktiviraj();
+        }
+    }
+
+    void Update()
+    {
+        int dugme;
+
+        if (stanjeIgreMenu == 0)
+        {
+            return;
+        }
+        Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        hits = Physics2D.RaycastAll(p, Vector2.zero);
+
+        switch (stanjeIgreMenu)
+        {
+            case 1:     // glavni meni
+                break;
+            case 10:    // unos imena prvog igraca
+                AddPlayerMouseNotOver();
+                MisIznad(AddPlayerMouseOver);
+                dugme = PritisnutoIspodMisa(AddPlayerPritisnutoDugme);
+                if (dugme == 1)
+                {
+                    activePlayerIndex = DodajIgraca(unosImena.text);
+                    bool uspesno = IzaberiAktivnogIgracaAkoPostoji();
+                    if (uspesno)
+                    {
+                        AddPlayerDeaktiviraj();
+                        PrikaziPozdravAktivnogIgraca();
+                        GlavniMeniOsvetli();
+                        stanjeIgreMenu = 1;
+                    }
+                }
+                break;
+        }
     }
 }
