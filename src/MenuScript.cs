@@ -753,6 +753,46 @@ public partial class MenuScript : MonoBehaviour {
         ispisTekstaImeAktivnogIgraca.gameObject.SetActive(false);
     }
 
+    public bool GlavniMeniMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(glavniMeniPlay, mustraGlavniMeniPlay, xxx)
+            || OsvetliDugme(glavniMeniSettings, mustraGlavniMeniSettings, xxx)
+            || OsvetliDugme(glavniMeniIfThisIsNotYou, mustraGlavniMeniIfThisIsNotYou, xxx)
+            || OsvetliDugme(glavniMeniHowToPlay, mustraGlavniMeniHowToPlay, xxx)
+            || OsvetliDugme(glavniMeniCredits, mustraGlavniMeniCredits, xxx)
+            || OsvetliDugme(glavniMeniExit, mustraGlavniMeniExit, xxx);
+    }
+
+    public void GlavniMeniMouseNotOver()
+    {
+        PostaviIzgledDugmeta(glavniMeniPlay, mustraGlavniMeniPlay, 0);
+        PostaviIzgledDugmeta(glavniMeniSettings, mustraGlavniMeniSettings, 0);
+        PostaviIzgledDugmeta(glavniMeniIfThisIsNotYou, mustraGlavniMeniIfThisIsNotYou, 0);
+        PostaviIzgledDugmeta(glavniMeniHowToPlay, mustraGlavniMeniHowToPlay, 0);
+        PostaviIzgledDugmeta(glavniMeniCredits, mustraGlavniMeniCredits, 0);
+        PostaviIzgledDugmeta(glavniMeniExit, mustraGlavniMeniExit, 0);
+    }
+
+    public int GlavniMeniPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (glavniMeniPlay == xxx) { rez = 201; }               // Play: mapa
+        if (glavniMeniSettings == xxx) { rez = 202; }           // Settings
+        if (glavniMeniIfThisIsNotYou == xxx) { rez = 203; }     // If this is not you: igraci
+        if (glavniMeniHowToPlay == xxx) { rez = 204; }          // How to play
+        if (glavniMeniCredits == xxx) { rez = 205; }            // Credits
+        if (glavniMeniExit == xxx) { rez = 209; }               // Exit
+        return rez;
+    }
+
+    // poruka sa mape (Exit): glavni meni ponovo na ekranu
+    public void VratiSeUMeni()
+    {
+        GlavniMeniOsvetli();
+        PrikaziPozdravAktivnogIgraca();
+        stanjeIgreMenu = 1;
+    }
+
     // ADD PLAYER (unos imena kad nema igraca)
     public void AddPlayerUcitaj()
     {
@@ -835,6 +875,70 @@ public partial class MenuScript : MonoBehaviour {
         textPlayers.gameObject.SetActive(false);
     }
 
+    public void PodMeniIfThisIsNotYouAktiviraj()
+    {
+        GlavniMeniZatamni();
+        podMeniIfThisIsNotYouPozadina.SetActive(true);
+        podMeniIfThisIsNotYouAdd.SetActive(true);
+        podMeniIfThisIsNotYouDelete.SetActive(true);
+        podMeniIfThisIsNotYouOK.SetActive(true);
+        slikaZaMeniPlayers.SetActive(true);
+        textPlayers.text = "Players";
+        textPlayers.gameObject.SetActive(true);
+        slikaZaIfThisIsNotYouIspisImena.SetActive(true);
+        for (int j = 0; j < MAX_BROJ_IGRACA; j++)
+        {
+            ispisImenaIgraca[j].text = playersNames[j];
+            podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[j].SetActive(playersNames[j] != string.Empty);
+            ispisImenaIgraca[j].gameObject.SetActive(playersNames[j] != string.Empty);
+        }
+    }
+
+    public bool PodMeniIfThisIsNotYouMouseOver(GameObject xxx)
+    {
+        bool rez = OsvetliDugme(podMeniIfThisIsNotYouAdd, mustraPodMeniIfThisIsNotYouAdd, xxx)
+            || OsvetliDugme(podMeniIfThisIsNotYouDelete, mustraPodMeniIfThisIsNotYouDelete, xxx)
+            || OsvetliDugme(podMeniIfThisIsNotYouOK, mustraPodMeniIfThisIsNotYouOK, xxx);
+        for (int j = 0; j < MAX_BROJ_IGRACA && rez == false; j++)
+        {
+            rez = OsvetliDugme(podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[j], mustraPodMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca, xxx);
+        }
+        return rez;
+    }
+
+    // izabrani igrac ostaje osvetljen
+    public void PodMeniIfThisIsNotYouMouseNotOver()
+    {
+        PostaviIzgledDugmeta(podMeniIfThisIsNotYouAdd, mustraPodMeniIfThisIsNotYouAdd, 0);
+        PostaviIzgledDugmeta(podMeniIfThisIsNotYouDelete, mustraPodMeniIfThisIsNotYouDelete, 0);
+        PostaviIzgledDugmeta(podMeniIfThisIsNotYouOK, mustraPodMeniIfThisIsNotYouOK, 0);
+        for (int j = 0; j < MAX_BROJ_IGRACA; j++)
+        {
+            if (j == izabraniIgracUPodMeniju)
+            {
+                PostaviIzgledDugmeta(podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[j], mustraPodMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca, 1);
+            }
+            else
+            {
+                PostaviIzgledDugmeta(podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[j], mustraPodMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca, 0);
+            }
+        }
+    }
+
+    // 0..MAX_BROJ_IGRACA-1 - izabran igrac, 101 - Add, 102 - Delete, 103 - OK
+    public int PodMeniIfThisIsNotYouPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        for (int j = 0; j < MAX_BROJ_IGRACA; j++)
+        {
+            if (podMeniIfThisIsNotYouPodlogaZaIspisImenaIgraca[j] == xxx) { rez = j; }
+        }
+        if (podMeniIfThisIsNotYouAdd == xxx) { rez = 101; }
+        if (podMeniIfThisIsNotYouDelete == xxx) { rez = 102; }
+        if (podMeniIfThisIsNotYouOK == xxx) { rez = 103; }
+        return rez;
+    }
+
     // PODPODMENI ADD PLAYER
     public void PodPodMeniAddPlayerUcitaj()
     {
@@ -849,6 +953,36 @@ public partial class MenuScript : MonoBehaviour {
         unosPodataka.SetActive(false);
         unosImena.gameObject.SetActive(false);
         PrikaziTextUMeniju(false);
+    }
+
+    public void PodPodMeniAddPlayerAktiviraj()
+    {
+        podPodMeniAddPlayerPozadina.SetActive(true);
+        podPodMeniAddPlayerOK.SetActive(true);
+        unosPodataka.transform.localPosition = new Vector3(POD_POD_MENI_ADD_PLAYER_POZICIJA_X_UNOS_PLAYER_NAME, POD_POD_MENI_ADD_PLAYER_POZICIJA_Y_UNOS_PLAYER_NAME, 0);
+        unosImena.transform.localPosition = new Vector3(POD_POD_MENI_ADD_PLAYER_POZICIJA_X_UNOS_PLAYER_NAME, POD_POD_MENI_ADD_PLAYER_POZICIJA_Y_UNOS_PLAYER_NAME, 0);
+        unosImena.text = string.Empty;
+        unosPodataka.SetActive(true);
+        unosImena.gameObject.SetActive(true);
+        PostaviTextUMeniju(0, "Enter the new player's name", POD_POD_MENI_ADD_PLAYER_MENI_NASLOV_KOORDINATA_X, POD_POD_MENI_ADD_PLAYER_MENI_NASLOV_KOORDINATA_Y);
+        PrikaziTextUMeniju(true);
+    }
+
+    public bool PodPodMeniAddPlayerMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(podPodMeniAddPlayerOK, mustraPodPodMeniAddPlayerOK, xxx);
+    }
+
+    public void PodPodMeniAddPlayerMouseNotOver()
+    {
+        PostaviIzgledDugmeta(podPodMeniAddPlayerOK, mustraPodPodMeniAddPlayerOK, 0);
+    }
+
+    public int PodPodMeniAddPlayerPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (podPodMeniAddPlayerOK == xxx) { rez = 1; }     // OK
+        return rez;
     }
 
     // PODPODMENI DELETE PLAYER
@@ -870,6 +1004,40 @@ public partial class MenuScript : MonoBehaviour {
         slikaZaIspisImenaIgracaKojiSeBrise.SetActive(false);
         ispisImenaIgracaKojiSeBrise.gameObject.SetActive(false);
         PrikaziTextUMeniju(false);
+    }
+
+    public void PodPodMeniDeletePlayerAktiviraj()
+    {
+        podPodMeniDeletePlayerPozadina.SetActive(true);
+        podPodMeniDeletePlayerOK.SetActive(true);
+        podPodMeniDeletePlayerCancel.SetActive(true);
+        podPodMeniDeletePlayerPodlogaZaIspisImenaIgraca.SetActive(true);
+        slikaZaIspisImenaIgracaKojiSeBrise.SetActive(true);
+        ispisImenaIgracaKojiSeBrise.text = playersNames[izabraniIgracUPodMeniju];
+        ispisImenaIgracaKojiSeBrise.gameObject.SetActive(true);
+        PostaviTextUMeniju(0, "Delete player", POD_POD_MENI_DELETE_PLAYER_MENI_NASLOV_KOORDINATA_X, POD_POD_MENI_DELETE_PLAYER_MENI_NASLOV_KOORDINATA_Y);
+        PostaviTextUMeniju(1, "Do you want to delete this player?", POD_POD_MENI_DELETE_PLAYER_MENI_PRVI_RED_KOORDINATA_X, POD_POD_MENI_DELETE_PLAYER_MENI_PRVI_RED_KOORDINATA_Y);
+        PrikaziTextUMeniju(true);
+    }
+
+    public bool PodPodMeniDeletePlayerMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(podPodMeniDeletePlayerOK, mustraPodPodMeniDeletePlayerOK, xxx)
+            || OsvetliDugme(podPodMeniDeletePlayerCancel, mustraPodPodMeniDeletePlayerCancel, xxx);
+    }
+
+    public void PodPodMeniDeletePlayerMouseNotOver()
+    {
+        PostaviIzgledDugmeta(podPodMeniDeletePlayerOK, mustraPodPodMeniDeletePlayerOK, 0);
+        PostaviIzgledDugmeta(podPodMeniDeletePlayerCancel, mustraPodPodMeniDeletePlayerCancel, 0);
+    }
+
+    public int PodPodMeniDeletePlayerPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (podPodMeniDeletePlayerOK == xxx) { rez = 1; }      // OK: brise igraca
+        if (podPodMeniDeletePlayerCancel == xxx) { rez = 2; }  // Cancel
+        return rez;
     }
 
     // POD MENI SETTINGS
@@ -897,6 +1065,85 @@ public partial class MenuScript : MonoBehaviour {
         muteToggle.gameObject.SetActive(false);
         fullscreenToggle.gameObject.SetActive(false);
         PrikaziTextUMeniju(false);
+    }
+
+    public void PodMeniSettingsAktiviraj()
+    {
+        GlavniMeniZatamni();
+        podMeniSettingsPozadina.SetActive(true);
+        podMeniSettingsOK.SetActive(true);
+        podMeniSettingsTimedMode.SetActive(true);
+        podMeniSettingsRelaxedMode.SetActive(true);
+        slikaZaSettings.SetActive(true);
+        musicVolumeSlider.value = musicVolume;
+        sFXVolumeSlider.value = sFXVolume;
+        muteToggle.isOn = mute;
+        fullscreenToggle.isOn = fullscreen;
+        musicVolumeSlider.gameObject.SetActive(true);
+        sFXVolumeSlider.gameObject.SetActive(true);
+        muteToggle.gameObject.SetActive(true);
+        fullscreenToggle.gameObject.SetActive(true);
+        string sadrzaj = File.ReadAllText(docpath + "/Player" + (activePlayerIndex + 1) + ".text");
+        activePlayerTimedRelaxedMode = sadrzaj[POZ_FILE_TIMED_RELAXED_MODE] - '0';
+        PostaviTextUMeniju(0, "Settings", POD_MENI_SETTINGS_MENI_NASLOV_KOORDINATA_X, POD_MENI_SETTINGS_MENI_NASLOV_KOORDINATA_Y);
+        PostaviTextUMeniju(1, "Music volume", POD_MENI_SETTINGS_MENI_PRVI_RED_KOORDINATA_X, POD_MENI_SETTINGS_MENI_PRVI_RED_KOORDINATA_Y);
+        PostaviTextUMeniju(2, "SFX volume", POD_MENI_SETTINGS_MENI_DRUGI_RED_KOORDINATA_X, POD_MENI_SETTINGS_MENI_DRUGI_RED_KOORDINATA_Y);
+        PostaviTextUMeniju(3, "Mute", POD_MENI_SETTINGS_MENI_TRECI_RED_KOORDINATA_X, POD_MENI_SETTINGS_MENI_TRECI_RED_KOORDINATA_Y);
+        PostaviTextUMeniju(4, "Fullscreen", POD_MENI_SETTINGS_MENI_CETVRTI_RED_KOORDINATA_X, POD_MENI_SETTINGS_MENI_CETVRTI_RED_KOORDINATA_Y);
+        PostaviTextUMeniju(5, "Timed mode", POD_MENI_SETTINGS_MENI_PETI_RED_KOORDINATA_X, POD_MENI_SETTINGS_MENI_PETI_RED_KOORDINATA_Y);
+        PostaviTextUMeniju(6, "Relaxed mode", POD_MENI_SETTINGS_MENI_SESTI_RED_KOORDINATA_X, POD_MENI_SETTINGS_MENI_SESTI_RED_KOORDINATA_Y);
+        PrikaziTextUMeniju(true);
+    }
+
+    // OK: podesavanja se primenjuju i upisuju u Game.ini, mod u fajl aktivnog igraca
+    public void PodMeniSettingsUpisi()
+    {
+        musicVolume = (int)musicVolumeSlider.value;
+        sFXVolume = (int)sFXVolumeSlider.value;
+        mute = muteToggle.isOn;
+        fullscreen = fullscreenToggle.isOn;
+        Screen.SetResolution(Screen.currentResolution.width, Screen.currentResolution.height, fullscreen);
+        SoundManager.instance.ChangeVolume(sFXVolume, musicVolume);
+        SoundManager.instance.MuteOnOff(mute);
+        UpisiGameIni();
+
+        string sadrzaj = File.ReadAllText(docpath + "/Player" + (activePlayerIndex + 1) + ".text");
+        string mod = "0";
+        if (activePlayerTimedRelaxedMode != 0) { mod = "1"; }
+        sadrzaj = sadrzaj.Substring(0, POZ_FILE_TIMED_RELAXED_MODE) + mod + sadrzaj.Substring(POZ_FILE_TIMED_RELAXED_MODE + 1);
+        File.WriteAllText(docpath + "/Player" + (activePlayerIndex + 1) + ".text", sadrzaj);
+    }
+
+    public bool PodMeniSettingsMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(podMeniSettingsOK, mustraPodMeniSettingsOK, xxx)
+            || OsvetliDugme(podMeniSettingsTimedMode, mustraPodMeniSettingsTimedMode, xxx)
+            || OsvetliDugme(podMeniSettingsRelaxedMode, mustraPodMeniSettingsRelaxedMode, xxx);
+    }
+
+    // izabrani mod ostaje osvetljen
+    public void PodMeniSettingsMouseNotOver()
+    {
+        PostaviIzgledDugmeta(podMeniSettingsOK, mustraPodMeniSettingsOK, 0);
+        if (activePlayerTimedRelaxedMode == 0)
+        {
+            PostaviIzgledDugmeta(podMeniSettingsTimedMode, mustraPodMeniSettingsTimedMode, 1);
+            PostaviIzgledDugmeta(podMeniSettingsRelaxedMode, mustraPodMeniSettingsRelaxedMode, 0);
+        }
+        else
+        {
+            PostaviIzgledDugmeta(podMeniSettingsTimedMode, mustraPodMeniSettingsTimedMode, 0);
+            PostaviIzgledDugmeta(podMeniSettingsRelaxedMode, mustraPodMeniSettingsRelaxedMode, 1);
+        }
+    }
+
+    public int PodMeniSettingsPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (podMeniSettingsOK == xxx) { rez = 1; }             // OK
+        if (podMeniSettingsTimedMode == xxx) { rez = 2; }      // Timed mode
+        if (podMeniSettingsRelaxedMode == xxx) { rez = 3; }    // Relaxed mode
+        return rez;
     }
 
     // POD MENI HOW TO PLAY
@@ -927,6 +1174,44 @@ public partial class MenuScript : MonoBehaviour {
         PrikaziTekstove(textUMenijuHowToPlay, false);
     }
 
+    public void PodMeniHowToPlayAktiviraj()
+    {
+        GlavniMeniZatamni();
+        podMeniHowToPlayAktivanEkran = 0;
+        podMeniHowToPlayPozadina.SetActive(true);
+        podMeniHowToPlayPozadinaOpis.SetActive(true);
+        podMeniHowToPlayBackToMainMenu.SetActive(true);
+        slikaZaMenijeHowToPlay.SetActive(true);
+        PrikaziTekstove(textUMenijuHowToPlay, true);
+        PodMeniHowToPlayPrikaziEkran();
+    }
+
+    void PodMeniHowToPlayPrikaziEkran()
+    {
+        podMeniHowToPlayPozadina.GetComponent<SpriteRenderer>().sprite = mustraPodMeniHowToPlayPozadina[podMeniHowToPlayAktivanEkran].GetComponent<SpriteRenderer>().sprite;
+        textUMenijuHowToPlay[0].text = "How to play (" + (podMeniHowToPlayAktivanEkran + 1) + "/" + POD_MENI_HOW_TO_PLAY_BROJ_EKRANA + ")";
+        textUMenijuHowToPlay[1].text = podMeniHowToPlayTekst[podMeniHowToPlayAktivanEkran];
+    }
+
+    public bool PodMeniHowToPlayMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(podMeniHowToPlayBackToMainMenu, mustraPodMeniHowToPlayBackToMainMenu, xxx);
+    }
+
+    public void PodMeniHowToPlayMouseNotOver()
+    {
+        PostaviIzgledDugmeta(podMeniHowToPlayBackToMainMenu, mustraPodMeniHowToPlayBackToMainMenu, 0);
+    }
+
+    // 1 - Back, 2 - klik na ekran: sledeci ekran
+    public int PodMeniHowToPlayPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (podMeniHowToPlayBackToMainMenu == xxx) { rez = 1; }
+        if (podMeniHowToPlayPozadina == xxx || podMeniHowToPlayPozadinaOpis == xxx) { rez = 2; }
+        return rez;
+    }
+
     // POD MENI CREDITS
     public void PodMeniCreditsUcitaj()
     {
@@ -939,6 +1224,34 @@ public partial class MenuScript : MonoBehaviour {
         podMeniCreditsPozadina.SetActive(false);
         podMeniCreditsBackToMainMenu.SetActive(false);
         PrikaziTextUMeniju(false);
+    }
+
+    public void PodMeniCreditsAktiviraj()
+    {
+        GlavniMeniZatamni();
+        podMeniCreditsPozadina.SetActive(true);
+        podMeniCreditsBackToMainMenu.SetActive(true);
+        PostaviTextUMeniju(0, "Credits", POD_MENI_CREDITS_MENI_NASLOV_KOORDINATA_X, POD_MENI_CREDITS_MENI_NASLOV_KOORDINATA_Y);
+        PostaviTextUMeniju(1, "A hidden-object game", POD_MENI_CREDITS_MENI_PRVI_RED_KOORDINATA_X, POD_MENI_CREDITS_MENI_PRVI_RED_KOORDINATA_Y);
+        PostaviTextUMeniju(2, "Thank you for playing!", POD_MENI_CREDITS_MENI_DRUGI_RED_KOORDINATA_X, POD_MENI_CREDITS_MENI_DRUGI_RED_KOORDINATA_Y);
+        PrikaziTextUMeniju(true);
+    }
+
+    public bool PodMeniCreditsMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(podMeniCreditsBackToMainMenu, mustraPodMeniCreditsBackToMainMenu, xxx);
+    }
+
+    public void PodMeniCreditsMouseNotOver()
+    {
+        PostaviIzgledDugmeta(podMeniCreditsBackToMainMenu, mustraPodMeniCreditsBackToMainMenu, 0);
+    }
+
+    public int PodMeniCreditsPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (podMeniCreditsBackToMainMenu == xxx) { rez = 1; }  // Back
+        return rez;
     }
 
     // POD MENI EXIT
@@ -955,6 +1268,36 @@ public partial class MenuScript : MonoBehaviour {
         podMeniExitYes.SetActive(false);
         podMeniExitNo.SetActive(false);
         PrikaziTextUMeniju(false);
+    }
+
+    public void PodMeniExitAktiviraj()
+    {
+        GlavniMeniZatamni();
+        podMeniExitPozadina.SetActive(true);
+        podMeniExitYes.SetActive(true);
+        podMeniExitNo.SetActive(true);
+        PostaviTextUMeniju(0, "Do you want to quit?", POD_MENI_EXIT_MENI_NASLOV_KOORDINATA_X, POD_MENI_EXIT_MENI_NASLOV_KOORDINATA_Y);
+        PrikaziTextUMeniju(true);
+    }
+
+    public bool PodMeniExitMouseOver(GameObject xxx)
+    {
+        return OsvetliDugme(podMeniExitYes, mustraPodMeniExitYes, xxx)
+            || OsvetliDugme(podMeniExitNo, mustraPodMeniExitNo, xxx);
+    }
+
+    public void PodMeniExitMouseNotOver()
+    {
+        PostaviIzgledDugmeta(podMeniExitYes, mustraPodMeniExitYes, 0);
+        PostaviIzgledDugmeta(podMeniExitNo, mustraPodMeniExitNo, 0);
+    }
+
+    public int PodMeniExitPritisnutoDugme(GameObject xxx)
+    {
+        int rez = MENU_NE_IDE_U_PRITISKE_DUGMETA;
+        if (podMeniExitYes == xxx) { rez = 1; }    // Yes: izlaz iz aplikacije
+        if (podMeniExitNo == xxx) { rez = 2; }     // No
+        return rez;
     }
 
     // IGRACI: imena su u Game.ini posle DUZINA_FILE_GAME_DATA bajtova, jedan red za svako od MAX_BROJ_IGRACA mesta
@@ -1098,6 +1441,143 @@ public partial class MenuScript : MonoBehaviour {
         switch (stanjeIgreMenu)
         {
             case 1:     // glavni meni
+                GlavniMeniMouseNotOver();
+                MisIznad(GlavniMeniMouseOver);
+                dugme = PritisnutoIspodMisa(GlavniMeniPritisnutoDugme);
+                if (dugme != MENU_NE_IDE_U_PRITISKE_DUGMETA) { GlavniMeniMouseNotOver(); }
+                if (dugme == 201)
+                {
+                    GlavniMeniDeaktiviraj();
+                    stanjeIgreMenu = 0;
+                    GameObject.Find("Mapa").SendMessage("PokreniMapu", activePlayerIndex);
+                }
+                if (dugme == 202) { PodMeniSettingsAktiviraj(); stanjeIgreMenu = 5; }
+                if (dugme == 203)
+                {
+                    izabraniIgracUPodMeniju = activePlayerIndex;
+                    PodMeniIfThisIsNotYouAktiviraj();
+                    stanjeIgreMenu = 2;
+                }
+                if (dugme == 204) { PodMeniHowToPlayAktiviraj(); stanjeIgreMenu = 6; }
+                if (dugme == 205) { PodMeniCreditsAktiviraj(); stanjeIgreMenu = 7; }
+                if (dugme == 209) { PodMeniExitAktiviraj(); stanjeIgreMenu = 8; }
+                break;
+            case 2:     // If this is not you: izbor, dodavanje i brisanje igraca
+                PodMeniIfThisIsNotYouMouseNotOver();
+                MisIznad(PodMeniIfThisIsNotYouMouseOver);
+                dugme = PritisnutoIspodMisa(PodMeniIfThisIsNotYouPritisnutoDugme);
+                if (dugme != MENU_NE_IDE_U_PRITISKE_DUGMETA) { PodMeniIfThisIsNotYouMouseNotOver(); }
+                if (dugme >= 0 && dugme < MAX_BROJ_IGRACA) { izabraniIgracUPodMeniju = dugme; }
+                if (dugme == 101 && brojIgracaKojiPostoje < MAX_BROJ_IGRACA) { PodPodMeniAddPlayerAktiviraj(); stanjeIgreMenu = 3; }
+                if (dugme == 102 && izabraniIgracUPodMeniju >= 0) { PodPodMeniDeletePlayerAktiviraj(); stanjeIgreMenu = 4; }
+                if (dugme == 103)
+                {
+                    PodMeniIfThisIsNotYouDeaktiviraj();
+                    activePlayerIndex = izabraniIgracUPodMeniju;
+                    bool uspesno = IzaberiAktivnogIgracaAkoPostoji();
+                    if (uspesno)
+                    {
+                        PrikaziPozdravAktivnogIgraca();
+                        GlavniMeniOsvetli();
+                        stanjeIgreMenu = 1;
+                    }
+                    else
+                    {
+                        // nema vise igraca: unos imena kao na prvom startu
+                        slikaZaImeAktivnogIgraca.SetActive(false);
+                        ispisTekstaImeAktivnogIgraca.gameObject.SetActive(false);
+                        AddPlayerAktiviraj();
+                        stanjeIgreMenu = 10;
+                    }
+                }
+                break;
+            case 3:     // Add player
+                PodPodMeniAddPlayerMouseNotOver();
+                MisIznad(PodPodMeniAddPlayerMouseOver);
+                dugme = PritisnutoIspodMisa(PodPodMeniAddPlayerPritisnutoDugme);
+                if (dugme == 1)
+                {
+                    int noviIgrac = DodajIgraca(unosImena.text);
+                    if (noviIgrac >= 0)
+                    {
+                        izabraniIgracUPodMeniju = noviIgrac;
+                        PodPodMeniAddPlayerDeaktiviraj();
+                        PodMeniIfThisIsNotYouAktiviraj();
+                        stanjeIgreMenu = 2;
+                    }
+                }
+                break;
+            case 4:     // Delete player
+                PodPodMeniDeletePlayerMouseNotOver();
+                MisIznad(PodPodMeniDeletePlayerMouseOver);
+                dugme = PritisnutoIspodMisa(PodPodMeniDeletePlayerPritisnutoDugme);
+                if (dugme == 1)
+                {
+                    ObrisiIgraca(izabraniIgracUPodMeniju);
+                    izabraniIgracUPodMeniju = activePlayerIndex;
+                }
+                if (dugme != MENU_NE_IDE_U_PRITISKE_DUGMETA)
+                {
+                    PodPodMeniDeletePlayerDeaktiviraj();
+                    PodMeniIfThisIsNotYouAktiviraj();
+                    stanjeIgreMenu = 2;
+                }
+                break;
+            case 5:     // Settings
+                PodMeniSettingsMouseNotOver();
+                MisIznad(PodMeniSettingsMouseOver);
+                dugme = PritisnutoIspodMisa(PodMeniSettingsPritisnutoDugme);
+                if (dugme == 2) { activePlayerTimedRelaxedMode = 0; }
+                if (dugme == 3) { activePlayerTimedRelaxedMode = 1; }
+                if (dugme == 1)
+                {
+                    PodMeniSettingsUpisi();
+                    PodMeniSettingsDeaktiviraj();
+                    GlavniMeniOsvetli();
+                    stanjeIgreMenu = 1;
+                }
+                break;
+            case 6:     // How to play
+                PodMeniHowToPlayMouseNotOver();
+                MisIznad(PodMeniHowToPlayMouseOver);
+                dugme = PritisnutoIspodMisa(PodMeniHowToPlayPritisnutoDugme);
+                if (dugme == 2)
+                {
+                    podMeniHowToPlayAktivanEkran = (podMeniHowToPlayAktivanEkran + 1) % POD_MENI_HOW_TO_PLAY_BROJ_EKRANA;
+                    PodMeniHowToPlayPrikaziEkran();
+                }
+                if (dugme == 1)
+                {
+                    PodMeniHowToPlayDeaktiviraj();
+                    GlavniMeniOsvetli();
+                    stanjeIgreMenu = 1;
+                }
+                break;
+            case 7:     // Credits
+                PodMeniCreditsMouseNotOver();
+                MisIznad(PodMeniCreditsMouseOver);
+                dugme = PritisnutoIspodMisa(PodMeniCreditsPritisnutoDugme);
+                if (dugme == 1)
+                {
+                    PodMeniCreditsDeaktiviraj();
+                    GlavniMeniOsvetli();
+                    stanjeIgreMenu = 1;
+                }
+                break;
+            case 8:     // Exit
+                PodMeniExitMouseNotOver();
+                MisIznad(PodMeniExitMouseOver);
+                dugme = PritisnutoIspodMisa(PodMeniExitPritisnutoDugme);
+                if (dugme == 1)
+                {
+                    Application.Quit();
+                }
+                if (dugme == 2)
+                {
+                    PodMeniExitDeaktiviraj();
+                    GlavniMeniOsvetli();
+                    stanjeIgreMenu = 1;
+                }
                 break;
             case 10:    // unos imena prvog igraca
                 AddPlayerMouseNotOver();
