@@ -4,20 +4,19 @@ using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
-/// <summary>Stands in a scene object for a level, mini game or the menu; notes every message the map sends it.</summary>
+/// <summary>Stands in a scene object for a level or mini game; notes every message the map sends it.</summary>
 public class PrimalacPoruka : MonoBehaviour
 {
 	public static readonly List<string> Poruke = new List<string>();
 	void PokreniLevel(int brojLevela) { Poruke.Add(name + " PokreniLevel " + brojLevela); }
 	void NastaviLevel(int brojLevela) { Poruke.Add(name + " NastaviLevel " + brojLevela); }
-	void VratiSeUMeni() { Poruke.Add(name + " VratiSeUMeni"); }
 }
 
 public class MapaTests
 {
 	static readonly string[] Primaoci =
 	{
-		"MenuScript", "Level01", "Level02", "Level03", "Level04", "Level05", "Level06", "Level07", "Level08", "Level09", "Level10",
+		"Level01", "Level02", "Level03", "Level04", "Level05", "Level06", "Level07", "Level08", "Level09", "Level10",
 		"Level11", "Level12", "Level13", "Level14", "Level15", "Level16", "Level17", "Level18", "Level19", "Level20",
 		"MiniGame03", "MiniGame05", "MiniGame07",
 	};
@@ -25,17 +24,24 @@ public class MapaTests
 	string data;
 	Mapa mapa;
 
-	/// <summary>Starts the game with Player1.text (8000 '0' with the given digits written in) and sends the map PokreniMapu(0).</summary>
+	/// <summary>Starts the game, makes a player in the menu, gives its Player1.text the given digits and presses Play.
+	/// The levels and mini games are replaced by recorders.</summary>
 	void Pokreni(params (int pozicija, string cifre)[] izmene)
 	{
 		data = Igra.PokreniDoScene1();
+		Program.Type("Ana");
+		Program.ClickName("mustraAddPlayerOK[0](Clone)");
 		PrimalacPoruka.Poruke.Clear();
-		foreach (string ime in Primaoci) new GameObject(ime).AddComponent<PrimalacPoruka>();
-		char[] f = new string('0', 8000).ToCharArray();
+		foreach (string ime in Primaoci)
+		{
+			World.FindActive(ime)?.SetActive(false);
+			new GameObject(ime).AddComponent<PrimalacPoruka>();
+		}
+		char[] f = File.ReadAllText(Path.Combine(data, "Player1.text")).ToCharArray();
 		foreach (var (pozicija, cifre) in izmene) cifre.CopyTo(0, f, pozicija, cifre.Length);
 		File.WriteAllText(Path.Combine(data, "Player1.text"), new string(f));
 		mapa = Igra.Skripta<Mapa>("Mapa");
-		GameObject.Find("Mapa").SendMessage("PokreniMapu", 0);
+		Program.ClickName("mustraGlavniMeniPlay[0](Clone)");
 		Program.Frames(20);
 	}
 
@@ -233,7 +239,7 @@ public class MapaTests
 		Klik("mustraMapaExit[0](Clone)");
 		Assert.Equal(21, mapa.stanjeMape);
 		Assert.True(Aktivan("mustraPodMeniExitYes[0](Clone)"));
-		Assert.Equal("Back to the main menu?", Igra.Skripta<UnityEngine.UI.Text>("textUMeniju[0]").text);
+		Assert.Equal("Back to the main menu?", mapa.textUMeniju[0].text);
 
 		Klik("mustraPodMeniExitNo[0](Clone)");
 		Assert.Equal(2, mapa.stanjeMape);
@@ -242,7 +248,7 @@ public class MapaTests
 
 		Klik("mustraMapaExit[0](Clone)");
 		Klik("mustraPodMeniExitYes[0](Clone)");
-		Assert.Equal(new[] { "MenuScript VratiSeUMeni" }, PrimalacPoruka.Poruke);
+		Assert.Equal(1, Igra.Skripta<MenuScript>("MenuScript").stanjeIgreMenu);
 		Assert.Equal(0, mapa.stanjeMape);
 		Assert.False(Aktivan("mustraMapaExit[0](Clone)"));
 		Assert.Empty(World.Errors);
