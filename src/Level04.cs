@@ -1125,7 +1125,7 @@ public partial class Level04 : MonoBehaviour
     public void PokreniLevel(int brojLevela)
     {
         PostaviBrojLevelaIPreostaloVreme(brojLevela);
-        activePlayerIndex = 0; // aktivni igrac: MenuScript.activePlayerIndex
+        activePlayerIndex = GameObject.Find("MenuScript").GetComponent<MenuScript>().activePlayerIndex;
         currentPlayerTimedRelaxedMode = System.IO.File.ReadAllText(Application.persistentDataPath + "/Player" + (activePlayerIndex + 1) + ".text")[37] - '0';
         IskljuciZumiranje();
         NasilnoOkoncajHint();

@@ -17,25 +17,32 @@ public class Level02Tests
 		readonly string ime;
 		public readonly int BrojLevela;
 
-		/// <summary>Scene 1 with a new player's file (mode at offset 37), then PokreniLevel as the map sends it;
-		/// or, sMape, a file that unlocks the level (explanations seen), the map, and its Play.</summary>
-		public Nivo(string klasa, int brojLevela, char mod = '0', bool sMape = false)
+		/// <summary>Scene 1, a player made in the menu, its file unlocking the level (explanations seen, mode at offset 37),
+		/// the menu's Play, then the map's Play.</summary>
+		public Nivo(string klasa, int brojLevela, char mod = '0', bool drugiIgrac = false)
 		{
 			ime = klasa;
 			BrojLevela = brojLevela;
 			Data = Igra.PokreniDoScene1();
-			char[] fajl = new string('0', 8000).ToCharArray();
-			fajl[37] = mod;
-			if (sMape)
+			Program.Type("Ana");
+			Program.ClickName("mustraAddPlayerOK[0](Clone)");
+			if (drugiIgrac)
 			{
-				(brojLevela - 1).ToString("000").CopyTo(0, fajl, 20, 3);
-				(brojLevela - 1).ToString("000").CopyTo(0, fajl, 41, 3);
-				new string('1', 20).CopyTo(0, fajl, 50, 20);
+				Igrac = 2;
+				Program.ClickName("mustraGlavniMeniIfThisIsNotYou[0](Clone)");
+				Program.ClickName("mustraPodMeniIfThisIsNotYouAdd[0](Clone)");
+				Program.Type("Bob");
+				Program.ClickName("mustraPodPodMeniAddPlayerOK[0](Clone)");
+				Program.ClickName("mustraPodMeniIfThisIsNotYouOK[0](Clone)");
 			}
+			char[] fajl = File.ReadAllText(Fajl).ToCharArray();
+			fajl[37] = mod;
+			(brojLevela - 1).ToString("000").CopyTo(0, fajl, 20, 3);
+			(brojLevela - 1).ToString("000").CopyTo(0, fajl, 41, 3);
+			new string('1', 20).CopyTo(0, fajl, 50, 20);
 			File.WriteAllText(Fajl, new string(fajl));
 			Skripta = World.FindActive(klasa).GetComponent<MonoBehaviour>();
-			if (!sMape) { Pokreni(); return; }
-			GameObject.Find("Mapa").SendMessage("PokreniMapu", 0);
+			Program.ClickName("mustraGlavniMeniPlay[0](Clone)");
 			Program.Frames(20);
 			Program.ClickName("mustraPlay[0](Clone)");
 			Program.Frames(40);
@@ -43,7 +50,8 @@ public class Level02Tests
 
 		public Mapa Mapa { get { return Igra.Skripta<Mapa>("Mapa"); } }
 
-		public string Fajl { get { return Path.Combine(Data, "Player1.text"); } }
+		public readonly int Igrac = 1;
+		public string Fajl { get { return Path.Combine(Data, "Player" + Igrac + ".text"); } }
 		public void Pokreni() { World.FindActive(ime).SendMessage("PokreniLevel", BrojLevela); World.Frame(); }
 
 		public T Polje<T>(string polje)
@@ -249,9 +257,10 @@ public class Level02Tests
 	}
 
 	[Fact]
-	public void CompletionShowsTheTableRecordsProgressAndContinueReturnsToTheMap()
+	public void CompletionShowsTheTableRecordsProgressInTheActivePlayersFileAndContinueReturnsToTheMap()
 	{
-		Nivo n = new Nivo("Level02", 3);
+		Nivo n = new Nivo("Level02", 3, drugiIgrac: true);
+		string prvi = File.ReadAllText(Path.Combine(n.Data, "Player1.text"));
 		n.NadjiSve();
 		Assert.Equal(20, n.Stanje);
 		Assert.True(n.Objekat("levelFinishedContinue").activeSelf);
@@ -263,6 +272,7 @@ public class Level02Tests
 		Assert.Equal("003", f.Substring(41, 3));
 		Assert.Equal("100", f.Substring(206, 3));
 		Assert.Equal(poeni.ToString("0000000"), f.Substring(1020, 7));
+		Assert.Equal(prvi, File.ReadAllText(Path.Combine(n.Data, "Player1.text")));
 
 		n.Klik(n.Objekat("levelFinishedContinue"));
 		Assert.Equal(0, n.Stanje);
@@ -365,7 +375,7 @@ public class Level02Tests
 	[InlineData("Level06", 11)]
 	public void PlayOnTheMapOpensTheLevelAndItsCompletionShowsOnTheMap(string klasa, int brojLevela)
 	{
-		Nivo n = new Nivo(klasa, brojLevela, sMape: true);
+		Nivo n = new Nivo(klasa, brojLevela);
 		Assert.Equal(1, n.Stanje);
 		Assert.Equal(0, n.Mapa.stanjeMape);
 		n.NadjiSve();
