@@ -15,7 +15,46 @@ public partial class MiniGame03 : MonoBehaviour
 
     int activePlayerIndex = -1;
 
+    public int stanjeIgre;
+
+    public int redniBrojMiniGame;
+
+    public string stringTimeDveTacke = "Time:";
+    public string stringRELAXED = "RELAXED";
+    public string stringZaLokalizacijuHiljada = "k";
+
+    public int currentPlayerBrojPoena;
+    public int currentPlayerPreostaloVreme;
+    float currentPlayerFloatPreostaloVreme;
+    public int currentPlayerTimedRelaxedMode;
+
+    float timeOfAnimationFadeIn;
+    public bool watchOutJeAktiviran;
+
+    const float POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X = -889f;
+    const int MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED = 300;
+    const int MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED = 1000;
+
+    const float LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X = -135f;
+    const float LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X = 135f;
+    const float TIMES_UP_TRY_AGAIN_KOORDINATA_Y = -170f;
+    const float TIMES_UP_MENI_NASLOV_KOORDINATA_Y = 180f;
+    const float LEVEL_FINISHED_CONTINUE_KOORDINATA_Y = -190f;
+    const float WATCH_OUT_STRELICA_KOORDINATA_Y = 420f;
+    const float RELAXED_MODE_TOGLE_KOORDINATA_X = 487f;
+    const float RELAXED_MODE_TOGLE_KOORDINATA_Y = -120f;
+    const float SKIP_SKIP_KOORDINATA_Y = -100f;
+    const float SKIP_RESUME_KOORDINATA_Y = -220f;
+
+    float klikUPraznoKoordinataX;
+    float klikUPraznoKoordinataY;
+
     int UKUPNO_VREME_IGRANJA_TIMED_MODE = 600;
+
+    // broj polja table: svi nizovi po elementu imaju 84 mesta
+    const int BROJ_ELEMENATA = 84;
+    int indexAktivnogElementa = -1;
+
     int[] indexiMogucihPoteza = new int[84];
 
     int[] indexiVezanihElemenataKojeAnimiramo = new int[84];
@@ -125,6 +164,74 @@ public partial class MiniGame03 : MonoBehaviour
     GameObject[] zvezdicaScore = new GameObject[300];
     GameObject[] zvezdicaTime = new GameObject[1000];
 
+    public Text textScore;
+    public Text textTime;
+    public Text textLevelCompletedPoints;
+    public Text textLevelCompletedTextPoints;
+    public GameObject slikaZaOstaleTextoveULevelu;
+    public GameObject slikaZaTextLevelCompleted;
+    public GameObject slikaZaLevelTimedRelaxedMode;
+    public Toggle levelTimedRelaxedModeToggle;
+
+    public GameObject mustraPozadina;
+    public GameObject[] mustraDestinacija;
+    public GameObject[] mustraBackToMainMenu;
+    public GameObject mustraScore;
+    public GameObject mustraTime;
+    public GameObject[] mustraSkip;
+    public GameObject mustraKlikUPrazno;
+    public GameObject mustraDrvenaPodloga;
+    public GameObject[] mustraMiniGameElementi;
+    public GameObject mustraMiniGameOkvirLevoDesno;
+    public GameObject mustraMiniGameOkvirGoreDole;
+    public GameObject[] mustraMiniGameParticlesDrvenePodloge;
+    public GameObject mustraPowerElementiParticle;
+    public GameObject mustraLeaveCurrentLevelPozadina;
+    public GameObject[] mustraLeaveCurrentLevelYes;
+    public GameObject[] mustraLeaveCurrentLevelNo;
+    public GameObject mustraTimesUpPozadina;
+    public GameObject[] mustraTimesUpTryAgain;
+    public GameObject mustraLevelFinishedPozadina;
+    public GameObject[] mustraLevelFinishedContinue;
+    public GameObject mustraWatchOutPozadina;
+    public GameObject[] mustraWatchOutOK;
+    public GameObject mustraWatchOutStrelica;
+    public GameObject mustraRelaxedModePozadina;
+    public GameObject[] mustraRelaxedModeOK;
+    public GameObject mustraSkipPozadina;
+    public GameObject[] mustraSkipSkip;
+    public GameObject[] mustraSkipResume;
+    public GameObject mustraPrikazPoena;
+    public GameObject mustraZvezdicaVelika;
+    public GameObject mustraZvezdicaVelikaGhost;
+    public GameObject mustraZvezdicaScore;
+    public GameObject mustraZvezdicaTime;
+
+    GameObject pozadina;
+    GameObject destinacija;
+    GameObject backToMainMenu;
+    GameObject score;
+    GameObject time;
+    GameObject skip;
+    GameObject klikUPrazno;
+    GameObject leaveCurrentLevelPozadina;
+    GameObject leaveCurrentLevelYes;
+    GameObject leaveCurrentLevelNo;
+    GameObject timesUpPozadina;
+    GameObject timesUpTryAgain;
+    GameObject levelFinishedPozadina;
+    GameObject levelFinishedContinue;
+    GameObject watchOutPozadina;
+    GameObject watchOutOK;
+    GameObject watchOutStrelica;
+    GameObject relaxedModePozadina;
+    GameObject relaxedModeOK;
+    GameObject skipPozadina;
+    GameObject skipSkip;
+    GameObject skipResume;
+    GameObject zvezdica1Velika;
+    GameObject zvezdica1VelikaGhost;
+
     // OBJASNJENJE -----------------------------------------------------------------------------------------------------------------
     float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_SLICICA1_KOORDINATA_X = -260;
     float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_SLICICA1_KOORDINATA_Y = 140;
@@ -134,6 +241,31 @@ public partial class MiniGame03 : MonoBehaviour
     float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_NASLOV_KOORDINATA_Y = 140;
     float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_PRVI_RED_KOORDINATA_Y = 30;
     float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_DRUGI_RED_KOORDINATA_Y = -30;
+    const float OBJASNJENJE_PRVI_NIVO_OK_KOORDINATA_Y = -170f;
+    float OBJASNJENJE_PRVI_NIVO_SLICICA_KOORDINATA_Y = 140;
+    float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_POZADINA_KOORDINATA_X = 0;
+    float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_POZADINA_KOORDINATA_Y = 0;
+    float OBJASNJENJE_PRVI_NIVO_POWER_ELEMENT_OK_KOORDINATA_X = 0;
+
+    public GameObject mustraObjasnjenjePrviNivoPozadina;
+    public GameObject mustraObjasnjenjePrviNivoPozadinaPowerElement;
+    public GameObject mustraObjasnjenjePrviNivoPozadinaWrongClick;
+    public GameObject mustraObjasnjenjePrviNivoSlicica;
+    public GameObject mustraObjasnjenjePrviNivoPowerElementSlicica1;
+    public GameObject mustraObjasnjenjePrviNivoPowerElementSlicica2;
+    public GameObject[] mustraObjasnjenjePrviNivoOK;
+    public GameObject[] mustraObjasnjenjePrviNivoOKPowerElement;
+    public GameObject[] mustraObjasnjenjePrviNivoOKWrongClick;
+
+    GameObject objasnjenjePrviNivoPozadina;
+    GameObject objasnjenjePrviNivoPozadinaPowerElement;
+    GameObject objasnjenjePrviNivoPozadinaWrongClick;
+    GameObject objasnjenjePrviNivoSlicica;
+    GameObject objasnjenjePrviNivoPowerElementSlicica1;
+    GameObject objasnjenjePrviNivoPowerElementSlicica2;
+    GameObject objasnjenjePrviNivoOK;
+    GameObject objasnjenjePrviNivoOKPowerElement;
+    GameObject objasnjenjePrviNivoOKWrongClick;
 
     //-----------------------------------------------------------------------------------------------------------------------------
 
@@ -649,5 +781,113 @@ public partial class MiniGame03 : MonoBehaviour
     {
         // Resetting the fade-in time to 0 makes the next fade-in start from the beginning.
         timeOfAnimationFadeIn = 0.0f;
+    }
+
+    // RASPORED TABLE --------------------------------------------------------------------------------------------
+    public void PreracunajPozicijeElemenata()
+    {
+        // Oblici table po nivoima ne postoje u kodu, pa tabla ostaje prazna (podlogaPostoji, okvir...Postoji i elementPostoji su false).
+    }
+    // -----------------------------------------------------------------------------------------------------------
+
+    // CITANJE FAJLA IGRACA --------------------------------------------------------------------------------------
+    public void UzmiPodatkeOTimedRelaxedMode(int index)
+    {
+        string content = System.IO.File.ReadAllText(Application.persistentDataPath + "/Player" + System.Convert.ToString(index + 1) + ".text");
+
+        // 0 = timed, sve ostalo = relaxed
+        currentPlayerTimedRelaxedMode = content[37] - 48;
+        if (currentPlayerTimedRelaxedMode == 0)
+        {
+            levelTimedRelaxedModeToggle.isOn = false;
+        }
+        else
+        {
+            levelTimedRelaxedModeToggle.isOn = true;
+        }
+    }
+
+    public void UzmiPodatkeOProgresuIgracaIzFajla(int index)
+    {
+        string content = System.IO.File.ReadAllText(Application.persistentDataPath + "/Player" + System.Convert.ToString(index + 1) + ".text");
+
+        // poeni: 7 cifara od 26, preostalo vreme: mm:ss od 33
+        currentPlayerBrojPoena = 0;
+        for (int i = 26; i < 33; i++)
+        {
+            currentPlayerBrojPoena = 10 * currentPlayerBrojPoena + (content[i] - 48);
+        }
+
+        currentPlayerPreostaloVreme = 600 * (content[33] - 48) + 60 * (content[34] - 48) + 10 * (content[35] - 48) + (content[36] - 48);
+        currentPlayerFloatPreostaloVreme = currentPlayerPreostaloVreme;
+    }
+    // -----------------------------------------------------------------------------------------------------------
+
+    public void LokalizujPrikazTextScore(int brojPoena)
+    {
+        if (brojPoena > 999)
+        {
+            int hiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            int stotine = brojPoena / 100;
+            brojPoena %= 100;
+            int desetice = brojPoena / 10;
+            brojPoena %= 10;
+            int jedinice = brojPoena;
+
+            textScore.text = System.Convert.ToString(hiljada) + stringZaLokalizacijuHiljada + System.Convert.ToString(stotine) + System.Convert.ToString(desetice) + System.Convert.ToString(jedinice);
+        }
+    }
+
+    // POKRETANJE SA MAPE ----------------------------------------------------------------------------------------
+    void Start()
+    {
+        InitLevel();
+        LevelDeaktiviraj();
+        stanjeIgre = 0;
+    }
+
+    void Update()
+    {
+        switch (stanjeIgre)
+        {
+            case 1:
+                // Pravila igre ne postoje u kodu: igrac izlazi dugmetom back, a nivo se belezi kao preskocen.
+                bool uspesno = PritisnutBackToMainMenu();
+                if (uspesno)
+                {
+                    LevelDeaktiviraj();
+                    stanjeIgre = 0;
+                    GameObject.Find("Mapa").SendMessage("PreskociLevel", brojLevela);
+                }
+                break;
+        }
+    }
+
+    public void PokreniLevel(int brojLevela)
+    {
+        activePlayerIndex = GameObject.Find("Mapa").GetComponent<Mapa>().currentPlayerIndexAktivnogIgraca;
+        PostaviBrojLevelaIOstaleParametre(brojLevela);
+        LevelAktiviraj(false);
+        stanjeIgre = 1;
+    }
+
+    bool PritisnutBackToMainMenu()
+    {
+        if (!Input.GetMouseButtonDown(0))
+        {
+            return false;
+        }
+
+        Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        RaycastHit2D[] hits = Physics2D.RaycastAll(p, Vector2.zero);
+        for (int i = 0; i < hits.Length; i++)
+        {
+            if (hits[i].collider.gameObject == backToMainMenu)
+            {
+                return true;
+            }
+        }
+        return false;
     }
 }

@@ -29,6 +29,7 @@ public partial class MiniGame05 : MonoBehaviour {
 	private RaycastHit2D[] hits;
 
 	public int redniBrojMiniGame;
+	public int stanjeIgre;
 
 	/// <summary>
 	/// This is the fixed byte size of one player's saved progress record.
@@ -645,4 +646,179 @@ public partial class MiniGame05 : MonoBehaviour {
 		GamePlayUcitaj();
 	}
 	//---
+
+	public void GamePlayUcitaj()
+	{
+		//Pozadina
+		pozadina = Instantiate(mustraPozadina, new Vector3(POZADINA_KOORDINATA_X, POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		podlogaZaIspisPreostalogBrojaParova = Instantiate(mustraPodlogaZaIspisPreostalogBrojaParova, new Vector3(PODLOGA_ZA_ISPIS_PREOSTALOG_BROJA_PAROVA_KOORDINATA_X, PODLOGA_ZA_ISPIS_PREOSTALOG_BROJA_PAROVA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//BackToMainMenu
+		backToMainMenu = Instantiate(mustraBackToMainMenu[0], new Vector3(BACK_TO_MAIN_MENU_KOORDINATA_X, BACK_TO_MAIN_MENU_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//Score i Time
+		score = Instantiate(mustraScore, new Vector3(SCORE_KOORDINATA_X, SCORE_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		textScore.transform.localPosition = new Vector3(SCORE_KOORDINATA_X - SCORE_TEXT_POMERAJ_X, SCORE_KOORDINATA_Y - SCORE_TEXT_POMERAJ_Y, 0.0f);
+
+		time = Instantiate(mustraTime, new Vector3(TIME_KOORDINATA_X, TIME_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		textTime.transform.localPosition = new Vector3(TIME_KOORDINATA_X - TIME_TEXT_POMERAJ_X, TIME_KOORDINATA_Y - TIME_TEXT_POMERAJ_Y, 0.0f);
+
+		textIspisPreostalogBrojaParova.transform.localPosition = new Vector3(PREOSTALI_BROJ_PAROVA_KOORDINATA_X, PREOSTALI_BROJ_PAROVA_KOORDINATA_Y, 0.0f);
+		textPairsFound.transform.localPosition = new Vector3(PAIRS_FOUND_KOORDINATA_X, PAIRS_FOUND_KOORDINATA_Y, 0.0f);
+
+		//Skip
+		skip = Instantiate(mustraSkip[0], new Vector3(SKIP_KOORDINATA_X, SKIP_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		textScore.text = string.Empty;
+		textTime.text = stringTimeDveTacke;
+
+		//Elementi
+		for (int p = 0; p < UKUPAN_BROJ_ELEMENATA; p++)
+		{
+			miniGameElementi[p] = Instantiate(mustraMiniGameElementi[0], new Vector3(trenutnaPozicijaXElementa[p], trenutnaPozicijaYElementa[p], 0.0f), Quaternion.identity) as GameObject;
+		}
+
+		//LeaveCurrentLevel
+		leaveCurrentLevelPozadina = Instantiate(mustraLeaveCurrentLevelPozadina, new Vector3(LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_X, LEAVE_CURRENT_LEVEL_POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		leaveCurrentLevelYes = Instantiate(mustraLeaveCurrentLevelYes[0], new Vector3(LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X, LEAVE_CURRENT_LEVEL_YES_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		leaveCurrentLevelNo = Instantiate(mustraLeaveCurrentLevelNo[0], new Vector3(LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X, LEAVE_CURRENT_LEVEL_NO_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//TimesUp
+		timesUpPozadina = Instantiate(mustraTimesUpPozadina, new Vector3(TIMES_UP_POZADINA_KOORDINATA_X, TIMES_UP_POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		timesUpTryAgain = Instantiate(mustraTimesUpTryAgain[0], new Vector3(TIMES_UP_TRY_AGAIN_KOORDINATA_X, TIMES_UP_TRY_AGAIN_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//LevelFinished
+		levelFinishedPozadina = Instantiate(mustraLevelFinishedPozadina, new Vector3(LEVEL_FINISHED_POZADINA_KOORDINATA_X, LEVEL_FINISHED_POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		levelFinishedContinue = Instantiate(mustraLevelFinishedContinue[0], new Vector3(LEVEL_FINISHED_CONTINUE_KOORDINATA_X, LEVEL_FINISHED_CONTINUE_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//WatchOut
+		watchOutPozadina = Instantiate(mustraWatchOutPozadina, new Vector3(WATCH_OUT_POZADINA_KOORDINATA_X, WATCH_OUT_POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		watchOutOK = Instantiate(mustraWatchOutOK[0], new Vector3(WATCH_OUT_OK_KOORDINATA_X, WATCH_OUT_OK_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		watchOutStrelica = Instantiate(mustraWatchOutStrelica, new Vector3(WATCH_OUT_STRELICA_KOORDINATA_X, WATCH_OUT_STRELICA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		watchOutStrelica.transform.localEulerAngles = new Vector3(0.0f, 0.0f, 180.0f);
+
+		//RelaxedMode
+		relaxedModePozadina = Instantiate(mustraRelaxedModePozadina, new Vector3(RELAXED_MODE_POZADINA_KOORDINATA_X, RELAXED_MODE_POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		relaxedModeOK = Instantiate(mustraRelaxedModeOK[0], new Vector3(RELAXED_MODE_OK_KOORDINATA_X, RELAXED_MODE_OK_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//Skip meni
+		skipPozadina = Instantiate(mustraSkipPozadina, new Vector3(SKIP_POZADINA_KOORDINATA_X, SKIP_POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		skipSkip = Instantiate(mustraSkipSkip[0], new Vector3(SKIP_SKIP_KOORDINATA_X, SKIP_SKIP_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		skipResume = Instantiate(mustraSkipResume[0], new Vector3(SKIP_RESUME_KOORDINATA_X, SKIP_RESUME_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//ObjasnjenjePrviNivo
+		objasnjenjePrviNivoPozadina = Instantiate(mustraObjasnjenjePrviNivoPozadina, new Vector3(OBJASNJENJE_PRVI_NIVO_POZADINA_KOORDINATA_X, OBJASNJENJE_PRVI_NIVO_POZADINA_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		objasnjenjePrviNivoOK = Instantiate(mustraObjasnjenjePrviNivoOK[0], new Vector3(OBJASNJENJE_PRVI_NIVO_OK_KOORDINATA_X, OBJASNJENJE_PRVI_NIVO_OK_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//Play Mode - Timed / Relaxed
+		levelTimedRelaxedModeToggle.transform.localPosition = new Vector3(RELAXED_MODE_TOGLE_KOORDINATA_X, RELAXED_MODE_TOGLE_KOORDINATA_Y, 0.0f);
+		if (currentPlayerTimedRelaxedMode == 0)
+		{
+			levelTimedRelaxedModeToggle.isOn = false;
+		}
+		else
+		{
+			levelTimedRelaxedModeToggle.isOn = true;
+		}
+
+		//Prikaz poena i zvezdice poena
+		for (int p = 0; p < UKUPAN_BROJ_ELEMENATA; p++)
+		{
+			prikazPoena[p] = Instantiate(mustraPrikazPoena, new Vector3(0.0f, 0.0f, 0.0f), Quaternion.identity) as GameObject;
+		}
+
+		for (int p = 0; p < UKUPAN_BROJ_ELEMENATA * MAX_BROJ_ZVEZDICA_PO_POENU; p++)
+		{
+			prikazZvezdicaPoen[p] = Instantiate(mustraPrikazZvezdicaPoen, new Vector3(0.0f, 0.0f, 0.0f), Quaternion.identity) as GameObject;
+		}
+
+		//Velika zvezdica
+		zvezdica1Velika = Instantiate(mustraZvezdicaVelika, new Vector3(ZVEZDICA1_LEVEL_COMPLETED_KOORDINATA_X, ZVEZDICA1_LEVEL_COMPLETED_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		zvezdica1VelikaGhost = Instantiate(mustraZvezdicaVelikaGhost, new Vector3(ZVEZDICA1_LEVEL_COMPLETED_KOORDINATA_X, ZVEZDICA1_LEVEL_COMPLETED_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+
+		//Zvezdice iz Score i Time
+		for (int p = 0; p < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; p++)
+		{
+			zvezdicaScore[p] = Instantiate(mustraZvezdicaScore, new Vector3(POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		}
+
+		for (int p = 0; p < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; p++)
+		{
+			zvezdicaTime[p] = Instantiate(mustraZvezdicaTime, new Vector3(POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_X, POCETNA_POZICIJA_ZVEZDICE_IZ_TIME_KOORDINATA_Y, 0.0f), Quaternion.identity) as GameObject;
+		}
+
+		textLevelCompletedPoints.transform.localPosition = new Vector3(TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_X, TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_Y, 0.0f);
+		textLevelCompletedTextPoints.transform.localPosition = new Vector3(TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_X, TEXT_LEVEL_COMPLETED_TEXT_POINTS_KOORDINATA_Y, 0.0f);
+	}
+	//---
+
+	//--- Pokretanje sa mape ---
+	void Start()
+	{
+		InitLevel();
+		PrikaziObjekte(false, EkranLevela(), miniGameElementi, prikazPoena, prikazZvezdicaPoen, zvezdicaScore, zvezdicaTime, new GameObject[] { leaveCurrentLevelPozadina, leaveCurrentLevelYes, leaveCurrentLevelNo, timesUpPozadina, timesUpTryAgain,
+			levelFinishedPozadina, levelFinishedContinue, watchOutPozadina, watchOutOK, watchOutStrelica, relaxedModePozadina, relaxedModeOK, skipPozadina, skipSkip, skipResume,
+			objasnjenjePrviNivoPozadina, objasnjenjePrviNivoOK, zvezdica1Velika, zvezdica1VelikaGhost, slikaZaTextLevelCompleted, slikaZaMenijeULevelu, slikaZaLevelTimedRelaxedMode });
+		stanjeIgre = 0;
+	}
+
+	void Update()
+	{
+		switch (stanjeIgre)
+		{
+			case 1:
+				// Pravila igre ne postoje u kodu: igrac izlazi dugmetom back, a nivo se belezi kao preskocen.
+				bool uspesno = PritisnutBackToMainMenu();
+				if (uspesno)
+				{
+					PrikaziObjekte(false, EkranLevela());
+					stanjeIgre = 0;
+					GameObject.Find("Mapa").SendMessage("PreskociLevel", brojLevela);
+				}
+				break;
+		}
+	}
+
+	public void PokreniLevel(int brojLevela)
+	{
+		activePlayerIndex = GameObject.Find("Mapa").GetComponent<Mapa>().currentPlayerIndexAktivnogIgraca;
+		PostaviBrojLevelaIOstaleParametre(brojLevela);
+		PrikaziObjekte(true, EkranLevela());
+		stanjeIgre = 1;
+	}
+
+	GameObject[] EkranLevela()
+	{
+		return new GameObject[] { pozadina, podlogaZaIspisPreostalogBrojaParova, backToMainMenu, score, time, skip, slikaZaOstaleTextoveULevelu };
+	}
+
+	void PrikaziObjekte(bool vidljivi, params GameObject[][] grupe)
+	{
+		foreach (GameObject[] grupa in grupe)
+		{
+			foreach (GameObject g in grupa)
+			{
+				g.SetActive(vidljivi);
+			}
+		}
+	}
+
+	bool PritisnutBackToMainMenu()
+	{
+		if (!Input.GetMouseButtonDown(0))
+		{
+			return false;
+		}
+
+		Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		hits = Physics2D.RaycastAll(p, Vector2.zero);
+		for (int i = 0; i < hits.Length; i++)
+		{
+			if (hits[i].collider.gameObject == backToMainMenu)
+			{
+				return true;
+			}
+		}
+		return false;
+	}
 }
