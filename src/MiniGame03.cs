@@ -866,7 +866,7 @@ public partial class MiniGame03 : MonoBehaviour
 
     public void PokreniLevel(int brojLevela)
     {
-        activePlayerIndex = GameObject.Find("Mapa").GetComponent<Mapa>().currentPlayerIndexAktivnogIgraca;
+        activePlayerIndex = GameObject.Find("MenuScript").GetComponent<MenuScript>().activePlayerIndex;
         PostaviBrojLevelaIOstaleParametre(brojLevela);
         LevelAktiviraj(false);
         stanjeIgre = 1;

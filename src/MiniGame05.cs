@@ -781,7 +781,7 @@ public partial class MiniGame05 : MonoBehaviour {
 
 	public void PokreniLevel(int brojLevela)
 	{
-		activePlayerIndex = GameObject.Find("Mapa").GetComponent<Mapa>().currentPlayerIndexAktivnogIgraca;
+		activePlayerIndex = GameObject.Find("MenuScript").GetComponent<MenuScript>().activePlayerIndex;
 		PostaviBrojLevelaIOstaleParametre(brojLevela);
 		PrikaziObjekte(true, EkranLevela());
 		stanjeIgre = 1;

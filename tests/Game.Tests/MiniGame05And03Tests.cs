@@ -8,16 +8,22 @@ public class MiniGame05And03Tests
 	string data;
 	Mapa mapa;
 
-	/// <summary>Starts the game with Player1.text and Player2.text (8000 '0' with the given digits written in) and opens the map for that player.</summary>
-	void Pokreni(int indexIgraca, params (int pozicija, string cifre)[] izmene)
+	/// <summary>Starts the game, makes players Ana and Bob in the menu, gives Bob's Player2.text the given digits and presses Play.</summary>
+	void Pokreni(params (int pozicija, string cifre)[] izmene)
 	{
 		data = Igra.PokreniDoScene1();
-		char[] f = new string('0', 8000).ToCharArray();
+		Program.Type("Ana");
+		Program.ClickName("mustraAddPlayerOK[0](Clone)");
+		Program.ClickName("mustraGlavniMeniIfThisIsNotYou[0](Clone)");
+		Program.ClickName("mustraPodMeniIfThisIsNotYouAdd[0](Clone)");
+		Program.Type("Bob");
+		Program.ClickName("mustraPodPodMeniAddPlayerOK[0](Clone)");
+		Program.ClickName("mustraPodMeniIfThisIsNotYouOK[0](Clone)");
+		char[] f = Fajl(1).ToCharArray();
 		foreach (var (pozicija, cifre) in izmene) cifre.CopyTo(0, f, pozicija, cifre.Length);
-		File.WriteAllText(Path.Combine(data, "Player1.text"), new string('0', 8000));
 		File.WriteAllText(Path.Combine(data, "Player2.text"), new string(f));
 		mapa = Igra.Skripta<Mapa>("Mapa");
-		GameObject.Find("Mapa").SendMessage("PokreniMapu", indexIgraca);
+		Program.ClickName("mustraGlavniMeniPlay[0](Clone)");
 		Program.Frames(20);
 	}
 
@@ -30,8 +36,8 @@ public class MiniGame05And03Tests
 	[Fact]
 	public void PlayNaMapiPokazujeMiniGameABackPreskaceSlot()
 	{
-		// player 2: levels 1..3 played, so the map selects level 4 (MiniGame05)
-		Pokreni(1, (20, "003"), (41, "003"));
+		// Bob: levels 1..3 played, so the map selects level 4 (MiniGame05)
+		Pokreni((20, "003"), (41, "003"));
 		MiniGame05 miniGame05 = Igra.Skripta<MiniGame05>("MiniGame05");
 		MiniGame03 miniGame03 = Igra.Skripta<MiniGame03>("MiniGame03");
 		Assert.False(Aktivan("mustraPozadina(Clone)"));
@@ -94,8 +100,8 @@ public class MiniGame05And03Tests
 	[Fact]
 	public void MiniGame03UzimaNivoIModIzFajlaAktivnogIgraca()
 	{
-		// player 2 in relaxed mode, level 24: MiniGame03's second destination picture; player 1 timed
-		Pokreni(1, (20, "023"), (37, "1"), (41, "023"));
+		// Bob in relaxed mode, level 24: MiniGame03's second destination picture; player 1 timed
+		Pokreni((20, "023"), (37, "1"), (41, "023"));
 		Klik("mustraPlay[0](Clone)");
 		MiniGame03 miniGame03 = Igra.Skripta<MiniGame03>("MiniGame03");
 		Assert.Equal(24, miniGame03.brojLevela);
