@@ -581,7 +581,7 @@ public partial class MiniGame07 : MonoBehaviour
 	void PokreniMiniGame(int brLevela, bool nastavljamPostojecuIgru)
 	{
 		PostaviBrojLevelaIOstaleParametre(brLevela);
-		ProslediIndexAktivnogIgraca(0);
+		ProslediIndexAktivnogIgraca(GameObject.Find("MenuScript").GetComponent<MenuScript>().activePlayerIndex);
 		LevelAktiviraj(nastavljamPostojecuIgru);
 		LevelZatamni();
 		SetTimeOfAnimationFadeInToZero();
@@ -673,8 +673,8 @@ public partial class MiniGame07 : MonoBehaviour
 						AzurirajDaJeOtpustenoDugme();
 					}
 
-					// kraj igre se proverava tek kada se zavrse animacije para i poena
-					if(stanjeIgreMiniGame07 == 2 && !animiranjeNadjenogElementa && !animiranjePoena)
+					// kraj igre se proverava tek kada se zavrse animacije para, poena i score-a
+					if(stanjeIgreMiniGame07 == 2 && !animiranjeNadjenogElementa && !animiranjePoena && !animiranjeScore)
 					{
 						if(LevelCompleted())
 						{

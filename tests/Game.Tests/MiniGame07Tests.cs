@@ -15,21 +15,31 @@ public class MiniGame07Tests
 	MiniGame07 igra;
 	Mapa mapa;
 
-	/// <summary>Starts the game for player 1 (level 1 finished, so map index 1 is selected), shows the map and presses Play: MiniGame07 opens level 2.</summary>
+	/// <summary>Starts the game, makes players Ana and Bob in the menu, gives Bob level 1 finished (so the map selects
+	/// index 1) and presses Play in the menu and on the map: MiniGame07 opens level 2 for Bob.</summary>
 	void Pokreni(bool objasnjenoUputstvo)
 	{
 		data = Igra.PokreniDoScene1();
-		char[] fajl = new string('0', 8000).ToCharArray();
+		Program.Type("Ana");
+		Program.ClickName("mustraAddPlayerOK[0](Clone)");
+		Program.ClickName("mustraGlavniMeniIfThisIsNotYou[0](Clone)");
+		Program.ClickName("mustraPodMeniIfThisIsNotYouAdd[0](Clone)");
+		Program.Type("Bob");
+		Program.ClickName("mustraPodPodMeniAddPlayerOK[0](Clone)");
+		Program.ClickName("mustraPodMeniIfThisIsNotYouOK[0](Clone)");
+		char[] fajl = Fajl(0, 8000).ToCharArray();
 		if (objasnjenoUputstvo) fajl[12] = '1';
 		"001".CopyTo(0, fajl, 20, 3);
 		"001".CopyTo(0, fajl, 41, 3);
-		File.WriteAllText(Path.Combine(data, "Player1.text"), new string(fajl));
+		File.WriteAllText(Putanja, new string(fajl));
 		igra = Igra.Skripta<MiniGame07>("MiniGame07");
 		mapa = Igra.Skripta<Mapa>("Mapa");
-		GameObject.Find("Mapa").SendMessage("PokreniMapu", 0);
+		Assert.True(Program.ClickName("mustraGlavniMeniPlay[0](Clone)"));
 		NaMapiKlikni("mustraPlay[0](Clone)");
 		CekajStanje(2, 4);
 	}
+
+	string Putanja { get { return Path.Combine(data, "Player2.text"); } }
 
 	/// <summary>Once the map is on screen, clicks that object of the map.</summary>
 	void NaMapiKlikni(string ime)
@@ -52,7 +62,7 @@ public class MiniGame07Tests
 		Assert.Contains(igra.stanjeIgreMiniGame07, stanja);
 	}
 
-	string Fajl(int od, int duzina) { return File.ReadAllText(Path.Combine(data, "Player1.text")).Substring(od, duzina); }
+	string Fajl(int od, int duzina) { return File.ReadAllText(Putanja).Substring(od, duzina); }
 
 	static List<GameObject> Plocice()
 	{
@@ -220,6 +230,7 @@ public class MiniGame07Tests
 		Assert.Equal("002", Fajl(41, 3));
 		Assert.Equal("100", Fajl(203, 3));
 		Assert.Equal("0002400", Fajl(1010, 7));
+		Assert.Equal(new string('0', 8000), File.ReadAllText(Path.Combine(data, "Player1.text")));
 		Assert.Empty(Plocice());
 
 		// na mapi: index 1 ima checkmark, izabran je sledeci level
@@ -256,8 +267,8 @@ public class MiniGame07Tests
 		CekajStanje(4);
 		Assert.True(Program.ClickName("mustraLeaveCurrentLevelYes[0](Clone)"));
 		CekajStanje(0);
-		string fajl = File.ReadAllText(Path.Combine(data, "Player1.text"));
-		File.WriteAllText(Path.Combine(data, "Player1.text"), fajl.Substring(0, 33) + "0001" + fajl.Substring(37));
+		string fajl = File.ReadAllText(Putanja);
+		File.WriteAllText(Putanja, fajl.Substring(0, 33) + "0001" + fajl.Substring(37));
 		NastaviSaMape();
 		Program.Frames(30);
 		Assert.Equal(2, igra.stanjeIgreMiniGame07);
