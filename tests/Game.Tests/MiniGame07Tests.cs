@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using UnityEngine;
 using UnityEngine.StandIn;
-using UnityEngine.UI;
 using Xunit;
 
 /// <summary>MiniGame07 (pairs of tiles) on map index 1, level number 2, played by clicks through the real hit test.</summary>
@@ -252,6 +251,11 @@ public class MiniGame07Tests
 
 		Assert.True(Program.ClickName("mustraBackToMainMenu[0](Clone)"));
 		CekajStanje(4);
+		Assert.True(Program.ClickName("mustraLeaveCurrentLevelNo[0](Clone)"));
+		CekajStanje(2);
+		Assert.Equal("000", Fajl(23, 3));
+		Assert.True(Program.ClickName("mustraBackToMainMenu[0](Clone)"));
+		CekajStanje(4);
 		Assert.True(Program.ClickName("mustraLeaveCurrentLevelYes[0](Clone)"));
 		CekajStanje(0);
 		Assert.Empty(Plocice());
@@ -300,9 +304,17 @@ public class MiniGame07Tests
 	}
 
 	[Fact]
-	public void PreskakanjeBeleziPreskocenLevel()
+	public void ResumeVracaUIgruASkipBeleziPreskocenLevel()
 	{
 		Pokreni(true);
+		string pre = File.ReadAllText(Putanja);
+		Assert.True(Program.ClickName("mustraSkip[0](Clone)"));
+		CekajStanje(4);
+		Assert.True(Program.ClickName("mustraSkipResume[0](Clone)"));
+		CekajStanje(2);
+		Assert.Equal(96, Plocice().Count);
+		Assert.Equal(pre, File.ReadAllText(Putanja));
+
 		Assert.True(Program.ClickName("mustraSkip[0](Clone)"));
 		CekajStanje(4);
 		Assert.True(Program.ClickName("mustraSkipSkip[0](Clone)"));
