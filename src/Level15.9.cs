@@ -19,7 +19,7 @@ public partial class Level15 : MonoBehaviour
 
         // The interval timer advances only while a hidden item remains in the hidden background.
         // Once none is left, no new bursts start, but sparkles already running still finish.
-        if (PostojiSkriveniPredmetUSkrivenojPozadini())
+        if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
         {
             ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += vrednostPomerajaVremena;
         }

@@ -311,8 +311,6 @@ public partial class Level17 : MonoBehaviour
     bool[] animacija2HintUToku = new bool[8];
     bool[] animacija3HintUToku = new bool[8];
     //Da li je animacija u toku
-    const int BROJ_ZVEZDICA_ZA_HINT = 8;
-    //Broj zvezdica za hint
     public float UKUPNO_VREME_PUNJENJA_HINT = 30;
     float[] trenutnaPozicijaXZvezdiceZaHint = new float[BROJ_ZVEZDICA_ZA_HINT];
     //Coordinate x

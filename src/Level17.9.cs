@@ -7,7 +7,7 @@ public partial class Level17 : MonoBehaviour {
     public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis() {
         float lokalDeltaTime = Time.deltaTime;
 
-        if (PostojiSkriveniPredmetUSkrivenojPozadini() == true) {
+        if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini() == true) {
             ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine + lokalDeltaTime;
         }
 

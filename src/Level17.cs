@@ -17,6 +17,7 @@ public partial class Level17 : MonoBehaviour
     /// </summary>
     private const int UKUPAN_BROJ_NIVOA = 120;
     private const int UKUPAN_BROJ_PREDMETA = 40;
+    private const int UKUPAN_BROJ_SVIH_PREDMETA = 40;
     /// <summary>
     /// The main scene holds 30 items and the hidden scene holds 10, which add up to
     /// UKUPAN_BROJ_PREDMETA (40). If either count changes, the total must change with it.
@@ -170,6 +171,8 @@ public partial class Level17 : MonoBehaviour
     private const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420f;
     private const float PROSECNA_SIRINA_SLOVA = 22f;
     private const float STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA = 1f;
+    private const float SIRINA_ISPISA_PREDMETA_MAX = 420f;
+    private const float UOBICAJENO_SKALIRANJE_1_1_PREDMETA = 1f;
 
     private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN = 0.25f;
     private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;
@@ -181,6 +184,10 @@ public partial class Level17 : MonoBehaviour
 
     private const int UKUPAN_BROJ_SRCA = 3;
     private const int UKUPAN_BROJ_SIDRA = 3;
+    private const int UKUPAN_BROJ_SRCA_KOJI_SE_TRAZE_U_LEVELU = 3;
+    private const int UKUPAN_BROJ_SIDRA_KOJI_SE_TRAZE_U_LEVELU = 3;
+    private const int BROJ_ZVEZDICA_IZ_PORTA_DO_SKRIVENE_POZADINE = 30;
+    private const int BROJ_ZVEZDICA_IZ_PP_PORTA_DO_SKRIVENE_POZADINE = 10;
     private const int UKUPAN_BROJ_ZIVOTINJA = 9;
     private const int UKUPAN_BROJ_BRODOVA = 3;
 

@@ -16,7 +16,7 @@ public partial class Level18 : MonoBehaviour
 		
 		// The timer only advances while a secret item is still hidden, so the bursts stop once
 		// nothing is hidden. The count that had built up is kept, though, not cleared.
-		if (PostojiSkriveniPredmetUSkrivenojPozadini() == true)
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini() == true)
 		{
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += DeltaAnimacijaSceneVremeIzmedjuFrejmova;
 		}

@@ -13,7 +13,7 @@ public partial class Level19 : MonoBehaviour
         // The interval timer only advances while a hidden object remains in the hidden backdrop,
         // so stars are only sent while something is still hidden there; the timer keeps its value
         // otherwise.
-        if (PostojiSkriveniPredmetUSkrivenojPozadini())
+        if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
         {
             ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += t;
         }

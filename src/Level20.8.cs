@@ -14,7 +14,7 @@ public partial class Level20 : MonoBehaviour {
 		
 		// The timer only advances while a hidden item remains in the hidden background. When there
 		// is none, no new bursts start, but stars already running still finish.
-		if (PostojiSkriveniPredmetUSkrivenojPozadini() == true)
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini() == true)
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine+=ProteklaSekunda;
 		
 		// A new burst of stars starts every 20 s of accumulated time. The timer restarts from
