@@ -9,6 +9,7 @@ public class Levels15to20Tests
 	/// clicking every sought item completes it, Continue returns to the map, which shows it finished.</summary>
 	[Theory]
 	[InlineData("Level15", 29, "11:59")]
+	[InlineData("Level17", 33, "10:59")]
 	public void PlayOnTheMapStartsTheLevelAndItsCompletionShowsOnTheMap(string klasa, int brojLevela, string vreme)
 	{
 		Level02Tests.Nivo n = new Level02Tests.Nivo(klasa, brojLevela);
