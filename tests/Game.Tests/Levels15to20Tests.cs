@@ -11,6 +11,7 @@ public class Levels15to20Tests
 	[InlineData("Level15", 29, "11:59")]
 	[InlineData("Level17", 33, "10:59")]
 	[InlineData("Level18", 35, "10:59")]
+	[InlineData("Level19", 37, "10:59")]
 	public void PlayOnTheMapStartsTheLevelAndItsCompletionShowsOnTheMap(string klasa, int brojLevela, string vreme)
 	{
 		Level02Tests.Nivo n = new Level02Tests.Nivo(klasa, brojLevela);
