@@ -12,6 +12,7 @@ public class Levels15to20Tests
 	[InlineData("Level17", 33, "10:59")]
 	[InlineData("Level18", 35, "10:59")]
 	[InlineData("Level19", 37, "10:59")]
+	[InlineData("Level20", 39, "10:59")]
 	public void PlayOnTheMapStartsTheLevelAndItsCompletionShowsOnTheMap(string klasa, int brojLevela, string vreme)
 	{
 		Level02Tests.Nivo n = new Level02Tests.Nivo(klasa, brojLevela);
