@@ -6,13 +6,13 @@ public partial class Level09 : MonoBehaviour
 	/// <summary>
 	/// Runs once per frame. About every 20 seconds it starts a burst of ten stars at the entry to
 	/// the hidden background. Each star drifts, fades in and out over 1.5 seconds, then hides. The
-	/// timer only advances while PostojiSkriveniPredmetUSkrivenojPozadini reports an item there, so
+	/// timer only advances while DaLiPostojiSkriveniPredmetUSkrivenojPozadini reports an item there, so
 	/// with nothing hidden no new burst starts.
 	/// </summary>
 	public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis()
 	{
 		float deltaTime = Time.deltaTime;
-		if (PostojiSkriveniPredmetUSkrivenojPozadini())
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
 		{
 			this.ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += deltaTime;
 		}

@@ -81,6 +81,8 @@ public partial class Level09 : MonoBehaviour
 	const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30;
 
 	const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_DRUGOJ_SLICI = 10;
+	const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_I_KOJI_SE_VIDE_PRE_ZUMIRANJA = 30;
+	const int UKUPAN_BROJ_PREDMETA_U_SKRIVENOJ_LOKACIJI = 10;
 
 	/// <summary>
 	/// 15 sought items = 12 from the main picture + 3 from the second one; keep the three counts

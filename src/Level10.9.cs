@@ -10,7 +10,7 @@ public partial class Level10 : MonoBehaviour
 		float delta = Time.deltaTime;
 		
 		//If there is hidden object in miniplay which has hidden background left
-		if( PostojiSkriveniPredmetUSkrivenojPozadini() )
+		if( DaLiPostojiSkriveniPredmetUSkrivenojPozadini() )
 		{
 			//Increment time from actual appearance of 'Hidden background'
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine + delta;

@@ -104,6 +104,7 @@ public partial class Level10 : MonoBehaviour
     public string stringTimeDveTacke;
     public string stringRELAXED;
     public string stringITEMS;
+    public string stringScoreSetovanje = "";
 
     private const int POZADINA_KOORDINATA_X = 0;
 

@@ -17,7 +17,7 @@
  		// The burst timer only advances while a hidden item remains in the hidden background.
  		// Otherwise no new burst starts, but sparkles already running still finish their 1.5
  		// second life below.
- 		if (PostojiSkriveniPredmetUSkrivenojPozadini()) 
+ 		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini()) 
  		{ 
  			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += deltaVremena; 
  		} 

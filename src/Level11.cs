@@ -112,6 +112,7 @@ public partial class Level11 : MonoBehaviour {
     const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12;                                                //*
     const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3;                                                  //*
     const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;																		  //*
+    const int NULA = 0, JEDAN = 1, DVA = 2, TRI = 3, CETIRI = 4, PET = 5, ŠEST = 6, SEDAM = 7, OSAM = 8, DEVET = 9;
 
 	
     

@@ -12,7 +12,7 @@ public partial class Level12 : MonoBehaviour {
 		// The burst timer only runs while a hidden item remains. Once none is left, no new burst
 		// starts, but stars already running still finish, because the animation block below does
 		// not check this condition.
-		if(PostojiSkriveniPredmetUSkrivenojPozadini()){
+		if(DaLiPostojiSkriveniPredmetUSkrivenojPozadini()){
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += deltaVremeMoj;
 		}
 		

@@ -28,6 +28,7 @@ public partial class Level12 : MonoBehaviour
 	/// </summary>
 	public const float POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU = 10000.0f;
 	public const float POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU = 0.0f;
+	private const float SLOJ_Z_OSA = 1.0f;
 
 	/// <summary>
 	/// This is the camera's current position, kept apart from the fixed starting constants above.
@@ -84,6 +85,7 @@ public partial class Level12 : MonoBehaviour
 	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12;
 	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_DRUGOJ_SLICI = 3;	
 	private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
+	private const int BROJ_PREDMETA = 40, BROJ_PREDMETA_NA_POCETNOJ_LOKACIJI = 30;
 
 	// PROMENLJIVE KOJA SE KORISTE U LOKALIZACIJI	
 	public string stringZaIspisYouGotAPicture;
@@ -202,6 +204,7 @@ public partial class Level12 : MonoBehaviour
 	private const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA = 0.25f;
 	
 	private const float TOTAL_TIME_OF_ANIMATION = 0.25f;
+	private const float TRAJANJE_FADE_IN_OUT_PRI_OTVARANJU_PRIKAZA_ZIVOTINJA_I_BRODOVA = 0.25f;
 
 	private float timeOfAnimationFadeIn;	// U sekundama
 	private float timeOfAnimationFadeInSkrivenaPozadina;	// U sekundama
@@ -212,6 +215,7 @@ public partial class Level12 : MonoBehaviour
 	private const int UKUPAN_BROJ_SIDRA = 3;
 	private const int UKUPAN_BROJ_ZIVOTINJA = 9;
 	private const int UKUPAN_BROJ_BRODOVA = 3;
+	private const int BROJ_ZIVOTA = 3, BROJ_SRCA = 3, BROJ_SIDARA = 3, BROJ_PECKANIH_SIDARA = 3;
 
 	private int brojNadjenihPredmetaUOvomLevelu;
 	private int brojNadjenihSrcaUOvomLevelu;
@@ -390,6 +394,10 @@ public partial class Level12 : MonoBehaviour
 	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_X = 0.0f;
 	private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y = -30.0f;
 
+	private const float TRAJANJE_FADE_IN_FADE_OUT_ANIMACIJE = 0.25f;
+	private const int LEAVE_CURRENT_LEVEL_NASLOV_TEXT_INDEKS = 0, LEAVE_CURRENT_LEVEL_PRVI_RED_TEXTA_INDEKS = 1, LEAVE_CURRENT_LEVEL_DRUGI_RED_TEXTA_INDEKS = 2, TIMES_UP_TEKST_NASLOV_TEXT_INDEKS = 0;
+	private const int LEAVE_CURRENT_LEVEL_NORMALNO_YES_DUGME_INDEKS = 0, LEAVE_CURRENT_LEVEL_POVECAJ_YES_DUGME_INDEKS = 1, LEAVE_CURRENT_LEVEL_NORMALNO_NO_DUGME_INDEKS = 0, LEAVE_CURRENT_LEVEL_POVECAJ_NO_DUGME_INDEKS = 1;
+	private const int LEAVE_CURRENT_LEVEL_NORMALNO_TRY_AGAIN_DUGME_INDEKS = 0, LEAVE_CURRENT_LEVEL_POVECAJ_TRY_AGAIN_DUGME_INDEKS = 1;
 	private const float UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEAVE_CURRENT_LEVEL = 0.25f;
 	private float timeOfAnimationLeaveCurrentLevel;	// U sekundama
 
@@ -577,6 +585,8 @@ public partial class Level12 : MonoBehaviour
 
 	private const int BROJ_POENA_ZA_JEDNU_SEKUNDU = 1;
 	private const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000;
+	private const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU_ZA_SRCE = 600, BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU_ZA_SIDRA = 600;
+	private const float ZVEZDICA_POENA_KOORDINATA_X = 0.0f, ZVEZDICA_POENA_KOORDINATA_Y = 0.0f;
 	private const int VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 400;
 
 	private const float UVECANJE_ZVEZDICE123 = 1.1f;
@@ -968,6 +978,7 @@ public partial class Level12 : MonoBehaviour
 	/// and rows 300 apart (330, 30, -270).
 	/// </summary>
 	private const int BROJ_BRODOVA_PO_STRANICI = 12;
+	private const int UKUPAN_BROJ_BRODOVA_PO_STRICI = BROJ_BRODOVA_PO_STRANICI;
 	private const int BROJ_LISTOVA_BRODOVA = 5;
 
 	private const int POMERAJ_IMENA_BRODOVA_X = 0;

@@ -13,7 +13,7 @@ public partial class Level13 : MonoBehaviour
 		
 		// The timer only runs while a hidden item is left in the hidden background, so the sparkle
 		// stops once there is nothing more to find there.
-		if(PostojiSkriveniPredmetUSkrivenojPozadini() == true)
+		if(DaLiPostojiSkriveniPredmetUSkrivenojPozadini() == true)
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += dt;
 		
 		// A burst fires at most once every 20 seconds of counted time, and the timer goes back to
