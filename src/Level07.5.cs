@@ -13,7 +13,7 @@ public partial class Level07 : MonoBehaviour
 
         // The burst timer only advances while a hidden item still remains. Once it is gone, no new
         // bursts start, but stars already launched still run out their 1.5 seconds below.
-        if (PostojiSkriveniPredmetUSkrivenojPozadini())
+        if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
         {
             ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += protekloVreme;
         }

@@ -14,7 +14,7 @@ public partial class Level08 : MonoBehaviour
 
 		// The 20 second timer only runs while a hidden object remains in the hidden background;
 		// once none is left, no new burst of stars starts.
-		if (PostojiSkriveniPredmetUSkrivenojPozadini())
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
 		{
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += protekloVreme;
 		}

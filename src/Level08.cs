@@ -252,4 +252,17 @@ public partial class Level08 : MonoBehaviour {
 			}
 		}
 	}
+
+	void Start()
+	{
+		PreuzmiPocetnePozicijePredmeta();
+		UzmiPozicijeZivotinja();
+		UzmiImenaZivotinja();
+	}
+
+	// This level's game is not in the code base: the map records its slot as skipped.
+	public void PokreniLevel(int brojLevela)
+	{
+		GameObject.Find("Mapa").SendMessage("PreskociLevel", brojLevela);
+	}
 }

@@ -11,7 +11,7 @@ public partial class Level14 : MonoBehaviour {
 		float vremeOdProtekleNaredneIteracije = Time.deltaTime;
 		// The timer pauses once the hidden background holds no item, so no new bursts start after
 		// that.
-		if (PostojiSkriveniPredmetUSkrivenojPozadini()) 
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini()) 
 		{
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += vremeOdProtekleNaredneIteracije;
 		}

@@ -10,7 +10,7 @@ public partial class Level16 : MonoBehaviour {
 
 		// The burst timer only runs while a hidden item is left in the hidden background. Once
 		// none is left, no new burst starts, but stars already flying finish their run.
-		if (PostojiSkriveniPredmetUSkrivenojPozadini())
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
 		{
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += vreme;	
 		}

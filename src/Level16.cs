@@ -502,4 +502,16 @@ public partial class Level16 : MonoBehaviour {
 		}
 	}
 
+	void Start()
+	{
+		PreuzmiPocetnePozicijePredmeta();
+		UzmiPozicijeZivotinja();
+		UzmiImenaZivotinja();
+	}
+
+	// This level's game is not in the code base: the map records its slot as skipped.
+	public void PokreniLevel(int brojLevela)
+	{
+		GameObject.Find("Mapa").SendMessage("PreskociLevel", brojLevela);
+	}
 }
