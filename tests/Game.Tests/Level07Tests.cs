@@ -1,27 +1,47 @@
-using System.Collections.Generic;
+using System.IO;
 using UnityEngine;
 using UnityEngine.StandIn;
 using Xunit;
 
 public class Level07Tests
 {
-	/// <summary>Stands where the map will be: records the slots handed back as skipped.</summary>
-	public class PrimalacPreskoka : MonoBehaviour
+	string data;
+	Mapa mapa;
+
+	/// <summary>Scene 1 with Player1.text (8000 '0' with the given digits written in); the map is shown for player 0.</summary>
+	void PokreniMapu(params (int pozicija, string cifre)[] izmene)
 	{
-		public List<int> preskoceni = new List<int>();
-		public void PreskociLevel(int brojLevela) { preskoceni.Add(brojLevela); }
+		data = Igra.PokreniDoScene1();
+		char[] f = new string('0', 8000).ToCharArray();
+		foreach (var (pozicija, cifre) in izmene) cifre.CopyTo(0, f, pozicija, cifre.Length);
+		File.WriteAllText(Path.Combine(data, "Player1.text"), new string(f));
+		mapa = Igra.Skripta<Mapa>("Mapa");
+		GameObject.Find("Mapa").SendMessage("PokreniMapu", 0);
+		Program.Frames(20);
 	}
 
+	string Fajl() { return File.ReadAllText(Path.Combine(data, "Player1.text")); }
+
 	[Fact]
-	public void Level08_14_16PredajuSvojeMestoMapiKaoPreskoceno()
+	public void SlotoviLevel08_14_16PrelazeNaSledeciLevel()
 	{
-		Igra.PokreniDoScene1();
-		PrimalacPreskoka mapa = new GameObject("Mapa").AddComponent<PrimalacPreskoka>();
-		World.FindActive("Level08").SendMessage("PokreniLevel", 15);
-		World.FindActive("Level14").SendMessage("PokreniLevel", 27);
-		World.FindActive("Level16").SendMessage("PokreniLevel", 31);
-		World.Frame();
-		Assert.Equal(new[] { 15, 27, 31 }, mapa.preskoceni);
+		// every explanation seen; the highest level reached is 31
+		PokreniMapu((20, "031"), (50, "11111111111111111111"));
+		foreach (int brojLevela in new[] { 15, 27, 31 })
+		{
+			string f = Fajl();
+			File.WriteAllText(Path.Combine(data, "Player1.text"), f.Substring(0, 41) + (brojLevela - 1).ToString("000") + f.Substring(44));
+			GameObject.Find("Mapa").SendMessage("VratiSeNaMapu");
+			Program.Frames(20);
+			Assert.Equal(brojLevela - 1, mapa.currentPlayerIzabraniLevel);
+
+			Assert.True(Program.ClickName("mustraPlay[0](Clone)"));
+			Program.Frames(60);
+			Assert.Equal(2, mapa.stanjeMape);
+			Assert.Equal(brojLevela, mapa.currentPlayerIzabraniLevel);
+			Assert.Equal(brojLevela.ToString("000"), Fajl().Substring(41, 3));
+		}
+		Assert.Equal("031", Fajl().Substring(20, 3));
 		Assert.Empty(World.Errors);
 	}
 }
