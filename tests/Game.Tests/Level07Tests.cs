@@ -8,15 +8,17 @@ public class Level07Tests
 	string data;
 	Mapa mapa;
 
-	/// <summary>Scene 1 with Player1.text (8000 '0' with the given digits written in); the map is shown for player 0.</summary>
+	/// <summary>Makes a player in the menu, gives its Player1.text the given digits and presses Play: the map is shown.</summary>
 	void PokreniMapu(params (int pozicija, string cifre)[] izmene)
 	{
 		data = Igra.PokreniDoScene1();
-		char[] f = new string('0', 8000).ToCharArray();
+		Program.Type("Ana");
+		Program.ClickName("mustraAddPlayerOK[0](Clone)");
+		char[] f = File.ReadAllText(Path.Combine(data, "Player1.text")).ToCharArray();
 		foreach (var (pozicija, cifre) in izmene) cifre.CopyTo(0, f, pozicija, cifre.Length);
 		File.WriteAllText(Path.Combine(data, "Player1.text"), new string(f));
 		mapa = Igra.Skripta<Mapa>("Mapa");
-		GameObject.Find("Mapa").SendMessage("PokreniMapu", 0);
+		Program.ClickName("mustraGlavniMeniPlay[0](Clone)");
 		Program.Frames(20);
 	}
 
