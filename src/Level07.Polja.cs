@@ -11,6 +11,7 @@ public partial class Level07 : MonoBehaviour
     public const float VISINA_SKRIVENE_POZADINE = 768;
     public const float SIRINA_SKRIVENE_POZADINE = 1024;
     public const float POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU = 10000;
+    public const float POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU = 0;
     public float trenutnaPozicijaXKamereZaSkrivenuPozadinu;
     public float trenutnaPozicijaYKamereZaSkrivenuPozadinu;
     public GameObject slikaZaIspisPredmeta;
@@ -29,8 +30,14 @@ public partial class Level07 : MonoBehaviour
     public GameObject slikaZaMenijeULevelu;
     public GameObject slikaZaMenijeULeveluSkrivenaLokacija;
     public Image[] images;
+    RaycastHit2D[] hits;
     private const int UKUPAN_BROJ_NIVOA = 120;
+    private const int UKUPAN_BROJ_PREDMETA = 40;
+    private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30;
     private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
+    private const int UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE = 6;
+    private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI = 12;
+    private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
     public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;
     public string stringZaLokalizacijuHiljada;
     public string stringTimeDveTacke;
@@ -58,12 +65,15 @@ public partial class Level07 : MonoBehaviour
     public bool animacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
     private float protekloVremeOdPrethodneIspusteneZvezdice = 0;
     private float vremeCekanjaDoNaredneZvezdice = 0;
+    private int currentPlayerBrojPoena;
     public int currentPlayerPreostaloVreme;
     private float currentPlayerFloatPreostaloVreme;
     public int currentPlayerTimedRelaxedMode;
     private const float PROSECNA_SIRINA_SLOVA = 22;
     private float timeOfAnimationFadeIn;
     private float timeOfAnimationFadeInSkrivenaPozadina;
+    private const int UKUPAN_BROJ_SRCA = 3;
+    private const int UKUPAN_BROJ_SIDRA = 3;
     private int brojNadjenihPredmetaUOvomLevelu;
     private int brojNadjenihSrcaUOvomLevelu;
     private int brojAnimiranihZivotinjaUOvomLevelu;
@@ -97,6 +107,8 @@ public partial class Level07 : MonoBehaviour
     public bool hintUToku = false;
     private const float VREME_OKRETANJA_ZVEZDICE_HINT2 = 0.38f;
     public bool animiranjeNadjenogPredmeta = false;
+    private const float MIN_ZUMIRANJE = 1;
+    private const float MAX_ZUMIRANJE = 2;
     private float timeOfAnimationZoomIn;
     public bool zumiranjeUkljuceno = false;
     public bool zumiranjeUkljucenoSkrivenaLokacija = false;
@@ -109,6 +121,8 @@ public partial class Level07 : MonoBehaviour
     private const float LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y = -30;
     private float timeOfAnimationLeaveCurrentLevel;
     private const float TIMES_UP_TRY_AGAIN_KOORDINATA_Y = -190;
+    private const float TIMES_UP_MENI_NASLOV_KOORDINATA_Y = 200;
+    private const float TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y = 120;
     private float timeOfAnimationTimesUp;
     private const float LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X = -100;
     private const float WATCH_OUT_OK_KOORDINATA_Y = -140;
@@ -264,6 +278,7 @@ public partial class Level07 : MonoBehaviour
     public Text[] ispisPreostalogBrojaPredmeta = new Text[4];
     public Text[] textUMeniju = new Text[10];
     public Text[] textUMenijuSkrivenaLokacija = new Text[10];
+    private int activePlayerIndex = -1;
     public int brojLevela = 13;
     private int UKUPNO_VREME_IGRANJA_TIMED_MODE = 900;
     private float[] PREDMET_KOORDINATA_X = new float[40];

@@ -603,4 +603,440 @@ public partial class Level07 : MonoBehaviour {
       }
       return daLiJeLevelZavrsen;
     }
+
+    // STANJE NIVOA: 0 nije na ekranu, 1 igra, 2-5 napustanje nivoa, 6-8 album, 11-13 skrivena pozadina, 14-15 isteklo vreme, 20 nivo zavrsen
+    public int stanjeIgreLevel07;
+    private bool prikazBrodova;
+
+    void Start()
+    {
+        // vrednosti koje scena ne zadaje
+        stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta ??= "/";
+        stringZaLokalizacijuHiljada ??= ",";
+        stringRELAXED ??= "RELAXED";
+        stringITEMS ??= "ITEMS";
+        InitLevel();
+        LevelDeaktiviraj();
+    }
+
+    // nijedan nivo ne cuva trazene i nadjene predmete, pa se nastavak igra ispocetka
+    public void NastaviLevel(int brojLevela) { PokreniLevel(brojLevela); }
+
+    public void PokreniLevel(int brojLevela)
+    {
+        PostaviBrojLevelaIPreostaloVreme(brojLevela);
+        activePlayerIndex = GameObject.Find("MenuScript").GetComponent<MenuScript>().activePlayerIndex;
+        currentPlayerTimedRelaxedMode = System.IO.File.ReadAllText(Application.persistentDataPath + "/Player" + (activePlayerIndex + 1) + ".text")[37] - '0';
+        IskljuciZumiranje();
+        NasilnoOkoncajHint();
+        currentPlayerBrojPoena = 0;
+        textScore.text = "";
+        System.Array.Clear(currentPlayerDaLiSeTraziDatiPredmet, 0, UKUPAN_BROJ_PREDMETA);
+        System.Array.Clear(currentPlayerDaLiJeNadjenDatiPredmet, 0, UKUPAN_BROJ_PREDMETA);
+        System.Array.Clear(currentPlayerDaLiJeNadjenoDatoSrce, 0, UKUPAN_BROJ_SRCA);
+        System.Array.Clear(currentPlayerDaLiJeNadjenoDatoSidro, 0, UKUPAN_BROJ_SIDRA);
+        // 12 trazenih predmeta iz glavne slike i 3 iz skrivene pozadine, izmesani; prvih 6 je ispisano
+        for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE; k++)
+        {
+            int i;
+            do i = k < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI ? UnityEngine.Random.Range(0, UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI) : UnityEngine.Random.Range(UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI, UKUPAN_BROJ_PREDMETA);
+            while (currentPlayerDaLiSeTraziDatiPredmet[i] == 1);
+            currentPlayerDaLiSeTraziDatiPredmet[i] = 1;
+            int m = UnityEngine.Random.Range(0, k + 1);
+            nizIndexaDaLiSeTraziDatiPredmet[k] = nizIndexaDaLiSeTraziDatiPredmet[m];
+            nizIndexaDaLiSeTraziDatiPredmet[m] = i;
+        }
+        for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE; k++) PostaviNatpis(k);
+        currentPlayerFloatPreostaloVreme = UKUPNO_VREME_IGRANJA_TIMED_MODE;
+        PostaviTrenutnoVremePunjenjaHint(false);
+        LevelAktiviraj(false, 0);
+        stanjeIgreLevel07 = 1;
+    }
+
+    void Update()
+    {
+        Color bela = new Color(1, 1, 1, 1);
+        switch (stanjeIgreLevel07)
+        {
+            case 1: // igra u glavnoj slici
+            case 12: // igra u skrivenoj pozadini
+                Igraj();
+                break;
+            case 2: // napustanje nivoa: fade in
+                {
+                    bool uspesno = LevelFadeInLeaveCurrentLevel(bela, bela);
+                    if (uspesno) stanjeIgreLevel07 = 3;
+                }
+                break;
+            case 3: // Yes (1) ili No (2)
+                {
+                    int dugme = Dugme(MouseOverLeaveCurrentLevel, MouseNotOverLeaveCurrentLevel, PritisnutoDugmeLeaveCurrentLevel, 0);
+                    if (dugme > 0)
+                    {
+                        SetTimeOfAnimationLeaveCurrentLevelToZero();
+                        stanjeIgreLevel07 = 3 + dugme;
+                    }
+                }
+                break;
+            case 4: // fade out, pa na mapu
+            case 5: // fade out, pa nazad u igru
+                {
+                    bool uspesno = LevelFadeOutLeaveCurrentLevel(bela, bela);
+                    if (uspesno)
+                    {
+                        DeaktivirajLeaveCurrentLevel();
+                        if (stanjeIgreLevel07 == 4) NapustiLevel(); else stanjeIgreLevel07 = skrivenaPozadinaAktivna ? 12 : 1;
+                    }
+                }
+                break;
+            case 6: // album: fade in
+                {
+                    bool uspesno = prikazBrodova ? PrikazBrodovaAnimirajFadeInElemenata() : PrikazZivotinjaAnimirajFadeInElemenata();
+                    if (uspesno) stanjeIgreLevel07 = 7;
+                }
+                break;
+            case 7: // album: Previous (1), Next (2), Back (3)
+                {
+                    int dugme = prikazBrodova ? Dugme(PrikazBrodovaMouseOver, PrikazBrodovaMouseNotOver, PrikazBrodovaPritisnutoDugme, -10) : Dugme(PrikazZivotinjaMouseOver, PrikazZivotinjaMouseNotOver, PrikazZivotinjaPritisnutoDugme, -10);
+                    if (dugme == 1) { if (prikazBrodova) PrikazBrodovaPrevious(); else PrikazZivotinjaPrevious(); }
+                    if (dugme == 2) { if (prikazBrodova) PrikazBrodovaNext(); else PrikazZivotinjaNext(); }
+                    if (dugme == 3)
+                    {
+                        MapaSetTimeOfAnimationPrikazBrodovaToZero();
+                        MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+                        stanjeIgreLevel07 = 8;
+                    }
+                }
+                break;
+            case 8: // album: fade out
+                {
+                    bool uspesno = prikazBrodova ? PrikazBrodovaAnimirajFadeOutElemenata() : PrikazZivotinjaAnimirajFadeOutElemenata();
+                    if (uspesno)
+                    {
+                        MapaDeaktivirajPrikazBrodova();
+                        MapaDeaktivirajPrikazZivotinja();
+                        stanjeIgreLevel07 = 1;
+                    }
+                }
+                break;
+            case 11: // skrivena pozadina se otvara
+                {
+                    bool uspesno = SkrivenaPozadinaUvecavaj();
+                    if (uspesno) stanjeIgreLevel07 = 12;
+                }
+                break;
+            case 13: // skrivena pozadina se zatvara
+                {
+                    bool uspesno = SkrivenaPozadinaUmanjuj();
+                    if (uspesno)
+                    {
+                        SakrijSkrivenuPozadinu();
+                        stanjeIgreLevel07 = 1;
+                    }
+                }
+                break;
+            case 14: // isteklo vreme: fade in
+                {
+                    bool uspesno = LevelFadeInTimesUp(bela, bela);
+                    if (uspesno) stanjeIgreLevel07 = 15;
+                }
+                break;
+            case 15: // Try again
+                if (Dugme(MouseOverTimesUp, MouseNotOverTimesUp, PritisnutoDugmeTimesUp, 0) == 1)
+                {
+                    LevelDeaktiviraj();
+                    PokreniLevel(brojLevela);
+                }
+                break;
+            case 20: // nivo zavrsen: Continue vodi na mapu
+                if (Dugme(xxx => false, () => { }, xxx => xxx == levelFinishedContinue ? 1 : 0, 0) == 1) NapustiLevel();
+                break;
+        }
+    }
+
+    void Igraj()
+    {
+        PuniHint();
+        AnimirajHint();
+        AnimirajScore();
+        SmanjujVreme();
+        AnimirajZvezdiceSkrivenePozadine();
+        AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+        int dugme = Dugme(MouseOverSkrivenaPozadina, MouseNotOverSkrivenaPozadina, Pritisni, 0);
+        foreach (RaycastHit2D hit in hits) if (hit.collider.gameObject == portDoSkrivenePozadine) AktivirajAnimiranjeZvezdicaSkrivenePozadine();
+        // pritisak van otvorene skrivene pozadine je zatvara
+        if (dugme == 0 && Input.GetMouseButtonDown(0) && stanjeIgreLevel07 == 12 && !MisUSkrivenojPozadini())
+        {
+            timeOfAnimationFadeInSkrivenaPozadina = 0;
+            stanjeIgreLevel07 = 13;
+        }
+        if (LevelCompleted())
+        {
+            ZavrsiLevel();
+        }
+        else if (currentPlayerTimedRelaxedMode == 0 && currentPlayerFloatPreostaloVreme <= 0)
+        {
+            SakrijSkrivenuPozadinu();
+            NasilnoOkoncajHint();
+            string[] s = { "Time's up", "Try again to find all the items in time." };
+            for (int i = 0; i < UKUPAN_BROJ_REDOVA_U_MENIJU; i++)
+            {
+                textUMeniju[i].text = i < s.Length ? s[i] : "";
+                textUMeniju[i].fontSize = i == 0 ? 50 : 40;
+                textUMeniju[i].transform.localPosition = new Vector3(0, i == 0 ? TIMES_UP_MENI_NASLOV_KOORDINATA_Y : TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y, 1);
+            }
+            timesUpPozadina.SetActive(true);
+            timesUpTryAgain.SetActive(true);
+            slikaZaMenijeULevelu.SetActive(true);
+            SetTimeOfAnimationTimesUpToZero();
+            stanjeIgreLevel07 = 14;
+        }
+    }
+
+    // objekti pod misem se nude redom dok jedan ne odgovori; vraca kod pritisnutog dugmeta ili nista
+    int Dugme(System.Func<GameObject, bool> mouseOver, System.Action mouseNotOver, System.Func<GameObject, int> pritisnuto, int nista)
+    {
+        Camera kamera = MisUSkrivenojPozadini() ? kameraZaSkrivenuPozadinu : Camera.main;
+        hits = Physics2D.RaycastAll(kamera.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+        bool iznad = false;
+        int kod = nista;
+        foreach (RaycastHit2D hit in hits)
+        {
+            GameObject xxx = hit.collider.gameObject;
+            if (!iznad) iznad = mouseOver(xxx);
+            if (kod == nista && Input.GetMouseButtonDown(0)) kod = pritisnuto(xxx);
+        }
+        if (!iznad) mouseNotOver();
+        return kod;
+    }
+
+    bool MisUSkrivenojPozadini()
+    {
+        if (!skrivenaPozadinaAktivna) return false;
+        Vector3 p = kameraZaSkrivenuPozadinu.ScreenToWorldPoint(Input.mousePosition);
+        return Mathf.Abs(p.x - POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU) <= SIRINA_SKRIVENE_POZADINE / 2 && Mathf.Abs(p.y - POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU) <= VISINA_SKRIVENE_POZADINE / 2;
+    }
+
+    // pritisak u igri: 1 kada ga nivo obradi
+    int Pritisni(GameObject xxx)
+    {
+        int i = PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(xxx);
+        for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; k++)
+        {
+            if (predmeti[k] == xxx && currentPlayerDaLiSeTraziDatiPredmet[k] == 1) i = k;
+        }
+        if (i >= 0)
+        {
+            NadjenPredmet(i);
+            return 1;
+        }
+        for (int k = 0; k < UKUPAN_BROJ_SRCA; k++)
+        {
+            if (srce[k] == xxx)
+            {
+                currentPlayerDaLiJeNadjenoDatoSrce[k] = 1;
+                srce[k].SetActive(false);
+                DodajPoene(brojPoenaPredmetaSrce[k]);
+                ispisPreostalogBrojaPredmeta[0].text = ++brojNadjenihSrcaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SRCA;
+                return 1;
+            }
+            if (sidro[k] == xxx)
+            {
+                currentPlayerDaLiJeNadjenoDatoSidro[k] = 1;
+                sidro[k].SetActive(false);
+                DodajPoene(brojPoenaPredmetaSidro[k]);
+                prikazSidraZaBrodove[brojNadjenihSidraUOvomLevelu].SetActive(true);
+                ispisPreostalogBrojaPredmeta[3].text = ++brojNadjenihSidraUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SIDRA;
+                return 1;
+            }
+        }
+        if (portDoSkrivenePozadine == xxx && !skrivenaPozadinaAktivna)
+        {
+            skrivenaPozadina.SetActive(true);
+            okvirSkrivenePozadine.SetActive(true);
+            for (int k = UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; k < UKUPAN_BROJ_PREDMETA; k++) predmeti[k].SetActive(currentPlayerDaLiJeNadjenDatiPredmet[k] == 0);
+            pocetnaPozicijaXSkrivenePozadine = aktuelnaPozicijaXPortaDoSkrivenePozadine;
+            pocetnaPozicijaYSkrivenePozadine = aktuelnaPozicijaYPortaDoSkrivenePozadine;
+            timeOfAnimationFadeInSkrivenaPozadina = 0;
+            skrivenaPozadinaAktivna = true;
+            UkljuciZoomInSkrivenaLokacija();
+            stanjeIgreLevel07 = 11;
+            return 1;
+        }
+        if (zoomIn == xxx) PromeniZumiranje(false);
+        int dugme = PritisnutoDugmeSkrivenaPozadina(xxx);
+        if (dugme == 101)
+        {
+            PostaviPocenteVrednostiZaHint(skrivenaPozadinaAktivna && DaLiPostojiSkriveniPredmetUSkrivenojPozadini() ? 1 : 0);
+            hintUToku = true;
+        }
+        if (dugme == 102) PromeniZumiranje(true);
+        if (dugme == 103 || dugme == 104)
+        {
+            SakrijSkrivenuPozadinu();
+            prikazBrodova = dugme == 104;
+            if (prikazBrodova) MapaAktivirajPrikazBrodova(activePlayerIndex); else MapaAktivirajPrikazZivotinja(activePlayerIndex);
+            MapaZatamniPrikazBrodova();
+            MapaZatamniPrikazZivotinja();
+            MapaSetTimeOfAnimationPrikazBrodovaToZero();
+            MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+            stanjeIgreLevel07 = 6;
+        }
+        if (dugme == 109)
+        {
+            string[] s = { "Leave level", "Do you want to leave this level?", "The items found in it will be lost.", "", "", "", "", "", "", "" };
+            AktivirajLeaveCurrentLevel(s, 50, 40);
+            ZatamniLeaveCurrentLevel();
+            SetTimeOfAnimationLeaveCurrentLevelToZero();
+            stanjeIgreLevel07 = 2;
+        }
+        return zoomIn == xxx || dugme > 0 ? 1 : 0;
+    }
+
+    void NadjenPredmet(int i)
+    {
+        currentPlayerDaLiJeNadjenDatiPredmet[i] = 1;
+        predmeti[i].SetActive(false);
+        DodajPoene(brojPoenaPredmeta[i]);
+        ispisPreostalogBrojaPredmeta[2].text = ++brojNadjenihPredmetaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
+        // sledeci trazeni predmet dolazi na oslobodjeni natpis
+        int p = System.Array.IndexOf(nizIndexaDaLiSeTraziDatiPredmet, i);
+        if (p < UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE)
+        {
+            nizIndexaDaLiSeTraziDatiPredmet[p] = nizIndexaDaLiSeTraziDatiPredmet[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+            PostaviNatpis(p);
+            p = UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE;
+        }
+        for (; p < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE - 1; p++) nizIndexaDaLiSeTraziDatiPredmet[p] = nizIndexaDaLiSeTraziDatiPredmet[p + 1];
+        nizIndexaDaLiSeTraziDatiPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE - 1] = 999;
+        if (redniBrojPredmetaNaKojiPokazujeHint == i) NasilnoOkoncajHint();
+        portDoSkrivenePozadine.SetActive(DaLiPostojiSkriveniPredmetUSkrivenojPozadini());
+    }
+
+    void PostaviNatpis(int k)
+    {
+        int i = nizIndexaDaLiSeTraziDatiPredmet[k];
+        ispisPredmeta[k].text = i == 999 ? "" : imenaSvihPredmeta[i];
+        ispisPredmeta[k].transform.localScale = new Vector3(i == 999 ? 1 : scaleIspisaPredmeta[i], 1, 1);
+        podlogaZaPrikazPredmeta[k].SetActive(i != 999);
+    }
+
+    void DodajPoene(int poeni)
+    {
+        currentPlayerBrojPoena += poeni;
+        textScore.text = "" + currentPlayerBrojPoena;
+        LokalizujPrikazTextScore(currentPlayerBrojPoena);
+        PostaviParametreZaPocetakAnimacijeScore();
+    }
+
+    // prvi pritisak uvecava prikazanu scenu, drugi vraca pocetni raspored
+    void PromeniZumiranje(bool skrivena)
+    {
+        if ((skrivena ? vrednostZumiranjaSkrivenaLokacija : vrednostZumiranja) > MIN_ZUMIRANJE)
+        {
+            IskljuciZumiranje();
+            if (skrivena)
+            {
+                timeOfAnimationFadeInSkrivenaPozadina = 1;
+                SkrivenaPozadinaUvecavaj();
+                skrivenaPozadinaAktivna = true;
+            }
+            return;
+        }
+        int od = skrivena ? UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI : 0;
+        for (int i = od; i < (skrivena ? UKUPAN_BROJ_PREDMETA : UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI); i++)
+        {
+            aktuelnaPozicijaXPredmeta[i] = PREDMET_UVECAN_KOORDINATA_X[i];
+            aktuelnaPozicijaYPredmeta[i] = PREDMET_UVECAN_KOORDINATA_Y[i];
+            Uvecaj(predmeti[i], aktuelnaPozicijaXPredmeta[i] + (skrivena ? POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU : 0), aktuelnaPozicijaYPredmeta[i]);
+        }
+        if (skrivena)
+        {
+            PostaviPocetnuPozicjiuElemenataZumiranjaSkrivenaLokacija();
+            vrednostZumiranjaSkrivenaLokacija = MAX_ZUMIRANJE;
+            Uvecaj(skrivenaPozadina, POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU);
+            PostaviKrajnjuPozicjiuElemenataZumiranjaSkrivenaLokacija();
+            return;
+        }
+        PostaviPocetnuPozicjiuElemenataZumiranja();
+        vrednostZumiranja = MAX_ZUMIRANJE;
+        Uvecaj(pozadina, 0, 0);
+        for (int i = 0; i < UKUPAN_BROJ_SRCA; i++)
+        {
+            Uvecaj(srce[i], SRCE_UVECAN_KOORDINATA_X[i], SRCE_UVECAN_KOORDINATA_Y[i]);
+            Uvecaj(sidro[i], SIDRO_UVECAN_KOORDINATA_X[i], SIDRO_UVECAN_KOORDINATA_Y[i]);
+        }
+        aktuelnaPozicijaXPortaDoSkrivenePozadine = PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X;
+        aktuelnaPozicijaYPortaDoSkrivenePozadine = PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y;
+        Uvecaj(portDoSkrivenePozadine, aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine);
+        PostaviKrajnjuPozicjiuElemenataZumiranja();
+    }
+
+    void Uvecaj(GameObject objekat, float x, float y)
+    {
+        objekat.transform.localPosition = new Vector3(x, y, 1);
+        objekat.transform.localScale = new Vector3(MAX_ZUMIRANJE, MAX_ZUMIRANJE, 1);
+    }
+
+    void SakrijSkrivenuPozadinu()
+    {
+        if (vrednostZumiranjaSkrivenaLokacija > MIN_ZUMIRANJE) IskljuciZumiranje(); else UgasiSkrivenuKameru();
+        IskljuciZoomInSkrivenaLokacija();
+        skrivenaPozadina.SetActive(false);
+        okvirSkrivenePozadine.SetActive(false);
+        for (int i = UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i < UKUPAN_BROJ_PREDMETA; i++) predmeti[i].SetActive(false);
+    }
+
+    void ZavrsiLevel()
+    {
+        SakrijSkrivenuPozadinu();
+        NasilnoOkoncajHint();
+        SacuvajProgres();
+        levelFinishedPozadina.SetActive(true);
+        levelFinishedContinue.SetActive(true);
+        levelFinishedZvezdicaPredmetiGhost.SetActive(true);
+        levelFinishedZvezdicaSrceGhost.SetActive(true);
+        levelFinishedZvezdicaSidroGhost.SetActive(true);
+        levelFinishedZvezdicaPredmeti.SetActive(true);
+        levelFinishedZvezdicaSrce.SetActive(brojNadjenihSrcaUOvomLevelu == UKUPAN_BROJ_SRCA);
+        levelFinishedZvezdicaSidro.SetActive(brojNadjenihSidraUOvomLevelu == UKUPAN_BROJ_SIDRA);
+        slikaZaTextLevelCompleted.SetActive(true);
+        textLevelCompletedTextPoints.text = "Points";
+        textLevelCompletedPoints.text = "" + currentPlayerBrojPoena;
+        LokalizujPrikazTextLevelCompleted(currentPlayerBrojPoena);
+        textLevelCompletedBrojNadjenihSrcaText.text = "Hearts";
+        textLevelCompletedBrojNadjenihSrcaBroj.text = brojNadjenihSrcaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SRCA;
+        textLevelCompletedBrojNadjenihSidraText.text = "Anchors";
+        textLevelCompletedBrojNadjenihSidraBroj.text = brojNadjenihSidraUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SIDRA;
+        stanjeIgreLevel07 = 20;
+    }
+
+    // fajl igraca: najvisi nivo 20-22, snimljeni nivo 23-25, poslednji igrani 41-43, zapis nivoa 200+3i, najbolji rezultat 1000+10i
+    void SacuvajProgres()
+    {
+        string putanja = Application.persistentDataPath + "/Player" + (activePlayerIndex + 1) + ".text";
+        char[] fajl = System.IO.File.ReadAllText(putanja).ToCharArray();
+        int i = brojLevela - 1;
+        UpisiBroj(fajl, 20, 3, System.Math.Max(brojLevela, int.Parse(new string(fajl, 20, 3))));
+        UpisiBroj(fajl, 23, 3, 0);
+        UpisiBroj(fajl, 41, 3, brojLevela);
+        fajl[200 + 3 * i] = '1';
+        if (brojNadjenihSidraUOvomLevelu == UKUPAN_BROJ_SIDRA) fajl[201 + 3 * i] = '1';
+        UpisiBroj(fajl, 202 + 3 * i, 1, System.Math.Max(brojNadjenihSrcaUOvomLevelu, fajl[202 + 3 * i] - '0'));
+        UpisiBroj(fajl, 1000 + 10 * i, 7, System.Math.Max(currentPlayerBrojPoena, int.Parse(new string(fajl, 1000 + 10 * i, 7))));
+        System.IO.File.WriteAllText(putanja, new string(fajl));
+    }
+
+    void UpisiBroj(char[] fajl, int pozicija, int brojCifara, int broj)
+    {
+        for (int k = brojCifara - 1; k >= 0; k--, broj /= 10) fajl[pozicija + k] = (char)('0' + broj % 10);
+    }
+
+    void NapustiLevel()
+    {
+        SakrijSkrivenuPozadinu();
+        LevelDeaktiviraj();
+        stanjeIgreLevel07 = 0;
+        GameObject.Find("Mapa").SendMessage("VratiSeNaMapu");
+    }
 }

@@ -46,4 +46,32 @@ public class Level07Tests
 		Assert.Equal("031", Fajl().Substring(20, 3));
 		Assert.Empty(World.Errors);
 	}
+
+	[Fact]
+	public void Level07SeIgraSaMapeDoKraja()
+	{
+		Level02Tests.Nivo n = new Level02Tests.Nivo("Level07", 13);
+		Assert.Equal(1, n.Stanje);
+		Assert.Equal(0, n.Mapa.stanjeMape);
+		Assert.InRange(n.Polje<float>("currentPlayerFloatPreostaloVreme"), 779, 780);
+		n.NadjiSve();
+		Assert.Equal(20, n.Stanje);
+		n.Klik(n.Objekat("levelFinishedContinue"));
+		Program.Frames(20);
+		Assert.Equal(0, n.Stanje);
+		Assert.Equal(2, n.Mapa.stanjeMape);
+		Assert.Equal(1, n.Mapa.currentPlayerBrojZvezdicaZavrsenNivo[12]);
+		Assert.Equal(13, n.Mapa.currentPlayerMaksimalniOdigraniLevel);
+		Assert.Equal(13, n.Mapa.currentPlayerIzabraniLevel);
+
+		// its second and third appearance on the map: 55 and 81, with shorter time limits
+		foreach (var (brojLevela, vreme) in new[] { (55, 540), (81, 360) })
+		{
+			World.FindActive("Level07").SendMessage("PokreniLevel", brojLevela);
+			World.Frame();
+			Assert.Equal(1, n.Stanje);
+			Assert.InRange(n.Polje<float>("currentPlayerFloatPreostaloVreme"), vreme - 1, vreme);
+		}
+		Assert.Empty(World.Errors);
+	}
 }
