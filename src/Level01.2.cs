@@ -686,5 +686,62 @@ public partial class Level01 : MonoBehaviour
 
 	}
 
+	public void InicijalizujPromenljiveZaZvezdicePortaSkrivenePozadine()
+	{
+		animacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
+		protekloVremeOdPrethodneIspusteneZvezdice = 0;
+
+		for (int i = 0; i < 30; i++) 
+		{
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0;
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0;
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 0;
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 0;
+			trenutnaPozicijaXZvezdiceSkrivenePozadine[i] = 0;
+			trenutnaPozicijaYZvezdiceSkrivenePozadine[i] = 0;
+			pomerajXZvezdiceSkrivenePozadine[i] = 0;
+			pomerajYZvezdiceSkrivenePozadine[i] = 0;
+			vremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0;
+			alphaZvezdiceSkrivenePozadine[i] = 0;
+			scaleZvezdiceSkrivenePozadine[i] = 0;
+			animiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
+		}
+
+		ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
+		ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0;
+
+		for (int i = 0; i < 10; i++) 
+		{
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0;
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0;
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 0;
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 0;
+			ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = 0;
+			ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = 0;
+			ppPomerajXZvezdiceSkrivenePozadine[i] = 0;
+			ppPomerajYZvezdiceSkrivenePozadine[i] = 0;
+			ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0;
+			ppAlphaZvezdiceSkrivenePozadine[i] = 0;
+			ppScaleZvezdiceSkrivenePozadine[i] = 0;
+			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+		}
+	}
+
+	public void InicijalizujPromenljiveZaTabluSaNatipsom()
+	{
+		for (int i = 0; i < 6; i++) 
+		{
+			animiranjePadaTableSaNatpisom[i] = false;
+			timeOfAnimationPadaTableSaNatpisom[i] = 0;
+			ugaoAnimiranjaPadaTableSaNatpisom[i] = 0;
+			animiranjeFadeInTableSaNatpisom[i] = false;
+			timeOfAnimationFadeInTableSaNatpisom[i] = 0;
+			sizeTablaSaNatpisom[i] = 0;
+			trenutnaVelicinaTableSaNatpisom[i] = 1;
+			trenutnaVelicinaSlova[i] = sizeTablaSaNatpisom[nizIndexaDaLiSeTraziDatiPredmet[i]];
+		}
+	}
+
 	// Start level
 }

@@ -528,4 +528,245 @@ public partial class Level01 : MonoBehaviour {
 		}
 		return daLiSuSviNadjeni;
 	}
+
+	public void PostaviSkaliranjeIspisaPredmeta() {
+		for(int i = 0; i < 40; i++) {
+			float sirinaPredmetaUPixelimaUCelomIspisu = 0f;
+			foreach(char c in imenaSvihPredmeta[i]) {
+				sirinaPredmetaUPixelimaUCelomIspisu += PROSECNA_SIRINA_SLOVA;
+			}
+			if(sirinaPredmetaUPixelimaUCelomIspisu > SIRINA_ZA_ISPIS_IMENA_PREDMETA) {
+				sirinaIspisaPredmetaUPixelima[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA;
+				scaleIspisaPredmeta[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA / sirinaPredmetaUPixelimaUCelomIspisu;
+			} else {
+				sirinaIspisaPredmetaUPixelima[i] = sirinaPredmetaUPixelimaUCelomIspisu;
+				scaleIspisaPredmeta[i] = STANDARDNA_SIRINA_ZA_ISPIS_PREDMETA;
+			}
+		}
+	}
+
+	// Prikazuje glavnu scenu levela (predmeti 0-29, srca, sidra, hint, score, time i dugmici).
+	public void LevelAktiviraj() {
+		textScore.transform.localPosition = new Vector3(-887f, 491f, 0f);
+		textTime.transform.localPosition = new Vector3(587f, 491f, 0f);
+		pozadina.SetActive(true);
+		podlogaZaHint.SetActive(true);
+		slikaZaHint.SetActive(true);
+		podlogaZaImenaPredmeta.SetActive(true);
+		zoomIn.SetActive(true);
+		backToMainMenu.SetActive(true);
+		albumZivotinja.SetActive(true);
+		albumBrodova.SetActive(true);
+		score.SetActive(true);
+		time.SetActive(true);
+		for(int i = 0; i < 30; i++) {
+			if(currentPlayerDaLiJeNadjenDatiPredmet[i] == 1) {
+				predmeti[i].SetActive(false);
+			} else {
+				predmeti[i].SetActive(true);
+			}
+			predmetiCeli[i].SetActive(false);
+		}
+		for(int i = 0; i < 3; i++) {
+			if(currentPlayerDaLiJeNadjenoDatoSrce[i] == 0) {
+				srce[i].SetActive(true);
+				srceCelo[i].SetActive(false);
+			}
+			if(currentPlayerDaLiJeNadjenoDatoSidro[i] == 0) {
+				sidro[i].SetActive(true);
+				sidroCelo[i].SetActive(false);
+			}
+		}
+		if(trenutnoVremePunjenjaHint >= UKUPNO_VREME_PUNJENJA_HINT) {
+			hintHint.SetActive(true);
+		} else {
+			hintHint.SetActive(false);
+		}
+		slikaZaIspisPredmeta.SetActive(true);
+		slikaZaIspisPredmetaKadaPadaju.SetActive(true);
+		slikaZaIspisPreostalogBrojaPredmeta.SetActive(true);
+		slikaZaOstaleTextoveULevelu.SetActive(true);
+		for(int i = 0; i < 8; i++) {
+			zvezdicaZaHint[i].SetActive(false);
+			zvezdicaZaHintSkriveneLokacije[i].SetActive(false);
+		}
+		brojNadjenihPredmetaUOvomLevelu = 0;
+		for(int i = 0; i < 40; i++) {
+			if(currentPlayerDaLiJeNadjenDatiPredmet[i] == 1) {
+				brojNadjenihPredmetaUOvomLevelu++;
+			}
+		}
+		ispisPreostalogBrojaPredmeta[2].text = System.Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
+		brojNadjenihSrcaUOvomLevelu = 0;
+		brojNadjenihSidraUOvomLevelu = 0;
+		for(int i = 0; i < 3; i++) {
+			if(currentPlayerDaLiJeNadjenoDatoSrce[i] == 1) {
+				brojNadjenihSrcaUOvomLevelu++;
+			}
+			if(currentPlayerDaLiJeNadjenoDatoSidro[i] == 1) {
+				brojNadjenihSidraUOvomLevelu++;
+			}
+		}
+		brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
+		ispisPreostalogBrojaPredmeta[0].text = System.Convert.ToString(brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_SRCA);
+		ispisPreostalogBrojaPredmeta[3].text = System.Convert.ToString(brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_SIDRA);
+		for(int i = 0; i < 3; i++) {
+			if(brojNadjenihSidraUOvomLevelu > i) {
+				prikazSidraZaBrodove[i].SetActive(true);
+			}
+		}
+		watchOutJeAktiviran = false;
+	}
+
+	public void PostaviTrenutnoVremePunjenjaHint(bool nastavljaSePrethodnaIgra) {
+		// nova igra pocinje sa punim hintom
+		if(nastavljaSePrethodnaIgra == false) {
+			trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
+		}
+	}
+
+	// Sakriva sve objekte levela (i skrivenu pozadinu, dijaloge, albume i objasnjenje prvog nivoa).
+	public void LevelDeaktiviraj() {
+		pozadina.SetActive(false);
+		podlogaZaHint.SetActive(false);
+		hintHint.SetActive(false);
+		podlogaZaImenaPredmeta.SetActive(false);
+		zoomIn.SetActive(false);
+		zoomInSkrivenaLokacija.SetActive(false);
+		backToMainMenu.SetActive(false);
+		albumZivotinja.SetActive(false);
+		albumBrodova.SetActive(false);
+		score.SetActive(false);
+		time.SetActive(false);
+		portDoSkrivenePozadine.SetActive(false);
+		krugZaVaranjePortaSkrivenePozadine.SetActive(false);
+		skrivenaPozadina.SetActive(false);
+		okvirSkrivenePozadine.SetActive(false);
+		for(int i = 0; i < 30; i++) {
+			zvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+		}
+		for(int i = 0; i < 10; i++) {
+			ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+		}
+		for(int i = 0; i < 40; i++) {
+			predmeti[i].SetActive(false);
+			predmeti[i].GetComponent<Renderer>().sortingOrder = 1;
+			predmetiCeli[i].SetActive(false);
+			predmetiCeli[i].GetComponent<Renderer>().sortingOrder = 1;
+			krugZaVaranje[i].SetActive(false);
+			prikazPoena[i].SetActive(false);
+			prikazPoena[i].GetComponent<Renderer>().sortingOrder = 1;
+			prikazPoenaSkrivenaLokacija[i].SetActive(false);
+			prikazPoenaSkrivenaLokacija[i].GetComponent<Renderer>().sortingOrder = 1;
+		}
+		for(int i = 0; i < 3; i++) {
+			srce[i].SetActive(false);
+			srceCelo[i].SetActive(false);
+			krugZaVaranjeSrce[i].SetActive(false);
+			sidro[i].SetActive(false);
+			sidroCelo[i].SetActive(false);
+			krugZaVaranjeSidro[i].SetActive(false);
+			prikazSidraZaBrodove[i].SetActive(false);
+			brodovi[i].SetActive(false);
+			prikazPoenaSrce[i].SetActive(false);
+			prikazPoenaSrce[i].GetComponent<Renderer>().sortingOrder = 1;
+			prikazPoenaSidro[i].SetActive(false);
+			prikazPoenaSidro[i].GetComponent<Renderer>().sortingOrder = 1;
+		}
+		for(int i = 0; i < 9; i++) {
+			zivotinje[i].SetActive(false);
+		}
+		for(int i = 0; i < 6; i++) {
+			podlogaZaPrikazPredmeta[i].SetActive(false);
+		}
+		slikaZaIspisPredmeta.SetActive(false);
+		slikaZaIspisPredmetaKadaPadaju.SetActive(false);
+		slikaZaIspisPreostalogBrojaPredmeta.SetActive(false);
+		slikaZaOstaleTextoveULevelu.SetActive(false);
+		slikaZaHint.SetActive(false);
+		for(int i = 0; i < 8; i++) {
+			zvezdicaZaHint[i].SetActive(false);
+			zvezdicaZaHint[i].GetComponent<Renderer>().sortingOrder = 1;
+			zvezdicaZaHintSkriveneLokacije[i].SetActive(false);
+			zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().sortingOrder = 1;
+		}
+		for(int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++) {
+			prikazZvezdicaPoen[i].SetActive(false);
+			prikazZvezdicaPoenSkrivenaLokacija[i].SetActive(false);
+		}
+		for(int i = 0; i < 600; i++) {
+			prikazZvezdicaPoenSrce[i].SetActive(false);
+			prikazZvezdicaPoenSidro[i].SetActive(false);
+		}
+		leaveCurrentLevelPozadina.SetActive(false);
+		leaveCurrentLevelPozadinaSkrivenaLokacija.SetActive(false);
+		leaveCurrentLevelYes.SetActive(false);
+		leaveCurrentLevelYesSkrivenaLokacija.SetActive(false);
+		leaveCurrentLevelNo.SetActive(false);
+		leaveCurrentLevelNoSkrivenaLokacija.SetActive(false);
+		timesUpPozadina.SetActive(false);
+		timesUpPozadinaSkrivenaLokacija.SetActive(false);
+		timesUpTryAgain.SetActive(false);
+		timesUpTryAgainSkrivenaLokacija.SetActive(false);
+		levelFinishedPozadina.SetActive(false);
+		levelFinishedZvezdicaPredmetiGhost.SetActive(false);
+		levelFinishedZvezdicaSrceGhost.SetActive(false);
+		levelFinishedZvezdicaSidroGhost.SetActive(false);
+		levelFinishedZvezdicaPredmeti.SetActive(false);
+		levelFinishedZvezdicaSrce.SetActive(false);
+		levelFinishedZvezdicaSidro.SetActive(false);
+		levelFinishedContinue.SetActive(false);
+		watchOutPozadina.SetActive(false);
+		watchOutPozadinaSkrivenaLokacija.SetActive(false);
+		watchOutOK.SetActive(false);
+		watchOutOKSkrivenaLokacija.SetActive(false);
+		watchOutStrelica.SetActive(false);
+		watchOutStrelicaSkrivenaLokacija.SetActive(false);
+		relaxedModePozadina.SetActive(false);
+		relaxedModePozadinaSkrivenaLokacija.SetActive(false);
+		relaxedModeOK.SetActive(false);
+		relaxedModeOKSkrivenaLokacija.SetActive(false);
+		relaxedModeToggleSkrivenaLokacija.SetActive(false);
+		slikaZaLevelTimedRelaxedMode.SetActive(false);
+		objasnjenjePrviNivoPozadina.SetActive(false);
+		objasnjenjePrviNivoOK.SetActive(false);
+		objasnjenjePrviNivoStrelica.SetActive(false);
+		for(int j = 0; j < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; j++) {
+			zvezdicaScore[j].SetActive(false);
+		}
+		for(int j = 0; j < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; j++) {
+			zvezdicaTime[j].SetActive(false);
+		}
+		textLevelCompletedPoints.text = string.Empty;
+		textLevelCompletedBrojNadjenihSrcaText.text = string.Empty;
+		textLevelCompletedBrojNadjenihSrcaBroj.text = string.Empty;
+		textLevelCompletedBrojNadjenihSidraText.text = string.Empty;
+		textLevelCompletedBrojNadjenihSidraBroj.text = string.Empty;
+		slikaZaTextLevelCompleted.SetActive(false);
+		slikaZaMenijeULevelu.SetActive(false);
+		slikaZaMenijeULeveluSkrivenaLokacija.SetActive(false);
+		klikUPrazno.SetActive(false);
+		klikUPraznoSkriveneLokacije.SetActive(false);
+		podlogaZaPrikazZivotinja.SetActive(false);
+		zivotinjeStrelicaPrevious.SetActive(false);
+		zivotinjeStrelicaNext.SetActive(false);
+		zivotinjeBack.SetActive(false);
+		slikaZaIspisImenaZivotinja.SetActive(false);
+		for(int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++) {
+			zivotinjeAlbum[i].SetActive(false);
+			zivotinjeAlbumSilueta[i].SetActive(false);
+		}
+		podlogaZaPrikazBrodova.SetActive(false);
+		brodoviStrelicaPrevious.SetActive(false);
+		brodoviStrelicaNext.SetActive(false);
+		brodoviBack.SetActive(false);
+		slikaZaIspisImenaBrodova.SetActive(false);
+		for(int i = 0; i < UKUPAN_BROJ_SVIH_BRODOVA; i++) {
+			brodoviAlbum[i].SetActive(false);
+			brodoviAlbumSilueta[i].SetActive(false);
+		}
+		levelFinishedDobijenaSlikaPozadina.SetActive(false);
+		levelFinishedDobijenaSlikaOK.SetActive(false);
+		levelFinishedSlikaZaPrikazSlike.SetActive(false);
+	}
 }

@@ -14,7 +14,7 @@ public partial class Level01 : MonoBehaviour {
 		// each star's lifetime.
 		float tecnoProtekloVremeOdPocetkaPrethodnogPrikazivanjaIvice = Time.deltaTime;
 
-		if (PostojiSkriveniPredmetUSkrivenojPozadini ()) {
+		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini ()) {
 			// The 20-second timer only advances while a secret item remains, so no new bursts
 			// start once it is gone. Stars already in flight still finish below.
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += tecnoProtekloVremeOdPocetkaPrethodnogPrikazivanjaIvice;

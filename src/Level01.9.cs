@@ -7,49 +7,8 @@ using System;
 /// Drives the ship album paging and the first-level tutorial overlay. It also keeps the per-player
 /// file flag that records the tutorial was shown.
 /// </summary>
-public class Level01 : MonoBehaviour
+public partial class Level01 : MonoBehaviour
 {
-    /// <summary>
-    /// Static and reassigned on every file read and write, so all instances share the last value.
-    /// </summary>
-    public static string docpath;
-
-    public GameObject slikaZaMenijeULevelu;
-
-    // parametri za ispis imena brodova
-    private int aktivnaStranicaBrodova;
-    private GameObject brodoviStrelicaPrevious;
-    private GameObject brodoviStrelicaNext;
-
-    // parametri za objasnjenje prvi nivo
-    private const float OBJASNJENJE_PRVI_NIVO_STRELICA_KOORDINATA_Y = -270f;
-    private float trenutnaPozicijaXObjasnjenjePrviNivoStrelica;
-    private float trenutnaPozicijaYObjasnjenjePrviNivoStrelica;
-    private float timeOfAnimationObjasnjenjePrviNivoStrelica;
-
-    private const float OBJASNJENJE_PRVI_NIVO_DRUGI_RED_KOORDINATA_Y = +180f;
-
-    private float timeOfAnimationObjasnjenjePrviNivo;
-
-    public GameObject[] mustraObjasnjenjePrviNivoOK;
-    private GameObject objasnjenjePrviNivoPozadina;
-    private GameObject objasnjenjePrviNivoOK;
-    private GameObject objasnjenjePrviNivoStrelica;
-
-    public Text[] textUMeniju;
-
-    private int activePlayerIndex;
-
-    private const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400f;
-
-    public Text[] ispisImenaBrodova;
-
-    private string[] imenaBrodova;
-    private bool[] brodJeNadjen;
-
-    private GameObject[] brodoviAlbum;
-    private GameObject[] brodoviAlbumSilueta;
-
     /// <summary>
     /// Shows the 12 names of the current page. Ship i of page p is entry p * 12 + i, so pages 0–4
     /// cover 60 entries. Names of ships not yet found are blanked, but their scale is still set.
