@@ -1502,4 +1502,422 @@ public partial class Level01 : MonoBehaviour
 	private GameObject objasnjenjePrviNivoOK;
 	private GameObject objasnjenjePrviNivoStrelica;
 	
+
+	// STANJE NIVOA: 0 nije na ekranu, 1 igra, 2-5 napustanje nivoa, 6-8 album, 14-15 isteklo vreme, 20 nivo zavrsen, 30-32 objasnjenje prvog nivoa
+	public int stanjeIgreLevel01;
+	private bool prikazBrodova;
+
+	void Start()
+	{
+		// vrednosti koje scena ne zadaje
+		stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta ??= "/";
+		stringZaLokalizacijuHiljada ??= ",";
+		stringRELAXED ??= "RELAXED";
+		stringITEMS ??= "ITEMS";
+		InitLevel();
+		LevelDeaktiviraj();
+	}
+
+	// nijedan nivo ne cuva trazene i nadjene predmete, pa se nastavak igra ispocetka
+	public void NastaviLevel(int brojLevela) { PokreniLevel(brojLevela); }
+
+	public void PokreniLevel(int brojLevela)
+	{
+		PostaviBrojLevelaIPreostaloVreme(brojLevela);
+		activePlayerIndex = GameObject.Find("MenuScript").GetComponent<MenuScript>().activePlayerIndex;
+		currentPlayerTimedRelaxedMode = System.IO.File.ReadAllText(Application.persistentDataPath + "/Player" + (activePlayerIndex + 1) + ".text")[37] - '0';
+		IskljuciZumiranje();
+		NasilnoOkoncajHint();
+		currentPlayerBrojPoena = 0;
+		textScore.text = "";
+		System.Array.Clear(currentPlayerDaLiSeTraziDatiPredmet, 0, UKUPAN_BROJ_PREDMETA);
+		System.Array.Clear(currentPlayerDaLiJeNadjenDatiPredmet, 0, UKUPAN_BROJ_PREDMETA);
+		System.Array.Clear(currentPlayerDaLiJeNadjenoDatoSrce, 0, UKUPAN_BROJ_SRCA);
+		System.Array.Clear(currentPlayerDaLiJeNadjenoDatoSidro, 0, UKUPAN_BROJ_SIDRA);
+		// Level01 nema skrivenu pozadinu: svih 15 trazenih predmeta je iz glavne slike, izmesani; prvih 6 je ispisano
+		for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE; k++)
+		{
+			int i;
+			do i = UnityEngine.Random.Range(0, UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI);
+			while (currentPlayerDaLiSeTraziDatiPredmet[i] == 1);
+			currentPlayerDaLiSeTraziDatiPredmet[i] = 1;
+			int m = UnityEngine.Random.Range(0, k + 1);
+			nizIndexaDaLiSeTraziDatiPredmet[k] = nizIndexaDaLiSeTraziDatiPredmet[m];
+			nizIndexaDaLiSeTraziDatiPredmet[m] = i;
+		}
+		for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE; k++) PostaviNatpis(k);
+		currentPlayerFloatPreostaloVreme = UKUPNO_VREME_IGRANJA_TIMED_MODE;
+		PostaviTrenutnoVremePunjenjaHint(false);
+		LevelAktiviraj();
+		stanjeIgreLevel01 = 1;
+		// igrac koji jos nije video objasnjenje prvog nivoa prvo dobija njega
+		if (!ObjasnjenoUputstvoZaPrviNivo(activePlayerIndex))
+		{
+			string[] s = { "How to play", "Find the items whose names are listed at the bottom.", "Click an item in the picture to collect it.", "Hearts and anchors give extra points.", "The hint button shows where an item is.", "", "", "", "", "" };
+			AktivirajObjasnjenjePrviNivo(s, 50, 40);
+			ZatamniObjasnjenjePrviNivo();
+			SetTimeOfAnimationObjasnjenjePrviNivoToZero();
+			SetTimeOfAnimationStrelicaObjasnjenjePrviNivoToZero();
+			stanjeIgreLevel01 = 30;
+		}
+	}
+
+	void Update()
+	{
+		Color bela = new Color(1, 1, 1, 1);
+		switch (stanjeIgreLevel01)
+		{
+			case 1: // igra
+				Igraj();
+				break;
+			case 2: // napustanje nivoa: fade in
+				{
+					bool uspesno = LevelFadeInLeaveCurrentLevel(bela, bela);
+					if (uspesno) stanjeIgreLevel01 = 3;
+				}
+				break;
+			case 3: // Yes (1) ili No (2)
+				{
+					int dugme = Dugme(MouseOverLeaveCurrentLevel, MouseNotOverLeaveCurrentLevel, PritisnutoDugmeLeaveCurrentLevel, 0);
+					if (dugme > 0)
+					{
+						SetTimeOfAnimationLeaveCurrentLevelToZero();
+						stanjeIgreLevel01 = 3 + dugme;
+					}
+				}
+				break;
+			case 4: // fade out, pa na mapu
+			case 5: // fade out, pa nazad u igru
+				{
+					bool uspesno = LevelFadeOutLeaveCurrentLevel(bela, bela);
+					if (uspesno)
+					{
+						DeaktivirajLeaveCurrentLevel();
+						if (stanjeIgreLevel01 == 4) NapustiLevel(); else stanjeIgreLevel01 = 1;
+					}
+				}
+				break;
+			case 6: // album: fade in
+				{
+					bool uspesno = prikazBrodova ? PrikazBrodovaAnimirajFadeInElemenata() : PrikazZivotinjaAnimirajFadeInElemenata();
+					if (uspesno) stanjeIgreLevel01 = 7;
+				}
+				break;
+			case 7: // album: Previous (1), Next (2), Back (3)
+				{
+					int dugme = prikazBrodova ? Dugme(PrikazBrodovaMouseOver, PrikazBrodovaMouseNotOver, PrikazBrodovaPritisnutoDugme, -10) : Dugme(PrikazZivotinjaMouseOver, PrikazZivotinjaMouseNotOver, PrikazZivotinjaPritisnutoDugme, -10);
+					if (dugme == 1) { if (prikazBrodova) PrikazBrodovaPrevious(); else PrikazZivotinjaPrevious(); }
+					if (dugme == 2) { if (prikazBrodova) PrikazBrodovaNext(); else PrikazZivotinjaNext(); }
+					if (dugme == 3)
+					{
+						MapaSetTimeOfAnimationPrikazBrodovaToZero();
+						MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+						stanjeIgreLevel01 = 8;
+					}
+				}
+				break;
+			case 8: // album: fade out
+				{
+					bool uspesno = prikazBrodova ? PrikazBrodovaAnimirajFadeOutElemenata() : PrikazZivotinjaAnimirajFadeOutElemenata();
+					if (uspesno)
+					{
+						MapaDeaktivirajPrikazBrodova();
+						MapaDeaktivirajPrikazZivotinja();
+						stanjeIgreLevel01 = 1;
+					}
+				}
+				break;
+			case 14: // isteklo vreme: fade in
+				{
+					bool uspesno = LevelFadeInTimesUp(bela, bela);
+					if (uspesno) stanjeIgreLevel01 = 15;
+				}
+				break;
+			case 15: // Try again
+				if (Dugme(MouseOverTimesUp, MouseNotOverTimesUp, PritisnutoDugmeTimesUp, 0) == 1)
+				{
+					LevelDeaktiviraj();
+					PokreniLevel(brojLevela);
+				}
+				break;
+			case 20: // nivo zavrsen: Continue vodi na mapu
+				if (Dugme(xxx => false, () => { }, xxx => xxx == levelFinishedContinue ? 1 : 0, 0) == 1) NapustiLevel();
+				break;
+			case 30: // objasnjenje prvog nivoa: fade in
+				{
+					bool uspesno = LevelFadeInObjasnjenjePrviNivo(bela, bela);
+					if (uspesno) stanjeIgreLevel01 = 31;
+				}
+				break;
+			case 31: // objasnjenje prvog nivoa: strelica, OK (1)
+				AnimirajStrelicuObjasnjenjePrviNivo();
+				if (Dugme(MouseOverObjasnjenjePrviNivo, MouseNotOverObjasnjenjePrviNivo, PritisnutoDugmeObjasnjenjePrviNivo, 0) == 1)
+				{
+					SetTimeOfAnimationObjasnjenjePrviNivoToZero();
+					stanjeIgreLevel01 = 32;
+				}
+				break;
+			case 32: // objasnjenje prvog nivoa: fade out, upis u fajl igraca, pa igra
+				{
+					bool uspesno = LevelFadeOutObjasnjenjePrviNivo(bela, bela);
+					if (uspesno)
+					{
+						DeaktivirajObjasnjenjePrviNivo();
+						PostaviUFajluDaJeObjasnjenPrviNivo(activePlayerIndex);
+						stanjeIgreLevel01 = 1;
+					}
+				}
+				break;
+		}
+	}
+
+	void Igraj()
+	{
+		PuniHint();
+		AnimirajHint();
+		AnimirajScore();
+		SmanjujVreme();
+		Dugme(MouseOverDugmici, MouseNotOverDugmici, Pritisni, 0);
+		if (LevelCompleted())
+		{
+			ZavrsiLevel();
+		}
+		else if (currentPlayerTimedRelaxedMode == 0 && currentPlayerFloatPreostaloVreme <= 0)
+		{
+			NasilnoOkoncajHint();
+			string[] s = { "Time's up", "Try again to find all the items in time." };
+			for (int i = 0; i < UKUPAN_BROJ_REDOVA_U_MENIJU; i++)
+			{
+				textUMeniju[i].text = i < s.Length ? s[i] : "";
+				textUMeniju[i].fontSize = i == 0 ? 50 : 40;
+				textUMeniju[i].transform.localPosition = new Vector3(0, i == 0 ? TIMES_UP_MENI_NASLOV_KOORDINATA_Y : TIMES_UP_MENI_PRVI_RED_KOORDINATA_Y, 1);
+			}
+			timesUpPozadina.SetActive(true);
+			timesUpTryAgain.SetActive(true);
+			slikaZaMenijeULevelu.SetActive(true);
+			SetTimeOfAnimationTimesUpToZero();
+			stanjeIgreLevel01 = 14;
+		}
+	}
+
+	// objekti pod misem se nude redom dok jedan ne odgovori; vraca kod pritisnutog dugmeta ili nista
+	int Dugme(System.Func<GameObject, bool> mouseOver, System.Action mouseNotOver, System.Func<GameObject, int> pritisnuto, int nista)
+	{
+		hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+		bool iznad = false;
+		int kod = nista;
+		foreach (RaycastHit2D hit in hits)
+		{
+			GameObject xxx = hit.collider.gameObject;
+			if (!iznad) iznad = mouseOver(xxx);
+			if (kod == nista && Input.GetMouseButtonDown(0)) kod = pritisnuto(xxx);
+		}
+		if (!iznad) mouseNotOver();
+		return kod;
+	}
+
+	// dugme pod misem (povratak, albumi, napunjen hint) dobija sprite 1, ostala sprite 0
+	bool MouseOverDugmici(GameObject xxx)
+	{
+		GameObject[] dugmici = { backToMainMenu, albumZivotinja, albumBrodova, hintHint };
+		GameObject[][] mustre = { mustraBackToMainMenu, mustraAlbumZivotinja, mustraAlbumBrodova, mustraHint };
+		int k = System.Array.IndexOf(dugmici, xxx);
+		if (k < 0 || (hintHint == xxx && trenutnoVremePunjenjaHint < UKUPNO_VREME_PUNJENJA_HINT)) return false;
+		MouseNotOverDugmici();
+		dugmici[k].GetComponent<SpriteRenderer>().sprite = mustre[k][1].GetComponent<SpriteRenderer>().sprite;
+		// iznad albuma brodova sidra se podizu za 6
+		if (albumBrodova == xxx) for (int i = 0; i < UKUPAN_BROJ_SIDRA; i++) prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i] + 6, 0);
+		return true;
+	}
+
+	void MouseNotOverDugmici()
+	{
+		backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
+		albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
+		albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
+		hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
+		for (int i = 0; i < UKUPAN_BROJ_SIDRA; i++) prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
+	}
+
+	// pritisak u igri: 1 kada ga nivo obradi
+	int Pritisni(GameObject xxx)
+	{
+		int i = -10;
+		for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; k++)
+		{
+			if (predmeti[k] == xxx && currentPlayerDaLiSeTraziDatiPredmet[k] == 1) i = k;
+		}
+		if (i >= 0)
+		{
+			NadjenPredmet(i);
+			return 1;
+		}
+		for (int k = 0; k < UKUPAN_BROJ_SRCA; k++)
+		{
+			if (srce[k] == xxx)
+			{
+				currentPlayerDaLiJeNadjenoDatoSrce[k] = 1;
+				srce[k].SetActive(false);
+				DodajPoene(brojPoenaPredmetaSrce[k]);
+				ispisPreostalogBrojaPredmeta[0].text = ++brojNadjenihSrcaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SRCA;
+				return 1;
+			}
+			if (sidro[k] == xxx)
+			{
+				currentPlayerDaLiJeNadjenoDatoSidro[k] = 1;
+				sidro[k].SetActive(false);
+				DodajPoene(brojPoenaPredmetaSidro[k]);
+				prikazSidraZaBrodove[brojNadjenihSidraUOvomLevelu].SetActive(true);
+				ispisPreostalogBrojaPredmeta[3].text = ++brojNadjenihSidraUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SIDRA;
+				return 1;
+			}
+		}
+		if (zoomIn == xxx)
+		{
+			PromeniZumiranje();
+			return 1;
+		}
+		if (hintHint == xxx && DaLiPostojiHintUProstoriji())
+		{
+			PostaviPocenteVrednostiZaHint(0);
+			hintUToku = true;
+			return 1;
+		}
+		if (albumZivotinja == xxx || albumBrodova == xxx)
+		{
+			prikazBrodova = albumBrodova == xxx;
+			if (prikazBrodova) MapaAktivirajPrikazBrodova(activePlayerIndex); else MapaAktivirajPrikazZivotinja(activePlayerIndex);
+			MapaZatamniPrikazBrodova();
+			MapaZatamniPrikazZivotinja();
+			MapaSetTimeOfAnimationPrikazBrodovaToZero();
+			MapaSetTimeOfAnimationPrikazZivotinjaToZero();
+			stanjeIgreLevel01 = 6;
+			return 1;
+		}
+		if (backToMainMenu == xxx)
+		{
+			string[] s = { "Leave level", "Do you want to leave this level?", "The items found in it will be lost.", "", "", "", "", "", "", "" };
+			AktivirajLeaveCurrentLevel(s, 50, 40);
+			ZatamniLeaveCurrentLevel();
+			SetTimeOfAnimationLeaveCurrentLevelToZero();
+			stanjeIgreLevel01 = 2;
+			return 1;
+		}
+		return 0;
+	}
+
+	void NadjenPredmet(int i)
+	{
+		currentPlayerDaLiJeNadjenDatiPredmet[i] = 1;
+		predmeti[i].SetActive(false);
+		DodajPoene(brojPoenaPredmeta[i]);
+		ispisPreostalogBrojaPredmeta[2].text = ++brojNadjenihPredmetaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE;
+		// sledeci trazeni predmet dolazi na oslobodjeni natpis
+		int p = System.Array.IndexOf(nizIndexaDaLiSeTraziDatiPredmet, i);
+		if (p < UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE)
+		{
+			nizIndexaDaLiSeTraziDatiPredmet[p] = nizIndexaDaLiSeTraziDatiPredmet[UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE];
+			PostaviNatpis(p);
+			p = UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE;
+		}
+		for (; p < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE - 1; p++) nizIndexaDaLiSeTraziDatiPredmet[p] = nizIndexaDaLiSeTraziDatiPredmet[p + 1];
+		nizIndexaDaLiSeTraziDatiPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE - 1] = 999;
+		if (redniBrojPredmetaNaKojiPokazujeHint == i) NasilnoOkoncajHint();
+	}
+
+	void PostaviNatpis(int k)
+	{
+		int i = nizIndexaDaLiSeTraziDatiPredmet[k];
+		ispisPredmeta[k].text = i == 999 ? "" : imenaSvihPredmeta[i];
+		ispisPredmeta[k].transform.localScale = new Vector3(i == 999 ? 1 : scaleIspisaPredmeta[i], 1, 1);
+		podlogaZaPrikazPredmeta[k].SetActive(i != 999);
+	}
+
+	void DodajPoene(int poeni)
+	{
+		currentPlayerBrojPoena += poeni;
+		textScore.text = "" + currentPlayerBrojPoena;
+		LokalizujPrikazTextScore(currentPlayerBrojPoena);
+		PostaviParametreZaPocetakAnimacijeScore();
+	}
+
+	// prvi pritisak uvecava glavnu sliku, drugi vraca pocetni raspored
+	void PromeniZumiranje()
+	{
+		if (vrednostZumiranja > MIN_ZUMIRANJE)
+		{
+			IskljuciZumiranje();
+			return;
+		}
+		for (int i = 0; i < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i++)
+		{
+			aktuelnaPozicijaXPredmeta[i] = PREDMET_UVECAN_KOORDINATA_X[i];
+			aktuelnaPozicijaYPredmeta[i] = PREDMET_UVECAN_KOORDINATA_Y[i];
+			Uvecaj(predmeti[i], aktuelnaPozicijaXPredmeta[i], aktuelnaPozicijaYPredmeta[i]);
+		}
+		vrednostZumiranja = MAX_ZUMIRANJE;
+		Uvecaj(pozadina, 0, 0);
+		for (int i = 0; i < UKUPAN_BROJ_SRCA; i++)
+		{
+			Uvecaj(srce[i], SRCE_UVECAN_KOORDINATA_X[i], SRCE_UVECAN_KOORDINATA_Y[i]);
+			Uvecaj(sidro[i], SIDRO_UVECAN_KOORDINATA_X[i], SIDRO_UVECAN_KOORDINATA_Y[i]);
+		}
+	}
+
+	void Uvecaj(GameObject objekat, float x, float y)
+	{
+		objekat.transform.localPosition = new Vector3(x, y, 1);
+		objekat.transform.localScale = new Vector3(MAX_ZUMIRANJE, MAX_ZUMIRANJE, 1);
+	}
+
+	void ZavrsiLevel()
+	{
+		NasilnoOkoncajHint();
+		SacuvajProgres();
+		levelFinishedPozadina.SetActive(true);
+		levelFinishedContinue.SetActive(true);
+		levelFinishedZvezdicaPredmetiGhost.SetActive(true);
+		levelFinishedZvezdicaSrceGhost.SetActive(true);
+		levelFinishedZvezdicaSidroGhost.SetActive(true);
+		levelFinishedZvezdicaPredmeti.SetActive(true);
+		levelFinishedZvezdicaSrce.SetActive(brojNadjenihSrcaUOvomLevelu == UKUPAN_BROJ_SRCA);
+		levelFinishedZvezdicaSidro.SetActive(brojNadjenihSidraUOvomLevelu == UKUPAN_BROJ_SIDRA);
+		slikaZaTextLevelCompleted.SetActive(true);
+		textLevelCompletedTextPoints.text = "Points";
+		textLevelCompletedPoints.text = "" + currentPlayerBrojPoena;
+		LokalizujPrikazTextLevelCompleted(currentPlayerBrojPoena);
+		textLevelCompletedBrojNadjenihSrcaText.text = "Hearts";
+		textLevelCompletedBrojNadjenihSrcaBroj.text = brojNadjenihSrcaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SRCA;
+		textLevelCompletedBrojNadjenihSidraText.text = "Anchors";
+		textLevelCompletedBrojNadjenihSidraBroj.text = brojNadjenihSidraUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SIDRA;
+		stanjeIgreLevel01 = 20;
+	}
+
+	// fajl igraca: najvisi nivo 20-22, snimljeni nivo 23-25, poslednji igrani 41-43, zapis nivoa 200+3i, najbolji rezultat 1000+10i
+	void SacuvajProgres()
+	{
+		string putanja = Application.persistentDataPath + "/Player" + (activePlayerIndex + 1) + ".text";
+		char[] fajl = System.IO.File.ReadAllText(putanja).ToCharArray();
+		int i = brojLevela - 1;
+		UpisiBroj(fajl, 20, 3, System.Math.Max(brojLevela, int.Parse(new string(fajl, 20, 3))));
+		UpisiBroj(fajl, 23, 3, 0);
+		UpisiBroj(fajl, 41, 3, brojLevela);
+		fajl[200 + 3 * i] = '1';
+		if (brojNadjenihSidraUOvomLevelu == UKUPAN_BROJ_SIDRA) fajl[201 + 3 * i] = '1';
+		UpisiBroj(fajl, 202 + 3 * i, 1, System.Math.Max(brojNadjenihSrcaUOvomLevelu, fajl[202 + 3 * i] - '0'));
+		UpisiBroj(fajl, 1000 + 10 * i, 7, System.Math.Max(currentPlayerBrojPoena, int.Parse(new string(fajl, 1000 + 10 * i, 7))));
+		System.IO.File.WriteAllText(putanja, new string(fajl));
+	}
+
+	void UpisiBroj(char[] fajl, int pozicija, int brojCifara, int broj)
+	{
+		for (int k = brojCifara - 1; k >= 0; k--, broj /= 10) fajl[pozicija + k] = (char)('0' + broj % 10);
+	}
+
+	void NapustiLevel()
+	{
+		LevelDeaktiviraj();
+		stanjeIgreLevel01 = 0;
+		GameObject.Find("Mapa").SendMessage("VratiSeNaMapu");
+	}
 }
