@@ -79,39 +79,42 @@ public class MiniGame07Tests
 
 	static Vector3 Mesto(GameObject g) { return g.transform.localPosition; }
 
-	/// <summary>A point on the tile where the hit test finds it and no other free tile (null if there is none).</summary>
-	static Vector3? TackaZa(GameObject plocica)
+	/// <summary>A free tile: its face shows and it is not sliding away (a removed tile fades out from the frame after its match).</summary>
+	static bool Slobodna(GameObject g) { return Slika(g) < 48 && g.GetComponent<SpriteRenderer>().material.color.a == 1f; }
+
+	/// <summary>A point on the tile where the hit test finds no other free tile; for a first choice it is enough
+	/// that the tile is the topmost free one there (the game takes the first hit). Null if there is none.</summary>
+	static Vector3? TackaZa(GameObject plocica, List<GameObject> plocice, bool prviIzbor = false)
 	{
 		Vector3 c = Mesto(plocica);
-		float[][] pomaci = { new[] { 0f, 0f }, new[] { 25f, 0f }, new[] { -25f, 0f }, new[] { 0f, 35f }, new[] { 0f, -35f }, new[] { 25f, 35f }, new[] { -25f, 35f }, new[] { 25f, -35f }, new[] { -25f, -35f } };
-		foreach (float[] d in pomaci)
-		{
-			Vector3 p = new Vector3(c.x + d[0], c.y + d[1], 0);
-			bool pogodjena = false, druga = false;
-			foreach (RaycastHit2D h in Physics2D.RaycastAll(p, Vector2.zero))
+		float w = World.VelicinaZamene.x / 2, h = World.VelicinaZamene.y / 2;
+		int red = plocica.GetComponent<SpriteRenderer>().sortingOrder;
+		foreach (float dy in new[] { 0f, 35f, -35f, 45f, -45f })
+			foreach (float dx in new[] { 0f, 25f, -25f, 45f, -45f })
 			{
-				GameObject g = h.collider.gameObject;
-				if (g == plocica) pogodjena = true;
-				else if (g.name == Plocica && Slika(g) < 48) druga = true;
+				float x = c.x + dx, y = c.y + dy;
+				if (!plocice.Exists(g => g != plocica && Slobodna(g) && (!prviIzbor || g.GetComponent<SpriteRenderer>().sortingOrder > red)
+					&& Mathf.Abs(Mesto(g).x - x) <= w && Mathf.Abs(Mesto(g).y - y) <= h))
+					return new Vector3(x, y, 0);
 			}
-			if (pogodjena && !druga) return p;
-		}
 		return null;
 	}
 
-	static void Klikni(GameObject plocica)
+	static void Klikni(GameObject plocica, bool prviIzbor = false)
 	{
-		Vector3 p = TackaZa(plocica).Value;
+		Vector3 p = TackaZa(plocica, Plocice(), prviIzbor).Value;
 		Program.Click(p.x, p.y);
 	}
 
-	/// <summary>Two free tiles with the same face that can each be clicked alone, or null.</summary>
+	/// <summary>Two free tiles with the same face, the first clickable as a first choice, the second alone; or null.</summary>
 	static GameObject[] SlobodanPar()
 	{
-		List<GameObject> slobodne = Plocice().FindAll(g => Slika(g) < 48 && TackaZa(g) != null);
-		for (int i = 0; i < slobodne.Count; i++)
-			for (int j = i + 1; j < slobodne.Count; j++)
-				if (Slika(slobodne[i]) == Slika(slobodne[j])) return new[] { slobodne[i], slobodne[j] };
+		List<GameObject> plocice = Plocice();
+		List<GameObject> slobodne = plocice.FindAll(g => Slobodna(g));
+		foreach (GameObject prva in slobodne)
+			foreach (GameObject druga in slobodne)
+				if (prva != druga && Slika(prva) == Slika(druga) && TackaZa(prva, plocice, true) != null && TackaZa(druga, plocice) != null)
+					return new[] { prva, druga };
 		return null;
 	}
 
@@ -134,7 +137,8 @@ public class MiniGame07Tests
 		Assert.NotSame(par[0], par[1]);
 		Assert.True(Slika(par[0]) < 48);
 		Assert.Equal(Slika(par[0]), Slika(par[1]));
-		Klikni(par[0]);
+		if (TackaZa(par[1], Plocice()) == null) par = new[] { par[1], par[0] };
+		Klikni(par[0], true);
 		Assert.True(World.FindActive(Okvir).activeSelf);
 		Klikni(par[1]);
 		Program.Frames(90);
@@ -165,12 +169,13 @@ public class MiniGame07Tests
 	public void BlokiranaPlocicaSeNeBiraANeslaganaDrugaPlocicaPostajeIzbor()
 	{
 		Pokreni(true);
-		GameObject blokirana = Plocice().Find(g => Slika(g) >= 48 && PogadjaSamoBlokiranu(g));
-		Vector3 b = Mesto(blokirana);
+		List<GameObject> plocice = Plocice();
+		GameObject blokirana = plocice.Find(g => Slika(g) >= 48 && TackaZa(g, plocice) != null);
+		Vector3 b = TackaZa(blokirana, plocice).Value;
 		Program.Click(b.x, b.y);
 		Assert.Null(World.FindActive(Okvir));
 
-		List<GameObject> slobodne = Plocice().FindAll(g => Slika(g) < 48 && TackaZa(g) != null);
+		List<GameObject> slobodne = plocice.FindAll(g => Slobodna(g) && TackaZa(g, plocice) != null);
 		GameObject prva = slobodne[0];
 		GameObject druga = slobodne.Find(g => Slika(g) != Slika(prva) && slobodne.Exists(t => t != g && Slika(t) == Slika(g)));
 		GameObject par = slobodne.Find(g => g != druga && Slika(g) == Slika(druga));
@@ -189,13 +194,6 @@ public class MiniGame07Tests
 		Assert.True(World.Errors.Count == 0, string.Join("\n", World.Errors));
 	}
 
-	static bool PogadjaSamoBlokiranu(GameObject g)
-	{
-		foreach (RaycastHit2D h in Physics2D.RaycastAll(Mesto(g), Vector2.zero))
-			if (h.collider.gameObject.name == Plocica && Slika(h.collider.gameObject) < 48) return false;
-		return true;
-	}
-
 	[Fact]
 	public void OciscenaTablaBeleziZavrsenLevel()
 	{
@@ -206,9 +204,9 @@ public class MiniGame07Tests
 			GameObject[] par = SlobodanPar();
 			if (par != null)
 			{
-				Klikni(par[0]);
+				Klikni(par[0], true);
 				Klikni(par[1]);
-				Program.Frames(20);
+				Program.Frames(1);
 				continue;
 			}
 			CekajStanje(4, 6);
@@ -244,7 +242,7 @@ public class MiniGame07Tests
 	{
 		Pokreni(true);
 		GameObject[] par = SlobodanPar();
-		Klikni(par[0]);
+		Klikni(par[0], true);
 		Klikni(par[1]);
 		Program.Frames(90);
 		List<string> tabla = Opis();
