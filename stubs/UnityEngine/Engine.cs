@@ -111,7 +111,6 @@ namespace UnityEngine.StandIn
 			SceneIndex = index;
 			gradi = true;
 			BuildScene(index);
-			foreach (MonoBehaviour m in skripte.ToArray()) PostaviZamene(m);
 			gradi = false;
 			foreach (GameObject g in objects.ToArray()) if (g.active) Awaken(g);
 		}
@@ -121,9 +120,9 @@ namespace UnityEngine.StandIn
 		{
 			Input.NoviFrejm();
 			foreach (MonoBehaviour m in skripte.ToArray())
-				if (m.owner.active && m.owner.inScene && !m.started) { m.started = true; Pozovi(m, 1); }
+				if (m.owner.activeInHierarchy && m.owner.inScene && !m.started) { m.started = true; Pozovi(m, 1); }
 			foreach (MonoBehaviour m in skripte.ToArray())
-				if (m.owner.active && m.owner.inScene && m.started) Pozovi(m, 2);
+				if (m.owner.activeInHierarchy && m.owner.inScene && m.started) Pozovi(m, 2);
 			AsyncOperation op = ucitavanje;
 			if (op != null)
 			{
@@ -134,7 +133,7 @@ namespace UnityEngine.StandIn
 
 		public static GameObject FindActive(string name)
 		{
-			foreach (GameObject g in objects) if (g.active && g.name == name) return g;
+			foreach (GameObject g in objects) if (g.activeInHierarchy && g.name == name) return g;
 			return null;
 		}
 
@@ -145,7 +144,7 @@ namespace UnityEngine.StandIn
 			if (main.WorldToScreen(world, out Vector3 s)) return s;
 			foreach (GameObject g in objects)
 			{
-				Camera c = g.active ? g.GetComponent<Camera>() : null;
+				Camera c = g.activeInHierarchy ? g.GetComponent<Camera>() : null;
 				if (c != null && c != main && c.WorldToScreen(world, out Vector3 t)) return t;
 			}
 			return s;
@@ -157,7 +156,7 @@ namespace UnityEngine.StandIn
 			StringBuilder sb = new StringBuilder();
 			foreach (GameObject g in objects)
 			{
-				if (!g.active) continue;
+				if (!g.activeInHierarchy) continue;
 				Vector3 p = g.transform.localPosition;
 				string mesto = g.name + " (" + p.x.ToString("0.#") + ", " + p.y.ToString("0.#") + ")";
 				foreach (Component c in g.components)
@@ -223,8 +222,14 @@ namespace UnityEngine.StandIn
 			Printer?.Invoke(poruka);
 		}
 
-		/// <summary>Each public field of a Unity object type still null (and each null entry of such an array) gets a blank placeholder named after it.
-		/// Fields named mustra... are prefabs: their placeholders stay out of the scene.</summary>
+		/// <summary>Called by the scene's builder once its objects are made: each public field of a Unity object type still null
+		/// (and each null entry of such an array) gets a blank placeholder named after it. Fields named mustra... are prefabs:
+		/// their placeholders stay out of the scene.</summary>
+		public static void FillSceneReferences()
+		{
+			foreach (MonoBehaviour m in skripte.ToArray()) PostaviZamene(m);
+		}
+
 		static void PostaviZamene(MonoBehaviour m)
 		{
 			foreach (FieldInfo f in m.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))

@@ -45,6 +45,8 @@ namespace UnityEngine
 		public Vector3 localPosition;
 		public Vector3 localScale = new Vector3(1, 1, 1);
 		public Vector3 localEulerAngles;
+		/// <summary>Only the active flag is inherited; positions stay the object's own.</summary>
+		public Transform parent;
 	}
 
 	public sealed class GameObject : Object
@@ -67,6 +69,7 @@ namespace UnityEngine
 
 		public GameObject gameObject { get { return this; } }
 		public bool activeSelf { get { return active; } }
+		public bool activeInHierarchy { get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 
 		public void SetActive(bool value)
 		{
@@ -127,7 +130,7 @@ namespace UnityEngine
 		public static GameObject[] FindGameObjectsWithTag(string tag)
 		{
 			List<GameObject> lista = new List<GameObject>();
-			foreach (GameObject g in World.objects) if (g.active && g.tag == tag) lista.Add(g);
+			foreach (GameObject g in World.objects) if (g.activeInHierarchy && g.tag == tag) lista.Add(g);
 			return lista.ToArray();
 		}
 

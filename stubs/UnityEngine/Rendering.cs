@@ -52,7 +52,7 @@ namespace UnityEngine
 			get
 			{
 				foreach (GameObject g in World.objects)
-					if (g.active && g.tag == "MainCamera") { Camera c = g.GetComponent<Camera>(); if (c != null) return c; }
+					if (g.activeInHierarchy && g.tag == "MainCamera") { Camera c = g.GetComponent<Camera>(); if (c != null) return c; }
 				return null;
 			}
 		}
@@ -118,7 +118,7 @@ namespace UnityEngine
 			for (int i = World.objects.Count - 1; i >= 0; i--)
 			{
 				GameObject g = World.objects[i];
-				if (!g.active) continue;
+				if (!g.activeInHierarchy) continue;
 				BoxCollider2D b = g.GetComponent<BoxCollider2D>();
 				if (b != null && b.Sadrzi(origin)) pogodjeni.Add(g);
 			}
