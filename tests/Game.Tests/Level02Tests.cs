@@ -100,6 +100,14 @@ public class Level02Tests
 			throw new InvalidOperationException("no such item");
 		}
 
+		/// <summary>Continue on the Level completed table, then OK on the picture won where it shows.</summary>
+		public void Nastavi()
+		{
+			Klik(Objekat("levelFinishedContinue"));
+			if (Stanje == 21) Klik(Objekat("levelFinishedDobijenaSlikaOK"));
+			Program.Frames(20);
+		}
+
 		/// <summary>Finds every sought item, opening the hidden background when a label asks for one of its items.</summary>
 		public void NadjiSve()
 		{
@@ -198,7 +206,7 @@ public class Level02Tests
 	}
 
 	[Fact]
-	public void PortalOpensTheHiddenBackgroundWhereItsItemIsFoundAndAPressOutsideClosesIt()
+	public void PortalOpensTheHiddenBackgroundWhereItsItemIsFoundAndAPressOutsideClosesItFindingNothing()
 	{
 		Nivo n = new Nivo("Level02", 3);
 		n.Ispisan(true);
@@ -218,9 +226,15 @@ public class Level02Tests
 		Assert.Equal("" + n.Poeni[i], n.Rezultat);
 		Assert.Equal("1/15", n.Brojac(2));
 
-		Program.Click(-900, 0);
+		// a sought item of the main picture, outside the window, is not found: the press only closes the window
+		int j = n.Trazeni.Where(k => k < 30).OrderBy(k => n.Predmeti[k].transform.localPosition.x).First();
+		Assert.True(n.Predmeti[j].transform.localPosition.x < -100);
+		n.Klik(n.Predmeti[j]);
+		Assert.Equal(13, n.Stanje);
 		Program.Frames(20);
 		Assert.Equal(1, n.Stanje);
+		Assert.True(n.Predmeti[j].activeSelf);
+		Assert.Equal("" + n.Poeni[i], n.Rezultat);
 		Assert.Equal(0, n.Skrivena.width);
 		Assert.All(n.Predmeti.Skip(30), p => Assert.False(p.activeSelf));
 		Assert.Empty(World.Errors);
@@ -257,7 +271,7 @@ public class Level02Tests
 	}
 
 	[Fact]
-	public void CompletionShowsTheTableRecordsProgressInTheActivePlayersFileAndContinueReturnsToTheMap()
+	public void CompletionShowsTheTableRecordsProgressAndContinueShowsThePictureWonOnTheFirstTwoAppearancesThenTheMap()
 	{
 		Nivo n = new Nivo("Level02", 3, drugiIgrac: true);
 		string prvi = File.ReadAllText(Path.Combine(n.Data, "Player1.text"));
@@ -265,7 +279,7 @@ public class Level02Tests
 		Assert.Equal(20, n.Stanje);
 		Assert.True(n.Objekat("levelFinishedContinue").activeSelf);
 		Assert.Equal(n.Rezultat, n.Polje<Text>("textLevelCompletedPoints").text);
-		int poeni = int.Parse(n.Rezultat.Replace(",", ""));
+		int poeni = int.Parse(n.Rezultat.Replace("k", ""));
 		string f = File.ReadAllText(n.Fajl);
 		Assert.Equal(8000, f.Length);
 		Assert.Equal("003000", f.Substring(20, 6));
@@ -275,21 +289,29 @@ public class Level02Tests
 		Assert.Equal(prvi, File.ReadAllText(Path.Combine(n.Data, "Player1.text")));
 
 		n.Klik(n.Objekat("levelFinishedContinue"));
+		Assert.Equal(21, n.Stanje);
+		Assert.True(n.Objekat("levelFinishedDobijenaSlikaPozadina").activeSelf);
+		Assert.Equal("You got a picture!", n.Polje<Text>("levelFinishedIspisTextaYouGotAPicture").text);
+		n.Klik(n.Objekat("levelFinishedDobijenaSlikaOK"));
 		Assert.Equal(0, n.Stanje);
 		Assert.False(n.Objekat("pozadina").activeSelf);
 		Program.Frames(20);
 		Assert.Equal(2, n.Mapa.stanjeMape);
 
-		// a replay keeps the higher level reached and the best score
+		// its third appearance (85) has no picture; a replay keeps the higher level reached and the best score
 		char[] c = f.ToCharArray();
-		"050".CopyTo(0, c, 20, 3);
-		"9999999".CopyTo(0, c, 1020, 7);
+		"090".CopyTo(0, c, 20, 3);
+		"9999999".CopyTo(0, c, 1840, 7);
 		File.WriteAllText(n.Fajl, new string(c));
-		n.Pokreni();
+		World.FindActive("Level02").SendMessage("PokreniLevel", 85);
+		World.Frame();
 		n.NadjiSve();
 		f = File.ReadAllText(n.Fajl);
-		Assert.Equal("050", f.Substring(20, 3));
-		Assert.Equal("9999999", f.Substring(1020, 7));
+		Assert.Equal("090", f.Substring(20, 3));
+		Assert.Equal("9999999", f.Substring(1840, 7));
+		n.Klik(n.Objekat("levelFinishedContinue"));
+		Assert.Equal(0, n.Stanje);
+		Assert.False(n.Objekat("levelFinishedDobijenaSlikaPozadina").activeSelf);
 		Assert.Empty(World.Errors);
 	}
 
@@ -380,8 +402,7 @@ public class Level02Tests
 		Assert.Equal(0, n.Mapa.stanjeMape);
 		n.NadjiSve();
 		Assert.Equal(20, n.Stanje);
-		n.Klik(n.Objekat("levelFinishedContinue"));
-		Program.Frames(20);
+		n.Nastavi();
 		Assert.Equal(0, n.Stanje);
 		Assert.Equal(2, n.Mapa.stanjeMape);
 		Assert.Equal(1, n.Mapa.currentPlayerBrojZvezdicaZavrsenNivo[brojLevela - 1]);

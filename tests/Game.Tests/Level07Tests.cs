@@ -56,8 +56,7 @@ public class Level07Tests
 		Assert.InRange(n.Polje<float>("currentPlayerFloatPreostaloVreme"), 779, 780);
 		n.NadjiSve();
 		Assert.Equal(20, n.Stanje);
-		n.Klik(n.Objekat("levelFinishedContinue"));
-		Program.Frames(20);
+		n.Nastavi();
 		Assert.Equal(0, n.Stanje);
 		Assert.Equal(2, n.Mapa.stanjeMape);
 		Assert.Equal(1, n.Mapa.currentPlayerBrojZvezdicaZavrsenNivo[12]);

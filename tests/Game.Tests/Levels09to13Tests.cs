@@ -20,8 +20,7 @@ public class Levels09to13Tests
 		n.NadjiSve();
 		Assert.Equal(20, n.Stanje);
 		Assert.Equal("100", File.ReadAllText(n.Fajl).Substring(200 + 3 * (brojLevela - 1), 3));
-		n.Klik(n.Objekat("levelFinishedContinue"));
-		Program.Frames(20);
+		n.Nastavi();
 		Assert.Equal(0, n.Stanje);
 		Assert.Equal(2, n.Mapa.stanjeMape);
 		Assert.Equal(1, n.Mapa.currentPlayerBrojZvezdicaZavrsenNivo[brojLevela - 1]);

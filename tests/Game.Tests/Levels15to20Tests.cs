@@ -25,8 +25,7 @@ public class Levels15to20Tests
 
 		n.NadjiSve();
 		Assert.Equal(20, n.Stanje);
-		n.Klik(n.Objekat("levelFinishedContinue"));
-		Program.Frames(20);
+		n.Nastavi();
 		Assert.Equal(0, n.Stanje);
 		Assert.Equal(2, n.Mapa.stanjeMape);
 		Assert.Equal(1, n.Mapa.currentPlayerBrojZvezdicaZavrsenNivo[brojLevela - 1]);
