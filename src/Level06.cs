@@ -1038,7 +1038,7 @@ public partial class Level06 : MonoBehaviour
 	
 	public GameObject slikaZaIspisImenaBrodova;
 
-	// STANJE NIVOA: 0 nije na ekranu, 1 igra, 2-5 napustanje nivoa, 6-8 album, 11-13 skrivena pozadina, 14-15 isteklo vreme, 20 nivo zavrsen
+	// STANJE NIVOA: 0 nije na ekranu, 1 igra, 2-5 napustanje nivoa, 6-8 album, 11-13 skrivena pozadina, 14-15 isteklo vreme, 20 nivo zavrsen, 21 dobijena slika
 	public int stanjeIgreLevel06;
 	private bool prikazBrodova;
 
@@ -1046,7 +1046,8 @@ public partial class Level06 : MonoBehaviour
 	{
 		// vrednosti koje scena ne zadaje
 		stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta ??= "/";
-		stringZaLokalizacijuHiljada ??= ",";
+		stringZaLokalizacijuHiljada ??= GameManager.stringZaLokalizacijuHiljada;
+		stringZaIspisYouGotAPicture ??= "You got a picture!";
 		stringRELAXED ??= "RELAXED";
 		stringITEMS ??= "ITEMS";
 		InitLevel();
@@ -1182,8 +1183,14 @@ public partial class Level06 : MonoBehaviour
 					PokreniLevel(brojLevela);
 				}
 				break;
-			case 20: // nivo zavrsen: Continue vodi na mapu
-				if (Dugme(xxx => false, () => { }, xxx => xxx == levelFinishedContinue ? 1 : 0, 0) == 1) NapustiLevel();
+			case 20: // nivo zavrsen: Continue vodi na mapu, a na prva dva pojavljivanja nivoa najpre na dobijenu sliku
+				if (Dugme(xxx => false, () => { }, xxx => xxx == levelFinishedContinue ? 1 : 0, 0) == 1)
+				{
+					if (DaLiImaSlike()) PrikaziDobijenuSliku(); else NapustiLevel();
+				}
+				break;
+			case 21: // dobijena slika: OK vodi na mapu
+				if (Dugme(MouseOverDobijenaSlikaOK, () => MouseOverDobijenaSlikaOK(null), xxx => xxx == levelFinishedDobijenaSlikaOK ? 1 : 0, 0) == 1) NapustiLevel();
 				break;
 		}
 	}
@@ -1251,20 +1258,21 @@ public partial class Level06 : MonoBehaviour
 		return Mathf.Abs(p.x - POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU) <= SIRINA_SKRIVENE_POZADINE / 2 && Mathf.Abs(p.y - POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU) <= VISINA_SKRIVENE_POZADINE / 2;
 	}
 
-	// pritisak u igri: 1 kada ga nivo obradi
+	// pritisak u igri: 1 kada ga nivo obradi; van otvorene skrivene pozadine odgovaraju samo dugmad
 	int Pritisni(GameObject xxx)
 	{
+		bool vanSkrivenePozadine = stanjeIgreLevel06 == 12 && !MisUSkrivenojPozadini();
 		int i = PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(xxx);
 		for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; k++)
 		{
-			if (predmeti[k] == xxx && currentPlayerDaLiSeTraziDatiPredmet[k] == 1) i = k;
+			if (predmeti[k] == xxx && currentPlayerDaLiSeTraziDatiPredmet[k] == 1 && !vanSkrivenePozadine) i = k;
 		}
 		if (i >= 0)
 		{
 			NadjenPredmet(i);
 			return 1;
 		}
-		for (int k = 0; k < UKUPAN_BROJ_SRCA; k++)
+		for (int k = 0; k < UKUPAN_BROJ_SRCA && !vanSkrivenePozadine; k++)
 		{
 			if (srce[k] == xxx)
 			{
@@ -1443,6 +1451,23 @@ public partial class Level06 : MonoBehaviour
 		textLevelCompletedBrojNadjenihSidraText.text = "Anchors";
 		textLevelCompletedBrojNadjenihSidraBroj.text = brojNadjenihSidraUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SIDRA;
 		stanjeIgreLevel06 = 20;
+	}
+
+	void PrikaziDobijenuSliku()
+	{
+		levelFinishedContinue.SetActive(false);
+		levelFinishedDobijenaSlikaPozadina.SetActive(true);
+		levelFinishedDobijenaSlikaOK.SetActive(true);
+		levelFinishedSlikaZaPrikazSlike.SetActive(true);
+		levelFinishedIspisTextaYouGotAPicture.text = stringZaIspisYouGotAPicture;
+		stanjeIgreLevel06 = 21;
+	}
+
+	bool MouseOverDobijenaSlikaOK(GameObject xxx)
+	{
+		bool iznad = xxx == levelFinishedDobijenaSlikaOK;
+		levelFinishedDobijenaSlikaOK.GetComponent<SpriteRenderer>().sprite = mustraLevelFinishedDobijenaSlikaOK[iznad ? 1 : 0].GetComponent<SpriteRenderer>().sprite;
+		return iznad;
 	}
 
 	// fajl igraca: najvisi nivo 20-22, snimljeni nivo 23-25, poslednji igrani 41-43, zapis nivoa 200+3i, najbolji rezultat 1000+10i
