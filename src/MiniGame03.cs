@@ -840,6 +840,12 @@ public partial class MiniGame03 : MonoBehaviour
     }
 
     // POKRETANJE SA MAPE ----------------------------------------------------------------------------------------
+    // meni koji je otvoren: pozadina i dva dugmeta
+    GameObject[] otvoreniMeni;
+
+    public string[] stringoviZaLeaveCurrentLevel = { "Leave level", "Do you want to leave this level?", "", "", "", "", "", "", "", "" };
+    public string[] stringoviZaSkip = { "Skip level", "Do you want to skip this level?", "", "", "", "", "", "", "", "" };
+
     void Start()
     {
         InitLevel();
@@ -852,13 +858,38 @@ public partial class MiniGame03 : MonoBehaviour
         switch (stanjeIgre)
         {
             case 1:
-                // Pravila igre ne postoje u kodu: igrac izlazi dugmetom back, a nivo se belezi kao preskocen.
-                bool uspesno = PritisnutBackToMainMenu();
-                if (uspesno)
+                // Pravila igre ne postoje u kodu: igrac ima samo Skip i back, svako sa svojim menijem.
+                GameObject dugme = PritisnutoDugme(backToMainMenu, skip);
+                if (dugme == skip)
+                {
+                    OtvoriMeni(stringoviZaSkip, new float[] { 220f, 130f, 70f, 10f }, skipPozadina, skipSkip, skipResume);
+                }
+                if (dugme == backToMainMenu)
+                {
+                    OtvoriMeni(stringoviZaLeaveCurrentLevel, new float[] { 150f, 30f, -30f }, leaveCurrentLevelPozadina, leaveCurrentLevelYes, leaveCurrentLevelNo);
+                }
+                break;
+
+            case 2:
+                // Resume i No zatvaraju meni; Skip belezi nivo kao preskocen, Yes vraca na mapu bez upisa (igra se ne snima).
+                dugme = PritisnutoDugme(otvoreniMeni[1], otvoreniMeni[2]);
+                if (dugme != null)
+                {
+                    foreach (GameObject g in otvoreniMeni)
+                    {
+                        g.SetActive(false);
+                    }
+                    foreach (Text t in textUMeniju)
+                    {
+                        t.text = "";
+                    }
+                    stanjeIgre = 1;
+                }
+                if (dugme == skipSkip || dugme == leaveCurrentLevelYes)
                 {
                     LevelDeaktiviraj();
                     stanjeIgre = 0;
-                    GameObject.Find("Mapa").SendMessage("PreskociLevel", brojLevela);
+                    GameObject.Find("Mapa").SendMessage(dugme == skipSkip ? "PreskociLevel" : "VratiSeNaMapu", brojLevela);
                 }
                 break;
         }
@@ -872,22 +903,40 @@ public partial class MiniGame03 : MonoBehaviour
         stanjeIgre = 1;
     }
 
-    bool PritisnutBackToMainMenu()
+    // Meni Skip ili Leave current level (pozadina i dva dugmeta) sa tekstom i rasporedom kao u MiniGame07, bez fade-a.
+    void OtvoriMeni(string[] stringovi, float[] koordinateY, params GameObject[] meni)
     {
-        if (!Input.GetMouseButtonDown(0))
+        otvoreniMeni = meni;
+        foreach (GameObject g in meni)
         {
-            return false;
+            g.SetActive(true);
         }
+        for (int i = 0; i < 10; i++)
+        {
+            textUMeniju[i].text = stringovi[i];
+            textUMeniju[i].fontSize = i == 0 ? 40 : 30;
+            textUMeniju[i].transform.localPosition = new Vector3(0f, i < koordinateY.Length ? koordinateY[i] : 0f, 1f);
+        }
+        stanjeIgre = 2;
+    }
 
+    // Dugme ispod misa dobija sprite [1], ostala [0] (kao MouseOver u MiniGame07); vraca pritisnuto dugme ili null.
+    GameObject PritisnutoDugme(params GameObject[] dugmici)
+    {
+        GameObject[] sva = { backToMainMenu, skip, leaveCurrentLevelYes, leaveCurrentLevelNo, skipSkip, skipResume };
+        GameObject[][] mustre = { mustraBackToMainMenu, mustraSkip, mustraLeaveCurrentLevelYes, mustraLeaveCurrentLevelNo, mustraSkipSkip, mustraSkipResume };
         Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
         RaycastHit2D[] hits = Physics2D.RaycastAll(p, Vector2.zero);
-        for (int i = 0; i < hits.Length; i++)
+        GameObject pritisnuto = null;
+        foreach (GameObject dugme in dugmici)
         {
-            if (hits[i].collider.gameObject == backToMainMenu)
+            bool iznad = System.Array.Exists(hits, h => h.collider.gameObject == dugme);
+            dugme.GetComponent<SpriteRenderer>().sprite = mustre[System.Array.IndexOf(sva, dugme)][iznad ? 1 : 0].GetComponent<SpriteRenderer>().sprite;
+            if (iznad && Input.GetMouseButtonDown(0))
             {
-                return true;
+                pritisnuto = dugme;
             }
         }
-        return false;
+        return pritisnuto;
     }
 }

@@ -55,12 +55,12 @@ public partial class MiniGame05 : MonoBehaviour {
 
 	private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
 
-	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;
-	public string stringZaLokalizacijuOff;
-	public string stringZaLokalizacijuHiljada;
-	public string stringTimeDveTacke;
-	public string stringRELAXED;
-	public string stringPairsFound;
+	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta = "/";
+	public string stringZaLokalizacijuOff = "OFF";
+	public string stringZaLokalizacijuHiljada = "k";
+	public string stringTimeDveTacke = "Time:";
+	public string stringRELAXED = "RELAXED";
+	public string stringPairsFound = "Pairs found:";
 
 	//--- Pozicije i dimenzije elemenata u meniju ---
 	//pozitioniranje pozadine
@@ -753,6 +753,13 @@ public partial class MiniGame05 : MonoBehaviour {
 	//---
 
 	//--- Pokretanje sa mape ---
+	// meni koji je otvoren (pozadina i dva dugmeta) i dugme pritisnuto u njemu
+	private GameObject[] otvoreniMeni;
+	private GameObject pritisnutoDugmeUMeniju;
+
+	public string[] stringoviZaLeaveCurrentLevel = { "Leave level", "Do you want to leave this level?", "", "", "", "", "", "", "", "" };
+	public string[] stringoviZaSkip = { "Skip level", "Do you want to skip this level?", "", "", "", "", "", "", "", "" };
+
 	void Start()
 	{
 		InitLevel();
@@ -767,13 +774,45 @@ public partial class MiniGame05 : MonoBehaviour {
 		switch (stanjeIgre)
 		{
 			case 1:
-				// Pravila igre ne postoje u kodu: igrac izlazi dugmetom back, a nivo se belezi kao preskocen.
-				bool uspesno = PritisnutBackToMainMenu();
-				if (uspesno)
+				// Pravila igre ne postoje u kodu: igrac ima samo Skip i back, svako sa svojim menijem.
+				GameObject dugme = PritisnutoDugme(backToMainMenu, skip);
+				if (dugme == skip)
 				{
-					PrikaziObjekte(false, EkranLevela());
-					stanjeIgre = 0;
-					GameObject.Find("Mapa").SendMessage("PreskociLevel", brojLevela);
+					OtvoriMeni(stringoviZaSkip, new float[] { SKIP_MENI_NASLOV_KOORDINATA_Y, SKIP_MENI_PRVI_RED_KOORDINATA_Y, SKIP_MENI_DRUGI_RED_KOORDINATA_Y, SKIP_MENI_TRECI_RED_KOORDINATA_Y }, skipPozadina, skipSkip, skipResume);
+				}
+				if (dugme == backToMainMenu)
+				{
+					OtvoriMeni(stringoviZaLeaveCurrentLevel, new float[] { LEAVE_CURRENT_LEVEL_MENI_NASLOV_KOORDINATA_Y, LEAVE_CURRENT_LEVEL_MENI_PRVI_RED_KOORDINATA_Y, LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y }, leaveCurrentLevelPozadina, leaveCurrentLevelYes, leaveCurrentLevelNo);
+				}
+				break;
+
+			case 2://fade in menija
+				if (MeniFade(true))
+				{
+					stanjeIgre = 3;
+				}
+				break;
+
+			case 3://meni ceka dugme
+				pritisnutoDugmeUMeniju = PritisnutoDugme(otvoreniMeni[1], otvoreniMeni[2]);
+				if (pritisnutoDugmeUMeniju != null)
+				{
+					timeOfAnimationSkip = timeOfAnimationLeaveCurrentLevel = 0f;
+					stanjeIgre = 4;
+				}
+				break;
+
+			case 4://fade out menija: Resume i No ostaju u igri; Skip belezi nivo kao preskocen, Yes vraca na mapu bez upisa (igra se ne snima)
+				if (MeniFade(false))
+				{
+					PrikaziObjekte(false, otvoreniMeni, new GameObject[] { slikaZaMenijeULevelu });
+					stanjeIgre = 1;
+					if (pritisnutoDugmeUMeniju == skipSkip || pritisnutoDugmeUMeniju == leaveCurrentLevelYes)
+					{
+						PrikaziObjekte(false, EkranLevela());
+						stanjeIgre = 0;
+						GameObject.Find("Mapa").SendMessage(pritisnutoDugmeUMeniju == skipSkip ? "PreskociLevel" : "VratiSeNaMapu", brojLevela);
+					}
 				}
 				break;
 		}
@@ -783,6 +822,15 @@ public partial class MiniGame05 : MonoBehaviour {
 	{
 		activePlayerIndex = GameObject.Find("MenuScript").GetComponent<MenuScript>().activePlayerIndex;
 		PostaviBrojLevelaIOstaleParametre(brojLevela);
+
+		// poeni i vreme kao u MiniGame03 (mod igraca je karakter 37 njegovog fajla: 0 = timed)
+		currentPlayerTimedRelaxedMode = System.IO.File.ReadAllText(Application.persistentDataPath + "/Player" + System.Convert.ToString(activePlayerIndex + 1) + ".text")[37] - 48;
+		currentPlayerPreostaloVreme = UKUPNO_VREME_IGRANJA_TIMED_MODE;
+		currentPlayerFloatPreostaloVreme = currentPlayerPreostaloVreme;
+		currentPlayerBrojPoena = 0;
+		textScore.text = System.Convert.ToString(currentPlayerBrojPoena);
+		textTime.text = currentPlayerTimedRelaxedMode == 0 ? stringTimeDveTacke + (currentPlayerPreostaloVreme / 60).ToString("00") + ":" + (currentPlayerPreostaloVreme % 60).ToString("00") : stringRELAXED;
+
 		PrikaziObjekte(true, EkranLevela());
 		stanjeIgre = 1;
 	}
@@ -803,22 +851,64 @@ public partial class MiniGame05 : MonoBehaviour {
 		}
 	}
 
-	bool PritisnutBackToMainMenu()
+	// Meni Skip ili Leave current level (pozadina i dva dugmeta) sa tekstom i rasporedom kao u MiniGame07; pocinje zatamnjen.
+	void OtvoriMeni(string[] stringovi, float[] koordinateY, params GameObject[] meni)
 	{
-		if (!Input.GetMouseButtonDown(0))
+		otvoreniMeni = meni;
+		PrikaziObjekte(true, meni, new GameObject[] { slikaZaMenijeULevelu });
+		for (int i = 0; i < UKUPAN_BROJ_REDOVA_U_MENIJU; i++)
 		{
-			return false;
+			textUMeniju[i].text = stringovi[i];
+			textUMeniju[i].fontSize = i == 0 ? 40 : 30;
+			textUMeniju[i].transform.localPosition = new Vector3(0f, i < koordinateY.Length ? koordinateY[i] : 0f, 1f);
 		}
+		ObojiMeni(0f);
+		timeOfAnimationSkip = timeOfAnimationLeaveCurrentLevel = 0f;
+		stanjeIgre = 2;
+	}
 
+	// Fade otvorenog menija za 0.25 s, kao LevelFadeInSkip / LevelFadeOutSkip u MiniGame07; true kada je zavrsen.
+	bool MeniFade(bool fadeIn)
+	{
+		float vreme = otvoreniMeni[0] == skipPozadina ? (timeOfAnimationSkip += Time.deltaTime) / UKUPNO_VREME_TRAJANJA_ANIMACIJE_SKIP : (timeOfAnimationLeaveCurrentLevel += Time.deltaTime) / UKUPNO_VREME_TRAJANJA_ANIMACIJE_LEAVE_CURRENT_LEVEL;
+		bool zavrsen = vreme > 1f;
+		if (zavrsen)
+		{
+			vreme = 1f;
+		}
+		ObojiMeni(fadeIn ? vreme : 1f - vreme);
+		return zavrsen;
+	}
+
+	void ObojiMeni(float alfa)
+	{
+		foreach (GameObject g in otvoreniMeni)
+		{
+			g.GetComponent<Renderer>().material.color = new Color(alfa, alfa, alfa, alfa);
+		}
+		foreach (Text t in textUMeniju)
+		{
+			t.color = new Color(alfa, alfa, alfa, alfa);
+		}
+	}
+
+	// Dugme ispod misa dobija sprite [1], ostala [0] (kao MouseOver u MiniGame07); vraca pritisnuto dugme ili null.
+	GameObject PritisnutoDugme(params GameObject[] dugmici)
+	{
+		GameObject[] sva = { backToMainMenu, skip, leaveCurrentLevelYes, leaveCurrentLevelNo, skipSkip, skipResume };
+		GameObject[][] mustre = { mustraBackToMainMenu, mustraSkip, mustraLeaveCurrentLevelYes, mustraLeaveCurrentLevelNo, mustraSkipSkip, mustraSkipResume };
 		Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 		hits = Physics2D.RaycastAll(p, Vector2.zero);
-		for (int i = 0; i < hits.Length; i++)
+		GameObject pritisnuto = null;
+		foreach (GameObject dugme in dugmici)
 		{
-			if (hits[i].collider.gameObject == backToMainMenu)
+			bool iznad = System.Array.Exists(hits, h => h.collider.gameObject == dugme);
+			dugme.GetComponent<SpriteRenderer>().sprite = mustre[System.Array.IndexOf(sva, dugme)][iznad ? 1 : 0].GetComponent<SpriteRenderer>().sprite;
+			if (iznad && Input.GetMouseButtonDown(0))
 			{
-				return true;
+				pritisnuto = dugme;
 			}
 		}
-		return false;
+		return pritisnuto;
 	}
 }

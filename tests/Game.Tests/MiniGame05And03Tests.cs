@@ -34,7 +34,7 @@ public class MiniGame05And03Tests
 	static void Klik(string ime) { Assert.True(Program.ClickName(ime), ime); Program.Frames(40); }
 
 	[Fact]
-	public void PlayNaMapiPokazujeMiniGameABackPreskaceSlot()
+	public void PlayNaMapiPokazujeMiniGameSkipIBackPitaju()
 	{
 		// Bob: levels 1..3 played, so the map selects level 4 (MiniGame05)
 		Pokreni((20, "003"), (41, "003"));
@@ -54,14 +54,35 @@ public class MiniGame05And03Tests
 		Assert.False(Aktivan("mustraMiniGameElementi[0](Clone)"));
 		Assert.False(Aktivan("mustraLeaveCurrentLevelPozadina(Clone)"));
 		Assert.False(Aktivan("mustraPrikazZvezdicaPoen(Clone)"));
+		Assert.Equal("Time:07:00", miniGame05.textTime.text);
+		Assert.Equal("0", miniGame05.textScore.text);
 
-		// a press off the back button keeps the mini game on screen
-		Klik("mustraSkip[0](Clone)");
-		Assert.Equal(1, miniGame05.stanjeIgre);
-		Assert.Equal("003", Fajl(1).Substring(20, 3));
-
-		// back: the slot is recorded as skipped and the map selects level 5
+		// back asks; No stays, Yes returns to the map with nothing recorded
+		string pre = Fajl(1);
 		Klik("mustraBackToMainMenu[0](Clone)");
+		Assert.Contains("text=\"Do you want to leave this level?\" size=30 alpha=1", World.Show());
+		Klik("mustraLeaveCurrentLevelNo[0](Clone)");
+		Assert.Equal(1, miniGame05.stanjeIgre);
+		Assert.False(Aktivan("mustraLeaveCurrentLevelPozadina(Clone)"));
+		Assert.DoesNotContain("leave this level", World.Show());
+		Klik("mustraBackToMainMenu[0](Clone)");
+		Klik("mustraLeaveCurrentLevelYes[0](Clone)");
+		Assert.Equal(0, miniGame05.stanjeIgre);
+		Assert.False(Aktivan("mustraPozadina(Clone)"));
+		Assert.Equal(pre, Fajl(1));
+		Assert.Equal(2, mapa.stanjeMape);
+		Assert.Equal(3, mapa.currentPlayerIzabraniLevel);
+
+		// Skip asks; Resume stays, Skip records the slot skipped and the map selects level 5
+		Klik("mustraPlay[0](Clone)");
+		Klik("mustraSkip[0](Clone)");
+		Assert.Contains("text=\"Do you want to skip this level?\" size=30 alpha=1", World.Show());
+		Klik("mustraSkipResume[0](Clone)");
+		Assert.Equal(1, miniGame05.stanjeIgre);
+		Assert.False(Aktivan("mustraSkipPozadina(Clone)"));
+		Assert.Equal("003", Fajl(1).Substring(20, 3));
+		Klik("mustraSkip[0](Clone)");
+		Klik("mustraSkipSkip[0](Clone)");
 		Assert.Equal(0, miniGame05.stanjeIgre);
 		Assert.False(Aktivan("mustraPozadina(Clone)"));
 		Assert.Equal("004", Fajl(1).Substring(20, 3));
@@ -70,7 +91,7 @@ public class MiniGame05And03Tests
 		Assert.Equal(2, mapa.stanjeMape);
 		Assert.Equal(4, mapa.currentPlayerIzabraniLevel);
 
-		// level 10 (MiniGame03), timed mode
+		// level 10 (MiniGame03), timed mode: its own Skip
 		string f = Fajl(1);
 		File.WriteAllText(Path.Combine(data, "Player2.text"), f.Substring(0, 20) + "009" + f.Substring(23, 18) + "009" + f.Substring(44));
 		GameObject.Find("Mapa").SendMessage("VratiSeNaMapu");
@@ -86,10 +107,13 @@ public class MiniGame05And03Tests
 		Assert.Equal("Time:10:00", miniGame03.textTime.text);
 		Assert.Equal("0", miniGame03.textScore.text);
 
-		Klik("mustraBackToMainMenu[0](Clone)");
+		Klik("mustraSkip[0](Clone)");
+		Assert.Contains("text=\"Do you want to skip this level?\"", World.Show());
+		Klik("mustraSkipSkip[0](Clone)");
 		Assert.Equal(0, miniGame03.stanjeIgre);
 		Assert.False(Aktivan("mustraPozadina(Clone)"));
 		Assert.False(Aktivan("mustraDestinacija[0](Clone)"));
+		Assert.DoesNotContain("skip this level", World.Show());
 		Assert.Equal("010", Fajl(1).Substring(20, 3));
 		Assert.Equal("010", Fajl(1).Substring(41, 3));
 		Assert.Equal(2, mapa.stanjeMape);
@@ -108,8 +132,6 @@ public class MiniGame05And03Tests
 		Assert.Equal(1, miniGame03.redniBrojMiniGame);
 		Assert.Equal("mustraDestinacija[1]", World.FindActive("mustraDestinacija[0](Clone)").GetComponent<SpriteRenderer>().sprite.name);
 		Assert.Equal("RELAXED", miniGame03.textTime.text);
-		Klik("mustraBackToMainMenu[0](Clone)");
-		Assert.Equal("024", Fajl(1).Substring(20, 3));
 		Assert.Empty(World.Errors);
 	}
 }
