@@ -55,12 +55,12 @@ public partial class MiniGame05 : MonoBehaviour {
 
 	private const int UKUPAN_BROJ_REDOVA_U_MENIJU = 10;
 
-	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta = "/";
-	public string stringZaLokalizacijuOff = "OFF";
+	public string stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta;
+	public string stringZaLokalizacijuOff;
 	public string stringZaLokalizacijuHiljada = "k";
 	public string stringTimeDveTacke = "Time:";
 	public string stringRELAXED = "RELAXED";
-	public string stringPairsFound = "Pairs found:";
+	public string stringPairsFound;
 
 	//--- Pozicije i dimenzije elemenata u meniju ---
 	//pozitioniranje pozadine
