@@ -545,7 +545,7 @@ public partial class Level01 : MonoBehaviour {
 		}
 	}
 
-	// Prikazuje glavnu scenu levela (predmeti 0-29, srca, sidra, hint, score, time i dugmici).
+	// Prikazuje glavnu scenu levela (predmeti 0-29, srca, sidra, port do skrivene pozadine dok se trazi njen predmet, hint, score, time i dugmici).
 	public void LevelAktiviraj() {
 		textScore.transform.localPosition = new Vector3(-887f, 491f, 0f);
 		textTime.transform.localPosition = new Vector3(587f, 491f, 0f);
@@ -567,6 +567,7 @@ public partial class Level01 : MonoBehaviour {
 			}
 			predmetiCeli[i].SetActive(false);
 		}
+		portDoSkrivenePozadine.SetActive(DaLiPostojiSkriveniPredmetUSkrivenojPozadini());
 		for(int i = 0; i < 3; i++) {
 			if(currentPlayerDaLiJeNadjenoDatoSrce[i] == 0) {
 				srce[i].SetActive(true);

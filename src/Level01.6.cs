@@ -513,4 +513,167 @@ public partial class Level01 : MonoBehaviour
         return oznakaPromene;
     }
 
+    /// <summary>
+    /// Grows the hidden-background camera's viewport from the portal to its window over
+    /// UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA. The timer is shared with
+    /// SkrivenaPozadinaUmanjuj, so it is set to 0 before each grow and each shrink.
+    /// </summary>
+    public bool SkrivenaPozadinaUvecavaj()
+    {
+        bool animacijaZavrsena = false;
+        timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
+        float scale = timeOfAnimationFadeInSkrivenaPozadina / UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA;
+        aktuelnaPozicijaXSkrivenePozadine = pocetnaPozicijaXSkrivenePozadine + (KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE - pocetnaPozicijaXSkrivenePozadine) * scale;
+        aktuelnaPozicijaYSkrivenePozadine = pocetnaPozicijaYSkrivenePozadine + (KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE - pocetnaPozicijaYSkrivenePozadine) * scale;
+        if (timeOfAnimationFadeInSkrivenaPozadina > UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA)
+        {
+            scale = 1;
+            animacijaZavrsena = true;
+            aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+            aktuelnaPozicijaYSkrivenePozadine = KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
+        }
+        kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
+        float x = scale * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
+        float y = scale * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
+        float xPom = -0.5f * x + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+        float yPom = -0.5f * y + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
+        kameraZaSkrivenuPozadinu.rect = new Rect(xPom, yPom, x, y);
+        return animacijaZavrsena;
+    }
+
+    public bool SkrivenaPozadinaUmanjuj()
+    {
+        bool animacijaZavrsena = false;
+        timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
+        float deo = timeOfAnimationFadeInSkrivenaPozadina / UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA;
+        float scale = 1f - deo;
+        aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE + (pocetnaPozicijaXSkrivenePozadine - KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE) * deo;
+        aktuelnaPozicijaYSkrivenePozadine = KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE + (pocetnaPozicijaYSkrivenePozadine - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE) * deo;
+        if (timeOfAnimationFadeInSkrivenaPozadina > UKUPNO_VREME_ANIMIRANJA_FADE_IN_SKRIVENA_POZADINA)
+        {
+            scale = 0;
+            animacijaZavrsena = true;
+            aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+            aktuelnaPozicijaYSkrivenePozadine = KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
+        }
+        kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
+        float x = scale * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
+        float y = scale * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
+        float xPom = -0.5f * x + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+        float yPom = -0.5f * y + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
+        kameraZaSkrivenuPozadinu.rect = new Rect(xPom, yPom, x, y);
+        return animacijaZavrsena;
+    }
+
+    /// <summary>
+    /// The index 30-39 of a sought, unfound item of the hidden background, or -10.
+    /// </summary>
+    public int PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(GameObject xxx)
+    {
+        int redniBrojDugmeta = -10;
+        for (int i = UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i < UKUPAN_BROJ_PREDMETA; i++)
+        {
+            if (predmeti[i] == xxx && currentPlayerDaLiSeTraziDatiPredmet[i] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[i] == 0) redniBrojDugmeta = i;
+        }
+        return redniBrojDugmeta;
+    }
+
+    /// <summary>
+    /// Exactly one of the two zoom buttons is active: the hidden one while the hidden background
+    /// is open.
+    /// </summary>
+    public void UkljuciZoomInSkrivenaLokacija()
+    {
+        zoomIn.SetActive(false);
+        zoomInSkrivenaLokacija.SetActive(true);
+    }
+
+    public void IskljuciZoomInSkrivenaLokacija()
+    {
+        zoomIn.SetActive(true);
+        zoomInSkrivenaLokacija.SetActive(false);
+    }
+
+    /// <summary>
+    /// Spawns at most one sparkle per call near the mouse, from a pool of
+    /// MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE; meant to run each frame the mouse is over the portal.
+    /// </summary>
+    public void AktivirajAnimiranjeZvezdicaSkrivenePozadine()
+    {
+        Vector3 p = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        int noviIndex = -1;
+        protekloVremeOdPrethodneIspusteneZvezdice += Time.deltaTime;
+        if (protekloVremeOdPrethodneIspusteneZvezdice <= vremeCekanjaDoNaredneZvezdice) return;
+        for (int i = MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE - 1; i >= 0; i--)
+        {
+            if (animiranjeUTokuZvezdiceSkrivenePozadine[i] == false) noviIndex = i;
+        }
+        if (noviIndex < 0) return;
+        animacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
+        protekloVremeOdPrethodneIspusteneZvezdice = 0;
+        vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE);
+        trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex] = p.x + UnityEngine.Random.Range(-POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA, POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA);
+        trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex] = p.y + UnityEngine.Random.Range(-POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA, POCETNA_MAX_UDALJENOST_ZVEZDICE_SKRIVENE_POZADINE_OD_MISA);
+        // zumirana i nezumirana pozicija se razlikuju za faktor 2
+        if (vrednostZumiranja == 1f)
+        {
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[noviIndex] = trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[noviIndex] = trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[noviIndex] = 2f * ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[noviIndex];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[noviIndex] = 2f * ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[noviIndex];
+        }
+        else
+        {
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[noviIndex] = trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[noviIndex] = trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[noviIndex] = 0.5f * (trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex] - pozadinaCentarXOsa);
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[noviIndex] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex] - pozadinaCentarYOsa);
+        }
+        pomerajXZvezdiceSkrivenePozadine[noviIndex] = UnityEngine.Random.Range(-2.0f, 2.0f);
+        pomerajYZvezdiceSkrivenePozadine[noviIndex] = UnityEngine.Random.Range(-2.0f, 2.0f);
+        alphaZvezdiceSkrivenePozadine[noviIndex] = 1;
+        scaleZvezdiceSkrivenePozadine[noviIndex] = UnityEngine.Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
+        animiranjeUTokuZvezdiceSkrivenePozadine[noviIndex] = true;
+        zvezdiceZaPortDoSkrivenePozadine[noviIndex].SetActive(true);
+        zvezdiceZaPortDoSkrivenePozadine[noviIndex].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex], trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex], 0);
+        zvezdiceZaPortDoSkrivenePozadine[noviIndex].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdiceSkrivenePozadine[noviIndex]);
+        zvezdiceZaPortDoSkrivenePozadine[noviIndex].transform.localScale = new Vector3(vrednostZumiranja * scaleZvezdiceSkrivenePozadine[noviIndex], vrednostZumiranja * scaleZvezdiceSkrivenePozadine[noviIndex], 1);
+    }
+
+    /// <summary>
+    /// Moves the portal's sparkles; each lives TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE and fades out
+    /// from VREME_KADA_POCINJE_GASENJE_ZVEZDICE, then its slot is freed.
+    /// </summary>
+    public void AnimirajZvezdiceSkrivenePozadine()
+    {
+        if (!animacijaUTokuBarJedneZvezdiceSkrivenePozadine) return;
+        animacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
+        float pom1 = Time.deltaTime * MAX_BRZINA_UDALJAVANJA_ZVEZDICE_DO_SKRIVENE_POZADINE;
+        for (int i = 0; i < MAX_BROJ_ZVEZDICA_SKRIVENE_POZADINE; i++)
+        {
+            if (animiranjeUTokuZvezdiceSkrivenePozadine[i] == false) continue;
+            vremeAnimiranjaZvezdiceSkrivenePozadine[i] += Time.deltaTime;
+            if (vremeAnimiranjaZvezdiceSkrivenePozadine[i] > TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE)
+            {
+                vremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0;
+                alphaZvezdiceSkrivenePozadine[i] = 0;
+                animiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
+                zvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
+                continue;
+            }
+            animacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] += pom1 * pomerajXZvezdiceSkrivenePozadine[i];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] += pom1 * pomerajYZvezdiceSkrivenePozadine[i];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] += 2f * pom1 * pomerajXZvezdiceSkrivenePozadine[i];
+            ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] += 2f * pom1 * pomerajYZvezdiceSkrivenePozadine[i];
+            trenutnaPozicijaXZvezdiceSkrivenePozadine[i] += pom1 * pomerajXZvezdiceSkrivenePozadine[i];
+            trenutnaPozicijaYZvezdiceSkrivenePozadine[i] += pom1 * pomerajYZvezdiceSkrivenePozadine[i];
+            float gasenje = (vremeAnimiranjaZvezdiceSkrivenePozadine[i] - VREME_KADA_POCINJE_GASENJE_ZVEZDICE) / (TRAJANJE_ZVEZDICA_SKRIVENE_POZADINE - VREME_KADA_POCINJE_GASENJE_ZVEZDICE);
+            alphaZvezdiceSkrivenePozadine[i] = gasenje > 0 ? 1 - gasenje : 1;
+            zvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceSkrivenePozadine[i], trenutnaPozicijaYZvezdiceSkrivenePozadine[i], 0);
+            zvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdiceSkrivenePozadine[i]);
+            zvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(vrednostZumiranja * scaleZvezdiceSkrivenePozadine[i], vrednostZumiranja * scaleZvezdiceSkrivenePozadine[i], 1);
+        }
+    }
+
 }

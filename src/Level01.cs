@@ -1503,7 +1503,7 @@ public partial class Level01 : MonoBehaviour
 	private GameObject objasnjenjePrviNivoStrelica;
 	
 
-	// STANJE NIVOA: 0 nije na ekranu, 1 igra, 2-5 napustanje nivoa, 6-8 album, 14-15 isteklo vreme, 20 nivo zavrsen, 30-32 objasnjenje prvog nivoa
+	// STANJE NIVOA: 0 nije na ekranu, 1 igra, 2-5 napustanje nivoa, 6-8 album, 11-13 skrivena pozadina, 14-15 isteklo vreme, 20 nivo zavrsen, 21 dobijena slika, 30-32 objasnjenje prvog nivoa
 	public int stanjeIgreLevel01;
 	private bool prikazBrodova;
 
@@ -1511,7 +1511,8 @@ public partial class Level01 : MonoBehaviour
 	{
 		// vrednosti koje scena ne zadaje
 		stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta ??= "/";
-		stringZaLokalizacijuHiljada ??= ",";
+		stringZaLokalizacijuHiljada ??= GameManager.stringZaLokalizacijuHiljada;
+		stringZaIspisYouGotAPicture ??= "You got a picture!";
 		stringRELAXED ??= "RELAXED";
 		stringITEMS ??= "ITEMS";
 		InitLevel();
@@ -1534,11 +1535,11 @@ public partial class Level01 : MonoBehaviour
 		System.Array.Clear(currentPlayerDaLiJeNadjenDatiPredmet, 0, UKUPAN_BROJ_PREDMETA);
 		System.Array.Clear(currentPlayerDaLiJeNadjenoDatoSrce, 0, UKUPAN_BROJ_SRCA);
 		System.Array.Clear(currentPlayerDaLiJeNadjenoDatoSidro, 0, UKUPAN_BROJ_SIDRA);
-		// Level01 nema skrivenu pozadinu: svih 15 trazenih predmeta je iz glavne slike, izmesani; prvih 6 je ispisano
+		// 12 trazenih predmeta iz glavne slike i 3 iz skrivene pozadine, izmesani; prvih 6 je ispisano
 		for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE; k++)
 		{
 			int i;
-			do i = UnityEngine.Random.Range(0, UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI);
+			do i = k < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE_U_GLAVNOJ_SLICI ? UnityEngine.Random.Range(0, UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI) : UnityEngine.Random.Range(UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI, UKUPAN_BROJ_PREDMETA);
 			while (currentPlayerDaLiSeTraziDatiPredmet[i] == 1);
 			currentPlayerDaLiSeTraziDatiPredmet[i] = 1;
 			int m = UnityEngine.Random.Range(0, k + 1);
@@ -1567,7 +1568,8 @@ public partial class Level01 : MonoBehaviour
 		Color bela = new Color(1, 1, 1, 1);
 		switch (stanjeIgreLevel01)
 		{
-			case 1: // igra
+			case 1: // igra u glavnoj slici
+			case 12: // igra u skrivenoj pozadini
 				Igraj();
 				break;
 			case 2: // napustanje nivoa: fade in
@@ -1593,7 +1595,7 @@ public partial class Level01 : MonoBehaviour
 					if (uspesno)
 					{
 						DeaktivirajLeaveCurrentLevel();
-						if (stanjeIgreLevel01 == 4) NapustiLevel(); else stanjeIgreLevel01 = 1;
+						if (stanjeIgreLevel01 == 4) NapustiLevel(); else stanjeIgreLevel01 = skrivenaPozadinaAktivna ? 12 : 1;
 					}
 				}
 				break;
@@ -1627,6 +1629,22 @@ public partial class Level01 : MonoBehaviour
 					}
 				}
 				break;
+			case 11: // skrivena pozadina se otvara
+				{
+					bool uspesno = SkrivenaPozadinaUvecavaj();
+					if (uspesno) stanjeIgreLevel01 = 12;
+				}
+				break;
+			case 13: // skrivena pozadina se zatvara
+				{
+					bool uspesno = SkrivenaPozadinaUmanjuj();
+					if (uspesno)
+					{
+						SakrijSkrivenuPozadinu();
+						stanjeIgreLevel01 = 1;
+					}
+				}
+				break;
 			case 14: // isteklo vreme: fade in
 				{
 					bool uspesno = LevelFadeInTimesUp(bela, bela);
@@ -1640,8 +1658,14 @@ public partial class Level01 : MonoBehaviour
 					PokreniLevel(brojLevela);
 				}
 				break;
-			case 20: // nivo zavrsen: Continue vodi na mapu
-				if (Dugme(xxx => false, () => { }, xxx => xxx == levelFinishedContinue ? 1 : 0, 0) == 1) NapustiLevel();
+			case 20: // nivo zavrsen: Continue vodi na mapu, a na prva dva pojavljivanja nivoa najpre na dobijenu sliku
+				if (Dugme(xxx => false, () => { }, xxx => xxx == levelFinishedContinue ? 1 : 0, 0) == 1)
+				{
+					if (DaLiImaSlike()) PrikaziDobijenuSliku(); else NapustiLevel();
+				}
+				break;
+			case 21: // dobijena slika: OK vodi na mapu
+				if (Dugme(MouseOverDobijenaSlikaOK, () => MouseOverDobijenaSlikaOK(null), xxx => xxx == levelFinishedDobijenaSlikaOK ? 1 : 0, 0) == 1) NapustiLevel();
 				break;
 			case 30: // objasnjenje prvog nivoa: fade in
 				{
@@ -1677,13 +1701,23 @@ public partial class Level01 : MonoBehaviour
 		AnimirajHint();
 		AnimirajScore();
 		SmanjujVreme();
-		Dugme(MouseOverDugmici, MouseNotOverDugmici, Pritisni, 0);
+		AnimirajZvezdiceSkrivenePozadine();
+		AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis();
+		int dugme = Dugme(MouseOverDugmici, MouseNotOverDugmici, Pritisni, 0);
+		foreach (RaycastHit2D hit in hits) if (hit.collider.gameObject == portDoSkrivenePozadine) AktivirajAnimiranjeZvezdicaSkrivenePozadine();
+		// pritisak van otvorene skrivene pozadine je zatvara
+		if (dugme == 0 && Input.GetMouseButtonDown(0) && stanjeIgreLevel01 == 12 && !MisUSkrivenojPozadini())
+		{
+			timeOfAnimationFadeInSkrivenaPozadina = 0;
+			stanjeIgreLevel01 = 13;
+		}
 		if (LevelCompleted())
 		{
 			ZavrsiLevel();
 		}
 		else if (currentPlayerTimedRelaxedMode == 0 && currentPlayerFloatPreostaloVreme <= 0)
 		{
+			SakrijSkrivenuPozadinu();
 			NasilnoOkoncajHint();
 			string[] s = { "Time's up", "Try again to find all the items in time." };
 			for (int i = 0; i < UKUPAN_BROJ_REDOVA_U_MENIJU; i++)
@@ -1703,7 +1737,8 @@ public partial class Level01 : MonoBehaviour
 	// objekti pod misem se nude redom dok jedan ne odgovori; vraca kod pritisnutog dugmeta ili nista
 	int Dugme(System.Func<GameObject, bool> mouseOver, System.Action mouseNotOver, System.Func<GameObject, int> pritisnuto, int nista)
 	{
-		hits = Physics2D.RaycastAll(Camera.main.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
+		Camera kamera = MisUSkrivenojPozadini() ? kameraZaSkrivenuPozadinu : Camera.main;
+		hits = Physics2D.RaycastAll(kamera.ScreenToWorldPoint(Input.mousePosition), Vector2.zero);
 		bool iznad = false;
 		int kod = nista;
 		foreach (RaycastHit2D hit in hits)
@@ -1714,6 +1749,13 @@ public partial class Level01 : MonoBehaviour
 		}
 		if (!iznad) mouseNotOver();
 		return kod;
+	}
+
+	bool MisUSkrivenojPozadini()
+	{
+		if (!skrivenaPozadinaAktivna) return false;
+		Vector3 p = kameraZaSkrivenuPozadinu.ScreenToWorldPoint(Input.mousePosition);
+		return Mathf.Abs(p.x - POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU) <= SIRINA_SKRIVENE_POZADINE / 2 && Mathf.Abs(p.y - POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU) <= VISINA_SKRIVENE_POZADINE / 2;
 	}
 
 	// dugme pod misem (povratak, albumi, napunjen hint) dobija sprite 1, ostala sprite 0
@@ -1739,20 +1781,21 @@ public partial class Level01 : MonoBehaviour
 		for (int i = 0; i < UKUPAN_BROJ_SIDRA; i++) prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
 	}
 
-	// pritisak u igri: 1 kada ga nivo obradi
+	// pritisak u igri: 1 kada ga nivo obradi; van otvorene skrivene pozadine odgovaraju samo dugmad
 	int Pritisni(GameObject xxx)
 	{
-		int i = -10;
+		bool vanSkrivenePozadine = stanjeIgreLevel01 == 12 && !MisUSkrivenojPozadini();
+		int i = PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(xxx);
 		for (int k = 0; k < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; k++)
 		{
-			if (predmeti[k] == xxx && currentPlayerDaLiSeTraziDatiPredmet[k] == 1) i = k;
+			if (predmeti[k] == xxx && currentPlayerDaLiSeTraziDatiPredmet[k] == 1 && !vanSkrivenePozadine) i = k;
 		}
 		if (i >= 0)
 		{
 			NadjenPredmet(i);
 			return 1;
 		}
-		for (int k = 0; k < UKUPAN_BROJ_SRCA; k++)
+		for (int k = 0; k < UKUPAN_BROJ_SRCA && !vanSkrivenePozadine; k++)
 		{
 			if (srce[k] == xxx)
 			{
@@ -1772,19 +1815,33 @@ public partial class Level01 : MonoBehaviour
 				return 1;
 			}
 		}
-		if (zoomIn == xxx)
+		if (portDoSkrivenePozadine == xxx && !skrivenaPozadinaAktivna)
 		{
-			PromeniZumiranje();
+			skrivenaPozadina.SetActive(true);
+			okvirSkrivenePozadine.SetActive(true);
+			for (int k = UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; k < UKUPAN_BROJ_PREDMETA; k++) predmeti[k].SetActive(currentPlayerDaLiJeNadjenDatiPredmet[k] == 0);
+			pocetnaPozicijaXSkrivenePozadine = aktuelnaPozicijaXPortaDoSkrivenePozadine;
+			pocetnaPozicijaYSkrivenePozadine = aktuelnaPozicijaYPortaDoSkrivenePozadine;
+			timeOfAnimationFadeInSkrivenaPozadina = 0;
+			skrivenaPozadinaAktivna = true;
+			UkljuciZoomInSkrivenaLokacija();
+			stanjeIgreLevel01 = 11;
+			return 1;
+		}
+		if (zoomIn == xxx || zoomInSkrivenaLokacija == xxx)
+		{
+			PromeniZumiranje(zoomInSkrivenaLokacija == xxx);
 			return 1;
 		}
 		if (hintHint == xxx && DaLiPostojiHintUProstoriji())
 		{
-			PostaviPocenteVrednostiZaHint(0);
+			PostaviPocenteVrednostiZaHint(skrivenaPozadinaAktivna && DaLiPostojiSkriveniPredmetUSkrivenojPozadini() ? 1 : 0);
 			hintUToku = true;
 			return 1;
 		}
 		if (albumZivotinja == xxx || albumBrodova == xxx)
 		{
+			SakrijSkrivenuPozadinu();
 			prikazBrodova = albumBrodova == xxx;
 			if (prikazBrodova) MapaAktivirajPrikazBrodova(activePlayerIndex); else MapaAktivirajPrikazZivotinja(activePlayerIndex);
 			MapaZatamniPrikazBrodova();
@@ -1823,6 +1880,7 @@ public partial class Level01 : MonoBehaviour
 		for (; p < UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE - 1; p++) nizIndexaDaLiSeTraziDatiPredmet[p] = nizIndexaDaLiSeTraziDatiPredmet[p + 1];
 		nizIndexaDaLiSeTraziDatiPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE - 1] = 999;
 		if (redniBrojPredmetaNaKojiPokazujeHint == i) NasilnoOkoncajHint();
+		portDoSkrivenePozadine.SetActive(DaLiPostojiSkriveniPredmetUSkrivenojPozadini());
 	}
 
 	void PostaviNatpis(int k)
@@ -1841,19 +1899,32 @@ public partial class Level01 : MonoBehaviour
 		PostaviParametreZaPocetakAnimacijeScore();
 	}
 
-	// prvi pritisak uvecava glavnu sliku, drugi vraca pocetni raspored
-	void PromeniZumiranje()
+	// prvi pritisak uvecava prikazanu scenu, drugi vraca pocetni raspored
+	void PromeniZumiranje(bool skrivena)
 	{
-		if (vrednostZumiranja > MIN_ZUMIRANJE)
+		if ((skrivena ? vrednostZumiranjaSkrivenaLokacija : vrednostZumiranja) > MIN_ZUMIRANJE)
 		{
 			IskljuciZumiranje();
+			if (skrivena)
+			{
+				timeOfAnimationFadeInSkrivenaPozadina = 1;
+				SkrivenaPozadinaUvecavaj();
+				skrivenaPozadinaAktivna = true;
+			}
 			return;
 		}
-		for (int i = 0; i < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i++)
+		int od = skrivena ? UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI : 0;
+		for (int i = od; i < (skrivena ? UKUPAN_BROJ_PREDMETA : UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI); i++)
 		{
 			aktuelnaPozicijaXPredmeta[i] = PREDMET_UVECAN_KOORDINATA_X[i];
 			aktuelnaPozicijaYPredmeta[i] = PREDMET_UVECAN_KOORDINATA_Y[i];
-			Uvecaj(predmeti[i], aktuelnaPozicijaXPredmeta[i], aktuelnaPozicijaYPredmeta[i]);
+			Uvecaj(predmeti[i], aktuelnaPozicijaXPredmeta[i] + (skrivena ? POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU : 0), aktuelnaPozicijaYPredmeta[i]);
+		}
+		if (skrivena)
+		{
+			vrednostZumiranjaSkrivenaLokacija = MAX_ZUMIRANJE;
+			Uvecaj(skrivenaPozadina, POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POZICIJA_Y_KAMERE_ZA_SKRIVENU_POZADINU);
+			return;
 		}
 		vrednostZumiranja = MAX_ZUMIRANJE;
 		Uvecaj(pozadina, 0, 0);
@@ -1862,6 +1933,9 @@ public partial class Level01 : MonoBehaviour
 			Uvecaj(srce[i], SRCE_UVECAN_KOORDINATA_X[i], SRCE_UVECAN_KOORDINATA_Y[i]);
 			Uvecaj(sidro[i], SIDRO_UVECAN_KOORDINATA_X[i], SIDRO_UVECAN_KOORDINATA_Y[i]);
 		}
+		aktuelnaPozicijaXPortaDoSkrivenePozadine = PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X;
+		aktuelnaPozicijaYPortaDoSkrivenePozadine = PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y;
+		Uvecaj(portDoSkrivenePozadine, aktuelnaPozicijaXPortaDoSkrivenePozadine, aktuelnaPozicijaYPortaDoSkrivenePozadine);
 	}
 
 	void Uvecaj(GameObject objekat, float x, float y)
@@ -1870,8 +1944,18 @@ public partial class Level01 : MonoBehaviour
 		objekat.transform.localScale = new Vector3(MAX_ZUMIRANJE, MAX_ZUMIRANJE, 1);
 	}
 
+	void SakrijSkrivenuPozadinu()
+	{
+		if (vrednostZumiranjaSkrivenaLokacija > MIN_ZUMIRANJE) IskljuciZumiranje(); else UgasiSkrivenuKameru();
+		IskljuciZoomInSkrivenaLokacija();
+		skrivenaPozadina.SetActive(false);
+		okvirSkrivenePozadine.SetActive(false);
+		for (int i = UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i < UKUPAN_BROJ_PREDMETA; i++) predmeti[i].SetActive(false);
+	}
+
 	void ZavrsiLevel()
 	{
+		SakrijSkrivenuPozadinu();
 		NasilnoOkoncajHint();
 		SacuvajProgres();
 		levelFinishedPozadina.SetActive(true);
@@ -1891,6 +1975,23 @@ public partial class Level01 : MonoBehaviour
 		textLevelCompletedBrojNadjenihSidraText.text = "Anchors";
 		textLevelCompletedBrojNadjenihSidraBroj.text = brojNadjenihSidraUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_SIDRA;
 		stanjeIgreLevel01 = 20;
+	}
+
+	void PrikaziDobijenuSliku()
+	{
+		levelFinishedContinue.SetActive(false);
+		levelFinishedDobijenaSlikaPozadina.SetActive(true);
+		levelFinishedDobijenaSlikaOK.SetActive(true);
+		levelFinishedSlikaZaPrikazSlike.SetActive(true);
+		levelFinishedIspisTextaYouGotAPicture.text = stringZaIspisYouGotAPicture;
+		stanjeIgreLevel01 = 21;
+	}
+
+	bool MouseOverDobijenaSlikaOK(GameObject xxx)
+	{
+		bool iznad = xxx == levelFinishedDobijenaSlikaOK;
+		levelFinishedDobijenaSlikaOK.GetComponent<SpriteRenderer>().sprite = mustraLevelFinishedDobijenaSlikaOK[iznad ? 1 : 0].GetComponent<SpriteRenderer>().sprite;
+		return iznad;
 	}
 
 	// fajl igraca: najvisi nivo 20-22, snimljeni nivo 23-25, poslednji igrani 41-43, zapis nivoa 200+3i, najbolji rezultat 1000+10i
@@ -1916,6 +2017,7 @@ public partial class Level01 : MonoBehaviour
 
 	void NapustiLevel()
 	{
+		SakrijSkrivenuPozadinu();
 		LevelDeaktiviraj();
 		stanjeIgreLevel01 = 0;
 		GameObject.Find("Mapa").SendMessage("VratiSeNaMapu");

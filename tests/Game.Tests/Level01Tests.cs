@@ -10,7 +10,7 @@ public class Level01Tests
 	const string OK = "mustraObjasnjenjePrviNivoOK[0](Clone)";
 
 	[Fact]
-	public void NewPlayerOpensLevel01FromTheMapSeesTheTutorialFindsTheItemsAndTheNextLevelIsUnlocked()
+	public void NewPlayerOpensLevel01FromTheMapSeesTheTutorialFindsTheItemsAlsoThroughThePortalGetsThePictureAndTheNextLevelIsUnlocked()
 	{
 		string data = Igra.PokreniDoScene1();
 		Program.Type("Ana");
@@ -32,21 +32,35 @@ public class Level01Tests
 		Assert.Equal(1, l.stanjeIgreLevel01);
 		Assert.Null(World.FindActive(OK));
 		Assert.Equal('1', File.ReadAllText(fajl)[3]);
-		// Level01 nema skrivenu pozadinu: svih 15 trazenih je iz glavne slike
+		// 12 trazenih iz glavne slike i 3 iz skrivene pozadine, do koje se ide kroz port
 		int[] trazeni = Polje<int[]>(l, "nizIndexaDaLiSeTraziDatiPredmet");
 		Assert.Equal(15, trazeni.Distinct().Count());
-		Assert.All(trazeni, i => Assert.InRange(i, 0, 29));
-		Assert.False(Polje<GameObject>(l, "portDoSkrivenePozadine").activeSelf);
-
+		Assert.Equal(3, trazeni.Count(i => i >= 30 && i < 40));
+		GameObject port = Polje<GameObject>(l, "portDoSkrivenePozadine");
 		GameObject[] predmeti = Polje<GameObject[]>(l, "predmeti");
-		for (int k = 0; k < 40 && l.stanjeIgreLevel01 == 1; k++)
+		int otvaranja = 0;
+		for (int k = 0; k < 40 && l.stanjeIgreLevel01 != 20; k++)
 		{
-			Vector3 p = predmeti[trazeni.Take(6).First(i => i != 999)].transform.localPosition;
+			int i = trazeni.Take(6).First(j => j != 999);
+			Assert.Equal(trazeni.Take(6).Any(j => j >= 30 && j < 40), port.activeSelf);
+			if (i >= 30 && l.stanjeIgreLevel01 == 1) { Program.ClickName(port.name); Program.Frames(20); otvaranja++; }
+			if (i < 30 && l.stanjeIgreLevel01 == 12)
+			{
+				Program.Click(-900, 0);
+				Assert.Equal(13, l.stanjeIgreLevel01);
+				Program.Frames(20);
+			}
+			Assert.Equal(i >= 30 ? 12 : 1, l.stanjeIgreLevel01);
+			Vector3 p = predmeti[i].transform.localPosition;
 			Program.Click(p.x, p.y);
 		}
 		Assert.Equal(20, l.stanjeIgreLevel01);
+		Assert.InRange(otvaranja, 1, 3);
 		Vector3 c = Polje<GameObject>(l, "levelFinishedContinue").transform.localPosition;
 		Program.Click(c.x, c.y);
+		Assert.Equal(21, l.stanjeIgreLevel01);
+		Assert.Equal("You got a picture!", Polje<UnityEngine.UI.Text>(l, "levelFinishedIspisTextaYouGotAPicture").text);
+		Program.ClickName("mustraLevelFinishedDobijenaSlikaOK[0](Clone)");
 		Program.Frames(20);
 		Assert.Equal(0, l.stanjeIgreLevel01);
 		Assert.False(Polje<GameObject>(l, "pozadina").activeSelf);
@@ -109,7 +123,8 @@ public class Level01Tests
 
 		n.Klik(n.Objekat("hintHint"));
 		Assert.True(n.Polje<bool>("hintUToku"));
-		Assert.Contains(n.Polje<int>("redniBrojPredmetaNaKojiPokazujeHint"), n.Ispisani);
+		// predmet skrivene pozadine hint pokazuje kroz port (100)
+		Assert.Contains(n.Polje<int>("redniBrojPredmetaNaKojiPokazujeHint"), n.Ispisani.Select(i => i >= 30 ? 100 : i));
 
 		n.Klik(n.Objekat("albumBrodova"));
 		Program.Frames(20);
