@@ -423,7 +423,7 @@ public partial class Level04 : MonoBehaviour
 
                     // The fade lowers alpha by 0.5 per second after 5 s. At 6 s a base of 1 gives
                     // 0.5, and at 7 s it gives 0, the point where stage 3 ends.
-                    float alphaZvezdica = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5f) / 2;
+                    float alphaZvezdica = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5f) / 2;
                     if (alphaZvezdica <= 0)
                     {
                         alphaZvezdica = 0;
