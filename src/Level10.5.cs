@@ -352,7 +352,7 @@ public partial class Level10 : MonoBehaviour
 				{
 					trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja*50f*Mathf.Sin(2*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja*50f*Mathf.Cos(2*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float alphaHint = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0]-5f)/2f;
+					float alphaHint = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i]-5f)/2f;
 
 					if(alphaHint <= 0)
 					{
