@@ -393,7 +393,7 @@ public partial class Level12 : MonoBehaviour
                             2f * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     // Alpha drops by half per second after the 5 s mark. For example, with base 1
                     // it is 0.5 at 6 s and clamped to 0 from 7 s, when the star is hidden.
-                    float alphaZaIspis = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5f)
+                    float alphaZaIspis = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5f)
                         / 2f;
                     if (alphaZaIspis <= 0f)
                     {
