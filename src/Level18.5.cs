@@ -409,7 +409,7 @@ public partial class Level18 : MonoBehaviour {
 					trenutnaPozicijaXZvezdiceZaHint[i]=krajnjaPozicijaXHint-vrednostZumiranja*50.0f*Mathf.Sin(2.0f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i]=krajnjaPozicijaYHint-vrednostZumiranja*50.0f*Mathf.Cos(2.0f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					
-					float alphaZvezdice=alphaZvezdiceZaHint[i]-(timeOfAnimationHint3[0]-5.0f)/2.0f;
+					float alphaZvezdice=alphaZvezdiceZaHint[i]-(timeOfAnimationHint3[i]-5.0f)/2.0f;
 					
 					// Clamped so the colour never gets a negative alpha once the fade passes zero.
 					if(alphaZvezdice<=0.0f) {
