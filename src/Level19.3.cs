@@ -330,7 +330,7 @@ public partial class Level19 : MonoBehaviour
                     trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     // The fade runs from the 5-second mark to the 7-second end, losing 0.5 alpha
                     // per second. A base alpha of 1 reaches 0 exactly at the end.
-                    float temp = (alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5) / 2);
+                    float temp = (alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5) / 2);
                     if(temp <= 0)
                     {
                         temp = 0;
