@@ -991,8 +991,8 @@ public partial class MiniGame07 : MonoBehaviour {
 		trenutnaPozicijaYZvezdiceHint2[0] = 9  + trenutnaPozicijaYElementa[index1] + Random.Range(-5f,5f);
 		
 		//3 POSTAVI POCETNE KOORDINATE
-		ZVEZDICA_HINT1_KOORDINATA_X [0] = trenutnaPozicijaXZvezdiceHint2[0];
-		ZVEZDICA_HINT1_KOORDINATA_Y [0] =   trenutnaPozicijaYZvezdiceHint2[0];
+		ZVEZDICA_HINT2_KOORDINATA_X [0] = trenutnaPozicijaXZvezdiceHint2[0];
+		ZVEZDICA_HINT2_KOORDINATA_Y [0] =   trenutnaPozicijaYZvezdiceHint2[0];
 		
 		//4 pomeraj za zvezdice
 		pomerajXZvezdiceHint2[0] = Random.Range(-2f,2f);
