@@ -272,12 +272,11 @@ public partial class MiniGame07 : MonoBehaviour
 			}
 			
 			// Random.Range with int bounds excludes the upper bound, and with no pairs found (0,
-			// 0) returns 0. The index is then never negative, so the check below always passes;
-			// with no pairs both hint indices come from slot 0, which still holds the negative
-			// fill value.
+			// 0) returns 0. The index is then never negative, so the check below tests the pair
+			// count instead, and with no pairs no hint is started.
 			randomMogucaResenja = Random.Range(0, brojacMogucihResenja);			
 			
-			if (randomMogucaResenja >= 0)
+			if (brojacMogucihResenja > 0)
 			{				
 				
 
