@@ -314,7 +314,7 @@ public partial class Level01 : MonoBehaviour {
 				} else if(animacija3HintUToku[i]) {
 					trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f*Mathf.Sin(2f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f*Mathf.Cos(2f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float attitudeAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5f)/2f;
+					float attitudeAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5f)/2f;
 					if(attitudeAlpha <= 0f) {
 						attitudeAlpha = 0f;
 					}

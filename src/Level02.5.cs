@@ -334,7 +334,7 @@ public partial class Level02 : MonoBehaviour
                     trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * Mathf.Cos(2f * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     // Alpha drops by 0.5 per second past 5 s. It is clamped so it never goes
                     // negative, which would be an invalid colour alpha.
-                    float alpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5f) / 2f;
+                    float alpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5f) / 2f;
                     if (alpha <= 0f)
                     {
                         alpha = 0f;

@@ -392,7 +392,7 @@
 						trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * Mathf.Sin(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 						trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 						
-						float vrednostAlphaPomocni = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5f)  / 2f;
+						float vrednostAlphaPomocni = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5f)  / 2f;
 						if (vrednostAlphaPomocni <= 0)
 						{
 							vrednostAlphaPomocni = 0;

@@ -617,7 +617,7 @@ public void AnimirajScore()
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint-vrednostZumiranja*50f*Mathf.Cos(2f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					
 					
-					float alphaParametarZaPromjenuBojeZbogOkretanja = alphaZvezdiceZaHint[i]-((timeOfAnimationHint3[0]-5f))/2f;
+					float alphaParametarZaPromjenuBojeZbogOkretanja = alphaZvezdiceZaHint[i]-((timeOfAnimationHint3[i]-5f))/2f;
 					
 					
 					// Clamped so the alpha passed to Color is never negative.

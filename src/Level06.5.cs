@@ -376,7 +376,7 @@ public partial class Level06 : MonoBehaviour
                 {
                     trenutnaPozicijaXZvezdiceZaHint[z] = krajnjaPozicijaXHint - vrednostZumiranja * 50.0f * Mathf.Sin(2 * timeOfAnimationHint3[z] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     trenutnaPozicijaYZvezdiceZaHint[z] = krajnjaPozicijaYHint - vrednostZumiranja * 50.0f * Mathf.Cos(2 * timeOfAnimationHint3[z] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    float vrednostAlpha = alphaZvezdiceZaHint[z] - (timeOfAnimationHint3[0] - 5.0f) / 2.0f;
+                    float vrednostAlpha = alphaZvezdiceZaHint[z] - (timeOfAnimationHint3[z] - 5.0f) / 2.0f;
                     if (vrednostAlpha <= 0.0f)
                         vrednostAlpha = 0.0f;
 

@@ -1050,7 +1050,7 @@ public partial class Level07 : MonoBehaviour {
             // Ovakav izraz opisuje i pomeranje po x i y osi istovremeno
             trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50 * Mathf.Sin(2.0f * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
             trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2.0f * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-            float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5.0f) / 2.0f;
+            float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5.0f) / 2.0f;
             // The expression drops by 0.5 per second of clock past 5 s, and it is held at 0 once
             // it runs out.
             if(trenutnaVrednostAlpha <= 0){

@@ -356,7 +356,7 @@ public partial class Level09 : MonoBehaviour {
 				{
 					trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja*50.0f*Mathf.Sin(2.0f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja*50.0f*Mathf.Cos(2.0f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float xCoordAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5.0f)/2.0f;
+					float xCoordAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5.0f)/2.0f;
 					if (xCoordAlpha <= 0.0f)
 						xCoordAlpha = 0.0f;
 

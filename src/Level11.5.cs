@@ -373,7 +373,7 @@ public partial class Level11 : MonoBehaviour
                                 trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50 * Mathf.Sin(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                                 trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 
-                                float ALPHA_VALJA_DA_JE = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5) / 2;
+                                float ALPHA_VALJA_DA_JE = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5) / 2;
                                 if (ALPHA_VALJA_DA_JE <= 0)
                                 {
                                     ALPHA_VALJA_DA_JE = 0;

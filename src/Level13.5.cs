@@ -345,7 +345,7 @@ public partial class Level13 : MonoBehaviour
                     trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja* 50 * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     // The alpha is clamped at zero so that a negative value never reaches the
                     // colour once the fade has run past its end.
-                    float alpha = alphaZvezdiceZaHint[i]-(timeOfAnimationHint3[0] - 5.0f) / 2;
+                    float alpha = alphaZvezdiceZaHint[i]-(timeOfAnimationHint3[i] - 5.0f) / 2;
                     if(alpha<=0.0f)
                     {
                         alpha = 0.0f;

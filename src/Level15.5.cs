@@ -395,7 +395,7 @@ public partial class Level15 : MonoBehaviour
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2 * (timeOfAnimationHint3[i]) / VREME_OKRETANJA_ZVEZDICE_HINT2); ;
 
 					// With alphaZvezdiceZaHint = 1, alpha is 1 at 5 s, 0.5 at 6 s and 0 at 7 s.
-					float alpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[0] - 5) / 2; // timeOfAnimationHint3[0] je gde se zelezdica najprija pojavljuje i onda postepeno treba da ustedi do nule. Prvi broj 5 sa kojim oduzimamo je trajanje animacije 2i, drugim 2 dolazimo do alpha = 0 za 2 sekunde, pa ce biti isceznjavanje u drugom 2 sekundama. vrmene timeOfAnimationHint3[0] je ukupno 7sekundi, ali treba iscezavanjem da pocne posle 5!!!
+					float alpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5) / 2; // timeOfAnimationHint3[i] je gde se zelezdica najprija pojavljuje i onda postepeno treba da ustedi do nule. Prvi broj 5 sa kojim oduzimamo je trajanje animacije 2i, drugim 2 dolazimo do alpha = 0 za 2 sekunde, pa ce biti isceznjavanje u drugom 2 sekundama. vrmene timeOfAnimationHint3[i] je ukupno 7sekundi, ali treba iscezavanjem da pocne posle 5!!!
 					if (alpha <= 0.0f)
 					{
 						alpha = 0.0f;

@@ -404,7 +404,7 @@ public partial class Level17 : MonoBehaviour
 				{
 					trenutnaPozicijaXZvezdiceZaHint [i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * Mathf.Sin (2 * timeOfAnimationHint3 [i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint [i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * Mathf.Cos (2 * timeOfAnimationHint3 [i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float NIZASISTENT_VREDNOST_ALFA3 = alphaZvezdiceZaHint [i] - (timeOfAnimationHint3[0]-5f)/2f;
+					float NIZASISTENT_VREDNOST_ALFA3 = alphaZvezdiceZaHint [i] - (timeOfAnimationHint3[i]-5f)/2f;
 
 					// Clamp so the material alpha never goes below zero once the fade has run out.
 					if(NIZASISTENT_VREDNOST_ALFA3 <= 0)

@@ -339,7 +339,7 @@ public partial class Level20 : MonoBehaviour
                 {
                     trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * (float)Mathf.Sin(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * (float)Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    float alpha = alphaZvezdiceZaHint[i] - ((timeOfAnimationHint3[0] - 5f) / 2);
+                    float alpha = alphaZvezdiceZaHint[i] - ((timeOfAnimationHint3[i] - 5f) / 2);
                     if (alpha <= 0)
                     {
                         alpha = 0;
