@@ -205,6 +205,22 @@ public class Level02Tests
 		Assert.Empty(World.Errors);
 	}
 
+	// star 7 starts its fade 0.84 s after star 0, at its own full alpha
+	[Theory]
+	[InlineData("Level02", 3)]
+	[InlineData("Level10", 19)]
+	public void EachHintStarFadesOnItsOwnClock(string klasa, int brojLevela)
+	{
+		Nivo n = new Nivo(klasa, brojLevela);
+		n.Klik(n.Objekat("hintHint"));
+		bool[] faza3 = n.Polje<bool[]>("animacija3HintUToku");
+		for (int k = 0; k < 900 && !faza3[7]; k++) Program.Frames(1);
+		Program.Frames(1);
+		float alpha = n.Polje<GameObject[]>("zvezdicaZaHint")[7].GetComponent<Renderer>().material.color.a;
+		Assert.True(alpha > n.Polje<float[]>("alphaZvezdiceZaHint")[7] - 0.1f, alpha.ToString());
+		Assert.Empty(World.Errors);
+	}
+
 	[Fact]
 	public void PortalOpensTheHiddenBackgroundWhereItsItemIsFoundAndAPressOutsideClosesItFindingNothing()
 	{
