@@ -160,7 +160,7 @@ public partial class Level01 : MonoBehaviour {
 				// The scale rises from 1 to 1.5 at 0.25 s and returns to 1 at 0.5 s (half a sine
 				// period).
 				float attitudeFontScaleFactor = 1f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-				textScore.fontSize = (int)(attitudeFontScaleFactor * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+				textScore.fontSize = (int)(attitudeFontScaleFactor * 40);
 			}
 		}
 	}

@@ -517,8 +517,8 @@ public partial class Level01 : MonoBehaviour
 		sizeZvezdiceZaHint[0] = 0.9f;
 		sizeZvezdiceZaHint[1] = 0.7f;
 		sizeZvezdiceZaHint[2] = 0.5f;
-		sizeZvezdiceZaHint[3] = UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO;
-		sizeZvezdiceZaHint[4] = MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE;
+		sizeZvezdiceZaHint[3] = 0.4f;
+		sizeZvezdiceZaHint[4] = 0.35f;
 		sizeZvezdiceZaHint[5] = 0.3f;
 		sizeZvezdiceZaHint[6] = 0.3f;
 		sizeZvezdiceZaHint[7] = 0.3f;
@@ -724,7 +724,7 @@ public partial class Level01 : MonoBehaviour
 			ppAlphaZvezdiceSkrivenePozadine[i] = 0;
 			ppScaleZvezdiceSkrivenePozadine[i] = 0;
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100;
 		}
 	}
 

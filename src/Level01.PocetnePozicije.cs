@@ -102,14 +102,11 @@ public void PreuzmiPocetnePozicijePredmeta()
 			 PREDMET_KOORDINATA_Y[14]= (130+75);
 			  gdeSeNalaziPredmet[14]=0;
 
-			  // This slot is indexed by a constant, not a literal, so the slot written depends on
-			  // that constant's value. The loops below read slots 0-29 and 30-39 by number, so the
-			  // constant must fall inside those ranges.
-			  imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]="Crown";
-			 brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]=150;
-		     PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] =  (-34.5f-685f);
-			 PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]= (-5f-33.5f);
-			 gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]=0;
+			  imenaSvihPredmeta[15]="Crown";
+			 brojPoenaPredmeta[15]=150;
+		     PREDMET_KOORDINATA_X[15] =  (-34.5f-685f);
+			 PREDMET_KOORDINATA_Y[15]= (-5f-33.5f);
+			 gdeSeNalaziPredmet[15]=0;
 
 		    imenaSvihPredmeta[16]="Starfish";
 			 brojPoenaPredmeta[16]=150;
@@ -123,13 +120,11 @@ public void PreuzmiPocetnePozicijePredmeta()
 			 PREDMET_KOORDINATA_Y[17]=(251-540) ;
 			  gdeSeNalaziPredmet[17]=0;
 
-			  // As above, this constant picks the slot. If its value moves, this entry lands on
-			  // another item's slot and its own slot stays unset.
-			  imenaSvihPredmeta[BROJ_ZIVOTINJA_PO_STRANICI]="Axe";
-			 brojPoenaPredmeta[BROJ_ZIVOTINJA_PO_STRANICI]=250;
-		     PREDMET_KOORDINATA_X[BROJ_ZIVOTINJA_PO_STRANICI]= (0+667);
-			 PREDMET_KOORDINATA_Y[BROJ_ZIVOTINJA_PO_STRANICI]= (0-336) ;
-			  gdeSeNalaziPredmet[BROJ_ZIVOTINJA_PO_STRANICI]=0;
+			  imenaSvihPredmeta[18]="Axe";
+			 brojPoenaPredmeta[18]=250;
+		     PREDMET_KOORDINATA_X[18]= (0+667);
+			 PREDMET_KOORDINATA_Y[18]= (0-336) ;
+			  gdeSeNalaziPredmet[18]=0;
 
 		    imenaSvihPredmeta[19]="Dragonfly";
 			 brojPoenaPredmeta[19]=150;

@@ -328,12 +328,10 @@ public partial class Level01 : MonoBehaviour {
 		watchOutOKSkrivenaLokacija = Instantiate (mustraWatchOutOK [0], new Vector3 (10687f, WATCH_OUT_OK_KOORDINATA_Y - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
 
 		watchOutStrelica = Instantiate (mustraWatchOutStrelica, new Vector3 (697f, 420f, 0f), Quaternion.identity);
-		// The Z rotation, in degrees, is read from OBJASNJENJE_PRVI_NIVO_DRUGI_RED_KOORDINATA_Y,
-		// so changing that constant also turns both watch-out arrows.
-		watchOutStrelica.transform.localEulerAngles = new Vector3 (0f, 0f, OBJASNJENJE_PRVI_NIVO_DRUGI_RED_KOORDINATA_Y);
+		watchOutStrelica.transform.localEulerAngles = new Vector3 (0f, 0f, 180f);
 
 		watchOutStrelicaSkrivenaLokacija = Instantiate (mustraWatchOutStrelica, new Vector3 (10697f, 420f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
-		watchOutStrelicaSkrivenaLokacija.transform.localEulerAngles = new Vector3 (0f, 0f, OBJASNJENJE_PRVI_NIVO_DRUGI_RED_KOORDINATA_Y);
+		watchOutStrelicaSkrivenaLokacija.transform.localEulerAngles = new Vector3 (0f, 0f, 180f);
 
 		//--------------------- 'RELAXED MODE': -------------------
 

@@ -468,9 +468,9 @@ public partial class Level01 : MonoBehaviour
         }
 
 
-        if (duzina > 330.0f)
+        if (duzina > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE)
         {
-            retVal = 330.0f / duzina;
+            retVal = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / duzina;
         }
         else
         {

@@ -162,7 +162,7 @@ public partial class Level01 : MonoBehaviour {
 						ppAlphaZvezdiceSkrivenePozadine [i] = 0;
 						ppScaleZvezdiceSkrivenePozadine [i] = 0;
 						
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100;
 								
 						
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i] = false;
