@@ -225,13 +225,13 @@ public partial class Level01 : MonoBehaviour
         textUMeniju[0].color = new Color(redCh, greenCh, blueCh, alphaCh);
         // Index 0 is the title and takes the title colour. Indices 1–9 take the body colour, so
         // textUMeniju needs at least ten entries.
-        for (int p = 1; p < 10; p++)
+        for (int index = 1; index < 10; index++)
         {
             redCh = zavrsniKolorText.r * trenutnoAlfa;
             greenCh = zavrsniKolorText.g * trenutnoAlfa;
             blueCh = zavrsniKolorText.b * trenutnoAlfa;
             alphaCh = zavrsniKolorText.a * alpha;
-            textUMeniju[p].color = new Color(redCh, greenCh, blueCh, alphaCh);
+            textUMeniju[index].color = new Color(redCh, greenCh, blueCh, alphaCh);
         }
 
         return levelFadeInEnd;
@@ -263,13 +263,13 @@ public partial class Level01 : MonoBehaviour
         float blueCh = zavrsniColorNaslov.b * trenutnoAlfa;
         float alphaCh = zavrsniColorNaslov.a * alpha;
         textUMeniju[0].color = new Color(redCh, greenCh, blueCh, alphaCh);
-        for (int p = 1; p < 10; p++)
+        for (int index = 1; index < 10; index++)
         {
             redCh = zavrsniKolorText.r * trenutnoAlfa;
             greenCh = zavrsniKolorText.g * trenutnoAlfa;
             blueCh = zavrsniKolorText.b * trenutnoAlfa;
             alphaCh = zavrsniKolorText.a * alpha;
-            textUMeniju[p].color = new Color(redCh, greenCh, blueCh, alphaCh);
+            textUMeniju[index].color = new Color(redCh, greenCh, blueCh, alphaCh);
         }
 
         return levelFadeOutEnd;
@@ -284,10 +284,10 @@ public partial class Level01 : MonoBehaviour
         slikaZaMenijeULevelu.SetActive(true);
 
         // Expects ten strings: index 0 gets the title font size, 1–9 the body size.
-        for (int u = 0; u < 10; u++)
+        for (int i = 0; i < 10; i++)
         {
-            textUMeniju[u].text = stringoviZaObjasnjenjePrviNivo[u];
-            if (u == 0) { textUMeniju[u].fontSize = fontSizeNaslov; } else { textUMeniju[u].fontSize = fontSizeText; }
+            textUMeniju[i].text = stringoviZaObjasnjenjePrviNivo[i];
+            if (i == 0) { textUMeniju[i].fontSize = fontSizeNaslov; } else { textUMeniju[i].fontSize = fontSizeText; }
         }
 
         // svi pozicioniranja
@@ -321,9 +321,9 @@ public partial class Level01 : MonoBehaviour
         objasnjenjePrviNivoPozadina.GetComponent<Renderer>().material.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
         objasnjenjePrviNivoOK.GetComponent<Renderer>().material.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
         objasnjenjePrviNivoStrelica.GetComponent<Renderer>().material.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
-        for (int p = 0; p < 10; p++)
+        for (int i = 0; i < 10; i++)
         {
-            textUMeniju[p].color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
+            textUMeniju[i].color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
         }
     }
 

@@ -269,18 +269,18 @@ public partial class Level01 : MonoBehaviour
         float privremenoZaR = zavrsniColorNaslov.r * vrednostKojaSePisePuta;
         float privremenoZaG = zavrsniColorNaslov.g * vrednostKojaSePisePuta;
         float privremenoZaB = zavrsniColorNaslov.b * vrednostKojaSePisePuta;
-        float prviliko = zavrsniColorNaslov.a * vrednostKojaSePisePutaZaAlphuText;
-        textUMeniju[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
-        textUMenijuSkrivenaLokacija[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
+        float privremenoZaA = zavrsniColorNaslov.a * vrednostKojaSePisePutaZaAlphuText;
+        textUMeniju[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
+        textUMenijuSkrivenaLokacija[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
 
         for (int index = 1; index < 10; index++)
         {
             privremenoZaR = zavrsniKolorText.r * vrednostKojaSePisePuta;
             privremenoZaG = zavrsniKolorText.g * vrednostKojaSePisePuta;
             privremenoZaB = zavrsniKolorText.b * vrednostKojaSePisePuta;
-            prviliko = zavrsniKolorText.a * vrednostKojaSePisePutaZaAlphuText;
-            textUMeniju[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
-            textUMenijuSkrivenaLokacija[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
+            privremenoZaA = zavrsniKolorText.a * vrednostKojaSePisePutaZaAlphuText;
+            textUMeniju[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
+            textUMenijuSkrivenaLokacija[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
         }
 
         return oznakaPromene;
@@ -316,18 +316,18 @@ public partial class Level01 : MonoBehaviour
         float privremenoZaR = zavrsniColorNaslov.r * vrednostKojaSePisePuta;
         float privremenoZaG = zavrsniColorNaslov.g * vrednostKojaSePisePuta;
         float privremenoZaB = zavrsniColorNaslov.b * vrednostKojaSePisePuta;
-        float prviliko = zavrsniColorNaslov.a * vrednostKojaSePisePutaZaAlphuText;
-        textUMeniju[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
-        textUMenijuSkrivenaLokacija[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
+        float privremenoZaA = zavrsniColorNaslov.a * vrednostKojaSePisePutaZaAlphuText;
+        textUMeniju[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
+        textUMenijuSkrivenaLokacija[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
 
         for (int index = 1; index < 10; index++)
         {
             privremenoZaR = zavrsniKolorText.r * vrednostKojaSePisePuta;
             privremenoZaG = zavrsniKolorText.g * vrednostKojaSePisePuta;
             privremenoZaB = zavrsniKolorText.b * vrednostKojaSePisePuta;
-            prviliko = zavrsniKolorText.a * vrednostKojaSePisePutaZaAlphuText;
-            textUMeniju[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
-            textUMenijuSkrivenaLokacija[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
+            privremenoZaA = zavrsniKolorText.a * vrednostKojaSePisePutaZaAlphuText;
+            textUMeniju[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
+            textUMenijuSkrivenaLokacija[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
         }
 
         return oznakaPromene;
@@ -496,18 +496,18 @@ public partial class Level01 : MonoBehaviour
         float privremenoZaR = zavrsniColorNaslov.r * vrednostKojaSePisePuta;
         float privremenoZaG = zavrsniColorNaslov.g * vrednostKojaSePisePuta;
         float privremenoZaB = zavrsniColorNaslov.b * vrednostKojaSePisePuta;
-        float prviliko = zavrsniColorNaslov.a * vrednostKojaSePisePuta;
-        textUMeniju[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
-        textUMenijuSkrivenaLokacija[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
+        float privremenoZaA = zavrsniColorNaslov.a * vrednostKojaSePisePuta;
+        textUMeniju[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
+        textUMenijuSkrivenaLokacija[0].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
 
         for (int index = 1; index < 10; index++)
         {
             privremenoZaR = zavrsniKolorText.r * vrednostKojaSePisePuta;
             privremenoZaG = zavrsniKolorText.g * vrednostKojaSePisePuta;
             privremenoZaB = zavrsniKolorText.b * vrednostKojaSePisePuta;
-            prviliko = zavrsniKolorText.a * vrednostKojaSePisePuta;
-            textUMeniju[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
-            textUMenijuSkrivenaLokacija[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, prviliko);
+            privremenoZaA = zavrsniKolorText.a * vrednostKojaSePisePuta;
+            textUMeniju[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
+            textUMenijuSkrivenaLokacija[index].color = new Color(privremenoZaR, privremenoZaG, privremenoZaB, privremenoZaA);
         }
 
         return oznakaPromene;

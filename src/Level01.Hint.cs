@@ -159,8 +159,8 @@ public partial class Level01 : MonoBehaviour {
 			} else {
 				// The scale rises from 1 to 1.5 at 0.25 s and returns to 1 at 0.5 s (half a sine
 				// period).
-				float attitudeFontScaleFactor = 1f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-				textScore.fontSize = (int)(attitudeFontScaleFactor * 40);
+				float uvecanjeScore = 1f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
+				textScore.fontSize = (int)(uvecanjeScore * 40);
 			}
 		}
 	}
@@ -259,19 +259,19 @@ public partial class Level01 : MonoBehaviour {
 						// krajnjaPozicijaYHint - 50, plus the same wobble.
 						trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50f) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE)/2f) + vrednostZumiranja * 50f * Mathf.Sin(6*3.141592f *(timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE)/2f);
 						// Alpha pulses between 70% and 100% of the star's base alpha.
-						float attitudeAlpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f*Mathf.Cos(5f*timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+						float alpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f*Mathf.Cos(5f*timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
 						zvezdicaZaHint[i].SetActive(true);
 						zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0f);
 						zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0f);
 						zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0f, 0f, - BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-						zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, attitudeAlpha);
+						zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, alpha);
 						zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
 						// A twin star is drawn for the hidden-location view, shifted by that
 						// view's camera X and the hidden background's Y.
 						zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f);
 						zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0f);
 						zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0f, 0f, - BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-						zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, attitudeAlpha);
+						zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, alpha);
 					}
 					timeOfAnimationHint1[i] += Time.deltaTime;
 					if(timeOfAnimationHint1[i] > 2f + i * KASNJENJE_ZVEZDICE) {
@@ -290,17 +290,17 @@ public partial class Level01 : MonoBehaviour {
 					// cosine of the same angle.
 					trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f*Mathf.Sin(2f*timeOfAnimationHint2[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f*Mathf.Cos(2f*timeOfAnimationHint2[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float attitudeAlpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f*Mathf.Cos(5f*timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+					float alpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f*Mathf.Cos(5f*timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
 					zvezdicaZaHint[i].SetActive(true);
 					zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0f);
 					zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0f);
 					zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0f, 0f, - BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, attitudeAlpha);
+					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, alpha);
 					zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0f, 0f, - BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, attitudeAlpha);
+					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, alpha);
 					timeOfAnimationHint2[i] += Time.deltaTime;
 					if(timeOfAnimationHint2[i] > 5f) {
 						animacija2HintUToku[i] = false;
@@ -314,18 +314,18 @@ public partial class Level01 : MonoBehaviour {
 				} else if(animacija3HintUToku[i]) {
 					trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f*Mathf.Sin(2f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f*Mathf.Cos(2f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float attitudeAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5f)/2f;
-					if(attitudeAlpha <= 0f) {
-						attitudeAlpha = 0f;
+					float alpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5f)/2f;
+					if(alpha <= 0f) {
+						alpha = 0f;
 					}
 					zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0f);
 					zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0f);
 					zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0f, 0f, - BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, attitudeAlpha);
+					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, alpha);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0f, 0f, - BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, attitudeAlpha);					
+					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color (1f, 1f, 1f, alpha);					
 					timeOfAnimationHint3[i] += Time.deltaTime;
 					if(timeOfAnimationHint3[i] >= 7f) {
 						zvezdicaZaHint[i].SetActive(false);
@@ -732,11 +732,11 @@ public partial class Level01 : MonoBehaviour {
 		objasnjenjePrviNivoPozadina.SetActive(false);
 		objasnjenjePrviNivoOK.SetActive(false);
 		objasnjenjePrviNivoStrelica.SetActive(false);
-		for(int j = 0; j < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; j++) {
-			zvezdicaScore[j].SetActive(false);
+		for(int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++) {
+			zvezdicaScore[i].SetActive(false);
 		}
-		for(int j = 0; j < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; j++) {
-			zvezdicaTime[j].SetActive(false);
+		for(int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; i++) {
+			zvezdicaTime[i].SetActive(false);
 		}
 		textLevelCompletedPoints.text = string.Empty;
 		textLevelCompletedBrojNadjenihSrcaText.text = string.Empty;

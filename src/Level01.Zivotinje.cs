@@ -56,22 +56,22 @@ public partial class Level01 : MonoBehaviour
     /// </summary>
     public int PrikazZivotinjaPritisnutoDugme(GameObject obejkatNaKomJePritisnutMis)
     {
-        int indexXXXXXX = -10;
+        int redniBrojDugmeta = -10;
 
         if (zivotinjeStrelicaPrevious == obejkatNaKomJePritisnutMis)
         {
-            indexXXXXXX = 1;
+            redniBrojDugmeta = 1;
         }
         if (zivotinjeStrelicaNext == obejkatNaKomJePritisnutMis)
         {
-            indexXXXXXX = 2;
+            redniBrojDugmeta = 2;
         }
         if (zivotinjeBack == obejkatNaKomJePritisnutMis)
         {
-            indexXXXXXX = 3;
+            redniBrojDugmeta = 3;
         }
 
-        return indexXXXXXX;
+        return redniBrojDugmeta;
     }
 
     public void MapaSetTimeOfAnimationPrikazZivotinjaToZero()
@@ -430,7 +430,7 @@ public partial class Level01 : MonoBehaviour
     {
         for (int index = 0; index < BROJ_ZIVOTINJA_PO_STRANICI; index++)
         {
-            float jjj = VratiSirinuSlovaZivotinja(imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + index]);
+            float scaleXVelicinaSlovaNaEkranu = VratiSirinuSlovaZivotinja(imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + index]);
 
             // A name that has not been found shows as empty text. The scale is still set, so the
             // slot keeps the same transform either way.
@@ -438,13 +438,13 @@ public partial class Level01 : MonoBehaviour
             {
                 ispisImenaZivotinja[index].text = imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + index];
 
-                ispisImenaZivotinja[index].transform.localScale = new Vector3(jjj, 1.0f, 1.0f);
+                ispisImenaZivotinja[index].transform.localScale = new Vector3(scaleXVelicinaSlovaNaEkranu, 1.0f, 1.0f);
             }
             else
                 {
                     ispisImenaZivotinja[index].text = string.Empty;
 
-                    ispisImenaZivotinja[index].transform.localScale = new Vector3(jjj, 1.0f, 1.0f);
+                    ispisImenaZivotinja[index].transform.localScale = new Vector3(scaleXVelicinaSlovaNaEkranu, 1.0f, 1.0f);
                 }
         }
     }
@@ -460,9 +460,7 @@ public partial class Level01 : MonoBehaviour
 
         float duzina = 0.0f;
 
-        string imeee = ime;
-
-        foreach (char slovo in imeee)
+        foreach (char slovo in ime)
         {
             duzina = duzina + PROSECNA_SIRINA_SLOVA;
         }
@@ -591,14 +589,14 @@ public partial class Level01 : MonoBehaviour
     /// </summary>
     public void ZatamniStaTrebaUGlavnomEkranu(float color, float alpha)
     {
-        float coloria = color;
+        float boja = color;
         float alfa = alpha;
 
-        zoomIn.GetComponent<Renderer>().material.color = new Color(coloria, coloria, coloria, alfa);
+        zoomIn.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alfa);
 
-        zoomInSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(coloria, coloria, coloria, alfa);
+        zoomInSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alfa);
 
-        backToMainMenu.GetComponent<Renderer>().material.color = new Color(coloria, coloria, coloria, alfa);
+        backToMainMenu.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alfa);
     }
 
     /// <summary>
@@ -706,22 +704,22 @@ public partial class Level01 : MonoBehaviour
 
     public int PrikazBrodovaPritisnutoDugme(GameObject obejkatNaKomJePritisnutMis)
     {
-        int indexXXXXXX = -10;
+        int redniBrojDugmeta = -10;
 
         if (brodoviStrelicaPrevious == obejkatNaKomJePritisnutMis)
         {
-            indexXXXXXX = 1;
+            redniBrojDugmeta = 1;
         }
         if (brodoviStrelicaNext == obejkatNaKomJePritisnutMis)
         {
-            indexXXXXXX = 2;
+            redniBrojDugmeta = 2;
         }
         if (brodoviBack == obejkatNaKomJePritisnutMis)
         {
-            indexXXXXXX = 3;
+            redniBrojDugmeta = 3;
         }
 
-        return indexXXXXXX;
+        return redniBrojDugmeta;
     }
 
     public void MapaSetTimeOfAnimationPrikazBrodovaToZero()

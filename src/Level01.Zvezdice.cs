@@ -12,12 +12,12 @@ public partial class Level01 : MonoBehaviour {
 	{
 		// Frame time in seconds. The same value feeds the burst timer, the stagger countdowns and
 		// each star's lifetime.
-		float tecnoProtekloVremeOdPocetkaPrethodnogPrikazivanjaIvice = Time.deltaTime;
+		float protekloVreme = Time.deltaTime;
 
 		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini ()) {
 			// The 20-second timer only advances while a secret item remains, so no new bursts
 			// start once it is gone. Stars already in flight still finish below.
-			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += tecnoProtekloVremeOdPocetkaPrethodnogPrikazivanjaIvice;
+			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += protekloVreme;
 		}
 
 		
@@ -48,13 +48,13 @@ public partial class Level01 : MonoBehaviour {
 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[0] = 2 * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [0];
 				
 			} else {
-				float tgCentarXOsePozadine = pozadinaCentarXOsa;
-				float tgCentarYOsePozadine = pozadinaCentarYOsa;
+				float centarXOsa = pozadinaCentarXOsa;
+				float centarYOsa = pozadinaCentarYOsa;
 				
 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [0] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0];
 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [0] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0];
-				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [0] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0] - tgCentarXOsePozadine);
-				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [0] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0] - tgCentarYOsePozadine);
+				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [0] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [0] - centarXOsa);
+				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [0] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [0] - centarYOsa);
 				
 			}
 
@@ -83,7 +83,7 @@ public partial class Level01 : MonoBehaviour {
 		if (ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine) {
 			
 			for (int i = 0; i < 10; i++) {
-				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] += tecnoProtekloVremeOdPocetkaPrethodnogPrikazivanjaIvice;
+				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] += protekloVreme;
 				
 				if (ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] > 0) {
 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i] = true;
@@ -105,13 +105,13 @@ public partial class Level01 : MonoBehaviour {
 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = 2 * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i];
 						
 					} else {
-						float tgCentarXOsePozadine = pozadinaCentarXOsa;
-						float tgCentarYOsePozadine = pozadinaCentarYOsa;
+						float centarXOsa = pozadinaCentarXOsa;
+						float centarYOsa = pozadinaCentarYOsa;
 						
 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i];
 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] - tgCentarXOsePozadine);
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] - tgCentarYOsePozadine);
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] - centarXOsa);
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] - centarYOsa);
 						
 					}
 
@@ -142,7 +142,7 @@ public partial class Level01 : MonoBehaviour {
 				
 				if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i]) {
 					
-					ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] += tecnoProtekloVremeOdPocetkaPrethodnogPrikazivanjaIvice;
+					ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] += protekloVreme;
 					
 					// A star lives 1.5 seconds of its own animation time. After that every
 					// per-star value is zeroed and the object is hidden, so a later spawn starts
