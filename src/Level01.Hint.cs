@@ -218,12 +218,11 @@ public partial class Level01 : MonoBehaviour {
 		}
 		// Past 99% the charge is pinned to the full time, so the button fills completely and the
 		// counter stops growing while it waits.
-		if(trenutnoVremePunjenjaHint > 0.99f * (float)UKUPNO_VREME_PUNJENJA_HINT) {
+		if(trenutnoVremePunjenjaHint > 0.99f * UKUPNO_VREME_PUNJENJA_HINT) {
 			trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
 		}
 		// Fill runs from 0 to 1; for example, 3 s into a 6 s charge gives 0.5.
-		float scaleFactorNumerik = trenutnoVremePunjenjaHint/UKUPNO_VREME_PUNJENJA_HINT;
-		buttonZaHint.image.fillAmount = scaleFactorNumerik;
+		buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint/UKUPNO_VREME_PUNJENJA_HINT;
 	}
 	
 	// Funckija koja se poziva kada treba da se animira
