@@ -174,7 +174,7 @@ public partial class Level02 : MonoBehaviour
                 // The sine pulse grows the score text and brings it back within 0.5 s. It peaks at
                 // t = 0.25 with scale 1.5, and is 1 at both ends.
                 float scale = 1f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(scale * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(scale * 40);
             }
         }
     }

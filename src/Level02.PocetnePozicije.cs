@@ -12,7 +12,7 @@ public partial class Level02 : MonoBehaviour
   {
     imenaSvihPredmeta [0] = "Ladder";
     brojPoenaPredmeta [0] = 250;
-    PREDMET_KOORDINATA_X [0] = 1f * WATCH_OUT_TRECI_RED_KOORDINATA_Y;
+    PREDMET_KOORDINATA_X [0] = 1f * 40;
     PREDMET_KOORDINATA_Y [0] = 4f * 41.75f;
     // Area 0 holds objects 0 to 29. Objects 30 to 39 are set to area 1, and the loops below split
     // on that same boundary of 30.
@@ -87,11 +87,11 @@ public partial class Level02 : MonoBehaviour
     PREDMET_KOORDINATA_X [14] = -797f;
     PREDMET_KOORDINATA_Y [14] = 1f * -18;
     gdeSeNalaziPredmet [14] = 0;
-    imenaSvihPredmeta [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Spoon";
-    brojPoenaPredmeta [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
-    PREDMET_KOORDINATA_X [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -369f;
-    PREDMET_KOORDINATA_Y [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 1f * -136;
-    gdeSeNalaziPredmet [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+    imenaSvihPredmeta [15] = "Spoon";
+    brojPoenaPredmeta [15] = 150;
+    PREDMET_KOORDINATA_X [15] = -369f;
+    PREDMET_KOORDINATA_Y [15] = 1f * -136;
+    gdeSeNalaziPredmet [15] = 0;
     imenaSvihPredmeta [16] = "Thermometer";
     brojPoenaPredmeta [16] = 150;
     PREDMET_KOORDINATA_X [16] = 424.5f;
@@ -102,11 +102,11 @@ public partial class Level02 : MonoBehaviour
     PREDMET_KOORDINATA_X [17] = -753f;
     PREDMET_KOORDINATA_Y [17] = 1f * 309;
     gdeSeNalaziPredmet [17] = 0;
-    imenaSvihPredmeta [BROJ_ZIVOTINJA_PO_STRANICI] = "Dice";
-    brojPoenaPredmeta [BROJ_ZIVOTINJA_PO_STRANICI] = 150;
-    PREDMET_KOORDINATA_X [BROJ_ZIVOTINJA_PO_STRANICI] = 941f;
-    PREDMET_KOORDINATA_Y [BROJ_ZIVOTINJA_PO_STRANICI] = 1f * -345;
-    gdeSeNalaziPredmet [BROJ_ZIVOTINJA_PO_STRANICI] = 0;
+    imenaSvihPredmeta [18] = "Dice";
+    brojPoenaPredmeta [18] = 150;
+    PREDMET_KOORDINATA_X [18] = 941f;
+    PREDMET_KOORDINATA_Y [18] = 1f * -345;
+    gdeSeNalaziPredmet [18] = 0;
     imenaSvihPredmeta [19] = "Microscope";
     brojPoenaPredmeta [19] = 150;
     PREDMET_KOORDINATA_X [19] = 1f * 918;

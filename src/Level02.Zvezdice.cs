@@ -138,7 +138,7 @@ public partial class Level02 : MonoBehaviour
                   ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0.0f;
                   ppAlphaZvezdiceSkrivenePozadine[i] = 0.0f;
                   ppScaleZvezdiceSkrivenePozadine[i] = 0.0f;
-                  ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+                  ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100.0f;
                   ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
                   ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
                }
@@ -202,8 +202,8 @@ public partial class Level02 : MonoBehaviour
    {
       if(brojPoena > 999)
       {
-         int hiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-         brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+         int hiljada = brojPoena / 1000;
+         brojPoena %= 1000;
          // Hundreds, tens and units are each written as one digit, so inner zeros are kept. The
          // part above the separator is printed without padding.
          int stotine = brojPoena / 100;
@@ -224,8 +224,8 @@ public partial class Level02 : MonoBehaviour
    {
       if(brojPoena > 999)
       {
-         int hiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-         brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+         int hiljada = brojPoena / 1000;
+         brojPoena %= 1000;
          int stotine = brojPoena / 100;
          brojPoena %= 100;
          int desetice = brojPoena / 10;
@@ -289,8 +289,8 @@ public partial class Level02 : MonoBehaviour
          pozicijaZivotinjeY[13 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 040;
          pozicijaZivotinjeX[14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
          pozicijaZivotinjeY[14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 040;
-         pozicijaZivotinjeX[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-         pozicijaZivotinjeY[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+         pozicijaZivotinjeX[15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+         pozicijaZivotinjeY[15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
          pozicijaZivotinjeX[16 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
          pozicijaZivotinjeY[16 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
          pozicijaZivotinjeX[17 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
