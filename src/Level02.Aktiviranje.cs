@@ -558,13 +558,13 @@ public partial class Level02 : MonoBehaviour
         slikaZaLevelTimedRelaxedMode.SetActive(false);
 
         // Ova dva loop-a su brisanja zvezdica iz scena od svakog levela.
-        for (int j = 0; j < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; j++)
+        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++)
         {
-            zvezdicaScore[j].SetActive(false);
+            zvezdicaScore[i].SetActive(false);
         }
-        for (int j = 0; j < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; j++)
+        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; i++)
         {
-            zvezdicaTime[j].SetActive(false);
+            zvezdicaTime[i].SetActive(false);
         }
 
         // The level completed texts are emptied so old results do not show on the next completion.
@@ -700,10 +700,10 @@ public partial class Level02 : MonoBehaviour
 
         // Six label slots, which matches the six indices checked in
         // nizIndexaDaLiSeTraziDatiPredmet.
-        for (int j = 0; j < 6; j++)
+        for (int i = 0; i < 6; i++)
         {
-            ispisPredmeta[j].color = new Color(0,0,0,0);
-            podlogaZaPrikazPredmeta[j].GetComponent<Renderer>().material.color = new Color(0,0,0,0);
+            ispisPredmeta[i].color = new Color(0,0,0,0);
+            podlogaZaPrikazPredmeta[i].GetComponent<Renderer>().material.color = new Color(0,0,0,0);
         }
 
         // Four count texts. Activation writes hearts to index 0, items to index 2 and anchors to

@@ -13,18 +13,18 @@ public partial class Level02 : MonoBehaviour {
 
 			// Pages 0 to 4 times twelve plus the slot cover indices 0 to 59, so these arrays need
 			// sixty entries.
-			float sirinaloga = VratiSirinuSlovaBrodova(imenaBrodova[aktivnaStranicaBrodova * 12 + i]);
+			float rezultat = VratiSirinuSlovaBrodova(imenaBrodova[aktivnaStranicaBrodova * 12 + i]);
 
 			if(brodJeNadjen[aktivnaStranicaBrodova * 12 + i]){
 
 				ispisImenaBrodova[i].text = imenaBrodova[aktivnaStranicaBrodova * 12 + i];
-				ispisImenaBrodova[i].transform.localScale = new Vector3(sirinaloga, 1f, 1f);
+				ispisImenaBrodova[i].transform.localScale = new Vector3(rezultat, 1f, 1f);
 
 			}
 			else{
 
 				ispisImenaBrodova[i].text = string.Empty;
-				ispisImenaBrodova[i].transform.localScale = new Vector3(sirinaloga, 1f, 1f);
+				ispisImenaBrodova[i].transform.localScale = new Vector3(rezultat, 1f, 1f);
 			}
 				
 		}
@@ -40,16 +40,16 @@ public partial class Level02 : MonoBehaviour {
 
 		float zaVratiti = 1f;
 
-		float sirinaloga = 0;
+		float sirinaString = 0;
 		foreach(char c in ime)
-					sirinaloga += 20;
+					sirinaString += 20;
 
 		
-		if(sirinaloga > SIRINA_ZA_ISPIS_IMENA_BRODOVA){
+		if(sirinaString > SIRINA_ZA_ISPIS_IMENA_BRODOVA){
 
 			// Names too long for the space are squeezed. At 20 units per character, a 10-character
 			// name is 200 wide, so a limit of 150 gives a scale of 0.75.
-			zaVratiti = SIRINA_ZA_ISPIS_IMENA_BRODOVA/ sirinaloga;
+			zaVratiti = SIRINA_ZA_ISPIS_IMENA_BRODOVA/ sirinaString;
 		}
 		else{
 			// Names that fit are drawn at 0.9, so the starting value of 1 never reaches the

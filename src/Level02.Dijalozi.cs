@@ -242,16 +242,16 @@ public partial class Level02 : MonoBehaviour
         // before a fade-in starts. Fade-in and fade-out share this timer, so it must also be reset
         // between them, or the fade-out begins part-way through or already finished.
         timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
-        const float TRAJANJE_TRANSPARENTNOSTI_1 = 1;
+        const float MAX_FADE = 1;
         const float TRAJANJE_ANIMACIJE = 0.25f;
         // Example: with deltaTime 0.1 the timer reads 0.1, 0.2, 0.3 and scaling is 0.4, 0.8, then
         // 1.2 clamped to 1. True is returned on the third frame only, because the check is
         // strictly greater than 0.25.
         float scalingOfFade = timeOfAnimationLeaveCurrentLevel / TRAJANJE_ANIMACIJE;
 
-        if (scalingOfFade > TRAJANJE_TRANSPARENTNOSTI_1)
+        if (scalingOfFade > MAX_FADE)
         {
-            scalingOfFade = TRAJANJE_TRANSPARENTNOSTI_1;
+            scalingOfFade = MAX_FADE;
         }
         float pozadinaFade = scalingOfFade;
 
@@ -497,13 +497,13 @@ public partial class Level02 : MonoBehaviour
     {
         bool uradioFade = false;
         timeOfAnimationTimesUp += Time.deltaTime;
-        const float TRAJANJE_TRANSPARENTNOSTI_1 = 1;
+        const float MAX_FADE = 1;
         const float TRAJANJE_ANIMACIJE = 0.25f;
         float scalingOfFade = timeOfAnimationTimesUp / TRAJANJE_ANIMACIJE;
 
-        if (scalingOfFade > TRAJANJE_TRANSPARENTNOSTI_1)
+        if (scalingOfFade > MAX_FADE)
         {
-            scalingOfFade = TRAJANJE_TRANSPARENTNOSTI_1;
+            scalingOfFade = MAX_FADE;
         }
         float pozadinaFade = scalingOfFade;
 

@@ -319,14 +319,14 @@ public partial class Level02 : MonoBehaviour
 	
 	public void AnimirajZvezdiceSkrivenePozadine()
 	{
-		float deltaime = Time.deltaTime;
+		float deltaTime = Time.deltaTime;
 		if (animacijaUTokuBarJedneZvezdiceSkrivenePozadine)
 		{
 			for (int i = 0; i < 30; i++)
 			{
 				if (animiranjeUTokuZvezdiceSkrivenePozadine[i] == true)
 				{
-					vremeAnimiranjaZvezdiceSkrivenePozadine[i] += deltaime;
+					vremeAnimiranjaZvezdiceSkrivenePozadine[i] += deltaTime;
 					// Each sparkle lives 1.5 s. When it expires, its slot is cleared and its
 					// object deactivated, so the spawner can reuse the slot.
 					if (vremeAnimiranjaZvezdiceSkrivenePozadine[i] > 1.5f)
@@ -348,7 +348,7 @@ public partial class Level02 : MonoBehaviour
 					{
 						// Drift speed is pomeraj × 30 per second. With pomeraj in −2..2, that is
 						// up to 60 units per second on each axis.
-						float pom1 = deltaime * 30f;
+						float pom1 = deltaTime * 30f;
 						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] + pom1 * pomerajXZvezdiceSkrivenePozadine[i];
 						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] + pom1 * pomerajYZvezdiceSkrivenePozadine[i];
 						// Zoomed coordinates move twice as far, which keeps the factor of 2 set at
