@@ -14,8 +14,7 @@ public partial class Level02 : MonoBehaviour
         for (int i = 0; i < 40; i++)
         {
             float sirinaPredmetaUnitsZaIme = 0f;
-            string imeValue = imenaSvihPredmeta[i];
-            foreach (char c in imeValue)
+            foreach (char c in imenaSvihPredmeta[i])
             {
                 sirinaPredmetaUnitsZaIme += PROSECNA_SIRINA_SLOVA;
             }

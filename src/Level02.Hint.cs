@@ -218,7 +218,7 @@ public partial class Level02 : MonoBehaviour
         }
         // Past 99% the timer snaps to the total. This keeps fillAmount at exactly 1 and stops the
         // timer from growing without limit.
-        if (trenutnoVremePunjenjaHint > 0.99f * (float)UKUPNO_VREME_PUNJENJA_HINT)
+        if (trenutnoVremePunjenjaHint > 0.99f * UKUPNO_VREME_PUNJENJA_HINT)
         {
             trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
         }

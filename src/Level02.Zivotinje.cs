@@ -292,8 +292,7 @@ public partial class Level02 : MonoBehaviour {
 	public float VratiSirinuSlovaZivotinja(string ime){
 		float rezultat = 1.0f;
 		float sirinaString = 0.0f;
-		string ispisiImeNivoa = ime;
-		foreach (char karakter in ispisiImeNivoa) {
+		foreach (char karakter in ime) {
 			// Width is estimated as character count times an average letter width, not measured
 			// from the font.
 			sirinaString += PROSECNA_SIRINA_SLOVA;
