@@ -153,8 +153,7 @@ public partial class Level01 : MonoBehaviour {
 		ispisPreostalogBrojaPredmeta[1].text = stringITEMS;
 		ispisPreostalogBrojaPredmeta[1].transform.localPosition = new Vector3 (TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X [1], TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y [1], 0f);
 		ispisPreostalogBrojaPredmeta[1].transform.localScale = new Vector3 (0.9f, 1f, 1f);
-		// This slot uses UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE as the total, so a total of 12 would
-		// show "0/12".
+		// This slot uses UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE as the total, so it shows "0/15".
 		ispisPreostalogBrojaPredmeta[2].text = "0"+ stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 		ispisPreostalogBrojaPredmeta[2].transform.localPosition = new Vector3 (TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X [2], TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y [2], 0f);
 		ispisPreostalogBrojaPredmeta[2].transform.localScale = new Vector3 (0.9f, 1f, 1f);
@@ -203,8 +202,8 @@ public partial class Level01 : MonoBehaviour {
 
 			prikazPoena [i] = Instantiate (mustraPrikazPoena [brojArraya], new Vector3 (POEN_KOORDINATA_X [i], POEN_KOORDINATA_Y [i], 0f), Quaternion.identity);
 			// Hidden-location copies keep the same X plus POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU
-			// and the same Y minus KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE. With offsets of 5000 and
-			// 300, a point at (120, 40) would be copied to (5120, -260).
+			// and the same Y minus KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE. With offsets of 10000 and
+			// 64, a point at (120, 40) is copied to (10120, -24).
 			prikazPoenaSkrivenaLokacija [i] = Instantiate (mustraPrikazPoena [brojArraya], new Vector3 (POEN_KOORDINATA_X [i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y [i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
 		}
 
