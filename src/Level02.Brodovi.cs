@@ -47,8 +47,8 @@ public partial class Level02 : MonoBehaviour {
 		
 		if(sirinaString > SIRINA_ZA_ISPIS_IMENA_BRODOVA){
 
-			// Names too long for the space are squeezed. At 20 units per character, a 10-character
-			// name is 200 wide, so a limit of 150 gives a scale of 0.75.
+			// Names too long for the space are squeezed. At 20 units per character, a 25-character
+			// name is 500 wide, so the limit of 400 gives a scale of 0.8.
 			zaVratiti = SIRINA_ZA_ISPIS_IMENA_BRODOVA/ sirinaString;
 		}
 		else{

@@ -142,7 +142,7 @@ public partial class Level02 : MonoBehaviour
         ispisPreostalogBrojaPredmeta[1].text = stringITEMS;
         ispisPreostalogBrojaPredmeta[1].transform.localPosition = new Vector3(TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[1], TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[1], 0);
         ispisPreostalogBrojaPredmeta[1].transform.localScale = new Vector3(0.9f, 1, 1);
-        // Slot 2 shows the total of objects to find. For a total of 40 it reads "0/40".
+        // Slot 2 shows the total of objects to find, so it reads "0/15".
         ispisPreostalogBrojaPredmeta[2].text = "0" + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
         ispisPreostalogBrojaPredmeta[2].transform.localPosition = new Vector3(TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[2], TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[2], 0);
         ispisPreostalogBrojaPredmeta[2].transform.localScale = new Vector3(0.9f, 1, 1);

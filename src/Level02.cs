@@ -659,9 +659,9 @@ public partial class Level02 : MonoBehaviour {
 
 	private bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
 	/// <summary>
-	/// A burst of PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars spaced PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE
-	/// apart takes 10 × 0.02 = 0.2. That is far shorter than the 20 that must pass before the
-	/// hidden scene is shown.
+	/// A burst of PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars started 10 × PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE
+	/// = 0.2 apart spreads over 9 × 0.2 = 1.8. That is far shorter than the 20 that must pass
+	/// before the hidden scene is shown.
 	/// </summary>
 	private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20f;
 	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
