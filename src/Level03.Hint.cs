@@ -208,7 +208,7 @@
 					// Because 3.140 is slightly below π, the value near the end is just above 1,
 					// and the branch above then sets the size to exactly 40.
 					float sizeFont = 1f + .5f * Mathf.Sin(3.140f * timeOfAnimationScore / 0.5f); 
-					textScore.fontSize = (int)(sizeFont * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+					textScore.fontSize = (int)(sizeFont * 40);
 				}					
 			}
 		}

@@ -304,7 +304,7 @@ public partial class Level03 : MonoBehaviour {
 			ppScaleZvezdiceSkrivenePozadine[i]				= 0;
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]	= false;
 			
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]	= LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]	= -100f;
 		}
 	}
 	/////////////////////////////////

@@ -154,12 +154,7 @@ public partial class Level03 : MonoBehaviour
 						ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] = 0.0f;
 						ppAlphaZvezdiceSkrivenePozadine[k] = 0.0f;	
 						ppScaleZvezdiceSkrivenePozadine[k] = 0.0f;
-						//
-						//	Ukoliko se ova vrednost stavi na "LEVEL_FINISHED_ZVEZDICA_KOORDINATA_X", nece postojati tajming na kojem bi 
-						//	se raspolozila sve "ZVEZDE KOJE TOKTE DO PROGRESBAR-a", pa se to resava dodavanjem velike, pozitivne vrednosti, 
-						//	tako da ovih zvezda ne moze biti vise od 10
-						//
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[k] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[k] = -100.0f;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[k] = false;		
 						ppZvezdiceZaPortDoSkrivenePozadine[k].SetActive(false);
 					}
@@ -235,11 +230,11 @@ public partial class Level03 : MonoBehaviour
 			
 			rezultat		= brojPoena;
 			
-			// The leading part comes from dividing by this constant. The remainder is then split
+			// The leading part comes from dividing by 1000. The remainder is then split
 			// into hundreds, tens and units, and each is printed as one digit, so zeros are kept.
 			// For example, a remainder of 7 prints as "007" after the separator.
-			hiljade			= rezultat / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;	               	
-			rezultat 		%= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			hiljade			= rezultat / 1000;	               	
+			rezultat 		%= 1000;
 			stotine			= rezultat / 100;                       
 			rezultat 		%= 100;
 			desetice		= rezultat / 10;        
@@ -265,8 +260,8 @@ public partial class Level03 : MonoBehaviour
 			
 			rezultat		= brojPoena;
 			
-			hiljade			= rezultat / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;	               	
-			rezultat 		%= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			hiljade			= rezultat / 1000;	               	
+			rezultat 		%= 1000;
 			stotine			= rezultat / 100;                       
 			rezultat 		%= 100;
 			desetice		= rezultat / 10;        
