@@ -4,20 +4,20 @@ using UnityEngine.UI;
 public partial class Level03 : MonoBehaviour {
 
     public void PostaviImenaBrodova() {
-        for (int ii = 0; ii < 12; ii++) {
+        for (int i = 0; i < 12; i++) {
             // Page 4 covers indices 48 to 59, so the name and found arrays need at least 60
             // entries.
-            float sirinaTeksta = VratiSirinuSlovaBrodova(imenaBrodova[(aktivnaStranicaBrodova * 12) + ii]);
+            float sirinaTeksta = VratiSirinuSlovaBrodova(imenaBrodova[(aktivnaStranicaBrodova * 12) + i]);
 
-            if (brodJeNadjen[(aktivnaStranicaBrodova * 12) + ii])
+            if (brodJeNadjen[(aktivnaStranicaBrodova * 12) + i])
             {
-                ispisImenaBrodova[ii].text = imenaBrodova[(aktivnaStranicaBrodova * 12) + ii];
-                ispisImenaBrodova[ii].transform.localScale = new Vector3(sirinaTeksta, 1f, 1f);
+                ispisImenaBrodova[i].text = imenaBrodova[(aktivnaStranicaBrodova * 12) + i];
+                ispisImenaBrodova[i].transform.localScale = new Vector3(sirinaTeksta, 1f, 1f);
             }
             else
             {
-                ispisImenaBrodova[ii].text = string.Empty;
-                ispisImenaBrodova[ii].transform.localScale = new Vector3(sirinaTeksta, 1f, 1f);
+                ispisImenaBrodova[i].text = string.Empty;
+                ispisImenaBrodova[i].transform.localScale = new Vector3(sirinaTeksta, 1f, 1f);
             }
         }
     }
@@ -81,27 +81,27 @@ public partial class Level03 : MonoBehaviour {
 
         PostaviImenaBrodova();
 
-        for (int ii = 0; ii < 60; ii++)
+        for (int i = 0; i < 60; i++)
         {
             // Only the 12 ships of the active page are shown; every other picture and silhouette
             // is switched off.
-            if ((ii >= aktivnaStranicaBrodova * 12) && (ii < (aktivnaStranicaBrodova + 1) * 12))
+            if ((i >= aktivnaStranicaBrodova * 12) && (i < (aktivnaStranicaBrodova + 1) * 12))
             {
-                if (brodJeNadjen[ii])
+                if (brodJeNadjen[i])
                 {
-                    brodoviAlbum[ii].SetActive(true);
-                    brodoviAlbumSilueta[ii].SetActive(false);
+                    brodoviAlbum[i].SetActive(true);
+                    brodoviAlbumSilueta[i].SetActive(false);
                 }
                 else
                 {
-                    brodoviAlbum[ii].SetActive(false);
-                    brodoviAlbumSilueta[ii].SetActive(true);
+                    brodoviAlbum[i].SetActive(false);
+                    brodoviAlbumSilueta[i].SetActive(true);
                 }
             }
             else
             {
-                brodoviAlbum[ii].SetActive(false);
-                brodoviAlbumSilueta[ii].SetActive(false);
+                brodoviAlbum[i].SetActive(false);
+                brodoviAlbumSilueta[i].SetActive(false);
             }
         }
     }
@@ -133,25 +133,25 @@ public partial class Level03 : MonoBehaviour {
 
         PostaviImenaBrodova();
 
-        for (int ii = 0; ii < 60; ii++)
+        for (int i = 0; i < 60; i++)
         {
-            if ((ii >= aktivnaStranicaBrodova * 12) && (ii < (aktivnaStranicaBrodova + 1) * 12))
+            if ((i >= aktivnaStranicaBrodova * 12) && (i < (aktivnaStranicaBrodova + 1) * 12))
             {
-                if (brodJeNadjen[ii])
+                if (brodJeNadjen[i])
                 {
-                    brodoviAlbum[ii].SetActive(true);
-                    brodoviAlbumSilueta[ii].SetActive(false);
+                    brodoviAlbum[i].SetActive(true);
+                    brodoviAlbumSilueta[i].SetActive(false);
                 }
                 else
                 {
-                    brodoviAlbum[ii].SetActive(false);
-                    brodoviAlbumSilueta[ii].SetActive(true);
+                    brodoviAlbum[i].SetActive(false);
+                    brodoviAlbumSilueta[i].SetActive(true);
                 }
             }
             else
             {
-                brodoviAlbum[ii].SetActive(false);
-                brodoviAlbumSilueta[ii].SetActive(false);
+                brodoviAlbum[i].SetActive(false);
+                brodoviAlbumSilueta[i].SetActive(false);
             }
         }
     }

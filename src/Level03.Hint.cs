@@ -227,15 +227,15 @@
 				currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme; 
 				int sekundeZaTimer = currentPlayerPreostaloVreme % 60;
 				int minutiZaTimer = currentPlayerPreostaloVreme / 60;
-				int polovinaTimerauSekundama = sekundeZaTimer % 10;
-				int cetvrtinaTimerauSekundama = sekundeZaTimer / 10;
-				int polovinaTimeraUMinutima = minutiZaTimer % 10;
-				int cetvrtinaTimeraUMinutima = minutiZaTimer / 10;
+				int jediniceSekundi = sekundeZaTimer % 10;
+				int deseticeSekundi = sekundeZaTimer / 10;
+				int jediniceMinuta = minutiZaTimer % 10;
+				int deseticeMinuta = minutiZaTimer / 10;
 				
 				// The digits are built by hand to keep two places each. 125 s gives 2 min 5 s,
 				// shown as "02:05" after the stringTimeDveTacke prefix, and 6000 s shows as
 				// "100:00".
-				textTime.text = stringTimeDveTacke + System.Convert.ToString(cetvrtinaTimeraUMinutima) + System.Convert.ToString(polovinaTimeraUMinutima) +  ":" + System.Convert.ToString(cetvrtinaTimerauSekundama) + System.Convert.ToString(polovinaTimerauSekundama); 
+				textTime.text = stringTimeDveTacke + System.Convert.ToString(deseticeMinuta) + System.Convert.ToString(jediniceMinuta) +  ":" + System.Convert.ToString(deseticeSekundi) + System.Convert.ToString(jediniceSekundi); 
 			}
 		}
 

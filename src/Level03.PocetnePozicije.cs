@@ -393,8 +393,8 @@ public partial class Level03 : MonoBehaviour {
             float a = POEN_KOORDINATA_X[i] - (-887f);
             float b = POEN_KOORDINATA_Y[i] - (491f);
 
-            float srednjaVrednost = Mathf.Sqrt(a * a + b * b);
-            vremeAnimiranjaPoena[i] = srednjaVrednost / 1200f;
+            float rastojanje = Mathf.Sqrt(a * a + b * b);
+            vremeAnimiranjaPoena[i] = rastojanje / 1200f;
             // Duration is 0.15 * (6.5 + distance / 1200), so it is never below 0.975. For item 0
             // at (499, -37): a = 1386 and b = -528, the distance is about 1483.2, 1483.2 / 1200 is
             // about 1.236, and 0.15 * 7.736 gives about 1.16.
@@ -408,8 +408,8 @@ public partial class Level03 : MonoBehaviour {
             float a = POEN_SRCE_KOORDINATA_X[i] - (-887f);
             float b = POEN_SRCE_KOORDINATA_Y[i] - (491f);
 
-            float srednjaVrednost = Mathf.Sqrt(a * a + b * b);
-            vremeAnimiranjaPoenaSrce[i] = srednjaVrednost / 1200f;
+            float rastojanje = Mathf.Sqrt(a * a + b * b);
+            vremeAnimiranjaPoenaSrce[i] = rastojanje / 1200f;
             vremeAnimiranjaPoenaSrce[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[i]);
         }
 
@@ -420,8 +420,8 @@ public partial class Level03 : MonoBehaviour {
             float a = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
             float b = POEN_SIDRO_KOORDINATA_Y[i] - (491f);
 
-            float srednjaVrednost = Mathf.Sqrt(a * a + b * b);
-            vremeAnimiranjaPoenaSidro[i] = srednjaVrednost / 1200f;
+            float rastojanje = Mathf.Sqrt(a * a + b * b);
+            vremeAnimiranjaPoenaSidro[i] = rastojanje / 1200f;
             vremeAnimiranjaPoenaSidro[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[i]);
         }
 

@@ -34,16 +34,16 @@ public partial class Level03 : MonoBehaviour {
 
 		// Viewport width and height as fractions of the screen. At full size these are the area's
 		// size divided by the screen size.
-		float xxx	= procenatVelicineSkrivenePozadine*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
-		float yyy	= procenatVelicineSkrivenePozadine*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
+		float sirina	= procenatVelicineSkrivenePozadine*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
+		float visina	= procenatVelicineSkrivenePozadine*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
 
 		// The rect is centred on (position + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA
 		// horizontally and on (position + 576) / VISINA_EKRANA vertically, so it grows and shrinks
 		// about that centre.
-		float xxxPocetak	=  -0.5f * xxx +  (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE) / (SIRINA_EKRANA);
-		float yyyPocetak	=  -0.5f * yyy +  (aktuelnaPozicijaYSkrivenePozadine+576f) / (VISINA_EKRANA);
+		float posX	=  -0.5f * sirina +  (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE) / (SIRINA_EKRANA);
+		float posY	=  -0.5f * visina +  (aktuelnaPozicijaYSkrivenePozadine+576f) / (VISINA_EKRANA);
 
-		kameraZaSkrivenuPozadinu.rect	= new Rect(xxxPocetak, yyyPocetak, xxx, yyy);
+		kameraZaSkrivenuPozadinu.rect	= new Rect(posX, posY, sirina, visina);
 
 		return lokacijaJeUvecana;
 	}
@@ -70,24 +70,24 @@ public partial class Level03 : MonoBehaviour {
 
 		kameraZaSkrivenuPozadinu.transform.localPosition	= new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU,0f,-10f);
 
-		float xxx	= procenatVelicineSkrivenePozadine*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
-		float yyy	= procenatVelicineSkrivenePozadine*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
+		float sirina	= procenatVelicineSkrivenePozadine*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
+		float visina	= procenatVelicineSkrivenePozadine*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
 
-		float xxxPocetak	=  -0.5f * xxx +  (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE) / (SIRINA_EKRANA);
-		float yyyPocetak	=  -0.5f * yyy +  (aktuelnaPozicijaYSkrivenePozadine+576f) / (VISINA_EKRANA);
+		float posX	=  -0.5f * sirina +  (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE) / (SIRINA_EKRANA);
+		float posY	=  -0.5f * visina +  (aktuelnaPozicijaYSkrivenePozadine+576f) / (VISINA_EKRANA);
 
-		kameraZaSkrivenuPozadinu.rect	= new Rect(xxxPocetak, yyyPocetak, xxx, yyy);
+		kameraZaSkrivenuPozadinu.rect	= new Rect(posX, posY, sirina, visina);
 
 		return lokacijaJeUvecana;
 	}
 	/////////////////////////////////
 	public bool MouseOverSkrivenaPozadina(GameObject xxx) {
-		int  zzz = 0;
+		int  zoomIndex = 0;
 
 		// The zoom button uses sprites [0]/[1] when zoom is off and [2]/[3] when it is on, so
 		// mustraZoomIn needs at least four entries.
 		if (zumiranjeUkljucenoSkrivenaLokacija) {
-			zzz = 2;
+			zoomIndex = 2;
 		}
 
 		bool primeceno = false;
@@ -111,7 +111,7 @@ public partial class Level03 : MonoBehaviour {
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja       [0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite       = mustraHint                  [0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zzz].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zoomIndex].GetComponent<SpriteRenderer>().sprite;
 
 			//prikaz sidra za brodove
 			for (int i = 0; i < 3; i++) {
@@ -131,7 +131,7 @@ public partial class Level03 : MonoBehaviour {
 			for (int i = 0; i < 3; i++) {
 				prikazSidraZaBrodove[i].transform.localPosition =  new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i],PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i],0);
 			}
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zzz].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zoomIndex].GetComponent<SpriteRenderer>().sprite;
 			primeceno = true;
 		}
 		// Album brodova
@@ -141,7 +141,7 @@ public partial class Level03 : MonoBehaviour {
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu       [0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja       [0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite       = mustraHint                  [0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zzz].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zoomIndex].GetComponent<SpriteRenderer>().sprite;
 			//prikaz sidra za brodove
 			for (int i = 0; i < 3; i++) {
 				// Only while this album is hovered are the anchor markers drawn 6 units higher.
@@ -153,7 +153,7 @@ public partial class Level03 : MonoBehaviour {
 		// Zoom in
 		if (zoomInSkrivenaLokacija == xxx) {
 
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn   [zzz+1].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn   [zoomIndex+1].GetComponent<SpriteRenderer>().sprite;
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu       [0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja       [0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
@@ -177,7 +177,7 @@ public partial class Level03 : MonoBehaviour {
 				backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu       [0].GetComponent<SpriteRenderer>().sprite;
 				albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja       [0].GetComponent<SpriteRenderer>().sprite;
 				albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-				zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zzz].GetComponent<SpriteRenderer>().sprite;
+				zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zoomIndex].GetComponent<SpriteRenderer>().sprite;
 				//prikaz sidra za brodove
 				for (int i = 0; i < 3; i++) {
 					prikazSidraZaBrodove[i].transform.localPosition =  new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i],PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i],0);
@@ -188,15 +188,15 @@ public partial class Level03 : MonoBehaviour {
 	}
 	/////////////////////////////////
 	public void MouseNotOverSkrivenaPozadina() {
-		int  zzz = 0;
+		int  zoomIndex = 0;
 		
 		if (zumiranjeUkljucenoSkrivenaLokacija) {
-			zzz = 2;
+			zoomIndex = 2;
 		}
 		backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu       [0].GetComponent<SpriteRenderer>().sprite;
 		albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja       [0].GetComponent<SpriteRenderer>().sprite;
 		albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zzz].GetComponent<SpriteRenderer>().sprite;
+		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite       = mustraZoomIn                  [zoomIndex].GetComponent<SpriteRenderer>().sprite;
 		hintHint.GetComponent<SpriteRenderer>().sprite       = mustraHint                  [0].GetComponent<SpriteRenderer>().sprite;
 		//prikaz sidra za brodove
 		for (int i = 0; i < 3; i++) {
@@ -333,28 +333,28 @@ public partial class Level03 : MonoBehaviour {
 	/////////////////////////////////
 	public void AktivirajAnimiranjeZvezdicaSkrivenePozadine() {
 		Vector3 mpos = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-		float trx = mpos.x;
-		float try1 = mpos.y;
+		float trenutnaPozicijaX = mpos.x;
+		float trenutnaPozicijaY = mpos.y;
 		
-		int xxnew = 0;
+		int noviIndex = 0;
 		
 		protekloVremeOdPrethodneIspusteneZvezdice += Time.deltaTime;
 		
 		if (protekloVremeOdPrethodneIspusteneZvezdice > vremeCekanjaDoNaredneZvezdice) {
 			
-			bool nadjenNizWindexUnosuNizaZvezdica = false;
+			bool nadjenSlobodanIndex = false;
 			
 			// Takes the lowest free slot. If all 30 are busy, nothing is dropped and the timer
 			// keeps growing, so a sparkle appears on the first call after a slot frees up.
 			for (int i=0;i<30;i++) {
-				if (nadjenNizWindexUnosuNizaZvezdica == false && animiranjeUTokuZvezdiceSkrivenePozadine[i] == false) {
-					nadjenNizWindexUnosuNizaZvezdica = true;
+				if (nadjenSlobodanIndex == false && animiranjeUTokuZvezdiceSkrivenePozadine[i] == false) {
+					nadjenSlobodanIndex = true;
 					
-					xxnew = i;
+					noviIndex = i;
 				}
 			}
 			
-			if (nadjenNizWindexUnosuNizaZvezdica) {
+			if (nadjenSlobodanIndex) {
 				animacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
 				
 				protekloVremeOdPrethodneIspusteneZvezdice = 0;
@@ -362,58 +362,58 @@ public partial class Level03 : MonoBehaviour {
 				vremeCekanjaDoNaredneZvezdice = Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE,0.1f);
 				
 				// Scattered up to 5 units either way around the pointer.
-				trenutnaPozicijaXZvezdiceSkrivenePozadine[xxnew] = trx + Random.Range(-5f,5f);
-				trenutnaPozicijaYZvezdiceSkrivenePozadine[xxnew] = try1 + Random.Range(-5f,5f);
+				trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex] = trenutnaPozicijaX + Random.Range(-5f,5f);
+				trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex] = trenutnaPozicijaY + Random.Range(-5f,5f);
 				
 				// Both the unzoomed and the zoomed coordinates are stored. Unzoomed, the zoomed
 				// copy is double the plain one. Zoomed, the plain copy is half the offset from the
 				// background centre.
 				if (vrednostZumiranja == 1) {
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[xxnew] = trenutnaPozicijaXZvezdiceSkrivenePozadine[xxnew];
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[xxnew] = trenutnaPozicijaYZvezdiceSkrivenePozadine[xxnew];
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[xxnew] = 2f * ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[xxnew];
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[xxnew] = 2f * ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[xxnew];
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[noviIndex] = trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex];
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[noviIndex] = trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex];
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[noviIndex] = 2f * ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[noviIndex];
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[noviIndex] = 2f * ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[noviIndex];
 				}
 				else {
-					float xrr = pozadinaCentarXOsa;
-					float yrr = pozadinaCentarYOsa;
+					float pozadinaCentarX = pozadinaCentarXOsa;
+					float pozadinaCentarY = pozadinaCentarYOsa;
 
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[xxnew] = trenutnaPozicijaXZvezdiceSkrivenePozadine[xxnew];
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[xxnew] = trenutnaPozicijaYZvezdiceSkrivenePozadine[xxnew];
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[xxnew] = 0.5f * (trenutnaPozicijaXZvezdiceSkrivenePozadine[xxnew]-xrr);
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[xxnew] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[xxnew]-yrr);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[noviIndex] = trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex];
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[noviIndex] = trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex];
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[noviIndex] = 0.5f * (trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex]-pozadinaCentarX);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[noviIndex] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex]-pozadinaCentarY);
 				}
 				
-				pomerajXZvezdiceSkrivenePozadine[xxnew] = Random.Range(-2f,2f);
-				pomerajYZvezdiceSkrivenePozadine[xxnew] = Random.Range(-2f,2f);
+				pomerajXZvezdiceSkrivenePozadine[noviIndex] = Random.Range(-2f,2f);
+				pomerajYZvezdiceSkrivenePozadine[noviIndex] = Random.Range(-2f,2f);
 				
-				alphaZvezdiceSkrivenePozadine[xxnew] = 1f;
+				alphaZvezdiceSkrivenePozadine[noviIndex] = 1f;
 				
-				scaleZvezdiceSkrivenePozadine[xxnew] = Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE,MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
+				scaleZvezdiceSkrivenePozadine[noviIndex] = Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE,MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
 				
-				animiranjeUTokuZvezdiceSkrivenePozadine[xxnew] = true;
+				animiranjeUTokuZvezdiceSkrivenePozadine[noviIndex] = true;
 				
-				zvezdiceZaPortDoSkrivenePozadine[xxnew].SetActive(true);
-				zvezdiceZaPortDoSkrivenePozadine[xxnew].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceSkrivenePozadine[xxnew],trenutnaPozicijaYZvezdiceSkrivenePozadine[xxnew],0);
+				zvezdiceZaPortDoSkrivenePozadine[noviIndex].SetActive(true);
+				zvezdiceZaPortDoSkrivenePozadine[noviIndex].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceSkrivenePozadine[noviIndex],trenutnaPozicijaYZvezdiceSkrivenePozadine[noviIndex],0);
 				
 				// Renderer.material gives each sparkle its own material instance, so changing its
 				// alpha leaves the others unchanged.
-				zvezdiceZaPortDoSkrivenePozadine[xxnew].GetComponent<Renderer>().material.color = new Color(1,1,1,alphaZvezdiceSkrivenePozadine[xxnew]);
+				zvezdiceZaPortDoSkrivenePozadine[noviIndex].GetComponent<Renderer>().material.color = new Color(1,1,1,alphaZvezdiceSkrivenePozadine[noviIndex]);
 				// Scale follows vrednostZumiranja, so sparkles look the same size relative to the
 				// zoomed scene.
-				zvezdiceZaPortDoSkrivenePozadine[xxnew].transform.localScale = new Vector3(vrednostZumiranja*scaleZvezdiceSkrivenePozadine[xxnew],vrednostZumiranja*scaleZvezdiceSkrivenePozadine[xxnew],1);
+				zvezdiceZaPortDoSkrivenePozadine[noviIndex].transform.localScale = new Vector3(vrednostZumiranja*scaleZvezdiceSkrivenePozadine[noviIndex],vrednostZumiranja*scaleZvezdiceSkrivenePozadine[noviIndex],1);
 			}
 		}
 	}
 	/////////////////////////////////
 	public void AnimirajZvezdiceSkrivenePozadine() {
-		float xxr = Time.deltaTime;
+		float deltaTime = Time.deltaTime;
 		
 		if (animacijaUTokuBarJedneZvezdiceSkrivenePozadine) {
 			
 			for (int i = 0; i < 30; i++) {
 				if (animiranjeUTokuZvezdiceSkrivenePozadine[i]) {
-					vremeAnimiranjaZvezdiceSkrivenePozadine[i] += xxr;
+					vremeAnimiranjaZvezdiceSkrivenePozadine[i] += deltaTime;
 					
 					if (vremeAnimiranjaZvezdiceSkrivenePozadine[i] > 1.5f) {
 						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0f;
@@ -438,15 +438,15 @@ public partial class Level03 : MonoBehaviour {
 					else {
 						// Drift per second is 30 times the random offset. An offset of 2 gives 60
 						// units per second, and the zoomed coordinates move twice as far.
-						float brzinaXXX = Time.deltaTime * 30f;
+						float brzina = Time.deltaTime * 30f;
 						
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]			+= brzinaXXX * pomerajXZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]			+= brzinaXXX * pomerajYZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]	+= 2f * brzinaXXX * pomerajXZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]	+= 2f * brzinaXXX * pomerajYZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]			+= brzina * pomerajXZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]			+= brzina * pomerajYZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]	+= 2f * brzina * pomerajXZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]	+= 2f * brzina * pomerajYZvezdiceSkrivenePozadine[i];
 
-						trenutnaPozicijaXZvezdiceSkrivenePozadine[i] += brzinaXXX *pomerajXZvezdiceSkrivenePozadine[i];
-						trenutnaPozicijaYZvezdiceSkrivenePozadine[i] += brzinaXXX *pomerajYZvezdiceSkrivenePozadine[i];
+						trenutnaPozicijaXZvezdiceSkrivenePozadine[i] += brzina *pomerajXZvezdiceSkrivenePozadine[i];
+						trenutnaPozicijaYZvezdiceSkrivenePozadine[i] += brzina *pomerajYZvezdiceSkrivenePozadine[i];
 						
 						// Fully opaque for the first second, then alpha drops by 2 per second. At
 						// 1.25 s it is 0.5, and it reaches 0 at 1.5 s.

@@ -162,21 +162,21 @@ public partial class Level03 : MonoBehaviour{
 		for(int i = 0; i < 40; i++){
 			// Maps an item's points to a pop-up prefab: 100 gives 0, 150 gives 1, 250 gives 2. Any
 			// other value falls through to 0, the 100 pop-up.
-			int temp1 = 0;
+			int indexPrikazaPoena = 0;
 			if(brojPoenaPredmeta[i] == 100){
-				temp1 = 0;
+				indexPrikazaPoena = 0;
 			}
 			if(brojPoenaPredmeta[i] == 150){
-				temp1 = 1;
+				indexPrikazaPoena = 1;
 			}
 			if(brojPoenaPredmeta[i] == 250){
-				temp1 = 2;
+				indexPrikazaPoena = 2;
 			}
-			prikazPoena[i] = (GameObject)Instantiate(mustraPrikazPoena[temp1], new Vector3(POEN_KOORDINATA_X[i] , POEN_KOORDINATA_Y[i], 0), Quaternion.identity);
+			prikazPoena[i] = (GameObject)Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_KOORDINATA_X[i] , POEN_KOORDINATA_Y[i], 0), Quaternion.identity);
 
 			// Each secret-area copy is moved right by the camera offset and down by
 			// KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, like every other SkrivenaLokacija object here.
-			prikazPoenaSkrivenaLokacija[i] = (GameObject)Instantiate(mustraPrikazPoena[temp1], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU , POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity);
+			prikazPoenaSkrivenaLokacija[i] = (GameObject)Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU , POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity);
 		}
 
 
@@ -209,17 +209,17 @@ public partial class Level03 : MonoBehaviour{
 		}
 		for(int i = 0; i < 3; i++){
 			// Same points to prefab mapping as the items; an unlisted value shows the 100 pop-up.
-			int temp = 0;
+			int indexPrikazaPoena = 0;
 			if(brojPoenaPredmetaSrce[i] == 100){
-				temp = 0;
+				indexPrikazaPoena = 0;
 			}
 			if(brojPoenaPredmetaSrce[i] == 150){
-				temp = 1;
+				indexPrikazaPoena = 1;
 			}
 			if(brojPoenaPredmetaSrce[i] == 250){
-				temp = 2;
+				indexPrikazaPoena = 2;
 			}
-			prikazPoenaSrce[i] = (GameObject)Instantiate(mustraPrikazPoena[temp], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity);
+			prikazPoenaSrce[i] = (GameObject)Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity);
 		}
 		// The heart and anchor pools are separate, 600 each, so an index into either must stay
 		// below 600.
@@ -230,17 +230,17 @@ public partial class Level03 : MonoBehaviour{
 		///600 je realna situacija. 500 je ok, 1000 je potpuno sigurno da se dole vidi sve.
 		for(int i = 0; i < 3; i++){
 			// Same mapping again for anchors.
-			int temp = 0;
+			int indexPrikazaPoena = 0;
 			if(brojPoenaPredmetaSidro[i] == 100){
-				temp = 0;
+				indexPrikazaPoena = 0;
 			}
 			if(brojPoenaPredmetaSidro[i] == 150){
-				temp = 1;
+				indexPrikazaPoena = 1;
 			}
 			if(brojPoenaPredmetaSidro[i] == 250){
-				temp = 2;
+				indexPrikazaPoena = 2;
 			}
-			prikazPoenaSidro[i] = (GameObject)Instantiate(mustraPrikazPoena[temp], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity);
+			prikazPoenaSidro[i] = (GameObject)Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity);
 		}
 		for(int i = 0; i < 600; i++){
 			//kreira se prazna zvezda i svaki njen frejm se vidi na ekranu sa ispisom poena

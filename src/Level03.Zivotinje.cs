@@ -110,9 +110,9 @@ public partial class Level03 : MonoBehaviour {
 		images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
 		// GetComponentsInChildren skips inactive children by default, so only Images active at
 		// this moment are recoloured.
-		foreach (Image i in images) 
+		foreach (Image image in images) 
 		{
-			i.GetComponent<Image>().color = new Color(0f,0f,0f, 0f); ;
+			image.GetComponent<Image>().color = new Color(0f,0f,0f, 0f); ;
 		}
 		//to je plan B (je je za sada aktivn
 		float color, alpha;
@@ -173,9 +173,9 @@ public partial class Level03 : MonoBehaviour {
 		
 		//to je plan A
 		images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
-		foreach (Image i in images) 
+		foreach (Image image in images) 
 		{
-			i.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
+			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
 		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;
@@ -233,9 +233,9 @@ public partial class Level03 : MonoBehaviour {
 		
 		//to je plan A
 		images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
-		foreach (Image i in images) 
+		foreach (Image image in images) 
 		{
-			i.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
+			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
 		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;
@@ -679,9 +679,9 @@ public partial class Level03 : MonoBehaviour {
 		
 		//to je plan A
 		images = slikaZaIspisImenaBrodova.GetComponentsInChildren<Image>();
-		foreach (Image i in images) 
+		foreach (Image image in images) 
 		{
-			i.GetComponent<Image>().color = new Color(0f,0f,0f, 0f); 
+			image.GetComponent<Image>().color = new Color(0f,0f,0f, 0f); 
 		}
 		//to je plan B (je je za sada aktivn
 		float color, alpha;
@@ -736,9 +736,9 @@ public partial class Level03 : MonoBehaviour {
 		
 		//to je plan A
 		images = slikaZaIspisImenaBrodova.GetComponentsInChildren<Image>();
-		foreach (Image i in images) 
+		foreach (Image image in images) 
 		{
-			i.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
+			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
 		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;
@@ -794,9 +794,9 @@ public partial class Level03 : MonoBehaviour {
 		
 		//to je plan A
 		images = slikaZaIspisImenaBrodova.GetComponentsInChildren<Image>();
-		foreach (Image i in images) 
+		foreach (Image image in images) 
 		{
-			i.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
+			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
 		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;

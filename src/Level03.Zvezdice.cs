@@ -84,23 +84,23 @@ public partial class Level03 : MonoBehaviour
 		// recomputed at the end of every call.
 		if( ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine )
 		{
-			for( int j = 0; j < 10; j++ )
+			for( int i = 0; i < 10; i++ )
 			{
-				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] += deltaTime;
+				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] += deltaTime;
 				// A delay passes zero once per burst. Setting it back to -1000 right after launch
 				// keeps the same star from launching again on every following frame.
-				if( ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] > 0.0f ) 
+				if( ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] > 0.0f ) 
 				{
-					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[j] = true;
-					ppVremeAnimiranjaZvezdiceSkrivenePozadine[j] = 0.0f;
-					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j] = aktuelnaPozicijaXPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5.0f, 5.0f);		
-					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j] = aktuelnaPozicijaYPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5.0f, 5.0f);						
+					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true;
+					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0.0f;
+					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = aktuelnaPozicijaXPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5.0f, 5.0f);		
+					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = aktuelnaPozicijaYPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5.0f, 5.0f);						
 					if( vrednostZumiranja == 1.0f )
 					{
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] = 2.0f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] = 2.0f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 2.0f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 2.0f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i];
 					}
 					else
 					{
@@ -109,54 +109,54 @@ public partial class Level03 : MonoBehaviour
 						pozadinaCentarX = pozadinaCentarXOsa;
 						pozadinaCentarY = pozadinaCentarYOsa;
 						
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] = 0.5f * ( ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j] - pozadinaCentarX );
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] = 0.5f * ( ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j] - pozadinaCentarY );
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0.5f * ( ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] - pozadinaCentarX );
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0.5f * ( ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] - pozadinaCentarY );
 					}
-					ppPomerajXZvezdiceSkrivenePozadine[j] = UnityEngine.Random.Range(-2.0f, 2.0f);
-					ppPomerajYZvezdiceSkrivenePozadine[j] = UnityEngine.Random.Range(-2.0f, 2.0f);
+					ppPomerajXZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(-2.0f, 2.0f);
+					ppPomerajYZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(-2.0f, 2.0f);
 					// This starting alpha lasts only until the movement loop below runs in the
 					// same call, where the fade-in value replaces it.
-					ppAlphaZvezdiceSkrivenePozadine[j] = 1.0f;		
-					ppScaleZvezdiceSkrivenePozadine[j] = UnityEngine.Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);	
+					ppAlphaZvezdiceSkrivenePozadine[i] = 1.0f;		
+					ppScaleZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);	
 					
-					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[j] = true;						
-					ppZvezdiceZaPortDoSkrivenePozadine[j].SetActive(true);
-					ppZvezdiceZaPortDoSkrivenePozadine[j].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j], 
-					                                                                            ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j], 
+					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true;						
+					ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(true);
+					ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i], 
+					                                                                            ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 
 					                                                                            0);
-					ppZvezdiceZaPortDoSkrivenePozadine[j].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[j]);
-					ppZvezdiceZaPortDoSkrivenePozadine[j].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[j],
-					                                                                         vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[j],
+					ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[i]);
+					ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i],
+					                                                                         vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i],
 					                                                                         1.0f);	
-					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] = -1000.0f;
+					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -1000.0f;
 				}
 			}
 			
-			for( int k = 0; k < 10; k++ )
+			for( int i = 0; i < 10; i++ )
 			{
-				if( ppAnimiranjeUTokuZvezdiceSkrivenePozadine[k] )
+				if( ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] )
 				{
-					ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] += deltaTime;
+					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] += deltaTime;
 					// Each star lives 1.5 seconds. After that its state is zeroed and its object
 					// is switched off until the next burst.
-					if( ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] > 1.5f )
+					if( ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] > 1.5f )
 					{						
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[k] = 0.0f;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[k] = 0.0f;	
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[k] = 0.0f;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[k] = 0.0f;
-						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k] = 0.0f;
-						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k] = 0.0f;
-						ppPomerajXZvezdiceSkrivenePozadine[k] = 0.0f;
-						ppPomerajYZvezdiceSkrivenePozadine[k] = 0.0f;	
-						ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] = 0.0f;
-						ppAlphaZvezdiceSkrivenePozadine[k] = 0.0f;	
-						ppScaleZvezdiceSkrivenePozadine[k] = 0.0f;
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[k] = -100.0f;
-						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[k] = false;		
-						ppZvezdiceZaPortDoSkrivenePozadine[k].SetActive(false);
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0.0f;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0.0f;	
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 0.0f;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 0.0f;
+						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = 0.0f;
+						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = 0.0f;
+						ppPomerajXZvezdiceSkrivenePozadine[i] = 0.0f;
+						ppPomerajYZvezdiceSkrivenePozadine[i] = 0.0f;	
+						ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0.0f;
+						ppAlphaZvezdiceSkrivenePozadine[i] = 0.0f;	
+						ppScaleZvezdiceSkrivenePozadine[i] = 0.0f;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100.0f;
+						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;		
+						ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
 					}
 					else
 					{
@@ -167,40 +167,40 @@ public partial class Level03 : MonoBehaviour
 						// unit per frame.
 						coef	= 30.0f * Time.deltaTime;
 						
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[k] += coef * ppPomerajXZvezdiceSkrivenePozadine[k];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[k] += coef * ppPomerajYZvezdiceSkrivenePozadine[k];	
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] += coef * ppPomerajXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] += coef * ppPomerajYZvezdiceSkrivenePozadine[i];	
 						// The enlarged coordinates move twice as far, which keeps them at twice
 						// the normal ones.
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[k] += 2.0f * coef * ppPomerajXZvezdiceSkrivenePozadine[k];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[k] += 2.0f * coef * ppPomerajYZvezdiceSkrivenePozadine[k];				
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] += 2.0f * coef * ppPomerajXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] += 2.0f * coef * ppPomerajYZvezdiceSkrivenePozadine[i];				
 				
-						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k] += coef * ppPomerajXZvezdiceSkrivenePozadine[k];
-						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k] += coef * ppPomerajYZvezdiceSkrivenePozadine[k];
+						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] += coef * ppPomerajXZvezdiceSkrivenePozadine[i];
+						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] += coef * ppPomerajYZvezdiceSkrivenePozadine[i];
 						
 						// Alpha rises as 5 * t and reaches 1 at 0.2 s. It stays at 1 until 1.0 s,
 						// then falls linearly to 0 at 1.5 s. For example, at t = 1.25 alpha is
 						// 0.5.
-						if( ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] <= 1.0f )
+						if( ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] <= 1.0f )
 						{
-							ppAlphaZvezdiceSkrivenePozadine[k] = 5.0f * ppVremeAnimiranjaZvezdiceSkrivenePozadine[k];
-							if( ppAlphaZvezdiceSkrivenePozadine[k] > 1.0f )
+							ppAlphaZvezdiceSkrivenePozadine[i] = 5.0f * ppVremeAnimiranjaZvezdiceSkrivenePozadine[i];
+							if( ppAlphaZvezdiceSkrivenePozadine[i] > 1.0f )
 							{
-								ppAlphaZvezdiceSkrivenePozadine[k] = 1.0f;
+								ppAlphaZvezdiceSkrivenePozadine[i] = 1.0f;
 							}
 						}
 						else
 						{
-							ppAlphaZvezdiceSkrivenePozadine[k] = 1.0f - ( ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] - 1.0f ) / 0.5f;
+							ppAlphaZvezdiceSkrivenePozadine[i] = 1.0f - ( ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] - 1.0f ) / 0.5f;
 						}
 				
-						ppZvezdiceZaPortDoSkrivenePozadine[k].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k], 
-						                                                                            ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k], 
+						ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i], 
+						                                                                            ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 
 						                                                                            0);	
-						ppZvezdiceZaPortDoSkrivenePozadine[k].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[k]);
+						ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[i]);
 						// The scale is multiplied by the zoom value on every frame, so a zoom
 						// change during the burst also resizes stars already on screen.
-						ppZvezdiceZaPortDoSkrivenePozadine[k].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[k],
-						                                                                         vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[k],
+						ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i],
+						                                                                         vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i],
 						                                                                         1.0f);	
 					}
 				}
@@ -209,9 +209,9 @@ public partial class Level03 : MonoBehaviour
 		// The flag is rebuilt from the per-star flags, so it drops to false once the last star of
 		// the burst has finished.
 		ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
-		for( int n = 0; n < 10; n++ )
+		for( int i = 0; i < 10; i++ )
 		{
-			if( ppAnimiranjeUTokuZvezdiceSkrivenePozadine[n] )
+			if( ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] )
 			{
 				ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
 			}
