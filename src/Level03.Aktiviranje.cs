@@ -15,8 +15,7 @@ public partial class Level03 : MonoBehaviour
 		for(int i=0; i<40; i++)
 		{
 			float sirinaPredmetaUPixelimaUCelomIspisu=0f;
-			string s=imenaSvihPredmeta[i];
-		    foreach( char c in s ) 
+		    foreach( char c in imenaSvihPredmeta[i] ) 
 			{
 				sirinaPredmetaUPixelimaUCelomIspisu=sirinaPredmetaUPixelimaUCelomIspisu+PROSECNA_SIRINA_SLOVA;
 		    }
@@ -164,8 +163,6 @@ public partial class Level03 : MonoBehaviour
         // HUD text is placed at fixed local positions on each activation.
         textScore.transform.localPosition = new Vector3(-887f, 491f, 0f);
         textTime.transform.localPosition = new Vector3(587f, 491f, 0f);
-        bool cheatOnNoviPrevod=cheatOn;
-		int cheatOnSwitchNoviPrevod=cheatOnSwitch;
 		
 		pozadina.SetActive(true);
         // The port to the hidden background is shown only while that background still has an item
@@ -221,7 +218,7 @@ public partial class Level03 : MonoBehaviour
             // A cheat circle appears only for an item that is sought, not yet found, and listed in
             // the first six entries of nizIndexaDaLiSeTraziDatiPredmet. It was switched off just
             // above, so every other item ends with it hidden.
-            if(cheatOnNoviPrevod==true && currentPlayerDaLiSeTraziDatiPredmet[i]==1 && currentPlayerDaLiJeNadjenDatiPredmet[i]==0)
+            if(cheatOn==true && currentPlayerDaLiSeTraziDatiPredmet[i]==1 && currentPlayerDaLiJeNadjenDatiPredmet[i]==0)
             {
                 for(j=0; j<6; j++)
                 {
@@ -237,7 +234,7 @@ public partial class Level03 : MonoBehaviour
         for (k=0; k<3; k++)
         {
             krugZaVaranjeSidro[k].SetActive(false);
-            if (cheatOnNoviPrevod == true && currentPlayerDaLiJeNadjenoDatoSidro[k] == 0)
+            if (cheatOn == true && currentPlayerDaLiJeNadjenoDatoSidro[k] == 0)
             {
                 krugZaVaranjeSidro[k].SetActive(true);
             }
@@ -258,7 +255,7 @@ public partial class Level03 : MonoBehaviour
         for (m=0; m<3; m++)
         {
         	krugZaVaranjeSrce[m].SetActive(false);
-            if (cheatOnNoviPrevod == true && currentPlayerDaLiJeNadjenoDatoSrce[m] == 0)
+            if (cheatOn == true && currentPlayerDaLiJeNadjenoDatoSrce[m] == 0)
             {
             	krugZaVaranjeSrce[m].SetActive(true);
             }
@@ -276,7 +273,7 @@ public partial class Level03 : MonoBehaviour
         for (o=0; o<3; o++)
         {
             krugZaVaranjeSidro[o].SetActive(false);
-            if (cheatOnNoviPrevod == true && currentPlayerDaLiJeNadjenoDatoSidro[o] == 0)
+            if (cheatOn == true && currentPlayerDaLiJeNadjenoDatoSidro[o] == 0)
             {
                 krugZaVaranjeSidro[o].SetActive(true);
             }

@@ -27,11 +27,8 @@ public partial class Level03 : MonoBehaviour {
         float skala = 1f;
 
         float duljinaStringaUPikselima = 0f;
-        string str = ime;
-        char znak;
-        foreach(char c in str)
+        foreach(char c in ime)
         {
-            znak = c;
             duljinaStringaUPikselima += 20f;
         }
 

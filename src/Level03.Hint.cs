@@ -255,14 +255,14 @@
 			// Within the last 1% the charge snaps to the full value and then stays there. The
 			// button can show full one frame before hintHint is switched on, because that check
 			// runs before the snap.
-			if (trenutnoVremePunjenjaHint > .99f * (float)UKUPNO_VREME_PUNJENJA_HINT)
+			if (trenutnoVremePunjenjaHint > .99f * UKUPNO_VREME_PUNJENJA_HINT)
 			{
 				trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
 			}
 			
 			 
 			// For example, 4.5 s charged out of 9 gives a fill amount of 0.5.
-			float procenatPunjenostiHint = (float)trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT; 
+			float procenatPunjenostiHint = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT; 
 	        buttonZaHint.image.fillAmount = procenatPunjenostiHint; 
 		}
 

@@ -343,7 +343,7 @@ public partial class Level03 : MonoBehaviour {
 		for (int i=0; i<UKUPAN_BROJ_NIVOA; i=i+2)
 		{
 			// k is the group index. Every two levels share one group of three animals.
-			int k= (int) i/2;
+			int k= i/2;
 			// The save file holds one digit per two levels, read at 202 + 3*i. Subtracting 48
 			// turns an ASCII digit into its value, so '2' becomes 2. For example, i=0 reads
 			// character 202 for animals 0-2, and i=2 reads character 208 for animals 3-5.
@@ -897,7 +897,7 @@ public partial class Level03 : MonoBehaviour {
 			// Ship digits sit one character before the animal digits, at 201 + 3*i. For example,
 			// i=0 reads 201 and i=2 reads 207, giving one ship per two levels.
 			int u= text1[201+3*i]-48;
-			int k= (int) i/2;
+			int k= i/2;
 			
 			// Only '0' means not found. Any other character, digit or not, marks the ship as
 			// found.
