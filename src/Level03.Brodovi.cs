@@ -34,8 +34,8 @@ public partial class Level03 : MonoBehaviour {
 
         if (duljinaStringaUPikselima > SIRINA_ZA_ISPIS_IMENA_BRODOVA)
         {
-            // Every character counts as 20 units, so a 15-character name measures 300 and is
-            // squeezed to the limit divided by 300.
+            // Every character counts as 20 units, so a 25-character name measures 500 and is
+            // squeezed to the limit divided by 500.
             skala = SIRINA_ZA_ISPIS_IMENA_BRODOVA/ duljinaStringaUPikselima;
         }
         else

@@ -343,8 +343,8 @@
 							animacija1HintUToku[i] = false;
 							animacija2HintUToku[i] = true;
 							// The overshoot past the 2 s flight is carried into phase 2, so no
-							// frame of time is lost. For example, delay 0.1, i = 3 and local time
-							// 2.32 give phase 2 a start of 0.02.
+							// frame of time is lost. For example, i = 3 (delay 0.36) and local time
+							// 2.38 give phase 2 a start of 0.02.
 							timeOfAnimationHint2[i] = timeOfAnimationHint1[i] - 2f - i * KASNJENJE_ZVEZDICE;
 							timeOfAnimationHint1[i] = 0; 
 						} 

@@ -133,8 +133,8 @@ public partial class Level03 : MonoBehaviour
 		// A z of -10 keeps the camera 10 units off the z = 0 plane where the hidden background is
 		// placed.
 		kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3 (POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
-		// Both values are 0..1 screen fractions. For X, a port X of 100 plus a width of 400 on a
-		// 1000-wide screen gives 0.5. For Y, half the screen height is added, so a port Y of 0
+		// Both values are 0..1 screen fractions. For X, a port X of 0 plus the width of 1024 on the
+		// 2048-wide screen gives 0.5. For Y, half the screen height is added, so a port Y of 0
 		// lands at 0.5, mid-screen.
 		float posX = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
 		float posY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + VISINA_EKRANA / 2) / VISINA_EKRANA;

@@ -106,7 +106,6 @@ public partial class Level03 : MonoBehaviour {
 			}
 			
 
-		//to je plan A
 		images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
 		// GetComponentsInChildren skips inactive children by default, so only Images active at
 		// this moment are recoloured.
@@ -114,7 +113,6 @@ public partial class Level03 : MonoBehaviour {
 		{
 			image.GetComponent<Image>().color = new Color(0f,0f,0f, 0f); ;
 		}
-		//to je plan B (je je za sada aktivn
 		float color, alpha;
 		for(int i=0; i< BROJ_ZIVOTINJA_PO_STRANICI; i++)
 			{
@@ -171,13 +169,11 @@ public partial class Level03 : MonoBehaviour {
 							zivotinjeAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(color, color, color, alpha);
 						}	
 		
-		//to je plan A
 		images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
 		foreach (Image image in images) 
 		{
 			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
-		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;
 		for(int i=0; i< BROJ_ZIVOTINJA_PO_STRANICI; i++)
 		{
@@ -231,13 +227,11 @@ public partial class Level03 : MonoBehaviour {
 							zivotinjeAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(color, color, color, alpha);
 						}	
 		
-		//to je plan A
 		images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
 		foreach (Image image in images) 
 		{
 			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
-		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;
 		for(int i=0; i< BROJ_ZIVOTINJA_PO_STRANICI; i++)
 		{
@@ -677,13 +671,11 @@ public partial class Level03 : MonoBehaviour {
 		}
 		
 		
-		//to je plan A
 		images = slikaZaIspisImenaBrodova.GetComponentsInChildren<Image>();
 		foreach (Image image in images) 
 		{
 			image.GetComponent<Image>().color = new Color(0f,0f,0f, 0f); 
 		}
-		//to je plan B (je je za sada aktivn
 		float color, alpha;
 		// There are twelve name labels, one per ship slot on a page.
 		for(int i=0; i< 12; i++)
@@ -734,13 +726,11 @@ public partial class Level03 : MonoBehaviour {
 		}
 		
 		
-		//to je plan A
 		images = slikaZaIspisImenaBrodova.GetComponentsInChildren<Image>();
 		foreach (Image image in images) 
 		{
 			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
-		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;
 		for(int i=0; i< 12; i++)
 		{
@@ -792,13 +782,11 @@ public partial class Level03 : MonoBehaviour {
 			brodoviAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(color, color, color, alpha);
 		}
 		
-		//to je plan A
 		images = slikaZaIspisImenaBrodova.GetComponentsInChildren<Image>();
 		foreach (Image image in images) 
 		{
 			image.GetComponent<Image>().color = new Color(color, color, color, alpha); ;
 		}
-		//to je plan B (je je za sada aktivn
 		float colorForName, alphaForName;
 		for(int i=0; i< 12; i++)
 		{
