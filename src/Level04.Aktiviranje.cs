@@ -274,40 +274,40 @@ public partial class Level04 : MonoBehaviour
         }
         // This counts found items across all 40 slots, including the hidden-location items 30 to
         // 39, while the loop above only handles 0 to 29.
-        int brojacairani = 0;
+        int brojNadjenihPredmeta = 0;
         for(int i = 0; i < 40; i++)
         {
             if(currentPlayerDaLiJeNadjenDatiPredmet[i] == 1)
             {
-                brojacairani++;
+                brojNadjenihPredmeta++;
             }
         }
-        brojNadjenihPredmetaUOvomLevelu = brojacairani;
+        brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
         // The counter shows found, then the localized separator, then the total. For example, 5
         // found out of 12 gives "5", the separator and "12". Slot 2 holds items, 0 holds hearts
         // and 3 holds anchors. Slot 1 is not written here.
         ispisPreostalogBrojaPredmeta[2].text = System.Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
-        int brairan = 0;
+        int brojNadjenihSrca = 0;
         for(int i = 0; i < 3; i++)
         {
             if(currentPlayerDaLiJeNadjenoDatoSrce[i] == 1)
             {
-                brairan++;
+                brojNadjenihSrca++;
             }
         }
-        brojNadjenihSrcaUOvomLevelu = brairan;
+        brojNadjenihSrcaUOvomLevelu = brojNadjenihSrca;
         // The number of animated animals is tied to the number of hearts found.
         brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
         ispisPreostalogBrojaPredmeta[0].text = System.Convert.ToString(brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(3);
-        int brusairani = 0;
+        int brojNadjenihSidra = 0;
         for(int i = 0; i < 3; i++)
         {
             if(currentPlayerDaLiJeNadjenoDatoSidro[i] == 1)
             {
-                brusairani++;
+                brojNadjenihSidra++;
             }
         }
-        brojNadjenihSidraUOvomLevelu = brusairani;
+        brojNadjenihSidraUOvomLevelu = brojNadjenihSidra;
         ispisPreostalogBrojaPredmeta[3].text = System.Convert.ToString(brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(3);
         // One ship anchor marker is shown per found anchor, in index order. For example, 2 found
         // anchors show markers 0 and 1, and marker 2 keeps its previous state.

@@ -62,24 +62,24 @@ public partial class Level04 : MonoBehaviour
     public int PrikazZivotinjaPritisnutoDugme(GameObject xxx)
     {
         // -10 means xxx is none of the three buttons. 1 is previous, 2 next, 3 back.
-        int pomocniZaIspis = -10;
+        int pritisnutoDugme = -10;
 
         if (zivotinjeStrelicaPrevious == xxx)
         {
-            pomocniZaIspis = 1;
+            pritisnutoDugme = 1;
         }
 
         if (zivotinjeStrelicaNext == xxx)
         {
-            pomocniZaIspis = 2;
+            pritisnutoDugme = 2;
         }
 
         if (zivotinjeBack == xxx)
         {
-            pomocniZaIspis = 3;
+            pritisnutoDugme = 3;
         }
 
-        return pomocniZaIspis;
+        return pritisnutoDugme;
     }
 
 
@@ -392,37 +392,37 @@ public partial class Level04 : MonoBehaviour
         // the highest even value below the count.
         for (int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
         {
-            int cetvorka = i / 2;
+            int parNivoa = i / 2;
             // The save holds one character per pair of levels, six characters apart: i = 0, 2, 4
             // reads indices 202, 208, 214. The digit (0 to 3) says how many of that pair's three
             // animals are found, counted from the first, so a '2' at i = 4 marks animals 6 and 7
             // found and 8 not.
-            int prvaZ = str[202 + 3 * i] - '0';
+            int brojNadjenihZivotinja = str[202 + 3 * i] - '0';
             // A character other than '0' to '3' matches none of the branches below, so those three
             // flags keep whatever they held before this call.
-            if (prvaZ == 0)
+            if (brojNadjenihZivotinja == 0)
             {
-                zivotinjaJeNadjena[3 * cetvorka] = false;
-                zivotinjaJeNadjena[3 * cetvorka + 1] = false;
-                zivotinjaJeNadjena[3 * cetvorka + 2] = false;
+                zivotinjaJeNadjena[3 * parNivoa] = false;
+                zivotinjaJeNadjena[3 * parNivoa + 1] = false;
+                zivotinjaJeNadjena[3 * parNivoa + 2] = false;
             }
-            if (prvaZ == 1)
+            if (brojNadjenihZivotinja == 1)
             {
-                zivotinjaJeNadjena[3 * cetvorka] = true;
-                zivotinjaJeNadjena[3 * cetvorka + 1] = false;
-                zivotinjaJeNadjena[3 * cetvorka + 2] = false;
+                zivotinjaJeNadjena[3 * parNivoa] = true;
+                zivotinjaJeNadjena[3 * parNivoa + 1] = false;
+                zivotinjaJeNadjena[3 * parNivoa + 2] = false;
             }
-            if (prvaZ == 2)
+            if (brojNadjenihZivotinja == 2)
             {
-                zivotinjaJeNadjena[3 * cetvorka] = true;
-                zivotinjaJeNadjena[3 * cetvorka + 1] = true;
-                zivotinjaJeNadjena[3 * cetvorka + 2] = false;
+                zivotinjaJeNadjena[3 * parNivoa] = true;
+                zivotinjaJeNadjena[3 * parNivoa + 1] = true;
+                zivotinjaJeNadjena[3 * parNivoa + 2] = false;
             }
-            if (prvaZ == 3)
+            if (brojNadjenihZivotinja == 3)
             {
-                zivotinjaJeNadjena[3 * cetvorka] = true;
-                zivotinjaJeNadjena[3 * cetvorka + 1] = true;
-                zivotinjaJeNadjena[3 * cetvorka + 2] = true;
+                zivotinjaJeNadjena[3 * parNivoa] = true;
+                zivotinjaJeNadjena[3 * parNivoa + 1] = true;
+                zivotinjaJeNadjena[3 * parNivoa + 2] = true;
             }
         }
     }
@@ -436,17 +436,17 @@ public partial class Level04 : MonoBehaviour
         {
             // The scale is computed from the full name even when the name is hidden, so a slot's
             // scale does not depend on whether the animal was found.
-            float tmp = VratiSirinuSlovaZivotinja(imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i]);
+            float sirina = VratiSirinuSlovaZivotinja(imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i]);
             if (zivotinjaJeNadjena[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i])
             {
                 ispisImenaZivotinja[i].text = imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i];
-                ispisImenaZivotinja[i].transform.localScale = new Vector3(tmp, 1, 1);
+                ispisImenaZivotinja[i].transform.localScale = new Vector3(sirina, 1, 1);
 
             }
             else
             {
                 ispisImenaZivotinja[i].text = string.Empty;
-                ispisImenaZivotinja[i].transform.localScale = new Vector3(tmp, 1, 1);
+                ispisImenaZivotinja[i].transform.localScale = new Vector3(sirina, 1, 1);
             }
         }
     }
@@ -454,31 +454,31 @@ public partial class Level04 : MonoBehaviour
 
     public float VratiSirinuSlovaZivotinja(string ime)
     {
-        float pomocni = 1;
+        float scales = 1;
 
-        float tmpCounter = 0;
+        float velicinaRecenice = 0;
 
         // proveravamo koliko duga je poruka za slovo
         string novaPorukaSlovo = ime;
 
         foreach (char character in novaPorukaSlovo)
         {
-            tmpCounter = tmpCounter + PROSECNA_SIRINA_SLOVA;
+            velicinaRecenice = velicinaRecenice + PROSECNA_SIRINA_SLOVA;
         }
 
         // The estimated width is the character count times PROSECNA_SIRINA_SLOVA. A name estimated
         // at twice SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE gets scale 0.5 so that it fits. Any name that
         // fits, the empty string included, gets 0.9 and never reaches the division.
-        if (tmpCounter > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE)
+        if (velicinaRecenice > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE)
         {
-            pomocni = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / tmpCounter;
+            scales = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / velicinaRecenice;
         }
         else
         {
-            pomocni = 0.9f;
+            scales = 0.9f;
         }
 
-        return pomocni;
+        return scales;
     }
 
 
@@ -600,17 +600,17 @@ public partial class Level04 : MonoBehaviour
     /// </summary>
     public void ZatamniStaTrebaUGlavnomEkranu(float color, float alpha)
     {
-        float sC = color;
-        float sA = alpha;
+        float colorStaff = color;
+        float alphaStaff = alpha;
 
         // Render ZOOM IN
-        zoomIn.GetComponent<Renderer>().material.color = new Color(sC, sC, sC, sA);
+        zoomIn.GetComponent<Renderer>().material.color = new Color(colorStaff, colorStaff, colorStaff, alphaStaff);
 
         // Render ZOOM ISPIS LOKACIJE
-        zoomInSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(sC, sC, sC, sA);
+        zoomInSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(colorStaff, colorStaff, colorStaff, alphaStaff);
 
         // Render BACK TO MAIN MENU
-        backToMainMenu.GetComponent<Renderer>().material.color = new Color(sC, sC, sC, sA);
+        backToMainMenu.GetComponent<Renderer>().material.color = new Color(colorStaff, colorStaff, colorStaff, alphaStaff);
 
     }
         
@@ -711,24 +711,24 @@ public partial class Level04 : MonoBehaviour
     public int PrikazBrodovaPritisnutoDugme(GameObject xxx)
     {
         // Same codes as the animal album: -10 none, 1 previous, 2 next, 3 back.
-        int pomocniZaIspis = -10;
+        int pritisnutoDugme = -10;
 
         if (brodoviStrelicaPrevious == xxx)
         {
-            pomocniZaIspis = 1;
+            pritisnutoDugme = 1;
         }
 
         if (brodoviStrelicaNext == xxx)
         {
-            pomocniZaIspis = 2;
+            pritisnutoDugme = 2;
         }
 
         if (brodoviBack == xxx)
         {
-            pomocniZaIspis = 3;
+            pritisnutoDugme = 3;
         }
 
-        return pomocniZaIspis;
+        return pritisnutoDugme;
     }
 
 
@@ -1023,15 +1023,15 @@ public partial class Level04 : MonoBehaviour
             // The ship flag sits one character before the animal digit of the same pair: i = 4
             // reads index 213 and sets ship 2. Any character other than '0', digit or not, marks
             // the ship found.
-            int prvaZ = str[201 + 3 * i] - '0';
-            int cetvorka = i / 2;
-            if (prvaZ == 0)
+            int oznakaBroda = str[201 + 3 * i] - '0';
+            int parNivoa = i / 2;
+            if (oznakaBroda == 0)
             {
-                brodJeNadjen[cetvorka] = false;
+                brodJeNadjen[parNivoa] = false;
             }
             else
             {
-                brodJeNadjen[cetvorka] = true;
+                brodJeNadjen[parNivoa] = true;
             }
         }
     }

@@ -19,8 +19,8 @@ public partial class Level04 : MonoBehaviour
 
         int i;
 
-        int mustraZumiranjeZvonceta = 0;
-        int mustraZumiranjeZvoncetaSkrivenaLokacija = 0;
+        int indexZoomIn = 0;
+        int indexZoomInSkrivenaLokacija = 0;
 
         InicijalizujPromenljiveZaAnimaciju();
         InicijalizujPromenljiveZaPoene();
@@ -41,8 +41,8 @@ public partial class Level04 : MonoBehaviour
         skrivenaPozadina.transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1.0f);
 
         // Both local indices are 0, so both zoom icons show the first sprite of mustraZoomIn.
-        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[mustraZumiranjeZvonceta].GetComponent<SpriteRenderer>().sprite;
-        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[mustraZumiranjeZvoncetaSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
+        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
         // Indices 0 to 29 belong to the main scene and 30 to 39 to the hidden scene. predmeti,
         // predmetiCeli and krugZaVaranje therefore each need 40 entries.
@@ -232,19 +232,19 @@ public partial class Level04 : MonoBehaviour
     /// </summary>
     public int PritisnutoDugmeLeaveCurrentLevel(GameObject xxx)
     {
-        int ljubiAktivnoDugme = 0;
+        int pritisnutoDugme = 0;
 
         if ((leaveCurrentLevelYes == xxx) || (leaveCurrentLevelYesSkrivenaLokacija == xxx))
         {
-            ljubiAktivnoDugme = 1;
+            pritisnutoDugme = 1;
         }
 
         if ((leaveCurrentLevelNo == xxx) || (leaveCurrentLevelNoSkrivenaLokacija == xxx))
         {
-            ljubiAktivnoDugme = 2;
+            pritisnutoDugme = 2;
         }
 
-        return ljubiAktivnoDugme;
+        return pritisnutoDugme;
     }
 
     // *************************
@@ -522,14 +522,14 @@ public partial class Level04 : MonoBehaviour
     /// </summary>
     public int PritisnutoDugmeTimesUp(GameObject xxx)
     {
-        int ljubiAktivnoDugme = 0;
+        int pritisnutoDugme = 0;
 
         if ((timesUpTryAgain == xxx) || (timesUpTryAgainSkrivenaLokacija == xxx))
         {
-            ljubiAktivnoDugme = 1;
+            pritisnutoDugme = 1;
         }
 
-        return ljubiAktivnoDugme;
+        return pritisnutoDugme;
     }
 
     // *************************

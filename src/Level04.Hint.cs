@@ -66,18 +66,18 @@ public partial class Level04 : MonoBehaviour
             sidroCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
         //ZIVOTINJE
-        for (int k = 0; k < 9; k++)
+        for (int i = 0; i < 9; i++)
         {
-            animacija1ZivotinjaUToku[k] = false;
-            animacija2ZivotinjaUToku[k] = false;
-            animacija3ZivotinjaUToku[k] = false;
+            animacija1ZivotinjaUToku[i] = false;
+            animacija2ZivotinjaUToku[i] = false;
+            animacija3ZivotinjaUToku[i] = false;
 
-            timeOfAnimation1Zivotinja[k] = 0;
-            timeOfAnimation2Zivotinja[k] = 0;
-            timeOfAnimation3Zivotinja[k] = 0;
+            timeOfAnimation1Zivotinja[i] = 0;
+            timeOfAnimation2Zivotinja[i] = 0;
+            timeOfAnimation3Zivotinja[i] = 0;
 
             // Animals go back to zero scale, hidden until their own animation grows them again.
-            zivotinje[k].transform.localScale = new Vector3(0, 0, 1);
+            zivotinje[i].transform.localScale = new Vector3(0, 0, 1);
         }
         //BRODOVI
         animacija1BrodovaUToku = false;
@@ -239,9 +239,9 @@ public partial class Level04 : MonoBehaviour
             {
                 // Over 0.5 s the size factor rises from 1 to a peak of 1.5 at 0.25 s, then falls
                 // back to about 1.
-                float sirinaVelicinaOsnovni = (1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f));
+                float uvecanjeScore = (1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f));
 
-                textScore.fontSize = (int)(sirinaVelicinaOsnovni * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(uvecanjeScore * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
             }
         }
     }

@@ -7,7 +7,7 @@ public partial class Level04 : MonoBehaviour
 
 	public bool SkrivenaPozadinaUvecavaj ()
 	{
-		bool pnn = false;
+		bool animacijaJeZavrsena = false;
 		float t=0f;
 		
 		timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
@@ -23,7 +23,7 @@ public partial class Level04 : MonoBehaviour
 		// animation is done.
 		if (timeOfAnimationFadeInSkrivenaPozadina > 0.25f) {
 			t = 1.0f;
-			pnn = true;
+			animacijaJeZavrsena = true;
 			aktuelnaPozicijaXSkrivenePozadine  = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
 			aktuelnaPozicijaYSkrivenePozadine  = KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 		}		
@@ -48,12 +48,12 @@ public partial class Level04 : MonoBehaviour
 		                                          , sirinaPomVarSkriveneP
 		                                          , visinaPomVarSkriveneP);
 		
-		return pnn;
+		return animacijaJeZavrsena;
 	}	
 	
 	public bool SkrivenaPozadinaUmanjuj ()
 	{
-		bool pnn = false;
+		bool animacijaJeZavrsena = false;
 		float t=0f;
 		
 		timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
@@ -66,7 +66,7 @@ public partial class Level04 : MonoBehaviour
 		
 		if (timeOfAnimationFadeInSkrivenaPozadina > 0.25f) {
 			t = 0f;
-			pnn = true;
+			animacijaJeZavrsena = true;
 			aktuelnaPozicijaXSkrivenePozadine  = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
 			aktuelnaPozicijaYSkrivenePozadine  = KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 		}		
@@ -84,7 +84,7 @@ public partial class Level04 : MonoBehaviour
 		                                          , sirinaPomVarSkriveneP
 		                                          , visinaPomVarSkriveneP);
 		
-		return pnn;
+		return animacijaJeZavrsena;
 	}	
 	
 	public bool MouseOverSkrivenaPozadina (GameObject xxx)
@@ -96,12 +96,12 @@ public partial class Level04 : MonoBehaviour
 			pomIndex = 2;	
 		}
 		
-		bool poneee = false;
+		bool mouseOverAnyButton = false;
 		// Only items 30 to 39 belong to this hidden background. An item reacts only while it is
 		// being searched for and not yet found.
 		for (int i=30;i<40;i++) {
 			if (predmeti[i]==xxx && currentPlayerDaLiSeTraziDatiPredmet[i]==1 && currentPlayerDaLiJeNadjenDatiPredmet[i]==0) {
-				poneee=true;
+				mouseOverAnyButton=true;
 			}
 		}
 		
@@ -116,7 +116,7 @@ public partial class Level04 : MonoBehaviour
 			for (int i=0;i<3;i++) {
 				prikazSidraZaBrodove [i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i],0f);
 			}
-			poneee = true;
+			mouseOverAnyButton = true;
 		}		
 		
 		if (albumZivotinja==xxx) {
@@ -128,7 +128,7 @@ public partial class Level04 : MonoBehaviour
 				prikazSidraZaBrodove [i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i],0f);
 			}
 			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[pomIndex].GetComponent<SpriteRenderer>().sprite;
-			poneee = true;
+			mouseOverAnyButton = true;
 		}
 		
 		if (albumBrodova==xxx) {
@@ -143,7 +143,7 @@ public partial class Level04 : MonoBehaviour
 				// branch puts them back at their base positions.
 				prikazSidraZaBrodove [i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i]+6,0f);
 			}
-			poneee = true;
+			mouseOverAnyButton = true;
 		}		
 		
 		if (zoomInSkrivenaLokacija==xxx) {
@@ -155,7 +155,7 @@ public partial class Level04 : MonoBehaviour
 			for (int i=0;i<3;i++) {
 				prikazSidraZaBrodove [i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i],0f);
 			}
-			poneee = true;
+			mouseOverAnyButton = true;
 		}
 		
 		if (hintHint==xxx && DaLiPostojiHintUProstoriji() && DaLiPostojiSkriveniPredmetUSkrivenojPozadini()) {
@@ -163,7 +163,7 @@ public partial class Level04 : MonoBehaviour
 			// that the other buttons are still reset.
 			if (trenutnoVremePunjenjaHint>=UKUPNO_VREME_PUNJENJA_HINT) {
 				hintHint.GetComponent<SpriteRenderer>().sprite=mustraHint[1].GetComponent<SpriteRenderer>().sprite;	
-				poneee=true;
+				mouseOverAnyButton=true;
 			}
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
@@ -174,7 +174,7 @@ public partial class Level04 : MonoBehaviour
 			}
 		}
 		
-		return poneee;
+		return mouseOverAnyButton;
 	}	
 	
 	public void MouseNotOverSkrivenaPozadina ()
@@ -312,15 +312,15 @@ public partial class Level04 : MonoBehaviour
 		// The delay keeps adding up while all 30 slots are busy, so a new sparkle appears on the
 		// first frame after any slot frees.
 		if (protekloVremeOdPrethodneIspusteneZvezdice>vremeCekanjaDoNaredneZvezdice) {
-			bool ajde=false;
+			bool nadjenaSlobodnaZvezdica=false;
 			//POZOVI ZVEZDICU
-			for (int i=0;i<30 && !ajde;i++) {
-				if (!ajde && !animiranjeUTokuZvezdiceSkrivenePozadine[i]) {
-					ajde=true;
+			for (int i=0;i<30 && !nadjenaSlobodnaZvezdica;i++) {
+				if (!nadjenaSlobodnaZvezdica && !animiranjeUTokuZvezdiceSkrivenePozadine[i]) {
+					nadjenaSlobodnaZvezdica=true;
 					indeksAnimiranjaZvezdice=i;
 				}
 			}
-			if (ajde) {
+			if (nadjenaSlobodnaZvezdica) {
 				animacijaUTokuBarJedneZvezdiceSkrivenePozadine=true;
 				protekloVremeOdPrethodneIspusteneZvezdice=0;
 				vremeCekanjaDoNaredneZvezdice=Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, 0.1f);
@@ -338,13 +338,13 @@ public partial class Level04 : MonoBehaviour
 				} else {
 					// When zoomed, the mouse position is already in zoomed space. The plain
 					// coordinate is therefore half its offset from the background centre.
-					float prv8 = pozadinaCentarXOsa;
-					float prv9 = pozadinaCentarYOsa;
+					float pomeraj_po_x = pozadinaCentarXOsa;
+					float pomeraj_po_y = pozadinaCentarYOsa;
 		
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[indeksAnimiranjaZvezdice] = trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice];
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[indeksAnimiranjaZvezdice] = trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice];
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[indeksAnimiranjaZvezdice] = 0.5f *(trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice]-prv8);
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[indeksAnimiranjaZvezdice] = 0.5f *(trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice]-prv9);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[indeksAnimiranjaZvezdice] = 0.5f *(trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice]-pomeraj_po_x);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[indeksAnimiranjaZvezdice] = 0.5f *(trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice]-pomeraj_po_y);
 				}				
 				pomerajXZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice]=Random.Range(-2.0f, 2.0f);
 				pomerajYZvezdiceSkrivenePozadine[indeksAnimiranjaZvezdice]=Random.Range(-2.0f, 2.0f);				
@@ -395,13 +395,13 @@ public partial class Level04 : MonoBehaviour
 						// Movement is scaled by frame time, so the speed does not depend on frame
 						// rate. With a step in [-2, 2], a sparkle drifts at most 60 units per
 						// second on each axis.
-						float vrednostKoja1		= deltaTime*30.0f;
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] += vrednostKoja1 * pomerajXZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] += vrednostKoja1 * pomerajYZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] += 2f * vrednostKoja1 * pomerajXZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] += 2f * vrednostKoja1 * pomerajYZvezdiceSkrivenePozadine[i];
-						trenutnaPozicijaXZvezdiceSkrivenePozadine[i] += vrednostKoja1 * pomerajXZvezdiceSkrivenePozadine[i];
-						trenutnaPozicijaYZvezdiceSkrivenePozadine[i] += vrednostKoja1 * pomerajYZvezdiceSkrivenePozadine[i];
+						float faktorPomeranja		= deltaTime*30.0f;
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] += faktorPomeranja * pomerajXZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] += faktorPomeranja * pomerajYZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] += 2f * faktorPomeranja * pomerajXZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] += 2f * faktorPomeranja * pomerajYZvezdiceSkrivenePozadine[i];
+						trenutnaPozicijaXZvezdiceSkrivenePozadine[i] += faktorPomeranja * pomerajXZvezdiceSkrivenePozadine[i];
+						trenutnaPozicijaYZvezdiceSkrivenePozadine[i] += faktorPomeranja * pomerajYZvezdiceSkrivenePozadine[i];
 	
 						// A sparkle stays fully opaque for its first second, then fades linearly
 						// to zero at 1.5 s. For example, at 1.25 s alpha is 0.5.

@@ -147,15 +147,15 @@ public partial class Level04 : MonoBehaviour {
 				} else {
 					// Scaling by deltaTime keeps the drift speed independent of frame rate. At 60
 					// fps the factor is 0.5, so a drift of 2 moves 1 unit per frame.
-					float faktorDaRadiKadTreba=Time.deltaTime*30;
-					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] += faktorDaRadiKadTreba*ppPomerajXZvezdiceSkrivenePozadine [i];
-					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] += faktorDaRadiKadTreba*ppPomerajYZvezdiceSkrivenePozadine [i];
+					float faktorPomeranja=Time.deltaTime*30;
+					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] += faktorPomeranja*ppPomerajXZvezdiceSkrivenePozadine [i];
+					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] += faktorPomeranja*ppPomerajYZvezdiceSkrivenePozadine [i];
 					// Enlarged coordinates move twice as far, keeping the 2:1 relation between the
 					// enlarged and plain coordinate sets.
-					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] += 2 * faktorDaRadiKadTreba * ppPomerajXZvezdiceSkrivenePozadine [i];
-					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] += 2 * faktorDaRadiKadTreba * ppPomerajYZvezdiceSkrivenePozadine [i];
-					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] += faktorDaRadiKadTreba*ppPomerajXZvezdiceSkrivenePozadine [i];
-					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] += faktorDaRadiKadTreba*ppPomerajYZvezdiceSkrivenePozadine [i];
+					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] += 2 * faktorPomeranja * ppPomerajXZvezdiceSkrivenePozadine [i];
+					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] += 2 * faktorPomeranja * ppPomerajYZvezdiceSkrivenePozadine [i];
+					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] += faktorPomeranja*ppPomerajXZvezdiceSkrivenePozadine [i];
+					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] += faktorPomeranja*ppPomerajYZvezdiceSkrivenePozadine [i];
 					// Fade in over the first 0.2 s, since alpha = 5*t is capped at 1 from t = 0.2.
 					// The sparkle then holds full alpha until t = 1.
 					if (ppVremeAnimiranjaZvezdiceSkrivenePozadine [i]<=1) {
