@@ -74,9 +74,7 @@ public partial class Level04 : MonoBehaviour
             PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
             PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
         }
-        // The bound is BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU, so both star arrays must hold at
-        // least that many entries.
-        for(int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+        for(int i = 0; i < 4000; i++)
         {
             ZVEZDICA_POEN_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXZvezdicaPoen[i];
             ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYZvezdicaPoen[i];
@@ -435,7 +433,7 @@ public partial class Level04 : MonoBehaviour
             prikazPoenaSidro[i].SetActive(false);
             prikazPoenaSidro[i].GetComponent<Renderer>().sortingOrder = 1;
         }
-        for(int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+        for(int i = 0; i < 4000; i++)
         {
             prikazZvezdicaPoen[i].SetActive(false);
             prikazZvezdicaPoenSkrivenaLokacija[i].SetActive(false);

@@ -148,9 +148,8 @@ public partial class Level04 : MonoBehaviour
             krugZaVaranjeSidro[i].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 1.0f);
         }
 
-        // Both pools must hold at least BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU entries, and each
-        // entry is parked at its scene's origin.
-        for (i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; ++i)
+        // Each entry of both pools is parked at its scene's origin.
+        for (i = 0; i < 4000; ++i)
         {
             // zasad nevidljivi ispis za poen
             prikazZvezdicaPoen[i].transform.localPosition = new Vector3(0.0f, 0.0f, 1.0f);

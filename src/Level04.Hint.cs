@@ -129,9 +129,7 @@ public partial class Level04 : MonoBehaviour
         //ZVEZDICA POEN
 
         animiranjeZvezdicaPoen = false;
-        // The loop bound comes from the constant, so these arrays must hold at least that many
-        // entries.
-        for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+        for (int i = 0; i < 4000; i++)
         {
 
             timeOfAnimationZvezdicaPoen[i] = 0;
@@ -241,7 +239,7 @@ public partial class Level04 : MonoBehaviour
                 // back to about 1.
                 float uvecanjeScore = (1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f));
 
-                textScore.fontSize = (int)(uvecanjeScore * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(uvecanjeScore * 40);
             }
         }
     }

@@ -649,10 +649,7 @@ public void InicijalizujPromenljiveZaPoene()
 	{	
 		timeOfAnimationPoeni[i] = 0f;
 	}
-	// Only the first BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU timers are cleared. That constant
-	// must stay at or below 4000, the array length, or this loop throws IndexOutOfRangeException.
-	// Entries past it keep their old values.
-	for(int i=0;i<BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU;i++)
+	for(int i=0;i<4000;i++)
 	{
 		timeOfAnimationZvezdicaPoen[i] = 0f;
 	}

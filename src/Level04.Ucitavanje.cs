@@ -166,10 +166,8 @@ public partial class Level04: MonoBehaviour
             prikazPoenaSkrivenaLokacija[i]= Object.Instantiate(mustraPrikazPoena[index], new Vector3(POEN_KOORDINATA_X[i]+POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU,POEN_KOORDINATA_Y[i]-KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE,0), Quaternion.identity);
         }
 
-        // One star effect is made per point taken away in a second, so both star arrays must hold
-        // at least BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU entries. They start at the origin with
-        // z = 1 and are moved when used.
-        for(int i=0; i<BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+        // Both star pools start at the origin with z = 1 and are moved when used.
+        for(int i=0; i<4000; i++)
         {
             prikazZvezdicaPoen[i]= Object.Instantiate(mustraZvezdicaPoen, new Vector3(0,0,1), Quaternion.identity);
             prikazZvezdicaPoenSkrivenaLokacija[i]= Object.Instantiate(mustraZvezdicaPoen, new Vector3(0,0,1), Quaternion.identity);

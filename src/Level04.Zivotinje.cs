@@ -137,11 +137,10 @@ public partial class Level04 : MonoBehaviour {
 					ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] = 0;
 					ppAlphaZvezdiceSkrivenePozadine [i] = 0;
 					ppScaleZvezdiceSkrivenePozadine [i] = 0;
-					// A finished sparkle's start timer is set to this constant rather than to a
-					// positive value, so the start check further up does not relaunch it on the
-					// next frame. A new burst must rewrite the timer at line 49 before the sparkle
-					// can run again.
-					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+					// A finished sparkle's start timer is set to -100 rather than to a positive
+					// value, so the start check further up does not relaunch it on the next frame.
+					// A new burst must rewrite the timer before the sparkle can run again.
+					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = -100;
 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i] = false;
 					ppZvezdiceZaPortDoSkrivenePozadine [i].SetActive (false);
 				} else {
@@ -197,8 +196,8 @@ public partial class Level04 : MonoBehaviour {
 	/// </summary>
 	public void LokalizujPrikazTextScore(int brojPoena) {
 		if (brojPoena>999) {
-			int brojHiljada= brojPoena/MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena=brojPoena%MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada= brojPoena/1000;
+			brojPoena=brojPoena%1000;
 			int brojStotina= brojPoena/100;
 			brojPoena=brojPoena%100;
 			int brojDesetica= brojPoena/10;
@@ -215,8 +214,8 @@ public partial class Level04 : MonoBehaviour {
 	/// </summary>
 	public void LokalizujPrikazTextLevelCompleted(int brojPoena) {
 		if (brojPoena > 999) {
-			int brojHiljada= brojPoena/MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena=brojPoena%MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada= brojPoena/1000;
+			brojPoena=brojPoena%1000;
 			int brojStotina= brojPoena/100;
 			brojPoena=brojPoena%100;
 			int brojDesetica= brojPoena/10;
@@ -270,8 +269,8 @@ public partial class Level04 : MonoBehaviour {
 			pozicijaZivotinjeY [i*BROJ_ZIVOTINJA_PO_STRANICI + 13] = 40 ;
 			pozicijaZivotinjeX [i*BROJ_ZIVOTINJA_PO_STRANICI + 14] = 690 ;
 			pozicijaZivotinjeY [i*BROJ_ZIVOTINJA_PO_STRANICI + 14] = 40 ;
-			pozicijaZivotinjeX [i*BROJ_ZIVOTINJA_PO_STRANICI + UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 190 ;
-			pozicijaZivotinjeY [i*BROJ_ZIVOTINJA_PO_STRANICI + UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -260 ;
+			pozicijaZivotinjeX [i*BROJ_ZIVOTINJA_PO_STRANICI + 15] = 190 ;
+			pozicijaZivotinjeY [i*BROJ_ZIVOTINJA_PO_STRANICI + 15] = -260 ;
 			pozicijaZivotinjeX [i*BROJ_ZIVOTINJA_PO_STRANICI + 16] = 440 ;
 			pozicijaZivotinjeY [i*BROJ_ZIVOTINJA_PO_STRANICI + 16] = -260 ;
 			pozicijaZivotinjeX [i*BROJ_ZIVOTINJA_PO_STRANICI + 17] = 690 ;
