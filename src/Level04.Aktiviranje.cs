@@ -145,8 +145,8 @@ public partial class Level04 : MonoBehaviour
 
     public void LevelAktiviraj(bool cheatOn, int cheatOnSwitch)
     {
-        ((Component)textScore).transform.localPosition = new Vector3(-887f, 491f, 0);
-        ((Component)textTime).transform.localPosition = new Vector3(587f, 491f, 0);
+        textScore.transform.localPosition = new Vector3(-887f, 491f, 0);
+        textTime.transform.localPosition = new Vector3(587f, 491f, 0);
         bool cheatOnPromenljivaLokalna = cheatOn;
         int cheatOnSwitchPromenljivaLokalna = cheatOnSwitch;
         pozadina.SetActive(true);

@@ -459,9 +459,7 @@ public partial class Level04 : MonoBehaviour
         float velicinaRecenice = 0;
 
         // proveravamo koliko duga je poruka za slovo
-        string novaPorukaSlovo = ime;
-
-        foreach (char character in novaPorukaSlovo)
+        foreach (char character in ime)
         {
             velicinaRecenice = velicinaRecenice + PROSECNA_SIRINA_SLOVA;
         }

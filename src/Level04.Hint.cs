@@ -293,8 +293,7 @@ public partial class Level04 : MonoBehaviour
             trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
         }
 
-        float preostjiProcentPunjenjaCasovnikaZaHintUnazad = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
-        buttonZaHint.image.fillAmount = preostjiProcentPunjenjaCasovnikaZaHintUnazad;
+        buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
     }
 
     public void AnimirajHint()
