@@ -282,7 +282,7 @@ public partial class Level04 : MonoBehaviour
         }
         brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
         // The counter shows found, then the localized separator, then the total. For example, 5
-        // found out of 12 gives "5", the separator and "12". Slot 2 holds items, 0 holds hearts
+        // found out of 15 gives "5", the separator and "15". Slot 2 holds items, 0 holds hearts
         // and 3 holds anchors. Slot 1 is not written here.
         ispisPreostalogBrojaPredmeta[2].text = System.Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
         int brojNadjenihSrca = 0;

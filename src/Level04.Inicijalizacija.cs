@@ -630,8 +630,7 @@ public void InicijalizujPromenljiveZaAnimaciju()
 }
 
 /// <summary>
-/// Clears the score, points and star-trail state. The heart and anchor star timers are cleared in
-/// full, but the object star timers only in part.
+/// Clears the score, points and star-trail state.
 /// </summary>
 public void InicijalizujPromenljiveZaPoene()
 {

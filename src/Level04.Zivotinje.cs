@@ -115,7 +115,8 @@ public partial class Level04 : MonoBehaviour {
 					ppZvezdiceZaPortDoSkrivenePozadine [i].GetComponent<Renderer> ().material.color = new Color (1, 1, 1, ppAlphaZvezdiceSkrivenePozadine[i]);
 					ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3 (vrednostZumiranja*ppScaleZvezdiceSkrivenePozadine [i], vrednostZumiranja*ppScaleZvezdiceSkrivenePozadine [i], 1);
 					// Pushes the start timer far below zero so this sparkle is not launched again
-					// every frame while the burst runs. Only the reset at line 49 brings it back.
+					// every frame while the burst runs. Only the reset when a new burst starts brings
+					// it back.
 					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = -1000;
 				}
 
