@@ -399,17 +399,17 @@ public partial class Level05 : MonoBehaviour
 
 
 
-		int brojNadjenihPredmetaUOvomLevelu0 = 0;
+		int brojNadjenihPredmeta = 0;
 		// This count runs over all 40 objects, including the hidden location, while the visibility
 		// loop above covers only 30.
 		for (int i = 0; i < 40; i++)
 		{
 			if (currentPlayerDaLiJeNadjenDatiPredmet [i] == 1)
 			{
-				brojNadjenihPredmetaUOvomLevelu0++;
+				brojNadjenihPredmeta++;
 			}
 		}
-		brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmetaUOvomLevelu0;
+		brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
 		// The counter reads found count, then the separator string, then the total. For example, 7
 		// found of 10 gives "7", the separator and "10". Slot 2 holds objects, slot 0 hearts and
 		// slot 3 anchors. This method does not set slot 1.
@@ -417,31 +417,31 @@ public partial class Level05 : MonoBehaviour
 
 
 
-		int brojNadjenihSidaraUOvomLevelu0 = 0;
+		int brojNadjenihSrca = 0;
 		for (int i = 0; i < UKUPAN_BROJ_SRCA_U_MESTU; i++)
 		{
 			if (currentPlayerDaLiJeNadjenoDatoSrce [i] == 1)
 			{
-				brojNadjenihSidaraUOvomLevelu0++;
+				brojNadjenihSrca++;
 			}
 		}
-		brojNadjenihSrcaUOvomLevelu = brojNadjenihSidaraUOvomLevelu0;
+		brojNadjenihSrcaUOvomLevelu = brojNadjenihSrca;
 		// The animated-animal count is set equal to the number of hearts found.
 		brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
 		ispisPreostalogBrojaPredmeta [0].text = Convert.ToString(brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_SRCA_U_MESTU);
 
 
 
-		int brojNadjenihSrcaUOvomLevelu0 = 0;
+		int brojNadjenihSidra = 0;
 		for (int i = 0; i < UKUPAN_BROJ_SIDRA_U_MESTU; i++)
 		{
 			if (currentPlayerDaLiJeNadjenoDatoSidro [i] == 1)
 			{
-				brojNadjenihSrcaUOvomLevelu0++;
+				brojNadjenihSidra++;
 			}
 		}
 
-		brojNadjenihSidraUOvomLevelu = brojNadjenihSrcaUOvomLevelu0;
+		brojNadjenihSidraUOvomLevelu = brojNadjenihSidra;
 
 		ispisPreostalogBrojaPredmeta [3].text = Convert.ToString(brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_SIDRA_U_MESTU);
 

@@ -126,9 +126,9 @@ public partial class Level05 : MonoBehaviour
 			// The default GetComponentsInChildren returns only Images on active objects, including
 			// the parent itself. Images that are inactive at this point keep their old colour.
 			images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
-			foreach(Image uzmilmage in images)
+			foreach(Image uzmiImage in images)
 			{
-				uzmilmage.color = new Color(0.0f, 0.0f, 0.0f, 0.0f); 		//postavljam transparenciju na 0 za Image
+				uzmiImage.color = new Color(0.0f, 0.0f, 0.0f, 0.0f); 		//postavljam transparenciju na 0 za Image
 			}
 			
 
@@ -803,9 +803,9 @@ public partial class Level05 : MonoBehaviour
 		
 		
 		images = slikaZaIspisImenaBrodova.GetComponentsInChildren<Image>();
-		foreach(Image uzmilmage in images)
+		foreach(Image uzmiImage in images)
 		{
-			uzmilmage.color = new Color(0.0f, 0.0f, 0.0f, 0.0f); 		//postavljam transparenciju na 0 za Image
+			uzmiImage.color = new Color(0.0f, 0.0f, 0.0f, 0.0f); 		//postavljam transparenciju na 0 za Image
 		}
 		
 		

@@ -4,17 +4,17 @@ using UnityEngine.UI;
 public partial class Level05 : MonoBehaviour {
 	
 	public void PostaviImenaBrodova () {
-		for(int a=0; a<12; a++) {
+		for(int i=0; i<12; i++) {
 			// Index is page*12 + slot, so page 2 slot 3 reads entry 27. Scale is set even for
 			// unfound ships, whose text is blank.
-			float x = VratiSirinuSlovaBrodova(imenaBrodova[aktivnaStranicaBrodova*12 + a]);
-			if(brodJeNadjen[aktivnaStranicaBrodova*12 + a]) {				
-				ispisImenaBrodova[a].text = ""+imenaBrodova[aktivnaStranicaBrodova*12 + a];
-				ispisImenaBrodova[a].transform.localScale = new Vector3(x, 1.0f, 1.0f);
+			float skala = VratiSirinuSlovaBrodova(imenaBrodova[aktivnaStranicaBrodova*12 + i]);
+			if(brodJeNadjen[aktivnaStranicaBrodova*12 + i]) {				
+				ispisImenaBrodova[i].text = ""+imenaBrodova[aktivnaStranicaBrodova*12 + i];
+				ispisImenaBrodova[i].transform.localScale = new Vector3(skala, 1.0f, 1.0f);
 			}
 			else {
-				ispisImenaBrodova[a].text = "";
-				ispisImenaBrodova[a].transform.localScale = new Vector3(x, 1.0f, 1.0f);
+				ispisImenaBrodova[i].text = "";
+				ispisImenaBrodova[i].transform.localScale = new Vector3(skala, 1.0f, 1.0f);
 			}
 		}
 	}
@@ -45,20 +45,20 @@ public partial class Level05 : MonoBehaviour {
 		PostaviImenaBrodova();
 		// 60 is five pages of twelve. Slots off the current page hide both the ship and its
 		// silhouette.
-		for(int a=0; a<60; a++) {					
-				if((a >= aktivnaStranicaBrodova*12) && (a < (aktivnaStranicaBrodova+1)*12)) {
-					if(brodJeNadjen[a]) {
-						brodoviAlbum[a].SetActive (true);
-						brodoviAlbumSilueta[a].SetActive (false);
+		for(int i=0; i<60; i++) {					
+				if((i >= aktivnaStranicaBrodova*12) && (i < (aktivnaStranicaBrodova+1)*12)) {
+					if(brodJeNadjen[i]) {
+						brodoviAlbum[i].SetActive (true);
+						brodoviAlbumSilueta[i].SetActive (false);
 					}
 					else {
-						brodoviAlbum[a].SetActive (false);
-						brodoviAlbumSilueta[a].SetActive (true);
+						brodoviAlbum[i].SetActive (false);
+						brodoviAlbumSilueta[i].SetActive (true);
 					}
 				}
 				else { 
-					brodoviAlbum[a].SetActive (false);
-					brodoviAlbumSilueta[a].SetActive (false);
+					brodoviAlbum[i].SetActive (false);
+					brodoviAlbumSilueta[i].SetActive (false);
 				}
 			}
 	}
@@ -70,20 +70,20 @@ public partial class Level05 : MonoBehaviour {
 		if(aktivnaStranicaBrodova == 0) { brodoviStrelicaPrevious.SetActive (false); }
 			else { brodoviStrelicaPrevious.SetActive (true); }	
 		PostaviImenaBrodova();	
-		for(int a=0; a<60; a++) {						
-				if((a >= aktivnaStranicaBrodova*12) && (a < (aktivnaStranicaBrodova+1)*12)) {
-					if(brodJeNadjen[a]) { 
-						brodoviAlbum[a].SetActive (true); 
-						brodoviAlbumSilueta[a].SetActive (false);
+		for(int i=0; i<60; i++) {						
+				if((i >= aktivnaStranicaBrodova*12) && (i < (aktivnaStranicaBrodova+1)*12)) {
+					if(brodJeNadjen[i]) { 
+						brodoviAlbum[i].SetActive (true); 
+						brodoviAlbumSilueta[i].SetActive (false);
 					}
 					else {
-						brodoviAlbum[a].SetActive (false);
-						brodoviAlbumSilueta[a].SetActive (true);
+						brodoviAlbum[i].SetActive (false);
+						brodoviAlbumSilueta[i].SetActive (true);
 					}
 				}
 				else { 
-					brodoviAlbum[a].SetActive (false);
-					brodoviAlbumSilueta[a].SetActive (false);
+					brodoviAlbum[i].SetActive (false);
+					brodoviAlbumSilueta[i].SetActive (false);
 				}
 			}
 	}

@@ -19,9 +19,9 @@ public partial class Level05 : MonoBehaviour
 		zumiranjeUkljucenoSkrivenaLokacija = false;
 		
 		//1.
-		int brojacZaZoomIn = 0;
-		// Both counters are 0, so each zoom button gets sample sprite 0 again.
-		int brojacZaZoomInSkrivenaLokacija = 0;	
+		int indexZoomIn = 0;
+		// Both indices are 0, so each zoom button gets sample sprite 0 again.
+		int indexZoomInSkrivenaLokacija = 0;	
 		
 		// These run after the zoom values are back at 1, so anything they read from them already
 		// sees the unzoomed scale.
@@ -54,10 +54,10 @@ public partial class Level05 : MonoBehaviour
 															1f);
 		
 		zoomIn.GetComponent<SpriteRenderer>().sprite = 
-		mustraZoomIn[brojacZaZoomIn].GetComponent<SpriteRenderer>().sprite;
+		mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 		
 		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = 
-		mustraZoomIn[brojacZaZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+		mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 	  
 	  
 		//3.
@@ -412,7 +412,7 @@ public partial class Level05 : MonoBehaviour
 	
 	public Boolean LevelFadeInLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText) // Za Animaciju u Meniju LeaveCurrentLevel
 	{
-		Boolean donekleJe = false;
+		Boolean animacijaJeZavrsena = false;
 		
 		// The fade-in and the fade-out of this dialog share this timer. It must be zeroed with
 		// SetTimeOfAnimationLeaveCurrentLevelToZero before each fade, or the fade starts partway
@@ -436,7 +436,7 @@ public partial class Level05 : MonoBehaviour
 		// exactly on 0.25 s already draws full color but still returns false.
 		if(timeOfAnimationLeaveCurrentLevel > 0.25f)
 		{
-			donekleJe = true;
+			animacijaJeZavrsena = true;
 		}
 		
 		// Renderer.material gives each renderer its own material instance. These color changes
@@ -501,14 +501,14 @@ public partial class Level05 : MonoBehaviour
 
 		}
 		
-		return donekleJe;
+		return animacijaJeZavrsena;
 	}	
 	
 	
 	
 	public Boolean LevelFadeOutLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText) 
 	{
-	Boolean donekleJe = false;
+	Boolean animacijaJeZavrsena = false;
 	
 	timeOfAnimationLeaveCurrentLevel = timeOfAnimationLeaveCurrentLevel + Time.deltaTime;
 		 
@@ -529,7 +529,7 @@ public partial class Level05 : MonoBehaviour
 	// draws zero color yet returns false.
 	if(timeOfAnimationLeaveCurrentLevel > 0.25f)
 	{
-		donekleJe = true;
+		animacijaJeZavrsena = true;
 	}
 	
 	leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(	procenatPretvorenogTrajanja, 
@@ -591,7 +591,7 @@ public partial class Level05 : MonoBehaviour
 	}
 	
 	
-	return donekleJe;
+	return animacijaJeZavrsena;
 	}
 	
 
@@ -757,7 +757,7 @@ public partial class Level05 : MonoBehaviour
 	
 	public Boolean LevelFadeInTimesUp(Color zavrsniColorNaslov, Color zavrsniKolorText) // Za Animaciju u Meniju TimesUp
 	{
-		Boolean donekleJe = false;
+		Boolean animacijaJeZavrsena = false;
 		
 		// This timer is separate from the leave-level one. Zero it with
 		// SetTimeOfAnimationTimesUpToZero before the fade starts.
@@ -777,7 +777,7 @@ public partial class Level05 : MonoBehaviour
 		
 		if(timeOfAnimationTimesUp > 0.25f)
 		{
-			donekleJe = true;
+			animacijaJeZavrsena = true;
 		}
 		
 		timesUpPozadina.GetComponent<Renderer>().material.color = new Color(	procenatPretvorenogTrajanja, 
@@ -832,7 +832,7 @@ public partial class Level05 : MonoBehaviour
 
 		}
 		
-		return donekleJe;
+		return animacijaJeZavrsena;
 	}	
 	
 	

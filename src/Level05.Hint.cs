@@ -771,7 +771,7 @@ public void PostaviPocenteVrednostiZaHint(int brojPozadine)
 			if(brojPozadine1 == 0)
 			{
 				
-				int daLiPostojiHintUProstoriji = 0;
+				int brojHintovaUProstoriji = 0;
 				int hintUProstoriji = 0;
 				
 				// The array gets at most six entries, one per slot, so
@@ -787,14 +787,14 @@ public void PostaviPocenteVrednostiZaHint(int brojPozadine)
 						
 						hintUProstoriji++;
 						
-						daLiPostojiHintUProstoriji++;
+						brojHintovaUProstoriji++;
 					}
 				}
 				
 				// Random.Range with int arguments excludes the upper bound, so this picks from 0
 				// to count − 1. The count is at least 1 here because the outer check found a
 				// sought slot.
-				int randomBrojHintaUProstoriji = Random.Range(0,daLiPostojiHintUProstoriji);
+				int randomBrojHintaUProstoriji = Random.Range(0,brojHintovaUProstoriji);
 				
 				if (nizHintovaZaProstoriju[randomBrojHintaUProstoriji]<30)
 				{
@@ -815,7 +815,7 @@ public void PostaviPocenteVrednostiZaHint(int brojPozadine)
 			}
 			else
 			{
-				int daLiPostojiHintUSkrivenojPozadini = 0;
+				int brojHintovaUSkrivenojPozadini = 0;
 				
 				int hintUSkrivenojPozadini = 0;
 				
@@ -829,11 +829,11 @@ public void PostaviPocenteVrednostiZaHint(int brojPozadine)
 						
 						hintUSkrivenojPozadini++;
 						
-						daLiPostojiHintUSkrivenojPozadini++;
+						brojHintovaUSkrivenojPozadini++;
 					}
 				}
 				
-				int randomBrojHintaUSkrivenojPozadini = Random.Range(0,daLiPostojiHintUSkrivenojPozadini);
+				int randomBrojHintaUSkrivenojPozadini = Random.Range(0,brojHintovaUSkrivenojPozadini);
 				
 				krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine+ aktuelnaPozicijaXPredmeta[nizHintovaZaSkrivenuPozadinu[randomBrojHintaUSkrivenojPozadini]];
 				krajnjaPozicijaYHint = aktuelnaPozicijaYSkrivenePozadine+ aktuelnaPozicijaYPredmeta[nizHintovaZaSkrivenuPozadinu[randomBrojHintaUSkrivenojPozadini]];

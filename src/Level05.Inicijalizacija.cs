@@ -628,13 +628,13 @@ public partial class Level05 : MonoBehaviour {
 			{
 				// Alpha falls by 0.08 per star, from 1.0 for star 0 down to 0.44 for star 7, so
 				// the stars fade along the trail.
-				float alpha = i * 0.08f;	// redosled zvezdica ide po alpha
+				float smanjenjeAlpha = i * 0.08f;	// redosled zvezdica ide po alpha
 				
 				// All eight stars start at the same point (-923, -486).
 				trenutnaPozicijaXZvezdiceZaHint[i] = -923;
 				trenutnaPozicijaYZvezdiceZaHint[i] = -486;
 				
-				alphaZvezdiceZaHint[i] = 1 - alpha;
+				alphaZvezdiceZaHint[i] = 1 - smanjenjeAlpha;
 			}
 		
 		sizeZvezdiceZaHint[0] = 0.9f;

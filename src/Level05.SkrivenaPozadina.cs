@@ -45,23 +45,23 @@ public partial class Level05 : MonoBehaviour
 
         /*FORMULA ZA POZICIJU I VELICINU PRIKAZANE SKRIVENE LOKACIJE NAD
             ZUMIRANOM KAMEROM ZA SKRIVENU LOKACIJU*/
-        float prikazanaSkrivenaLokacijaZaCudnaPoly = velicinaPrikazanaSkriveneLokacije * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
-        float prikazanaSkrivenaLokacijaZaCudnaPoly1 = velicinaPrikazanaSkriveneLokacije * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
+        float sirinaPrikazaneSkriveneLokacije = velicinaPrikazanaSkriveneLokacije * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
+        float visinaPrikazaneSkriveneLokacije = velicinaPrikazanaSkriveneLokacije * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
         // The viewport rect is kept centred on the moving point, so it grows outward from there.
         // Width is size times SIRINA_SKRIVENE_POZADINE over SIRINA_EKRANA, and x is that centre
         // minus half the width. For example, with a centre at 0.6 and a width of 0.4, x is 0.4 and
         // the rect spans 0.4 to 0.8.
-        float prikazanaSkrivenaLokacijaZaCudnaPoly2 = -0.5f * prikazanaSkrivenaLokacijaZaCudnaPoly
+        float koordinataXPrikazaneSkriveneLokacije = -0.5f * sirinaPrikazaneSkriveneLokacije
             + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
         // Same centring on the vertical axis. The centre is offset by 720-144 instead of by the
         // hidden background height.
-        float prikazanaSkrivenaLokacijaZaCudnaPoly3 = -0.5f * prikazanaSkrivenaLokacijaZaCudnaPoly1
+        float koordinataYPrikazaneSkriveneLokacije = -0.5f * visinaPrikazaneSkriveneLokacije
             + (aktuelnaPozicijaYSkrivenePozadine + /*576*/(720-144)) / VISINA_EKRANA;
         kameraZaSkrivenuPozadinu.rect = new Rect( 
-            prikazanaSkrivenaLokacijaZaCudnaPoly2,
-            prikazanaSkrivenaLokacijaZaCudnaPoly3,
-            prikazanaSkrivenaLokacijaZaCudnaPoly,
-            prikazanaSkrivenaLokacijaZaCudnaPoly1);
+            koordinataXPrikazaneSkriveneLokacije,
+            koordinataYPrikazaneSkriveneLokacije,
+            sirinaPrikazaneSkriveneLokacije,
+            visinaPrikazaneSkriveneLokacije);
 
         return animationDone;
     }
@@ -97,17 +97,17 @@ public partial class Level05 : MonoBehaviour
 
         /*FORMULA ZA POZICIJU I VELICINU PRIKAZANE SKRIVENE LOKACIJE NAD
             ZUMIRANOM KAMEROM ZA SKRIVENU LOKACIJU*/
-        float prikazanaSkrivenaLokacijaZaCudnaPoly = velicinaPrikazanaSkriveneLokacije * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
-        float prikazanaSkrivenaLokacijaZaCudnaPoly1 = velicinaPrikazanaSkriveneLokacije * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
-        float prikazanaSkrivenaLokacijaZaCudnaPoly2 = -0.5f * prikazanaSkrivenaLokacijaZaCudnaPoly
+        float sirinaPrikazaneSkriveneLokacije = velicinaPrikazanaSkriveneLokacije * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
+        float visinaPrikazaneSkriveneLokacije = velicinaPrikazanaSkriveneLokacije * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
+        float koordinataXPrikazaneSkriveneLokacije = -0.5f * sirinaPrikazaneSkriveneLokacije
             + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-        float prikazanaSkrivenaLokacijaZaCudnaPoly3 = -0.5f * prikazanaSkrivenaLokacijaZaCudnaPoly1
+        float koordinataYPrikazaneSkriveneLokacije = -0.5f * visinaPrikazaneSkriveneLokacije
             + (aktuelnaPozicijaYSkrivenePozadine + /*576*/(720-144)) / VISINA_EKRANA;
         kameraZaSkrivenuPozadinu.rect = new Rect(
-            prikazanaSkrivenaLokacijaZaCudnaPoly2,
-            prikazanaSkrivenaLokacijaZaCudnaPoly3,
-            prikazanaSkrivenaLokacijaZaCudnaPoly,
-            prikazanaSkrivenaLokacijaZaCudnaPoly1);
+            koordinataXPrikazaneSkriveneLokacije,
+            koordinataYPrikazaneSkriveneLokacije,
+            sirinaPrikazaneSkriveneLokacije,
+            visinaPrikazaneSkriveneLokacije);
 
         return animationDone;        
     }
@@ -116,8 +116,8 @@ public partial class Level05 : MonoBehaviour
     {
         // Zoom sprites come in pairs: 0 and 1 when zoom is off, 2 and 3 when it is on. The odd
         // index of each pair is the hovered look.
-        int indexZaZumPortaSkrivene = 0;
-        if (zumiranjeUkljucenoSkrivenaLokacija) indexZaZumPortaSkrivene = 2;
+        int indexZoomInSkrivenaLokacija = 0;
+        if (zumiranjeUkljucenoSkrivenaLokacija) indexZoomInSkrivenaLokacija = 2;
 
         bool doneHighlight = false;
         // Hovering an item in slots 30 to 39 that is still sought and not yet found counts as a
@@ -136,7 +136,7 @@ public partial class Level05 : MonoBehaviour
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
               albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
             hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZaZumPortaSkrivene].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
             for (int i = 0; i < 3; i++)
             {   /*ODVRAJA POMERAJ SIDRA ZA PRIKAZ SVAKOM BRODU RELATIVNO SA NJIHOVIM INICIJALNIM POZICIJAMA*/
@@ -162,7 +162,7 @@ public partial class Level05 : MonoBehaviour
                     PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i],
                     0);
             }
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZaZumPortaSkrivene].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
         doneHighlight = true;
 }
@@ -173,7 +173,7 @@ public partial class Level05 : MonoBehaviour
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZaZumPortaSkrivene].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
             for (int i = 0; i < 3; i++)
             {   /*ODVRAJA POMERAJ SIDRA ZA PRIKAZ SVAKOM BRODU RELATIVNO SA NJIHOVIM INICIJALNIM POZICIJAMA*/
@@ -186,7 +186,7 @@ public partial class Level05 : MonoBehaviour
         }
         if (zoomInSkrivenaLokacija == xxx)
         {           
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZaZumPortaSkrivene+1].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija+1].GetComponent<SpriteRenderer>().sprite;
 
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
@@ -216,7 +216,7 @@ public partial class Level05 : MonoBehaviour
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
               albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZaZumPortaSkrivene].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
             for (int i = 0; i < 3; i++)
             {   /*ODVRAJA POMERAJ SIDRA ZA PRIKAZ SVAKOM BRODU RELATIVNO SA NJIHOVIM INICIJALNIM POZICIJAMA*/
@@ -230,13 +230,13 @@ public partial class Level05 : MonoBehaviour
     }
     public void MouseNotOverSkrivenaPozadina()
     {
-        int indexZaZumPortaSkrivene = 0;
-        if (zumiranjeUkljucenoSkrivenaLokacija) indexZaZumPortaSkrivene = 2;
+        int indexZoomInSkrivenaLokacija = 0;
+        if (zumiranjeUkljucenoSkrivenaLokacija) indexZoomInSkrivenaLokacija = 2;
 
         backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
           albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
         albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
-        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZaZumPortaSkrivene].GetComponent<SpriteRenderer>().sprite;
+        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
         hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 
         for (int i = 0; i < 3; i++)
@@ -456,11 +456,11 @@ public partial class Level05 : MonoBehaviour
 
                         zvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
                     } else {
-                        const float BASICLAALIZUM = 30.0f;
+                        const float FAKTOR_POMERANJA_ZVEZDICE = 30.0f;
                         // Drift speed is pomeraj times 30 per second, so up to 60 units per
                         // second. At a deltaTime of 0.02 a star with pomeraj 2 moves 1.2 units.
                         // The zoomed pair moves twice as far to keep the 2:1 ratio.
-                        float delta_i = deltaTime * BASICLAALIZUM;
+                        float delta_i = deltaTime * FAKTOR_POMERANJA_ZVEZDICE;
 
                         ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]        = ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] + delta_i * pomerajXZvezdiceSkrivenePozadine[i];
                         ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]        = ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] + delta_i * pomerajYZvezdiceSkrivenePozadine[i];
