@@ -98,7 +98,7 @@ public partial class Level05 : MonoBehaviour
 			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i];
 		}
 
-		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+		for (int i = 0; i < 4000; i++)
 		{
 			ZVEZDICA_POEN_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXZvezdicaPoen [i];
 			ZVEZDICA_POEN_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYZvezdicaPoen [i];
@@ -602,7 +602,7 @@ public partial class Level05 : MonoBehaviour
 			prikazPoenaSidro [i].GetComponent<Renderer>().sortingOrder = DEFAULT_SORTING_ORDER_FOR_TEXTOVA;
 		}
 
-		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+		for (int i = 0; i < 4000; i++)
 		{
 			prikazZvezdicaPoen [i].SetActive(false);
 			prikazZvezdicaPoenSkrivenaLokacija [i].SetActive(false);

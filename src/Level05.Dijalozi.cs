@@ -268,10 +268,9 @@ public partial class Level05 : MonoBehaviour
 		}
 
 	//12.
-		for(var i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+		for(var i = 0; i < 4000; i++)
 		{
-			// Both arrays need at least BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU entries. Main
-			// copies go to the origin, and hidden copies go to the hidden camera X with the
+			// Main copies go to the origin, and hidden copies go to the hidden camera X with the
 			// lowered Y.
 			prikazZvezdicaPoen[i].transform.localPosition =	new Vector3(0f, 
 																		0f, 

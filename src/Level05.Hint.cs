@@ -179,9 +179,7 @@ public void NasilnoPrekinutaAnimacijaNadjenogPredmetaPoenaZvezdicaPoenScorePosta
 		
 		animiranjeZvezdicaPoen = false;
 		
-		// This array's length must be at least BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU. The two
-		// loops below need MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED.
-		for (int i=0;i<BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU;i++)
+		for (int i=0;i<4000;i++)
 		{
 			timeOfAnimationZvezdicaPoen[i] = 0f;
 			
@@ -311,7 +309,7 @@ public void AnimirajScore()
 				// At 0.25 s the font is 1.5 times the base value.
 				float skalar = 1f+0.5f*Mathf.Sin(3.14f*timeOfAnimationScore/0.5f);
 
-				textScore.fontSize = (int)(skalar * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+				textScore.fontSize = (int)(skalar * 40);
 				
 
 

@@ -641,8 +641,8 @@ public partial class Level05 : MonoBehaviour {
 		sizeZvezdiceZaHint[1] = 0.7f;
 		sizeZvezdiceZaHint[2] = 0.5f;
 	
-		sizeZvezdiceZaHint[3] = UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO;
-		sizeZvezdiceZaHint[4] = MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE;
+		sizeZvezdiceZaHint[3] = 0.4f;
+		sizeZvezdiceZaHint[4] = 0.35f;
 		
 		sizeZvezdiceZaHint[5] = 0.3f;
 		sizeZvezdiceZaHint[6] = 0.3f;
@@ -783,9 +783,7 @@ public partial class Level05 : MonoBehaviour {
 		}
 		
 		
-		// The bound must not exceed 4000, the length of timeOfAnimationZvezdicaPoen, or this
-		// throws IndexOutOfRangeException. Entries past the bound keep their old timers.
-		for ( int i = 0 ; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++) 
+		for ( int i = 0 ; i < 4000; i++) 
 		{
 			timeOfAnimationZvezdicaPoen[i] = 0;
 		}
@@ -808,8 +806,7 @@ public partial class Level05 : MonoBehaviour {
 		}
 		
 		
-		// All 600 heart star timers are cleared, unlike the main star timers, which are cleared
-		// only up to the bound above.
+		// All 600 heart star timers are cleared.
 		for ( int i = 0 ; i < 600; i++) 
 		{
 			timeOfAnimationZvezdicaPoenSrce[i] = 0;

@@ -114,13 +114,11 @@ public partial class Level05 : MonoBehaviour {
         gdeSeNalaziPredmet[14] = 0;
 
 
-        // This slot is addressed through a constant, so which entry it fills follows that
-        // constant's value, not a literal index.
-        imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Floppy Disc Device";
-        brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
-        PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -359f;
-        PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -310f;
-        gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+        imenaSvihPredmeta[15] = "Floppy Disc Device";
+        brojPoenaPredmeta[15] = 150;
+        PREDMET_KOORDINATA_X[15] = -359f;
+        PREDMET_KOORDINATA_Y[15] = -310f;
+        gdeSeNalaziPredmet[15] = 0;
 
         
         imenaSvihPredmeta[16] = "Hairbrush";
@@ -184,9 +182,7 @@ public partial class Level05 : MonoBehaviour {
 
         imenaSvihPredmeta[24] = "Handprint";
         brojPoenaPredmeta[24] = 150;
-        // The X coordinate here is taken from another constant, so moving that constant also moves
-        // this item.
-        PREDMET_KOORDINATA_X[24] = LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y;
+        PREDMET_KOORDINATA_X[24] = -30f;
         PREDMET_KOORDINATA_Y[24] = 177f;
         gdeSeNalaziPredmet[24] = 0;
 

@@ -346,7 +346,7 @@ public partial class Level05 : MonoBehaviour
             ppAlphaZvezdiceSkrivenePozadine[i]                            = 0.0f;
             ppScaleZvezdiceSkrivenePozadine[i]                            = 0.0f;
             ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]                  = false;
-            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]         = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]         = -100.0f;
         }
     }
 

@@ -180,9 +180,8 @@ public partial class Level05 : MonoBehaviour
 			prikazPoenaSkrivenaLokacija[i] = Instantiate(mustraPrikazPoena[brojBojePrikazaPoena], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity);
 		}
 
-		// The pool size is taken from BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU, so both star
-		// arrays must be at least that long. The stars start at z 1.
-		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+		// The stars start at z 1.
+		for (int i = 0; i < 4000; i++)
 		{
 			prikazZvezdicaPoen[i] = Instantiate(mustraZvezdicaPoen, new Vector3(0f , 0f , 1f), Quaternion.identity);
 			prikazZvezdicaPoenSkrivenaLokacija[i] = Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity);

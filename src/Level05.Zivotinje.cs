@@ -177,7 +177,7 @@ public partial class Level05 : MonoBehaviour
 
                         ppScaleZvezdiceSkrivenePozadine[i] = 0.0f;
 
-                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100.0f;
                         ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
                         // Deactivating the object ends its drawing. The star is then skipped until
                         // it is spawned again.
@@ -256,8 +256,8 @@ public partial class Level05 : MonoBehaviour
             // The score is split into a leading part and three single digits. Each lower digit is
             // written separately, which keeps zeros padded: 1005 gives "1", the separator, then
             // "0", "0", "5".
-            int hiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-            brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            int hiljada = brojPoena / 1000;
+            brojPoena = brojPoena % 1000;
             int stotine = brojPoena / 100;
             brojPoena = brojPoena % 100;
             int desetice = brojPoena / 10;
@@ -280,8 +280,8 @@ public partial class Level05 : MonoBehaviour
         // Values of 999 or less leave it unchanged.
         if (brojPoena > 999)
         {
-            int hiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-            brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            int hiljada = brojPoena / 1000;
+            brojPoena = brojPoena % 1000;
             int stotine = brojPoena / 100;
             brojPoena = brojPoena % 100;
             int desetice = brojPoena / 10;
@@ -338,8 +338,8 @@ public partial class Level05 : MonoBehaviour
             pozicijaZivotinjeY[(i * BROJ_ZIVOTINJA_PO_STRANICI) + 13] = 40;
             pozicijaZivotinjeX[(i * BROJ_ZIVOTINJA_PO_STRANICI) + 14] = 690;
             pozicijaZivotinjeY[(i * BROJ_ZIVOTINJA_PO_STRANICI) + 14] = 40;
-            pozicijaZivotinjeX[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-            pozicijaZivotinjeY[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+            pozicijaZivotinjeX[15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY[15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
             pozicijaZivotinjeX[(i * BROJ_ZIVOTINJA_PO_STRANICI) + 16] = 440;
             pozicijaZivotinjeY[(i * BROJ_ZIVOTINJA_PO_STRANICI) + 16] = -260;
             pozicijaZivotinjeX[(i * BROJ_ZIVOTINJA_PO_STRANICI) + 17] = 690;
@@ -369,10 +369,10 @@ public partial class Level05 : MonoBehaviour
         imenaZivotinja[12] = "Silver-breasted Broadbill";
         imenaZivotinja[13] = "Tropical Fish";
         imenaZivotinja[14] = "Tropical Fish";
-        imenaZivotinja[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Chestnut-bellied Rockthrush";
+        imenaZivotinja[15] = "Chestnut-bellied Rockthrush";
          imenaZivotinja[16] = "Scallop Seashell";
         imenaZivotinja[17] = "Tropical Fish";
-        imenaZivotinja[BROJ_ZIVOTINJA_PO_STRANICI] = "Tropical Fish";
+        imenaZivotinja[18] = "Tropical Fish";
         imenaZivotinja[19] = "Bluethroat";
          imenaZivotinja[20] = "Horned Sea Star";
         imenaZivotinja[21] = "Tropical Fish";
@@ -464,7 +464,7 @@ public partial class Level05 : MonoBehaviour
         imenaZivotinja[107] = "Conch Seashell";
          imenaZivotinja[108] = "French Partridge";
         imenaZivotinja[109] = "Scallop Seashell";
-        imenaZivotinja[TIME_TEXT_POMERAJ_X] = "Red Ear Slider Turtle";
+        imenaZivotinja[110] = "Red Ear Slider Turtle";
         imenaZivotinja[111] = "Cushion Sea Star";
          imenaZivotinja[112] = "Tropical Fish";
         imenaZivotinja[113] = "Orange-bellied Flowerpecker";
@@ -474,7 +474,7 @@ public partial class Level05 : MonoBehaviour
         imenaZivotinja[117] = "Tropical Fish";
         imenaZivotinja[118] = "Bright Crimson Northern Cardinal";
         imenaZivotinja[119] = "Mourning Cloak";
-         imenaZivotinja[UKUPAN_BROJ_NIVOA] = "Roman Snail";
+         imenaZivotinja[120] = "Roman Snail";
         imenaZivotinja[121] = "Tropical Fish";
         imenaZivotinja[122] = "Black-spotted Sea Star";
         imenaZivotinja[123] = "Cockle Seashell";
