@@ -19,8 +19,7 @@ public partial class Level05 : MonoBehaviour
 		for (int i = 0; i < 40; i++)
 		{
 			float trenutnaSirinaIspisaPredmetaUPixelima = 0.0f;
-			string trenutnoImeIspisaPredmeta = imenaSvihPredmeta[i];
-			foreach (char charTrenutnogImenaIspisaPredmeta in trenutnoImeIspisaPredmeta)
+			foreach (char charTrenutnogImenaIspisaPredmeta in imenaSvihPredmeta[i])
 			{
 				// The width is only an estimate: every character, spaces included, adds the same
 				// average width. An empty name ends at width 0 with scale 1.

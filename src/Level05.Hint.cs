@@ -402,10 +402,7 @@ public void AnimirajScore()
 			trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
 		}
 		
-		float procenat = trenutnoVremePunjenjaHint/UKUPNO_VREME_PUNJENJA_HINT;
-		
-		
-		buttonZaHint.image.fillAmount = procenat;
+		buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint/UKUPNO_VREME_PUNJENJA_HINT;
 
 	}//-------------------------------------
 //------------------------------------
