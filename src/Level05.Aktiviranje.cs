@@ -410,7 +410,7 @@ public partial class Level05 : MonoBehaviour
 		}
 		brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
 		// The counter reads found count, then the separator string, then the total. For example, 7
-		// found of 10 gives "7", the separator and "10". Slot 2 holds objects, slot 0 hearts and
+		// found of 15 gives "7", the separator and "15". Slot 2 holds objects, slot 0 hearts and
 		// slot 3 anchors. This method does not set slot 1.
 		ispisPreostalogBrojaPredmeta [2].text = Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 

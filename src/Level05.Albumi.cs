@@ -399,7 +399,7 @@ public partial class Level05 : MonoBehaviour
 					
 				// Each progress entry is one ASCII digit, and subtracting 48 (the code of '0')
 				// turns it into a number. Because i steps by 2, the read position moves 6
-				// characters per level. For example, i=4 reads index 214 and fills animals 6, 7
+				// characters per step. For example, i=4 reads index 214 and fills animals 6, 7
 				// and 8. If the file is shorter than the index, an IndexOutOfRangeException is
 				// thrown.
 				int nasaoZivotinju = fileContent[202 + 3*i]-48;

@@ -21,7 +21,7 @@ public partial class Level05 : MonoBehaviour {
 	
 	/// <summary>
 	/// Assumes 20 units per character. Names wider than SIRINA_ZA_ISPIS_IMENA_BRODOVA shrink to
-	/// fit: 10 characters give 200, so a width of 150 gives 0.75. Names that fit get a fixed 0.9.
+	/// fit: 25 characters give 500, so the width of 400 gives 0.8. Names that fit get a fixed 0.9.
 	/// </summary>
 	public float VratiSirinuSlovaBrodova (string ime) {
 		float skala = 1.0f;

@@ -18,7 +18,6 @@ public partial class Level05 : MonoBehaviour
 		zumiranjeUkljuceno = false;
 		zumiranjeUkljucenoSkrivenaLokacija = false;
 		
-		//1.
 		int indexZoomIn = 0;
 		// Both indices are 0, so each zoom button gets sample sprite 0 again.
 		int indexZoomInSkrivenaLokacija = 0;	
@@ -36,7 +35,6 @@ public partial class Level05 : MonoBehaviour
 		pozadinaCentarYOsa = 0f;
 		skrivenaPozadinaCentarXOsa = 0f;
 		skrivenaPozadinaCentarYOsa = 0f;
-		//2.
 		pozadina.transform.localPosition = new Vector3(	pozadinaCentarXOsa, 
 														pozadinaCentarYOsa, 
 														1f);
@@ -60,7 +58,6 @@ public partial class Level05 : MonoBehaviour
 		mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 	  
 	  
-		//3.
 		for(var i = 0; i < 30; i++)
 		{
 			// The main scene uses the item coordinates unchanged. predmeti and predmetiCeli always
@@ -104,7 +101,6 @@ public partial class Level05 : MonoBehaviour
 		}
 
 
-	//4.
 		for(var i = 0; i < 3; i++)
 		{
 			srce[i].transform.localPosition =	new Vector3(SRCE_KOORDINATA_X[i], 
@@ -124,7 +120,6 @@ public partial class Level05 : MonoBehaviour
 															1f);
 		}
 
-	//5. 
 		for(var i = 0; i < 3; i++)
 		{
 			sidro[i].transform.localPosition =	new Vector3(SIDRO_KOORDINATA_X[i], 
@@ -144,7 +139,6 @@ public partial class Level05 : MonoBehaviour
 															1f);
 		}
 
-	//6. 
 		portDoSkrivenePozadine.transform.localPosition =	new Vector3(	PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, 
 																			PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 
 																			1f);
@@ -163,7 +157,6 @@ public partial class Level05 : MonoBehaviour
 																	vrednostZumiranja, 
 																	1f);
 									
-	//7		
 		for(var i = 0; i < 30; i++)
 		{
 			krugZaVaranje[i].transform.localPosition =	new Vector3(	PREDMET_KOORDINATA_X[i] , 
@@ -188,7 +181,6 @@ public partial class Level05 : MonoBehaviour
 															1f);
 		}
 		
-	//8
 		for(var i = 0; i < 8; i++)
 		{
 			// All 8 hint stars of each scene are stacked on one fixed point. The hidden-scene
@@ -211,7 +203,6 @@ public partial class Level05 : MonoBehaviour
 			
 		}
 
-	//9
 		for(var i = 0; i < 40; i++)
 		{
 			// All four score arrays here need 40 entries. Hidden copies are shifted right by the
@@ -233,7 +224,6 @@ public partial class Level05 : MonoBehaviour
 																				1f);
 		}
 
-	//10
 		for(var i = 0; i < 3; i++)
 		{
 			prikazPoenaSrce[i].transform.localPosition =	new Vector3(	POEN_SRCE_KOORDINATA_X[i], 
@@ -250,7 +240,6 @@ public partial class Level05 : MonoBehaviour
 																			1f);
 		}
 		
-	//11.
 		for(var i = 0; i < 3; i++)
 		{
 			prikazPoenaSidro[i].transform.localPosition =	new Vector3(	POEN_SIDRO_KOORDINATA_X[i], 
@@ -267,7 +256,6 @@ public partial class Level05 : MonoBehaviour
 																			1f);
 		}
 
-	//12.
 		for(var i = 0; i < 4000; i++)
 		{
 			// Main copies go to the origin, and hidden copies go to the hidden camera X with the
@@ -289,7 +277,6 @@ public partial class Level05 : MonoBehaviour
 																						1f);
 		}
 
-	//13.
 		for(var i = 0; i < 600; i++)
 		{
 			// prikazZvezdicaPoenSrce and prikazZvezdicaPoenSidro must each hold at least 600
@@ -303,7 +290,6 @@ public partial class Level05 : MonoBehaviour
 																			1f);
 		}
 	
-	//14.
 		for(var i = 0; i < 600; i++)
 		{
 			prikazZvezdicaPoenSidro[i].transform.localPosition =	new Vector3(0f, 
@@ -317,7 +303,6 @@ public partial class Level05 : MonoBehaviour
 		
 
 		
-		//15.
 		UgasiSkrivenuKameru();
 
 	}

@@ -5,10 +5,10 @@ public partial class Level05 : MonoBehaviour {
 	
 	// predmeti skrivene pozadine
 	
-	public Text[] ispisPredmeta = new Text[6];	// ispisi imena predmeta u gornjem levom uglu levela 5
+	public Text[] ispisPredmeta = new Text[6];	// ispisi imena predmeta
 	public Text[] ispisPredmetaKadaPadaju = new Text[6];
 	
-	public Text[] ispisPreostalogBrojaPredmeta = new Text[4];	// ispisi preostali broj predmeta gore desno potrebnih za sakupljanje za odredjen level
+	public Text[] ispisPreostalogBrojaPredmeta = new Text[4];	// ispisi preostali broj predmeta potrebnih za sakupljanje za odredjen level
 	
 	public Text[] textUMeniju = new Text[10];
 	
@@ -64,7 +64,7 @@ public partial class Level05 : MonoBehaviour {
 	
 	private bool[] animiranjeUTokuZvezdiceSkrivenePozadine = new bool[30];
 	
-	// TABLA SA NATPISOM U GORNJEM LEVOM UGLU
+	// TABLA SA NATPISOM
 	
 	private float[] TEXT_PREDMETA_KOORDINATA_X = new float[6];
 	private float[] TEXT_PREDMETA_KOORDINATA_Y = new float[6];
@@ -551,8 +551,7 @@ public partial class Level05 : MonoBehaviour {
 		kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3 (POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, -10f); // x je za skrivenu pozadinu
 		
 		// Dividing by the screen size turns pixels into viewport fractions, so the corner sits at
-		// the same relative place on every resolution. For example, a sum of 960 on a 1920-wide
-		// screen gives 0.5.
+		// the same relative place on every resolution. For example, a sum of 1024 gives 0.5.
 		float x = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;	// da bi se na svim rezolucijama videlo isto
 		// 1152/2 is integer division and gives exactly 576, so nothing is truncated.
 		float y = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + ( 1152/2))/VISINA_EKRANA;	// da bi se na svim rezolucijama videlo isto

@@ -16,9 +16,6 @@ public partial class Level05 : MonoBehaviour
         bool animationDone = false;
         float velicinaPrikazanaSkriveneLokacije;
 
-        /*POSLE PICKA JEDNOG OD PREDMETA KOJI SE TRAZE, PREDMET NESTAJE SA EKRANA, A 
-        SKRIVENA POZADINA PRIKAZUJE LOKACIJU NA KOJOJ SE NALAZIO PREDMET IZ KOGA 
-        JE DOSAO SA EKRANA*/
 
         timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
 
@@ -72,9 +69,6 @@ public partial class Level05 : MonoBehaviour
         bool animationDone = false;
         float velicinaPrikazanaSkriveneLokacije;
 
-        /*POSLE PICKA DUGMETA BACK KOJI ODZOVE SKRIVENU KAMERU I SKRIVENU POZADINU, 
-        OVA FUNKCIJA SLUZI DA SE STAKLO SKRIVENE POZADINE SKUPI SA CELOG EKRANA NA 
-        MESTO PICKA PREDMETA KOJI JE BIO POPRAVLJEN HINTOM*/
 
         timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
 
@@ -176,7 +170,7 @@ public partial class Level05 : MonoBehaviour
             zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
             for (int i = 0; i < 3; i++)
-            {   /*ODVRAJA POMERAJ SIDRA ZA PRIKAZ SVAKOM BRODU RELATIVNO SA NJIHOVIM INICIJALNIM POZICIJAMA*/
+            {
                 prikazSidraZaBrodove[i].transform.localPosition = new Vector3(
                     PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i],
                     PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i]+6,

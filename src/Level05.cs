@@ -45,17 +45,17 @@ public partial class Level05 : MonoBehaviour
     public Text textLevelCompletedPoints;
     public Text textLevelCompletedTextPoints;
 
-    public Text textLevelCompletedBrojNadjenihSrcaText; // za novu smenu (pre Semah11) iz srpske varijante
+    public Text textLevelCompletedBrojNadjenihSrcaText;
     public Text textLevelCompletedBrojNadjenihSrcaBroj;
     public Text textLevelCompletedBrojNadjenihSidraText;
     public Text textLevelCompletedBrojNadjenihSidraBroj;
 
     public GameObject slikaZaMenijeULevelu;
-    public GameObject slikaZaMenijeULeveluSkrivenaLokacija; // menu stavka Back to Main Menu 3. dana iz Srbije
+    public GameObject slikaZaMenijeULeveluSkrivenaLokacija;
 
     public UnityEngine.UI.Image[] images;
 
-    RaycastHit2D[] hits; // Definicija treba da bude povremeno provera vidljivosti na touch inputu
+    RaycastHit2D[] hits;
 
     // CONSTANTS
     const int BROJ_BAJTOVA_PODATAKA_O_PROGRESU_IGRACA = 8000; // Bytes
@@ -64,7 +64,7 @@ public partial class Level05 : MonoBehaviour
     /// This holds the same value as VISINA_EKRANA. Changing one without the other puts the camera
     /// height and the layout height out of step.
     /// </summary>
-    const int VISINA_KAMERE = 1152; // pogledaj na svom telefonu
+    const int VISINA_KAMERE = 1152;
 
     const int UKUPAN_BROJ_NIVOA = 120;
 	const int UKUPAN_BROJ_PREDMETA = 40;
@@ -72,7 +72,7 @@ public partial class Level05 : MonoBehaviour
     /// 30 in the main picture plus 10 in the hidden one gives UKUPAN_BROJ_PREDMETA (40). Keep the
     /// three counts consistent.
     /// </summary>
-    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30; // Ovi se nalaze u glavnoj kasnije cu da se dodaju i sa druge slike
+    const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI = 30; // Ovi se nalaze u glavnoj slici
     const int UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_DRUGOJ_SLICI = 10; // Ovi se nalaze u drugoj (sub) slici
 	const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
     const int UKUPAN_BROJ_PREDMETA_KOJI_MOGU_DA_SE_TRAZE = 6; // 6 predmeta se uvek nalaze u svakom levelu
@@ -193,7 +193,7 @@ public partial class Level05 : MonoBehaviour
 	// SCRIPTS
 	int currentPlayerBrojPoena; // function in Level05
 
-	public int currentPlayerPreostaloVreme; // Cast floata na int, kod imajmo onaj za sakupljanje poena, pa prebacimo iz floata! currentPlayerFloatPreostaloVreme u int, opet, posle animacije uzeti jos jednom currentPlayerIntPreostaloVreme sa timesup i skonvertuj u float, pa pustiti animaciju. // sesnasestice
+	public int currentPlayerPreostaloVreme;
 
 	float currentPlayerFloatPreostaloVreme; // Cast floata na int
 
@@ -296,9 +296,9 @@ public partial class Level05 : MonoBehaviour
     const float BRZINA_POMERANJA_POENA = 1200f; // pixela/sekundi
 
     const float UKUPNO_VREME_ANIMIRANJA_SCORE = 0.5f;
-    const int MAX_BROJ_ZVEZDICA_PO_POENU = 100; //próba 100 150 1000
-    const float MIN_SCALE_ZVEZDICA_POEN = 0.3f; //próba 0.3 0.1f
-    const float MAX_SCALE_ZVEZDICA_POEN = 0.6f; //próba 0.6 1f
+    const int MAX_BROJ_ZVEZDICA_PO_POENU = 100;
+    const float MIN_SCALE_ZVEZDICA_POEN = 0.3f;
+    const float MAX_SCALE_ZVEZDICA_POEN = 0.6f;
 
     public bool animiranjePoena = false;
     public bool animiranjeScore = false;
@@ -328,10 +328,10 @@ public partial class Level05 : MonoBehaviour
 
     const int BROJ_ZVEZDICA_ZA_HINT = 8;
     const int MAX_BROJ_ZVEZDICA_IZ_HINT = 8;
-	const float KASNJENJE_ZVEZDICE = 0.12f; // nuzno je da bude neki realan broj // 0.09f - ukupno vreme rotacije putanje 1.168 = 13 x 0.09. a bilo je 1.146 = 13 x 0.088, //0.12f - 13 x 0.12 = 1.56f
+	const float KASNJENJE_ZVEZDICE = 0.12f;
 	const float POLUPRECNIK_KRUGA_ROTACIJE_ZVEZDICA_ZA_HINT = 50f;
-	public int redniBrojPredmetaNaKojiPokazujeHint; // 0 - nema predmeta iznad koga bi trebalo da pokazuje. 1-15 broj predmeta iznad kog pokazuje strelica. menja se u Update
-	public float trenutnoVremePunjenjaHint; // sesnasestice -> int // 2.5f = 13 * 0.12f + 1.0f // vreme koje pokazuje trenutno stanje punjenja hint-a, kada dodje na vreme, pokaze gde treba 
+	public int redniBrojPredmetaNaKojiPokazujeHint;
+	public float trenutnoVremePunjenjaHint; // vreme koje pokazuje trenutno stanje punjenja hint-a, kada dodje na vreme, pokaze gde treba
 	float pocetnaPozicijaXHint;
 	float pocetnaPozicijaYHint;
 	float krajnjaPozicijaXHint;
@@ -346,9 +346,7 @@ public partial class Level05 : MonoBehaviour
     const float VREME_OKRETANJA_ZVEZDICE_HINT2 = 0.38f; //vreme koliko traje animacija okretanja zvezdica kada se pojavi hint 2
     const float UKUPNO_VREME_ANIMACIJE_HINT3 = 7f; //vreme koje je neophodno od prvog okretanja zvezdica do pocetka nicanja hint strelica 3 (najduze traje animacija, preleti ce predje)
   
-    // INDEX PREDMETA CE PRILIKOM KLIKA NA PREDMET UVEK DA SE TERMINIRA, DAKLE POSTAVI SE NA NULU
-    // ISTO TAKO I HINT - uzece random prvi predmet koji nije osvojen, i dosl2o se do vremena 9. sesnaestica
-    public bool animiranjeNadjenogPredmeta; // ova promenljiva se prihvata u Update() da bi se javio collider - TreseObjekat()
+    public bool animiranjeNadjenogPredmeta;
 
     // ZOOM IN
     const float UKUPNO_VREME_ANIMACIJE_ZOOM_IN = 0.5f; //Animacija treba da traje 0.5 sekundi
@@ -360,7 +358,7 @@ public partial class Level05 : MonoBehaviour
 
     const float MAX_UDALJENOST_OD_IVICE_X_OSE_HINT_JURI_EKRAN = 150f; // max rastojanje x ose osvetljene od ivice ekrana. kod pozicije pozadina od centra ekrana + 150 f
     const float MAX_UDALJENOST_OD_IVICE_Y_OSE_HINT_JURI_EKRAN = 150f;
-    const float MAX_POMERAJ_JURENJA_HINTA = 1000f; // 1000 pozadina je 1000 po x i 500 po y od centra. ovaj broj je pomeraj ekrana od mog malog znaka, da bi centar bio na pozadini mogu da ide u bilo kom smeru od ove tacke, ali da ide tacno idem u dva smera istovremeno. tako nece biti problema. ako hint bude naprao pomeraj da idem po 1000 u x osu onda ce preci max x osu za 500 pixels, ako je smer datog hinta y -500 -> idem do 1000, y++ -> idem do y 500, x++ -> idem od 500 na 0, y--, itd.
+    const float MAX_POMERAJ_JURENJA_HINTA = 1000f;
     float timeOfAnimationZoomIn; // float formula 1 - koristi se za sve stranice kada su animirane table sa spiskom textova i slikom. podrazumevano postavi na nulu
     public bool zumiranjeUkljuceno; // promenljiva koja prihvata klik na obe stranice
     public bool zumiranjeUkljucenoSkrivenaLokacija; // promenljiva koja omogucava komunikaciju izmedju stranica
@@ -550,7 +548,7 @@ public partial class Level05 : MonoBehaviour
     /// Together with VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU (400), this gives a ratio of 4000 / 400 =
     /// 10 points per time unit. Change both together to keep that rate.
     /// </summary>
-    const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000; // 4000 = 400ms x 10B, 3500, 4000, 4500
+    const int BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 4000;
     const int VREME_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU = 400;
     /// <summary>
     /// A factor of 1.1 enlarges these stars by 10 %.
@@ -724,16 +722,16 @@ public partial class Level05 : MonoBehaviour
     GameObject okvirSkrivenePozadine;
 
     GameObject leaveCurrentLevelPozadina;
-    GameObject leaveCurrentLevelPozadinaSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject leaveCurrentLevelPozadinaSkrivenaLokacija;
     GameObject leaveCurrentLevelYes;
-    GameObject leaveCurrentLevelYesSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject leaveCurrentLevelYesSkrivenaLokacija;
     GameObject leaveCurrentLevelNo;
-    GameObject leaveCurrentLevelNoSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject leaveCurrentLevelNoSkrivenaLokacija;
 
     GameObject timesUpPozadina;
-    GameObject timesUpPozadinaSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject timesUpPozadinaSkrivenaLokacija;
     GameObject timesUpTryAgain;
-    GameObject timesUpTryAgainSkrivenaLokacija; // sesnasestice event sistem 6
+    GameObject timesUpTryAgainSkrivenaLokacija;
 
     GameObject levelFinishedPozadina;
     GameObject levelFinishedZvezdicaPredmetiGhost;
@@ -745,16 +743,16 @@ public partial class Level05 : MonoBehaviour
     GameObject levelFinishedContinue;
 
     GameObject watchOutPozadina;
-    GameObject watchOutPozadinaSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject watchOutPozadinaSkrivenaLokacija;
     GameObject watchOutOK;
-    GameObject watchOutOKSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject watchOutOKSkrivenaLokacija;
     GameObject watchOutStrelica;
     GameObject watchOutStrelicaSkrivenaLokacija; 
 
     GameObject relaxedModePozadina;
-    GameObject relaxedModePozadinaSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject relaxedModePozadinaSkrivenaLokacija;
     GameObject relaxedModeOK;
-    GameObject relaxedModeOKSkrivenaLokacija;  // sesnasestice event sistem 6
+    GameObject relaxedModeOKSkrivenaLokacija;
     GameObject relaxedModeToggleSkrivenaLokacija;
 
 
@@ -766,12 +764,12 @@ public partial class Level05 : MonoBehaviour
     GameObject klikUPrazno;
     GameObject klikUPraznoSkriveneLokacije;
 
-    public GameObject levelFinishedSlikaZaPrikazSlike; // nije Canvas poseban, kao u perfectLineInstructions, vec levelFinishedPozadina
+    public GameObject levelFinishedSlikaZaPrikazSlike;
     public Text levelFinishedIspisTextaYouGotAPicture;
-    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X = 307; // 210 + 210 += 97
-    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_Y = -178; // 125 - 125 += 97
-    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X = -332; // -210 - 210 += -97 * 1.414
-    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_Y = -178; // 125 - 125 += -97 * 1.414
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X = 307;
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_Y = -178;
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X = -332;
+    const float LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_Y = -178;
     const float UKUPNO_VREME_ANIMACIJE_LEVEL_FINISHED_DOBIJENA_SLIKA_ZOOM_IN_OUT = 0.3f;
     float timeOfAnimationLevelFinishedDobijenaSlika;
 
@@ -789,8 +787,8 @@ public partial class Level05 : MonoBehaviour
     bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false; // Nije ista promenljiva kao i u Levelu03
 
     /// <summary>
-    /// The portal burst of PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars, spaced
-    /// PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE apart, spreads over 10 × 0.02 = 0.2 s.
+    /// The portal burst of PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars starts them
+    /// 10 × PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.2 s apart.
     /// </summary>
     const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20f; // Ispusta se posle 20 sekundi
     const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
@@ -811,7 +809,6 @@ public partial class Level05 : MonoBehaviour
 
     // SCRIPTS
 
-    // menja se u Update funkciji
     const float SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE = 330; // Width maximum
     const float PROSECNA_SIRINA_SLOVA_ZIVOTINJE = 20; // pixels
     const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_ZIVOTONJA = 0.25f;
@@ -899,7 +896,7 @@ public partial class Level05 : MonoBehaviour
     int aktivnaStranicaZivotinje;
 
     
-    float timeOfAnimationPrikazZivotinja; // nije potrebno da ustanovljavam jednu brojevnu vrednost jer se animacija pokrece pri promeni stranice. samo ovu i proveru da ne predje preko poslednje moda-dvanaest. mogu slobodno i da stavim 86400s da bima ne predje 12 strana prezeljivo. ali sam za svaki slucaj proverio da se vrednost posle uvecanja ne nadje na pocetoj
+    float timeOfAnimationPrikazZivotinja;
     
     // GLAVNA SLIKA FIGURE
     public GameObject mustraPodlogaZaPrikazZivotinja;
@@ -914,14 +911,13 @@ public partial class Level05 : MonoBehaviour
     GameObject zivotinjeStrelicaNext;
     GameObject zivotinjeBack;
 
-    public GameObject slikaZaIspisImenaZivotinja; // Poziva se u prefabu 01. VIDEO SUB-A GLAVNE
+    public GameObject slikaZaIspisImenaZivotinja;
 
     // BRODOVI
     // BRODOVI PODLOGA
 
     // SCRIPTS
 
-    // menja se u Update funkciji
     const float SIRINA_ZA_ISPIS_IMENA_BRODOVA = 400; // Width maximum
     const float PROSECNA_SIRINA_SLOVA_BRODOVA = 20; // pixels
     const float UKUPNO_VREME_ANIMIRANJA_FADE_IN_BRODOVA = 0.25f;
@@ -986,7 +982,7 @@ public partial class Level05 : MonoBehaviour
 
     int aktivnaStranicaBrodova;
 
-    float timeOfAnimationPrikazBrodova; // nije potrebno da ustanovljavam jednu brojevnu vrednost jer se animacija pokrece pri promeni stranice. samo ovu i proveru da ne predje preko poslednje moda-dvanaest. mogu slobodno i da stavim 86400s da bima ne predje 12 strana prezeljivo. ali sam za svaki slucaj proverio da se vrednost posle uvecanja ne nadje na pocetoj
+    float timeOfAnimationPrikazBrodova;
 
     // GLAVNA SLIKA FIGURE
     public GameObject mustraPodlogaZaPrikazBrodova;
@@ -1001,7 +997,7 @@ public partial class Level05 : MonoBehaviour
     GameObject brodoviStrelicaNext;
     GameObject brodoviBack;
 
-    public GameObject slikaZaIspisImenaBrodova; // Poziva se u prefabu 01. VIDEO SUB-A GLAVNE
+    public GameObject slikaZaIspisImenaBrodova;
 
     // STANJE NIVOA: 0 nije na ekranu, 1 igra, 2-5 napustanje nivoa, 6-8 album, 11-13 skrivena pozadina, 14-15 isteklo vreme, 20 nivo zavrsen, 21 dobijena slika
     public int stanjeIgreLevel05;
