@@ -13,19 +13,19 @@ public partial class Level06 : MonoBehaviour {
 	/// </summary>
 	public void PostaviSkaliranjeIspisaPredmeta() {
 		for(int i = 0; i < 40; i++) {
-			float SirinaKaracteraUPixelima = 0;
+			float sirinaIspisa = 0;
 			string s = imenaSvihPredmeta[i];
 			foreach (char c in s) {
-				SirinaKaracteraUPixelima = SirinaKaracteraUPixelima + PROSECNA_SIRINA_SLOVA;
+				sirinaIspisa = sirinaIspisa + PROSECNA_SIRINA_SLOVA;
 			}
 			// Caps the width at 420 and scales the text down by the same ratio. For example, if
 			// PROSECNA_SIRINA_SLOVA were 15, a 35-character name gives 525 px, so the width is
 			// stored as 420 and the scale as 420 / 525 = 0.8.
-			if (SirinaKaracteraUPixelima > 420) {
+			if (sirinaIspisa > 420) {
 				sirinaIspisaPredmetaUPixelima[i] = 420;
-				scaleIspisaPredmeta[i] = 420 / SirinaKaracteraUPixelima;
+				scaleIspisaPredmeta[i] = 420 / sirinaIspisa;
 			} else {
-				sirinaIspisaPredmetaUPixelima[i] = SirinaKaracteraUPixelima;
+				sirinaIspisaPredmetaUPixelima[i] = sirinaIspisa;
 				scaleIspisaPredmeta[i] = 1;
 			}
 		}
@@ -259,13 +259,13 @@ public partial class Level06 : MonoBehaviour {
 		brojNadjenihSrcaUOvomLevelu = brojNadjenihSrcaUOvomLeveluInternal;
 		brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;//jer animirano srce je isto sto i animirana zivotinja u istoj lokaciji
 		ispisPreostalogBrojaPredmeta[0].text = Convert.ToString(brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(3);
-		int DaLiJeNadjenoDatoSidroInternal = 0;
+		int brojNadjenihSidraUOvomLeveluInternal = 0;
 		for (i = 0; i < 3; i++) {
 			if (currentPlayerDaLiJeNadjenoDatoSidro[i] == 1) {
-				DaLiJeNadjenoDatoSidroInternal = DaLiJeNadjenoDatoSidroInternal + 1;
+				brojNadjenihSidraUOvomLeveluInternal = brojNadjenihSidraUOvomLeveluInternal + 1;
 			}
 		}
-		brojNadjenihSidraUOvomLevelu = DaLiJeNadjenoDatoSidroInternal;
+		brojNadjenihSidraUOvomLevelu = brojNadjenihSidraUOvomLeveluInternal;
 		ispisPreostalogBrojaPredmeta[3].text = Convert.ToString(brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(3);
 		for (i = 0; i < 3; i++) {
 			// Shows the first n anchor markers, where n is the number of found anchors. For
@@ -497,8 +497,8 @@ public partial class Level06 : MonoBehaviour {
 		// UI Images under the hint panel use Image.color rather than a renderer material, so they
 		// are darkened separately.
 		images = slikaZaHint.GetComponentsInChildren<Image>();
-		foreach (Image i in images) {
-			i.color = new Color (0f, 0f, 0f, 0f);
+		foreach (Image image in images) {
+			image.color = new Color (0f, 0f, 0f, 0f);
 		}
 		for (int i = 0; i < 30; i++) {
 			predmeti[i].GetComponent<Renderer>().material.color = new Color (0f, 0f, 0f, 0f);

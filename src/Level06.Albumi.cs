@@ -118,10 +118,10 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		for(int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
 		{
 			float colorForRed = 0.3f;
-			float colorForBlue = 0.3f;
 			float colorForGreen = 0.3f;
+			float colorForBlue = 0.3f;
 			float alpha = 0f;
-			ispisImenaZivotinja[i].color = new Color(colorForRed,colorForBlue,colorForGreen,alpha);
+			ispisImenaZivotinja[i].color = new Color(colorForRed,colorForGreen,colorForBlue,alpha);
 		}
 
 	}
@@ -190,9 +190,9 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		for(int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
 		{
 			float colorForRed = 0.3f;
-			float colorForBlue = 0.3f;
 			float colorForGreen = 0.3f;
-			ispisImenaZivotinja[i].color = new Color(colorForRed,colorForBlue,colorForGreen,alpha);
+			float colorForBlue = 0.3f;
+			ispisImenaZivotinja[i].color = new Color(colorForRed,colorForGreen,colorForBlue,alpha);
 		}
 
 		
@@ -255,9 +255,9 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		for(int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
 		{
 			float colorForRed = 0.3f;
-			float colorForBlue = 0.3f;
 			float colorForGreen = 0.3f;
-			ispisImenaZivotinja[i].color = new Color(colorForRed,colorForBlue,colorForGreen,alpha);
+			float colorForBlue = 0.3f;
+			ispisImenaZivotinja[i].color = new Color(colorForRed,colorForGreen,colorForBlue,alpha);
 		}
 
 		
@@ -367,46 +367,46 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		
 		docpath = Application.persistentDataPath;
 
-		string inJson = System.IO.File.ReadAllText(docpath + "/Player" + System.Convert.ToString((activePlayerIndex + 1)) + ".text");
+		string sadrzajFajla = System.IO.File.ReadAllText(docpath + "/Player" + System.Convert.ToString((activePlayerIndex + 1)) + ".text");
 
-		int indexSlova;
-		int zivotinjaJeLiNadjena;
-		// The loop steps by 2, so it runs about UKUPAN_BROJ_NIVOA / 2 times. For i = 4, indexSlova
+		int parNivoa;
+		int brojNadjenihZivotinja;
+		// The loop steps by 2, so it runs about UKUPAN_BROJ_NIVOA / 2 times. For i = 4, parNivoa
 		// is 2, the digit is read at 202 + 12 = 214, and flags 6, 7 and 8 are set.
 		for(int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
 		{
-			indexSlova = i / 2;
+			parNivoa = i / 2;
 
 			// Each step moves the offset by 6 characters. The ship digits are read at 201 + i*3,
 			// so ship and animal digits sit side by side: 201/202, 207/208, and so on.
-			zivotinjaJeLiNadjena = inJson[202 + i*3] - '0'; //202 je početak sekvence u kojoj se čuvaju informacije o zivotinjama
+			brojNadjenihZivotinja = sadrzajFajla[202 + i*3] - '0'; //202 je početak sekvence u kojoj se čuvaju informacije o zivotinjama
 			
 			// The digit is a count and the flags are filled in order, so 2 means the first two
 			// animals of the group were found. Any value other than 0 to 3 leaves the group's
 			// three flags as they were, which may be left over from an earlier read.
-			if(zivotinjaJeLiNadjena == 0)
+			if(brojNadjenihZivotinja == 0)
 			{
-				zivotinjaJeNadjena[0 + indexSlova*3] = false;
-				zivotinjaJeNadjena[1 + indexSlova*3] = false;
-				zivotinjaJeNadjena[2 + indexSlova*3] = false;
+				zivotinjaJeNadjena[0 + parNivoa*3] = false;
+				zivotinjaJeNadjena[1 + parNivoa*3] = false;
+				zivotinjaJeNadjena[2 + parNivoa*3] = false;
 			}
-			if(zivotinjaJeLiNadjena == 1)
+			if(brojNadjenihZivotinja == 1)
 			{
-				zivotinjaJeNadjena[0 + indexSlova*3] = true;
-				zivotinjaJeNadjena[1 + indexSlova*3] = false;
-				zivotinjaJeNadjena[2 + indexSlova*3] = false;
+				zivotinjaJeNadjena[0 + parNivoa*3] = true;
+				zivotinjaJeNadjena[1 + parNivoa*3] = false;
+				zivotinjaJeNadjena[2 + parNivoa*3] = false;
 			}
-			if(zivotinjaJeLiNadjena == 2)
+			if(brojNadjenihZivotinja == 2)
 			{
-				zivotinjaJeNadjena[0 + indexSlova*3] = true;
-				zivotinjaJeNadjena[1 + indexSlova*3] = true;
-				zivotinjaJeNadjena[2 + indexSlova*3] = false;
+				zivotinjaJeNadjena[0 + parNivoa*3] = true;
+				zivotinjaJeNadjena[1 + parNivoa*3] = true;
+				zivotinjaJeNadjena[2 + parNivoa*3] = false;
 			}
-			if(zivotinjaJeLiNadjena == 3)
+			if(brojNadjenihZivotinja == 3)
 			{
-				zivotinjaJeNadjena[0 + indexSlova*3] = true;
-				zivotinjaJeNadjena[1 + indexSlova*3] = true;
-				zivotinjaJeNadjena[2 + indexSlova*3] = true;
+				zivotinjaJeNadjena[0 + parNivoa*3] = true;
+				zivotinjaJeNadjena[1 + parNivoa*3] = true;
+				zivotinjaJeNadjena[2 + parNivoa*3] = true;
 			}
 			
 		}
@@ -450,20 +450,20 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 	public float VratiSirinuSlovaZivotinja(string ime)
 	{
 		float result = 1f;
-		float realWidthScreen = 0f;
+		float sirinaImena = 0f;
 		
 		//provera da li slovo staje u predvidjeni lightBox
 		string imeZaProveru = ime;
-		foreach (char i in imeZaProveru)
+		foreach (char slovo in imeZaProveru)
 		{
-			realWidthScreen = realWidthScreen + PROSECNA_SIRINA_SLOVA;
+			sirinaImena = sirinaImena + PROSECNA_SIRINA_SLOVA;
 		}
 		
-		if (realWidthScreen > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE) 
+		if (sirinaImena > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE) 
 		{
 			// Shrinks the name to fit exactly. If each letter were 20 wide and the box 200, a
 			// 12-letter name (240) would get 200 / 240 ≈ 0.83.
-			result = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / realWidthScreen;
+			result = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / sirinaImena;
 		}
 		else
 		{
@@ -761,10 +761,10 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		for(int i = 0; i < 12; i++)
 		{
 			float colorForRed = 0.3f;
-			float colorForBlue = 0.3f;
 			float colorForGreen = 0.3f;
+			float colorForBlue = 0.3f;
 			float alpha = 0f;
-			ispisImenaBrodova[i].color = new Color(colorForRed,colorForBlue,colorForGreen,alpha);
+			ispisImenaBrodova[i].color = new Color(colorForRed,colorForGreen,colorForBlue,alpha);
 		}
 
 	}
@@ -822,9 +822,9 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		for(int i = 0; i < 12; i++)
 		{
 			float colorForRed = 0.3f;
-			float colorForBlue = 0.3f;
 			float colorForGreen = 0.3f;
-			ispisImenaBrodova[i].color = new Color(colorForRed,colorForBlue,colorForGreen,alpha);
+			float colorForBlue = 0.3f;
+			ispisImenaBrodova[i].color = new Color(colorForRed,colorForGreen,colorForBlue,alpha);
 		}
 
 		
@@ -881,9 +881,9 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		for(int i = 0; i < 12; i++)
 		{
 			float colorForRed = 0.3f;
-			float colorForBlue = 0.3f;
 			float colorForGreen = 0.3f;
-			ispisImenaBrodova[i].color = new Color(colorForRed,colorForBlue,colorForGreen,alpha);
+			float colorForBlue = 0.3f;
+			ispisImenaBrodova[i].color = new Color(colorForRed,colorForGreen,colorForBlue,alpha);
 		}
 		
 		ZatamniStaTrebaUGlavnomEkranu(colorStaPomeramVan, alphaStaPomeramVan);
@@ -977,18 +977,18 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		
 		docpath = Application.persistentDataPath;
 
-		string inJson = System.IO.File.ReadAllText(docpath + "/Player" + System.Convert.ToString((activePlayerIndex + 1)) + ".text");
+		string sadrzajFajla = System.IO.File.ReadAllText(docpath + "/Player" + System.Convert.ToString((activePlayerIndex + 1)) + ".text");
 
-		int brodJeLiNadjen;
+		int oznakaBroda;
 		
 		for(int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
 		{
 			// Only 0 counts as not found. Any other character, digit or not, marks the ship as
 			// found. For example, i = 2 reads offset 207 into brodJeNadjen[1].
-			brodJeLiNadjen = inJson[201 + i*3] - '0'; //201 je početak sekvence u kojoj se čuvaju informacije o brodovima
+			oznakaBroda = sadrzajFajla[201 + i*3] - '0'; //201 je početak sekvence u kojoj se čuvaju informacije o brodovima
 			int index = i / 2;
 
-			if(brodJeLiNadjen == 0)
+			if(oznakaBroda == 0)
 			{
 				brodJeNadjen[0 + index] = false;
 			}

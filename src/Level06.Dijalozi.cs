@@ -24,9 +24,9 @@ public partial class Level06 : MonoBehaviour
         zumiranjeUkljucenoSkrivenaLokacija = false;
 
         //Potrebne promenljive:
-        int i = 0;
-        // i and k are both 0, so both zoom buttons get the first sprite of mustraZoomIn.
-        int k = 0;
+        int indexZoomIn = 0;
+        // Both indices are 0, so both zoom buttons get the first sprite of mustraZoomIn.
+        int indexZoomInSkrivenaLokacija = 0;
 
         //Lepo postavljam level da bude vidljiv u celosti, da nema prikaza zooma, tako sto inicijalizujem promenljive:
         InicijalizujPromenljiveZaAnimaciju();
@@ -64,10 +64,10 @@ public partial class Level06 : MonoBehaviour
         skrivenaPozadina.transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, JEDNO);
 
         //Postavljam boju za zoom-ovanje dugmeta zoomIn:
-        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[i].GetComponent<SpriteRenderer>().sprite;
+        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 
         //Postavljam boju za zoom-ovanje dugmeta zoomIn na skrivenoj lokaciji:
-        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[k].GetComponent<SpriteRenderer>().sprite;
+        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
         //Da bi se pozicioniralo svih 30 predmeta u pozadini:
         for (int j = 0; j < TRIDESET; j++)
@@ -259,7 +259,7 @@ public partial class Level06 : MonoBehaviour
     public bool MouseOverLeaveCurrentLevel(GameObject xxx)
     {
         //Potrebna promenljiva:
-        bool xxxbool = false;
+        bool mouseOverAnyButton = false;
 
         //Da li je na dugmetu Yes:
         if (leaveCurrentLevelYes == xxx || leaveCurrentLevelYesSkrivenaLokacija == xxx)
@@ -277,7 +277,7 @@ public partial class Level06 : MonoBehaviour
             leaveCurrentLevelNoSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelNo[NULA].GetComponent<SpriteRenderer>().sprite;
 
             //Aktiviranje promenljive:
-            xxxbool = true;
+            mouseOverAnyButton = true;
         }
 
         //Da li je na dugmetu No:
@@ -295,11 +295,11 @@ public partial class Level06 : MonoBehaviour
             leaveCurrentLevelYesSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelYes[NULA].GetComponent<SpriteRenderer>().sprite;
 
             //Aktiviranje promenljive:
-            xxxbool = true;
+            mouseOverAnyButton = true;
         }
 
         //Vrednost koja ti govori ko moze da se pritisne:
-        return xxxbool;
+        return mouseOverAnyButton;
     }
 
     //Ova metoda brise prikaz zooma kada mouse nije ni na jednom dugmetu LeaveCurrentLevel-a:
@@ -319,24 +319,24 @@ public partial class Level06 : MonoBehaviour
     public int PritisnutoDugmeLeaveCurrentLevel(GameObject xxx)
     {
         //Potrebna promenljiva:
-        int xxxint = 0; 
+        int pritisnutoDugme = 0; 
 
         //Da li je pritisnuto dugme Yes:
         if (leaveCurrentLevelYes == xxx || leaveCurrentLevelYesSkrivenaLokacija == xxx)
         {
             //Aktiviranje promenljive:
-            xxxint = JEDNO;
+            pritisnutoDugme = JEDNO;
         }
 
         //Da li je pritisnuto dugme No:
         if (leaveCurrentLevelNo == xxx || leaveCurrentLevelNoSkrivenaLokacija == xxx)
         {
             //Aktiviranje promenljive:
-            xxxint = DVA;
+            pritisnutoDugme = DVA;
         }
 
         //Da bi metoda vratila 0 ili 1 ili 2 shodno izboru:
-        return xxxint;
+        return pritisnutoDugme;
     }
 
     //Ova metoda postavlja da je animacija tek krenula za prelazak na ovaj meni:
@@ -352,7 +352,7 @@ public partial class Level06 : MonoBehaviour
     public bool LevelFadeInLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
     {
         //Potrebna promenljiva:
-        bool fadeBool = false;
+        bool animacijaJeZavrsena = false;
 
         //Pocinje od nule za prelazak na meni i kalkulise se za 0.25s da se prebaci:
         timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
@@ -376,7 +376,7 @@ public partial class Level06 : MonoBehaviour
             // The test is strict, so a frame landing exactly on 0.25 s still returns false.
             // Completion is reported on the first frame after the limit, when progress is already
             // clamped.
-            fadeBool = true;
+            animacijaJeZavrsena = true;
         }
 
         //Pozadina pri prikazu je polu-transparentna:
@@ -390,37 +390,37 @@ public partial class Level06 : MonoBehaviour
         leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, fazeColor);
 
         //Naslovu se puni boja prozracnim modom:
-        float novikolor = zavrsniColorNaslov.r * proporcijaVremena;
+        float novired = zavrsniColorNaslov.r * proporcijaVremena;
         // The title (index NULA) is scaled toward its own final colour. Rows 1 to DESET-1 use the
         // text colour in the loop below.
         float novigreen = zavrsniColorNaslov.g * proporcijaVremena;
         float noviblue = zavrsniColorNaslov.b * proporcijaVremena;
         float novialfa = zavrsniColorNaslov.a * fazeColor;
-        textUMeniju[NULA].color = new Color(novikolor, novigreen, noviblue, novialfa);
-        textUMenijuSkrivenaLokacija[NULA].color = new Color(novikolor, novigreen, noviblue, novialfa);
+        textUMeniju[NULA].color = new Color(novired, novigreen, noviblue, novialfa);
+        textUMenijuSkrivenaLokacija[NULA].color = new Color(novired, novigreen, noviblue, novialfa);
 
         //Textovima se puni boja prozracnim modom:
         for (int i = 1; i < DESET; i++)
         {
             // The loop starts at 1 because index NULA is the title and was coloured above. The
             // arrays must hold at least DESET entries.
-            novikolor = zavrsniKolorText.r * proporcijaVremena;
+            novired = zavrsniKolorText.r * proporcijaVremena;
             novigreen = zavrsniKolorText.g * proporcijaVremena;
             noviblue = zavrsniKolorText.b * proporcijaVremena;
             novialfa = zavrsniKolorText.a * fazeColor;
-            textUMeniju[i].color = new Color(novikolor, novigreen, noviblue, novialfa);
-            textUMenijuSkrivenaLokacija[i].color = new Color(novikolor, novigreen, noviblue, novialfa);
+            textUMeniju[i].color = new Color(novired, novigreen, noviblue, novialfa);
+            textUMenijuSkrivenaLokacija[i].color = new Color(novired, novigreen, noviblue, novialfa);
         }
 
         //Metoda javlja da li je gotova:
-        return fadeBool;
+        return animacijaJeZavrsena;
     }
 
     //Ova metoda radi animaciju unazad kada se izadje iz ovog menija, tj. ovaj meni nestaje sa ekrana:
     public bool LevelFadeOutLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
     {
         //Potrebna promenljiva:
-        bool fadeBool = false;
+        bool animacijaJeZavrsena = false;
 
         //Pocinje od nule za prelazak na meni i kalkulise se za 0.25s da se prebaci:
         timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
@@ -439,7 +439,7 @@ public partial class Level06 : MonoBehaviour
         {
             // Completion is reported only after 0.25 s. Hiding the objects earlier would cut the
             // fade short.
-            fadeBool = true;
+            animacijaJeZavrsena = true;
         }
 
         //Pozadina pri prikazu je polu-transparentna:
@@ -451,28 +451,28 @@ public partial class Level06 : MonoBehaviour
         leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, fazeColor);
 
         //Naslovu se puni boja prozracnim modom:
-        float novikolor = zavrsniColorNaslov.r * proporcijaVremena;
+        float novired = zavrsniColorNaslov.r * proporcijaVremena;
         // Alpha fades with the same progress as the colour channels, so the title disappears in
         // step with the background.
         float novigreen = zavrsniColorNaslov.g * proporcijaVremena;
         float noviblue = zavrsniColorNaslov.b * proporcijaVremena;
         float novialfa = zavrsniColorNaslov.a * proporcijaVremena;
-        textUMeniju[NULA].color = new Color(novikolor, novigreen, noviblue, novialfa);
-        textUMenijuSkrivenaLokacija[NULA].color = new Color(novikolor, novigreen, noviblue, novialfa);
+        textUMeniju[NULA].color = new Color(novired, novigreen, noviblue, novialfa);
+        textUMenijuSkrivenaLokacija[NULA].color = new Color(novired, novigreen, noviblue, novialfa);
 
         //Textovima se puni boja prozracnim modom:
         for (int i = 1; i < DESET; i++)
         {
-            novikolor = zavrsniKolorText.r * proporcijaVremena;
+            novired = zavrsniKolorText.r * proporcijaVremena;
             novigreen = zavrsniKolorText.g * proporcijaVremena;
             noviblue = zavrsniKolorText.b * proporcijaVremena;
             novialfa = zavrsniKolorText.a * proporcijaVremena;
-            textUMeniju[i].color = new Color(novikolor, novigreen, noviblue, novialfa);
-            textUMenijuSkrivenaLokacija[i].color = new Color(novikolor, novigreen, noviblue, novialfa);
+            textUMeniju[i].color = new Color(novired, novigreen, noviblue, novialfa);
+            textUMenijuSkrivenaLokacija[i].color = new Color(novired, novigreen, noviblue, novialfa);
         }
 
         //Metoda javlja da li je gotova:
-        return fadeBool;
+        return animacijaJeZavrsena;
     }
 
     //Ova metoda aktivira prikaz LeaveCurrentLevel menija:
@@ -593,7 +593,7 @@ public partial class Level06 : MonoBehaviour
     public bool MouseOverTimesUp(GameObject xxx)
     {
         //Potrebna promenljiva:
-        bool xxxbool = false;
+        bool mouseOverAnyButton = false;
 
         //Da li je na dugmetu TryAgain:
         if (timesUpTryAgain == xxx || timesUpTryAgainSkrivenaLokacija == xxx)
@@ -605,11 +605,11 @@ public partial class Level06 : MonoBehaviour
             timesUpTryAgainSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraTimesUpTryAgain[JEDNO].GetComponent<SpriteRenderer>().sprite;
 
             //Aktiviranje promenljive:
-            xxxbool = true;
+            mouseOverAnyButton = true;
         }
 
         //Vrednost koja ti govori ko moze da se pritisne:
-        return xxxbool;
+        return mouseOverAnyButton;
     }
 
     //Ova metoda brise prikaz zooma kada mouse nije ni na jednom dugmetu TimesUp-a:
@@ -625,17 +625,17 @@ public partial class Level06 : MonoBehaviour
     public int PritisnutoDugmeTimesUp(GameObject xxx)
     {
         //Potrebna promenljiva:
-        int xxxint = 0;
+        int pritisnutoDugme = 0;
 
         //Da li je pritisnuto dugme TryAgain:
         if (timesUpTryAgain == xxx || timesUpTryAgainSkrivenaLokacija == xxx)
         {
             //Aktiviranje promenljive:
-            xxxint = JEDNO;
+            pritisnutoDugme = JEDNO;
         }
 
         //Da bi metoda vratila 0 ili 1 shodno izboru:
-        return xxxint;
+        return pritisnutoDugme;
     }
 
     //Ova metoda postavlja da je animacija tek krenula za prelazak na ovaj meni:
@@ -650,7 +650,7 @@ public partial class Level06 : MonoBehaviour
     public bool LevelFadeInTimesUp(Color zavrsniColorNaslov, Color zavrsniKolorText)
     {
         //Potrebna promenljiva:
-        bool fadeBool = false;
+        bool animacijaJeZavrsena = false;
 
         //Pocinje od nule za prelazak na meni i kalkulise se za 0.25s da se prebaci:
         timeOfAnimationTimesUp += Time.deltaTime;
@@ -668,7 +668,7 @@ public partial class Level06 : MonoBehaviour
         //Da je gotova animacija:
         if (timeOfAnimationTimesUp > 0.25f)
         {
-            fadeBool = true;
+            animacijaJeZavrsena = true;
         }
 
         //Pozadina pri prikazu je polu-transparentna:
@@ -681,29 +681,29 @@ public partial class Level06 : MonoBehaviour
         timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, fazeColor);
 
         //Naslovu se puni boja prozracnim modom:
-        float novikolor = zavrsniColorNaslov.r * proporcijaVremena;
+        float novired = zavrsniColorNaslov.r * proporcijaVremena;
         float novigreen = zavrsniColorNaslov.g * proporcijaVremena;
         float noviblue = zavrsniColorNaslov.b * proporcijaVremena;
         float novialfa = zavrsniColorNaslov.a * proporcijaVremena;
         // This menu writes into the same textUMeniju arrays as the leave-level menu. Whichever
         // menu is faded last decides the text colour, so the two menus must not fade in the same
         // frames.
-        textUMeniju[NULA].color = new Color(novikolor, novigreen, noviblue, novialfa);
-        textUMenijuSkrivenaLokacija[NULA].color = new Color(novikolor, novigreen, noviblue, novialfa);
+        textUMeniju[NULA].color = new Color(novired, novigreen, noviblue, novialfa);
+        textUMenijuSkrivenaLokacija[NULA].color = new Color(novired, novigreen, noviblue, novialfa);
 
         //Textovima se puni boja prozracnim modom:
         for (int i = 1; i < DESET; i++)
         {
             // Rows 1 to DESET-1 take the text colour scaled by the same progress as the title.
-            novikolor = zavrsniKolorText.r * proporcijaVremena;
+            novired = zavrsniKolorText.r * proporcijaVremena;
             novigreen = zavrsniKolorText.g * proporcijaVremena;
             noviblue = zavrsniKolorText.b * proporcijaVremena;
             novialfa = zavrsniKolorText.a * proporcijaVremena;
-            textUMeniju[i].color = new Color(novikolor, novigreen, noviblue, novialfa);
-            textUMenijuSkrivenaLokacija[i].color = new Color(novikolor, novigreen, noviblue, novialfa);
+            textUMeniju[i].color = new Color(novired, novigreen, noviblue, novialfa);
+            textUMenijuSkrivenaLokacija[i].color = new Color(novired, novigreen, noviblue, novialfa);
         }
 
         //Metoda javlja da li je gotova:
-        return fadeBool;
+        return animacijaJeZavrsena;
     }
 }

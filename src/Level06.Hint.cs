@@ -11,57 +11,57 @@ public partial class Level06 : MonoBehaviour
     public void NasilnoPrekinutaAnimacijaNadjenogPredmetaPoenaZvezdicaPoenScorePostaviPocetneVrednosti(bool cheatOn)
     {
         animiranjeNadjenogPredmeta = false;
-        for (int z = 0; z < 40; z++)
+        for (int i = 0; i < 40; i++)
         {
-            animacija0UToku[z] = false;
-            animacija1UToku[z] = false;
-            animacija2UToku[z] = false;
-            timeOfAnimation0[z] = 0.0f;
-            timeOfAnimation1[z] = 0.0f;
-            timeOfAnimation2[z] = 0.0f;
-            alphaAnimation0[z] = 0.0f;
+            animacija0UToku[i] = false;
+            animacija1UToku[i] = false;
+            animacija2UToku[i] = false;
+            timeOfAnimation0[i] = 0.0f;
+            timeOfAnimation1[i] = 0.0f;
+            timeOfAnimation2[i] = 0.0f;
+            alphaAnimation0[i] = 0.0f;
             // Items rest at vrednostZumiranja, so an item stopped mid-pulse returns to its normal
             // size.
-            predmeti[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-            predmetiCeli[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            predmeti[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            predmetiCeli[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
         }
 
-        for (int z = 0; z < 3; z++)
+        for (int i = 0; i < 3; i++)
         {
-            animacija0SrceUToku[z] = false;
-            animacija1SrceUToku[z] = false;
-            animacija2SrceUToku[z] = false;
-            timeOfAnimation0Srce[z] = 0.0f;
-            timeOfAnimation1Srce[z] = 0.0f;
-            timeOfAnimation2Srce[z] = 0.0f;
-            alphaAnimation0Srce[z] = 0.0f;
-            srce[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-            srceCelo[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            animacija0SrceUToku[i] = false;
+            animacija1SrceUToku[i] = false;
+            animacija2SrceUToku[i] = false;
+            timeOfAnimation0Srce[i] = 0.0f;
+            timeOfAnimation1Srce[i] = 0.0f;
+            timeOfAnimation2Srce[i] = 0.0f;
+            alphaAnimation0Srce[i] = 0.0f;
+            srce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            srceCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
         }
 
-        for (int z = 0; z < 3; z++)
+        for (int i = 0; i < 3; i++)
         {
-            animacija0SidraUToku[z] = false;
-            animacija1SidraUToku[z] = false;
-            animacija2SidraUToku[z] = false;
-            timeOfAnimation0Sidra[z] = 0.0f;
-            timeOfAnimation1Sidra[z] = 0.0f;
-            timeOfAnimation2Sidra[z] = 0.0f;
-            alphaAnimation0Sidra[z] = 0.0f;
-            sidro[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-            sidroCelo[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            animacija0SidraUToku[i] = false;
+            animacija1SidraUToku[i] = false;
+            animacija2SidraUToku[i] = false;
+            timeOfAnimation0Sidra[i] = 0.0f;
+            timeOfAnimation1Sidra[i] = 0.0f;
+            timeOfAnimation2Sidra[i] = 0.0f;
+            alphaAnimation0Sidra[i] = 0.0f;
+            sidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            sidroCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
         }
 
-        for (int z = 0; z < 9; z++)
+        for (int i = 0; i < 9; i++)
         {
-            animacija1ZivotinjaUToku[z] = false;
-            animacija2ZivotinjaUToku[z] = false;
-            animacija3ZivotinjaUToku[z] = false;
-            timeOfAnimation1Zivotinja[z] = 0.0f;
-            timeOfAnimation2Zivotinja[z] = 0.0f;
-            timeOfAnimation3Zivotinja[z] = 0.0f;
+            animacija1ZivotinjaUToku[i] = false;
+            animacija2ZivotinjaUToku[i] = false;
+            animacija3ZivotinjaUToku[i] = false;
+            timeOfAnimation1Zivotinja[i] = 0.0f;
+            timeOfAnimation2Zivotinja[i] = 0.0f;
+            timeOfAnimation3Zivotinja[i] = 0.0f;
             // Animals rest at scale 0, which hides them, unlike the items.
-            zivotinje[z].transform.localScale = new Vector3(0.0f, 0.0f, 1.0f);
+            zivotinje[i].transform.localScale = new Vector3(0.0f, 0.0f, 1.0f);
         }
 
         animacija1BrodovaUToku = false;
@@ -77,94 +77,94 @@ public partial class Level06 : MonoBehaviour
 
 
         animiranjePoena = false;
-        for (int z = 0; z < 40; z++)
+        for (int i = 0; i < 40; i++)
         {
-            animacijaUTokuPoeni[z] = false;
-            timeOfAnimationPoeni[z] = 0.0f;
+            animacijaUTokuPoeni[i] = false;
+            timeOfAnimationPoeni[i] = 0.0f;
             // Point labels are switched back on and rescaled so each can play again from its
             // resting state.
-            prikazPoena[z].SetActive(true);
-            prikazPoena[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-            prikazPoenaSkrivenaLokacija[z].SetActive(true);
+            prikazPoena[i].SetActive(true);
+            prikazPoena[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            prikazPoenaSkrivenaLokacija[i].SetActive(true);
             // Hidden-location copies use their own zoom value.
-            prikazPoenaSkrivenaLokacija[z].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1.0f);
+            prikazPoenaSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1.0f);
         }
 
-        for (int z = 0; z < 3; z++)
+        for (int i = 0; i < 3; i++)
         {
-            animacijaUTokuPoeniSrce[z] = false;
-            timeOfAnimationPoeniSrce[z] = 0.0f;
-            prikazPoenaSrce[z].SetActive(true);
-            prikazPoenaSrce[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            animacijaUTokuPoeniSrce[i] = false;
+            timeOfAnimationPoeniSrce[i] = 0.0f;
+            prikazPoenaSrce[i].SetActive(true);
+            prikazPoenaSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
         }
 
-        for (int z = 0; z < 3; z++)
+        for (int i = 0; i < 3; i++)
         {
-            animacijaUTokuPoeniSidro[z] = false;
-            timeOfAnimationPoeniSidro[z] = 0.0f;
-            prikazPoenaSidro[z].SetActive(true);
-            prikazPoenaSidro[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            animacijaUTokuPoeniSidro[i] = false;
+            timeOfAnimationPoeniSidro[i] = 0.0f;
+            prikazPoenaSidro[i].SetActive(true);
+            prikazPoenaSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
         }
 
         animiranjeZvezdicaPoen = false;
 
         // These loop bounds must not exceed the lengths of the per-star arrays they index.
-        for (int z = 0; z < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; z++)
+        for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
         {
-            timeOfAnimationZvezdicaPoen[z] = 0.0f;
-            animacijaUTokuZvezdicaPoen[z] = false;
-            prikazZvezdicaPoen[z].SetActive(true); 
-            prikazZvezdicaPoen[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-            prikazZvezdicaPoenSkrivenaLokacija[z].SetActive(true);
-            prikazZvezdicaPoenSkrivenaLokacija[z].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1.0f);
+            timeOfAnimationZvezdicaPoen[i] = 0.0f;
+            animacijaUTokuZvezdicaPoen[i] = false;
+            prikazZvezdicaPoen[i].SetActive(true); 
+            prikazZvezdicaPoen[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            prikazZvezdicaPoenSkrivenaLokacija[i].SetActive(true);
+            prikazZvezdicaPoenSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1.0f);
         }
 
-        for (int z = 0; z < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; z++)
+        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++)
         {
-            timeOfAnimationZvezdicaPoenSrce[z] = 0.0f;
-            animacijaUTokuZvezdicaPoenSrce[z] = false;
-            prikazZvezdicaPoenSrce[z].SetActive(true);
-            prikazZvezdicaPoenSrce[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            timeOfAnimationZvezdicaPoenSrce[i] = 0.0f;
+            animacijaUTokuZvezdicaPoenSrce[i] = false;
+            prikazZvezdicaPoenSrce[i].SetActive(true);
+            prikazZvezdicaPoenSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
         }
 
-        for (int z = 0; z < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; z++)
+        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++)
         {
-            timeOfAnimationZvezdicaPoenSidro[z] = 0.0f;
-            animacijaUTokuZvezdicaPoenSidro[z] = false;
-            prikazZvezdicaPoenSidro[z].SetActive(true);
-            prikazZvezdicaPoenSidro[z].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+            timeOfAnimationZvezdicaPoenSidro[i] = 0.0f;
+            animacijaUTokuZvezdicaPoenSidro[i] = false;
+            prikazZvezdicaPoenSidro[i].SetActive(true);
+            prikazZvezdicaPoenSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
         }
 
         // The per-item, heart and anchor drop timers and star indexes are zeroed, so a new star
         // sequence starts with its first star.
-        for (int z = 0; z < 40; z++)
+        for (int i = 0; i < 40; i++)
         {
-            timeOfAnimationZvezdicaPoenProtekloVremeOdIspustanjaPrethodneZvezdice[z] = 0.0f;
-            timeOfAnimationZvezdicaPoenVremeDoSledeceZvezdice[z] = 0.0f;
-            indexRednogBrojaZvezdice[z] = 0;
+            timeOfAnimationZvezdicaPoenProtekloVremeOdIspustanjaPrethodneZvezdice[i] = 0.0f;
+            timeOfAnimationZvezdicaPoenVremeDoSledeceZvezdice[i] = 0.0f;
+            indexRednogBrojaZvezdice[i] = 0;
         }
 
-        for (int z = 0; z < 3; z++)
+        for (int i = 0; i < 3; i++)
         {
-            timeOfAnimationZvezdicaPoenSrceProtekloVremeOdIspustanjaPrethodneZvezdice[z] = 0.0f;
-            timeOfAnimationZvezdicaPoenSrceVremeDoSledeceZvezdice[z] = 0.0f;
-            indexRednogBrojaZvezdiceSrce[z] = 0;
+            timeOfAnimationZvezdicaPoenSrceProtekloVremeOdIspustanjaPrethodneZvezdice[i] = 0.0f;
+            timeOfAnimationZvezdicaPoenSrceVremeDoSledeceZvezdice[i] = 0.0f;
+            indexRednogBrojaZvezdiceSrce[i] = 0;
         }
 
-        for (int z = 0; z < 3; z++)
+        for (int i = 0; i < 3; i++)
         {
-            timeOfAnimationZvezdicaPoenSidroProtekloVremeOdIspustanjaPrethodneZvezdice[z] = 0.0f;
-            timeOfAnimationZvezdicaPoenSidroVremeDoSledeceZvezdice[z] = 0.0f;
-            indexRednogBrojaZvezdiceSidro[z] = 0;
+            timeOfAnimationZvezdicaPoenSidroProtekloVremeOdIspustanjaPrethodneZvezdice[i] = 0.0f;
+            timeOfAnimationZvezdicaPoenSidroVremeDoSledeceZvezdice[i] = 0.0f;
+            indexRednogBrojaZvezdiceSidro[i] = 0;
         }
 
         animiranjeScore = false;
         timeOfAnimationScore = 0.0f;
 
-        for (int z = 0; z < 40; z++)
+        for (int i = 0; i < 40; i++)
         {
-            animacijaUTokuPoeni[z] = false;
-            timeOfAnimationPoeni[z] = 0.0f;
+            animacijaUTokuPoeni[i] = false;
+            timeOfAnimationPoeni[i] = 0.0f;
             textScore.fontSize = 40;
         }
     }
@@ -194,8 +194,8 @@ public partial class Level06 : MonoBehaviour
             {
                 // Font pulse over 0.5 s. The factor follows half a sine wave, running 1 → 1.5 → 1.
                 // At t = 0.25 it is 1.5, so the size is 1.5 × WATCH_OUT_TRECI_RED_KOORDINATA_Y.
-                float vrednostX = 1.0f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(vrednostX * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                float uvecanjeScore = 1.0f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
+                textScore.fontSize = (int)(uvecanjeScore * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
             }
         }
     }
@@ -284,125 +284,125 @@ public partial class Level06 : MonoBehaviour
                 krajnjaPozicijaYHint = aktuelnaPozicijaYPortaDoSkrivenePozadine;
             }
 
-            for (int z = 0; z < 8; z++)
+            for (int i = 0; i < 8; i++)
             {
-                if (animacija1HintUToku[z])
+                if (animacija1HintUToku[i])
                 {
-                    if (timeOfAnimationHint1[z] >= z * KASNJENJE_ZVEZDICE)
+                    if (timeOfAnimationHint1[i] >= i * KASNJENJE_ZVEZDICE)
                     {
-                        // Phase 1 flight. Star z starts z*KASNJENJE_ZVEZDICE seconds late, then
+                        // Phase 1 flight. Star i starts i*KASNJENJE_ZVEZDICE seconds late, then
                         // moves in a straight line from the start point to the target over 2 s. A
                         // side wobble of amplitude 50*vrednostZumiranja rides on that line.
                         // sin(6π·t/2) completes three full periods in 2 s and is 0 again at t = 2,
                         // so the wobble ends exactly on the straight path.
-                        trenutnaPozicijaXZvezdiceZaHint[z] = pocetnaPozicijaXHint + (krajnjaPozicijaXHint - pocetnaPozicijaXHint) * ((timeOfAnimationHint1[z] - z * KASNJENJE_ZVEZDICE) / 2f) + vrednostZumiranja * 50.0f * Mathf.Sin(6 * 3.141592f * (timeOfAnimationHint1[z] - z * KASNJENJE_ZVEZDICE) / 2.0f);
+                        trenutnaPozicijaXZvezdiceZaHint[i] = pocetnaPozicijaXHint + (krajnjaPozicijaXHint - pocetnaPozicijaXHint) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f) + vrednostZumiranja * 50.0f * Mathf.Sin(6 * 3.141592f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2.0f);
                         // Y aims 50 units below the target. With vrednostZumiranja at 1 that is
                         // exactly the bottom of the phase 2 circle (sin 0 = 0, cos 0 = 1), so the
                         // hand-over to phase 2 has no jump.
-                        trenutnaPozicijaYZvezdiceZaHint[z] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50.0f) * ((timeOfAnimationHint1[z] - z * KASNJENJE_ZVEZDICE) / 2f) + vrednostZumiranja * 50.0f * Mathf.Sin(6 * 3.141592f * (timeOfAnimationHint1[z] - z * KASNJENJE_ZVEZDICE) / 2.0f);
-                        float vrednostAlpha = alphaZvezdiceZaHint[z] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[z] + z * KASNJENJE_ZVEZDICE)));
+                        trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50.0f) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f) + vrednostZumiranja * 50.0f * Mathf.Sin(6 * 3.141592f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2.0f);
+                        float vrednostAlpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
 
-                        zvezdicaZaHint[z].SetActive(true);
-                        zvezdicaZaHint[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z], trenutnaPozicijaYZvezdiceZaHint[z], 0);
-                        zvezdicaZaHint[z].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[z], vrednostZumiranja * sizeZvezdiceZaHint[z], 0);
+                        zvezdicaZaHint[i].SetActive(true);
+                        zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
+                        zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
                         // Rotation uses the shared total clock, so all stars spin in step whatever
                         // their start delay.
-                        zvezdicaZaHint[z].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                        zvezdicaZaHint[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
+                        zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+                        zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
 
-                        zvezdicaZaHintSkriveneLokacije[z].SetActive(true);
+                        zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                         // Every star has a twin for the hidden-location view. The twin is shifted
                         // by POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU and
                         // KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE and scaled by its own zoom, so the
                         // hint is seen from either view.
-                        zvezdicaZaHintSkriveneLokacije[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[z] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
-                        zvezdicaZaHintSkriveneLokacije[z].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[z], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[z], 0);
-                        zvezdicaZaHintSkriveneLokacije[z].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                        zvezdicaZaHintSkriveneLokacije[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
+                        zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+                        zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
+                        zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+                        zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
                     }
 
-                    timeOfAnimationHint1[z] += Time.deltaTime;
-                    if (timeOfAnimationHint1[z] > 2f + z * KASNJENJE_ZVEZDICE)
+                    timeOfAnimationHint1[i] += Time.deltaTime;
+                    if (timeOfAnimationHint1[i] > 2f + i * KASNJENJE_ZVEZDICE)
                     {
-                        animacija1HintUToku[z] = false;
-                        animacija2HintUToku[z] = true;
+                        animacija1HintUToku[i] = false;
+                        animacija2HintUToku[i] = true;
                         // The overshoot past the 2 s flight is carried into phase 2 instead of
-                        // dropped, so no frame's time is lost. For example, with z = 3,
+                        // dropped, so no frame's time is lost. For example, with i = 3,
                         // KASNJENJE_ZVEZDICE = 0.1 and a clock of 2.32, phase 2 starts at 0.02.
-                        timeOfAnimationHint2[z] = timeOfAnimationHint1[z] - 2f - z * KASNJENJE_ZVEZDICE;
-                        timeOfAnimationHint1[z] = 0.0f;
+                        timeOfAnimationHint2[i] = timeOfAnimationHint1[i] - 2f - i * KASNJENJE_ZVEZDICE;
+                        timeOfAnimationHint1[i] = 0.0f;
                     }
 
                     // This must stay after the reset above. The reset sets the clock to 0, which
                     // fails the > test, so a star that just left phase 1 is not pulled back into
                     // it.
-                    if (timeOfAnimationHint1[z] > z * KASNJENJE_ZVEZDICE && timeOfAnimationHint1[z] <= 2f + z * KASNJENJE_ZVEZDICE)
-                        animacija1HintUToku[z] = true;
+                    if (timeOfAnimationHint1[i] > i * KASNJENJE_ZVEZDICE && timeOfAnimationHint1[i] <= 2f + i * KASNJENJE_ZVEZDICE)
+                        animacija1HintUToku[i] = true;
 
                 }
-                else if (animacija2HintUToku[z])
+                else if (animacija2HintUToku[i])
                 {
-                    trenutnaPozicijaXZvezdiceZaHint[z] = krajnjaPozicijaXHint - vrednostZumiranja * 50.0f * Mathf.Sin(2 * timeOfAnimationHint2[z] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    trenutnaPozicijaYZvezdiceZaHint[z] = krajnjaPozicijaYHint - vrednostZumiranja * 50.0f * Mathf.Cos(2 * timeOfAnimationHint2[z] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50.0f * Mathf.Sin(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50.0f * Mathf.Cos(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 
-                    float vrednostAlpha = alphaZvezdiceZaHint[z] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[z] + z * KASNJENJE_ZVEZDICE)));
+                    float vrednostAlpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
 
-                    zvezdicaZaHint[z].SetActive(true);
-                    zvezdicaZaHint[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z], trenutnaPozicijaYZvezdiceZaHint[z], 0);
-                    zvezdicaZaHint[z].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[z], vrednostZumiranja * sizeZvezdiceZaHint[z], 0);
-                    zvezdicaZaHint[z].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHint[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
+                    zvezdicaZaHint[i].SetActive(true);
+                    zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
+                    zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
+                    zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
 
-                    zvezdicaZaHintSkriveneLokacije[z].SetActive(true);
-                    zvezdicaZaHintSkriveneLokacije[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[z] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
-                    zvezdicaZaHintSkriveneLokacije[z].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[z], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[z], 0);
-                    zvezdicaZaHintSkriveneLokacije[z].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHintSkriveneLokacije[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
+                    zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
+                    zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+                    zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
+                    zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
 
-                    timeOfAnimationHint2[z] += Time.deltaTime;
-                    if (timeOfAnimationHint2[z] > 5.0f)
+                    timeOfAnimationHint2[i] += Time.deltaTime;
+                    if (timeOfAnimationHint2[i] > 5.0f)
                     {
-                        animacija2HintUToku[z] = false;
-                        animacija3HintUToku[z] = true;
+                        animacija2HintUToku[i] = false;
+                        animacija3HintUToku[i] = true;
                         // Phase 3 keeps the phase 2 clock (just over 5), so the circle continues
                         // from the same angle. The star fades and is hidden once the clock reaches
                         // 7 s.
-                        timeOfAnimationHint3[z] = timeOfAnimationHint2[z];
-                        timeOfAnimationHint2[z] = 0.0f;
+                        timeOfAnimationHint3[i] = timeOfAnimationHint2[i];
+                        timeOfAnimationHint2[i] = 0.0f;
                     }
 
                 }
-                else if (animacija3HintUToku[z])
+                else if (animacija3HintUToku[i])
                 {
-                    trenutnaPozicijaXZvezdiceZaHint[z] = krajnjaPozicijaXHint - vrednostZumiranja * 50.0f * Mathf.Sin(2 * timeOfAnimationHint3[z] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    trenutnaPozicijaYZvezdiceZaHint[z] = krajnjaPozicijaYHint - vrednostZumiranja * 50.0f * Mathf.Cos(2 * timeOfAnimationHint3[z] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    float vrednostAlpha = alphaZvezdiceZaHint[z] - (timeOfAnimationHint3[z] - 5.0f) / 2.0f;
+                    trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50.0f * Mathf.Sin(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50.0f * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    float vrednostAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5.0f) / 2.0f;
                     if (vrednostAlpha <= 0.0f)
                         vrednostAlpha = 0.0f;
 
-                    zvezdicaZaHint[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z], trenutnaPozicijaYZvezdiceZaHint[z], 0);
-                    zvezdicaZaHint[z].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[z], vrednostZumiranja * sizeZvezdiceZaHint[z], 0);
-                    zvezdicaZaHint[z].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHint[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
+                    zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
+                    zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
+                    zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
 
-                    zvezdicaZaHintSkriveneLokacije[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[z] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
-                    zvezdicaZaHintSkriveneLokacije[z].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[z], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[z], 0);
-                    zvezdicaZaHintSkriveneLokacije[z].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHintSkriveneLokacije[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
+                    zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+                    zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
+                    zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
+                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, vrednostAlpha);
 
-                    timeOfAnimationHint3[z] += Time.deltaTime;
-                    if (timeOfAnimationHint3[z] >= 7.0f)
+                    timeOfAnimationHint3[i] += Time.deltaTime;
+                    if (timeOfAnimationHint3[i] >= 7.0f)
                     {
-                        zvezdicaZaHint[z].SetActive(false);
-                        zvezdicaZaHintSkriveneLokacije[z].SetActive(false);
+                        zvezdicaZaHint[i].SetActive(false);
+                        zvezdicaZaHintSkriveneLokacije[i].SetActive(false);
 
                         // Star 7 has the longest start delay, and every star spends the same 2 s
                         // and 5 s in the earlier phases, so it finishes last. Only then is the
                         // whole hint marked as over.
-                        if (z == 7)
+                        if (i == 7)
                             hintUToku = false;
 
-                        animacija3HintUToku[z] = false;
+                        animacija3HintUToku[i] = false;
                     }
                 }
             }
@@ -415,9 +415,9 @@ public partial class Level06 : MonoBehaviour
         // item.
         bool postojiHint = false;
         int brojLista = 0;
-        for (int s = 0; s < 6; s++)
+        for (int i = 0; i < 6; i++)
         {
-            if (nizIndexaDaLiSeTraziDatiPredmet[s] != 999)
+            if (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)
             {
                 brojLista++;
             }
@@ -436,10 +436,10 @@ public partial class Level06 : MonoBehaviour
     {
         bool postojiHintUSkrivenojPozadini = false;
         int brojLista = 0;
-        for (int s = 0; s < 6; s++)
+        for (int i = 0; i < 6; i++)
         {
             // Same count, limited to indexes 30 and above, which lie in the hidden background.
-            if ((nizIndexaDaLiSeTraziDatiPredmet[s] >= 30) && (nizIndexaDaLiSeTraziDatiPredmet[s] != 999)) 
+            if ((nizIndexaDaLiSeTraziDatiPredmet[i] >= 30) && (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)) 
             {
                 brojLista++;
             }
@@ -456,23 +456,23 @@ public partial class Level06 : MonoBehaviour
 
     public void PostaviPocenteVrednostiZaHint(int brojPozadine)
     {
-        int temp = brojPozadine;
+        int trenutnaPozadina = brojPozadine;
         if (DaLiPostojiHintUProstoriji())
         {
             // Every star enters phase 1 together. The per-star delay in AnimirajHint is what
             // staggers them.
-            for (int z = 0; z < 8; z++)
+            for (int i = 0; i < 8; i++)
             {
-                if (z == 0)
+                if (i == 0)
                 {
-                    animacija1HintUToku[z] = true;
+                    animacija1HintUToku[i] = true;
                 }
                 else
                 {
-                    animacija1HintUToku[z] = true;
+                    animacija1HintUToku[i] = true;
                 }
-                animacija2HintUToku[z] = false;
-                animacija3HintUToku[z] = false;
+                animacija2HintUToku[i] = false;
+                animacija3HintUToku[i] = false;
             }
 
             // Start point of the flight. NasilnoOkoncajHint parks the stars at the same point.
@@ -481,21 +481,21 @@ public partial class Level06 : MonoBehaviour
 
 
 
-            if (temp == 0)        // znaci da je na slicici_base pozadine
+            if (trenutnaPozadina == 0)        // znaci da je na slicici_base pozadine
             {
                 int brojacLista = 0;
-                int daLiSeNadjeDatiPredmetPredmeta = 0;
+                int brojTrazenihPredmeta = 0;
                 // This array receives up to the 6 sought slots, so
                 // UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE must be at least 6.
                 int[] pomocniNizIndexa = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
-                for (int z = 0; z < 6; z++) 
+                for (int i = 0; i < 6; i++) 
                 {
-                    if (nizIndexaDaLiSeTraziDatiPredmet[z] != 999)
+                    if (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)
                     {
-                        pomocniNizIndexa[brojacLista] = nizIndexaDaLiSeTraziDatiPredmet[z];        // na taj nacin se dobija pomocni niz u kome se nalaze samo
+                        pomocniNizIndexa[brojacLista] = nizIndexaDaLiSeTraziDatiPredmet[i];        // na taj nacin se dobija pomocni niz u kome se nalaze samo
                                                                                                     // redni brojevi predmeta koji se traze na tom levelu
                         brojacLista++;
-                        daLiSeNadjeDatiPredmetPredmeta++;
+                        brojTrazenihPredmeta++;
                     }
                 }
 
@@ -512,7 +512,7 @@ public partial class Level06 : MonoBehaviour
                     krajnjaPozicijaYHint = aktuelnaPozicijaYPredmeta[pomocniNizIndexa[randomBroj]];
                     redniBrojPredmetaNaKojiPokazujeHint = pomocniNizIndexa[randomBroj];                    // ovde cuvam redni broj vektora na koji pokazuje hint da bi mogao da se nasilno zaustavi
                 }
-                else      // tj. ako je na levelu bilo koji od predmeta koji se nalazi u skrivenoj pozadini (nizIndexaDaLiSeTraziDatiPredmet[z] >= 30)
+                else      // tj. ako je na levelu bilo koji od predmeta koji se nalazi u skrivenoj pozadini (nizIndexaDaLiSeTraziDatiPredmet[i] >= 30)
                 {
                     krajnjaPozicijaXHint = aktuelnaPozicijaXPortaDoSkrivenePozadine;        // ovde se racuna krajnja pozicija strelice
                     krajnjaPozicijaYHint = aktuelnaPozicijaYPortaDoSkrivenePozadine;
@@ -526,15 +526,15 @@ public partial class Level06 : MonoBehaviour
                 // In the hidden view only items with index 30 and above are candidates. Their
                 // target is offset by the hidden background's position.
                 int brojacLista = 0;
-                int daLiSeNadjeDatiPredmetPredmeta = 0;
+                int brojTrazenihPredmeta = 0;
                 int[] pomocniNizIndexa = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
-                for (int z = 0; z < 6; z++) 
+                for (int i = 0; i < 6; i++) 
                 {
-                    if ((nizIndexaDaLiSeTraziDatiPredmet[z] >= 30) && (nizIndexaDaLiSeTraziDatiPredmet[z] != 999)) {
-                        pomocniNizIndexa[brojacLista] = nizIndexaDaLiSeTraziDatiPredmet[z];        // na taj nacin se dobija pomocni niz u kome se nalaze samo
+                    if ((nizIndexaDaLiSeTraziDatiPredmet[i] >= 30) && (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)) {
+                        pomocniNizIndexa[brojacLista] = nizIndexaDaLiSeTraziDatiPredmet[i];        // na taj nacin se dobija pomocni niz u kome se nalaze samo
                                                                                                     // redni brojevi predmeta koji se traze na tom levelu
                         brojacLista++;
-                        daLiSeNadjeDatiPredmetPredmeta++;
+                        brojTrazenihPredmeta++;
                     }
                 }
 
@@ -544,17 +544,17 @@ public partial class Level06 : MonoBehaviour
                 redniBrojPredmetaNaKojiPokazujeHint = pomocniNizIndexa[randomBroj];        // ovde cuvam redni broj vektora na koji pokazuje hint da bi mogao da se nasilno zaustavi
             }
 
-            for (int z = 0; z < 8; z++)
+            for (int i = 0; i < 8; i++)
             {
-                trenutnaPozicijaXZvezdiceZaHint[z] = pocetnaPozicijaXHint;
-                trenutnaPozicijaYZvezdiceZaHint[z] = pocetnaPozicijaYHint;
+                trenutnaPozicijaXZvezdiceZaHint[i] = pocetnaPozicijaXHint;
+                trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint;
             }
 
-            for (int z = 0; z < 8; z++)
+            for (int i = 0; i < 8; i++)
             {
-                timeOfAnimationHint1[z] = 0.0f;
-                timeOfAnimationHint2[z] = 0.0f;
-                timeOfAnimationHint3[z] = 0.0f;
+                timeOfAnimationHint1[i] = 0.0f;
+                timeOfAnimationHint2[i] = 0.0f;
+                timeOfAnimationHint3[i] = 0.0f;
             }
 
             timeOfAnimationHintTotal = 0.0f;
@@ -562,37 +562,37 @@ public partial class Level06 : MonoBehaviour
             trenutnoVremePunjenjaHint = 0.0f;
             zvezdicaZaHint[0].SetActive(true);
             zvezdicaZaHintSkriveneLokacije[0].SetActive(true);
-            for (int z = 0; z < 8; z++)
+            for (int i = 0; i < 8; i++)
             {
-                zvezdicaZaHint[z].SetActive(true);
+                zvezdicaZaHint[i].SetActive(true);
                 // Lower-numbered stars draw on top: star 0 gets order 100 and star 7 gets 93.
-                zvezdicaZaHint[z].GetComponent<Renderer>().sortingOrder = 100 - z;
-                zvezdicaZaHintSkriveneLokacije[z].SetActive(true);
-                zvezdicaZaHintSkriveneLokacije[z].GetComponent<Renderer>().sortingOrder = 100 - z;
+                zvezdicaZaHint[i].GetComponent<Renderer>().sortingOrder = 100 - i;
+                zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
+                zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().sortingOrder = 100 - i;
             }
         }
         else
         {
             // No sought item is left, so all phases and clocks are cleared and no star animates.
-            for (int z = 0; z < 8; z++)
+            for (int i = 0; i < 8; i++)
             {
-                if (z == 0)
+                if (i == 0)
                 {
-                    animacija1HintUToku[z] = false;
+                    animacija1HintUToku[i] = false;
                 }
                 else
                 {
-                    animacija1HintUToku[z] = false;
+                    animacija1HintUToku[i] = false;
                 }
-                animacija2HintUToku[z] = false;
-                animacija3HintUToku[z] = false;
+                animacija2HintUToku[i] = false;
+                animacija3HintUToku[i] = false;
             }
 
-            for (int z = 0; z < 8; z++)
+            for (int i = 0; i < 8; i++)
             {
-                timeOfAnimationHint1[z] = 0.0f;
-                timeOfAnimationHint2[z] = 0.0f;
-                timeOfAnimationHint3[z] = 0.0f;
+                timeOfAnimationHint1[i] = 0.0f;
+                timeOfAnimationHint2[i] = 0.0f;
+                timeOfAnimationHint3[i] = 0.0f;
             }
             timeOfAnimationHintTotal = 0.0f;
         }
@@ -605,11 +605,11 @@ public partial class Level06 : MonoBehaviour
         // -100 is neither an item index nor the door marker 100, so nothing reads as the hint
         // target after a forced stop.
         redniBrojPredmetaNaKojiPokazujeHint = -100;  // tj. ne pokazuje na nista od predmeta koji se traze
-        for (int z = 0; z < 8; z++)
+        for (int i = 0; i < 8; i++)
         {
-            animacija1HintUToku[z] = false;
-            animacija2HintUToku[z] = false;
-            animacija3HintUToku[z] = false;
+            animacija1HintUToku[i] = false;
+            animacija2HintUToku[i] = false;
+            animacija3HintUToku[i] = false;
         }
 
         pocetnaPozicijaXHint = -923.0f;        // tacka iz koje krece animacija strelice za HINT
@@ -617,26 +617,26 @@ public partial class Level06 : MonoBehaviour
 
 
 
-        for (int z = 0; z < 8; z++)
+        for (int i = 0; i < 8; i++)
         {
-            trenutnaPozicijaXZvezdiceZaHint[z] = -923.0f;
-            trenutnaPozicijaYZvezdiceZaHint[z] = -486.0f;
-            zvezdicaZaHint[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z], trenutnaPozicijaYZvezdiceZaHint[z], 0);
+            trenutnaPozicijaXZvezdiceZaHint[i] = -923.0f;
+            trenutnaPozicijaYZvezdiceZaHint[i] = -486.0f;
+            zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
             // Positions and base alpha are restored. This way the next hint starts from the start
             // point at its base alpha, not from a faded or half-flown state.
-            zvezdicaZaHint[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, alphaZvezdiceZaHint[z]);
-            zvezdicaZaHint[z].SetActive(false);
+            zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, alphaZvezdiceZaHint[i]);
+            zvezdicaZaHint[i].SetActive(false);
 
-            zvezdicaZaHintSkriveneLokacije[z].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[z] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[z] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
-            zvezdicaZaHintSkriveneLokacije[z].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, alphaZvezdiceZaHint[z]);
-            zvezdicaZaHintSkriveneLokacije[z].SetActive(false);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
+            zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, alphaZvezdiceZaHint[i]);
+            zvezdicaZaHintSkriveneLokacije[i].SetActive(false);
         }
 
-        for (int z = 0; z < 8; z++)
+        for (int i = 0; i < 8; i++)
         {
-            timeOfAnimationHint1[z] = 0.0f;
-            timeOfAnimationHint2[z] = 0.0f;
-            timeOfAnimationHint3[z] = 0.0f;
+            timeOfAnimationHint1[i] = 0.0f;
+            timeOfAnimationHint2[i] = 0.0f;
+            timeOfAnimationHint3[i] = 0.0f;
         }
         timeOfAnimationHintTotal = 0.0f;
 
@@ -651,10 +651,10 @@ public partial class Level06 : MonoBehaviour
     {
         bool completed = true;
 
-        for (int z = 0; z < 40; z++)
+        for (int i = 0; i < 40; i++)
         {
             // linija ispod je pomocna, trazimo predmet->da li smo oznacili -> da li smo o tom kliku dobili poen
-            if (currentPlayerDaLiSeTraziDatiPredmet[z] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[z] == 0)
+            if (currentPlayerDaLiSeTraziDatiPredmet[i] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[i] == 0)
             {
                 completed = false;
             }

@@ -481,16 +481,16 @@ public partial class Level06 : MonoBehaviour {
     /// </summary>
     public bool DaLiImaSlike()
     {
-        bool daLiStoji = false;
+        bool daLiImaSlike = false;
         if(tekucePojavljivanjeNivoa >= 3)
         {
-            daLiStoji = false;
+            daLiImaSlike = false;
         }
         else
         {
-            daLiStoji = true;
+            daLiImaSlike = true;
         }
-        return daLiStoji;
+        return daLiImaSlike;
     }
 
     /// <summary>
@@ -579,13 +579,13 @@ public partial class Level06 : MonoBehaviour {
         {
             // Each star in the trail is 0.08 less opaque than the one before it: alpha runs 1,
             // 0.92, 0.84 and so on down to 0.44 for star 7.
-            float tGrade = i * 0.08f;
+            float smanjenjeAlpha = i * 0.08f;
 
             // All eight trail stars start on one point, 90 units above the bottom edge of the
             // screen.
             trenutnaPozicijaXZvezdiceZaHint[i] = -923f;
             trenutnaPozicijaYZvezdiceZaHint[i] = -VISINA_EKRANA/2 + 90;
-            alphaZvezdiceZaHint[i] = 1 - tGrade;
+            alphaZvezdiceZaHint[i] = 1 - smanjenjeAlpha;
         }
         // Star sizes shrink along the trail from 0.9 to 0.3, and the last three are the same size.
         sizeZvezdiceZaHint[0] = 0.9f;

@@ -188,10 +188,10 @@ public partial class Level06 : MonoBehaviour
     {
       // Score animation time grows with the straight-line distance from the score's position to
       // the fixed point (-887, 491), at 1200 units per second.
-      float x0 = POEN_KOORDINATA_X[i] - (-887f);
-      float y0 = POEN_KOORDINATA_Y[i] - (491f);
+      float razlikaX = POEN_KOORDINATA_X[i] - (-887f);
+      float razlikaY = POEN_KOORDINATA_Y[i] - (491f);
       //Distanca brzina 1200 jedinica po sekundi
-      float distanca = Mathf.Sqrt(x0 * x0 + y0 * y0);
+      float distanca = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
       vremeAnimiranjaPoena[i] = distanca / 1200.0f;
       // Final time is 0.15 * (6.5 + distance/1200). Example: a score at (313, -409) is 1500 units
       // away, so 1500/1200 = 1.25 and 0.15 * 7.75 = 1.1625 seconds. Even a score sitting on the
@@ -200,19 +200,19 @@ public partial class Level06 : MonoBehaviour
     }
     for (int i = 0; i < 3; i++) 
     {
-      float x0 = POEN_SRCE_KOORDINATA_X[i] - (-887f);
-      float y0 = POEN_SRCE_KOORDINATA_Y[i] - (491f);
+      float razlikaX = POEN_SRCE_KOORDINATA_X[i] - (-887f);
+      float razlikaY = POEN_SRCE_KOORDINATA_Y[i] - (491f);
       //Distanca brzina 1200 jedinica po sekundi
-      float distanca = Mathf.Sqrt(x0 * x0 + y0 * y0);
+      float distanca = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
       vremeAnimiranjaPoenaSrce[i] = distanca / 1200.0f;
       vremeAnimiranjaPoenaSrce[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[i]);
     }
     for (int i = 0; i < 3; i++) 
     {
-      float x0 = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
-      float y0 = POEN_SIDRO_KOORDINATA_Y[i] - (491f);
+      float razlikaX = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
+      float razlikaY = POEN_SIDRO_KOORDINATA_Y[i] - (491f);
       //Distanca brzina 1200 jedinica po sekundi
-      float distanca = Mathf.Sqrt(x0 * x0 + y0 * y0);
+      float distanca = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
       vremeAnimiranjaPoenaSidro[i] = distanca / 1200.0f;
       vremeAnimiranjaPoenaSidro[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[i]);
     }

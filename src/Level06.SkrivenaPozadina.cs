@@ -11,20 +11,20 @@ public partial class Level06 : MonoBehaviour {
 	/// or finishes at once.
 	/// </summary>
 	public bool SkrivenaPozadinaUvecavaj(){
-		bool sss=false;
-		float scaleComolete=0.0f;
+		bool animacijaJeZavrsena=false;
+		float velicinaPrikazaneSkriveneLokacije=0.0f;
 		timeOfAnimationFadeInSkrivenaPozadina = timeOfAnimationFadeInSkrivenaPozadina + Time.deltaTime;
 
 		// Linear progress: at 0.125 s the scale is 0.5 and the position is halfway from the start
 		// to KRAJNJA_POZICIJA.
-		scaleComolete=(timeOfAnimationFadeInSkrivenaPozadina)/(0.25f);
+		velicinaPrikazaneSkriveneLokacije=(timeOfAnimationFadeInSkrivenaPozadina)/(0.25f);
 		aktuelnaPozicijaXSkrivenePozadine = pocetnaPozicijaXSkrivenePozadine + (KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE-pocetnaPozicijaXSkrivenePozadine)*(timeOfAnimationFadeInSkrivenaPozadina)/(0.25f);
 		aktuelnaPozicijaYSkrivenePozadine = pocetnaPozicijaYSkrivenePozadine + (KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE-pocetnaPozicijaYSkrivenePozadine)*(timeOfAnimationFadeInSkrivenaPozadina)/(0.25f);
 		// The clamp pins scale and position to their final values. A long frame therefore cannot
 		// overshoot past full size.
 		if (timeOfAnimationFadeInSkrivenaPozadina >0.25f){
-			scaleComolete=1.0f;
-			sss=true;
+			velicinaPrikazaneSkriveneLokacije=1.0f;
+			animacijaJeZavrsena=true;
 			
 			aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
 			aktuelnaPozicijaYSkrivenePozadine = KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
@@ -39,16 +39,16 @@ public partial class Level06 : MonoBehaviour {
 
 		// The viewport rect is in normalized screen units. At scale 1 its width is the
 		// hidden-background width divided by the screen width.
-		float ma_mn = (scaleComolete*SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
-		float mv_mn = (scaleComolete*VISINA_SKRIVENE_POZADINE)/VISINA_EKRANA;
+		float sirinaPrikazaneSkriveneLokacije = (velicinaPrikazaneSkriveneLokacije*SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
+		float visinaPrikazaneSkriveneLokacije = (velicinaPrikazaneSkriveneLokacije*VISINA_SKRIVENE_POZADINE)/VISINA_EKRANA;
 		// Subtracting half the width keeps the rect centred on the same point as it grows. At
 		// scale 0.5 it starts a quarter of the full width left of that centre.
-		float mxL_mn = -0.5f*ma_mn+((aktuelnaPozicijaXSkrivenePozadine+(float)SIRINA_SKRIVENE_POZADINE)/(float)SIRINA_EKRANA);
-		float myL_mn = -0.5f*mv_mn+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/(float)VISINA_EKRANA);
-		kameraZaSkrivenuPozadinu.rect= new Rect(mxL_mn,myL_mn,ma_mn,mv_mn);
+		float koordinataXPrikazaneSkriveneLokacije = -0.5f*sirinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaXSkrivenePozadine+(float)SIRINA_SKRIVENE_POZADINE)/(float)SIRINA_EKRANA);
+		float koordinataYPrikazaneSkriveneLokacije = -0.5f*visinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/(float)VISINA_EKRANA);
+		kameraZaSkrivenuPozadinu.rect= new Rect(koordinataXPrikazaneSkriveneLokacije,koordinataYPrikazaneSkriveneLokacije,sirinaPrikazaneSkriveneLokacije,visinaPrikazaneSkriveneLokacije);
 	
 
-		return sss;
+		return animacijaJeZavrsena;
 	}
 
 	/// <summary>
@@ -56,17 +56,17 @@ public partial class Level06 : MonoBehaviour {
 	/// 1 to 0 over 0.25 s. For example, at 0.1 s the scale is 0.6.
 	/// </summary>
 	public bool SkrivenaPozadinaUmanjuj(){
-		bool sss=false;
-		float scaleComolete=0.0f;
+		bool animacijaJeZavrsena=false;
+		float velicinaPrikazaneSkriveneLokacije=0.0f;
 		timeOfAnimationFadeInSkrivenaPozadina = timeOfAnimationFadeInSkrivenaPozadina + Time.deltaTime;
-		scaleComolete=1-(timeOfAnimationFadeInSkrivenaPozadina)/(0.25f);
+		velicinaPrikazaneSkriveneLokacije=1-(timeOfAnimationFadeInSkrivenaPozadina)/(0.25f);
 		aktuelnaPozicijaXSkrivenePozadine= KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE+(pocetnaPozicijaXSkrivenePozadine-KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE)*((timeOfAnimationFadeInSkrivenaPozadina)/(0.25f));
 		aktuelnaPozicijaYSkrivenePozadine= KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE+(pocetnaPozicijaYSkrivenePozadine-KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE)*((timeOfAnimationFadeInSkrivenaPozadina)/(0.25f));	
 
 		// At completion the scale is 0, so the rect has zero size and the view is no longer shown.
 		if (timeOfAnimationFadeInSkrivenaPozadina >0.25f){
-			scaleComolete=0.0f;
-			sss=true;
+			velicinaPrikazaneSkriveneLokacije=0.0f;
+			animacijaJeZavrsena=true;
 			
 			aktuelnaPozicijaXSkrivenePozadine= KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
 			aktuelnaPozicijaYSkrivenePozadine= KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
@@ -76,27 +76,27 @@ public partial class Level06 : MonoBehaviour {
 		kameraZaSkrivenuPozadinu.transform.localPosition= new Vector3 (POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
 
 
-		float ma_mn = (scaleComolete*SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
-		float mv_mn = (scaleComolete*VISINA_SKRIVENE_POZADINE)/VISINA_EKRANA;
-		float mxL_mn = -0.5f*ma_mn+((aktuelnaPozicijaXSkrivenePozadine+(float)SIRINA_SKRIVENE_POZADINE)/(float)SIRINA_EKRANA);
-		float myL_mn = -0.5f*mv_mn+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/(float)VISINA_EKRANA);
-		kameraZaSkrivenuPozadinu.rect= new Rect(mxL_mn,myL_mn,ma_mn,mv_mn);
+		float sirinaPrikazaneSkriveneLokacije = (velicinaPrikazaneSkriveneLokacije*SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
+		float visinaPrikazaneSkriveneLokacije = (velicinaPrikazaneSkriveneLokacije*VISINA_SKRIVENE_POZADINE)/VISINA_EKRANA;
+		float koordinataXPrikazaneSkriveneLokacije = -0.5f*sirinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaXSkrivenePozadine+(float)SIRINA_SKRIVENE_POZADINE)/(float)SIRINA_EKRANA);
+		float koordinataYPrikazaneSkriveneLokacije = -0.5f*visinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/(float)VISINA_EKRANA);
+		kameraZaSkrivenuPozadinu.rect= new Rect(koordinataXPrikazaneSkriveneLokacije,koordinataYPrikazaneSkriveneLokacije,sirinaPrikazaneSkriveneLokacije,visinaPrikazaneSkriveneLokacije);
 
 
-		return sss;
+		return animacijaJeZavrsena;
 	}
 
 	//SKRIVENA POZADINA
 	public bool MouseOverSkrivenaPozadina(GameObject xxx){
 		
-		int	vrednostKojaJeDodataZvezdiceSkrivenePozadine=0;
+		int	indexZoomInSkrivenaLokacija=0;
 		// mustraZoomIn holds pairs of sprites. Entries 0 and 1 are normal and hover when zoom is
 		// off, and entries 2 and 3 are used when zoom is on. Adding 1 selects the hover sprite.
 		if(zumiranjeUkljucenoSkrivenaLokacija == true){
-			vrednostKojaJeDodataZvezdiceSkrivenePozadine=2;
+			indexZoomInSkrivenaLokacija=2;
 		}
 		
-		bool promenaBojePredmeta=false;
+		bool mouseOverAnyButton=false;
 		
 		// Only slots 30 to 39 belong to this view. An item reacts only while it is being sought
 		// and has not yet been found.
@@ -105,7 +105,7 @@ public partial class Level06 : MonoBehaviour {
 				if((currentPlayerDaLiSeTraziDatiPredmet[i] == 1) && 
 				   (currentPlayerDaLiJeNadjenDatiPredmet[i] == 0)){
 					
-					promenaBojePredmeta=true;
+					mouseOverAnyButton=true;
 				}
 				
 			}
@@ -116,12 +116,12 @@ public partial class Level06 : MonoBehaviour {
 			albumZivotinja    					.GetComponent<SpriteRenderer>().sprite= mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova    					.GetComponent<SpriteRenderer>().sprite= mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint        					.GetComponent<SpriteRenderer>().sprite= mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija				.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[vrednostKojaJeDodataZvezdiceSkrivenePozadine].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija				.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 			for(int i= 0 ; i < 3 ; i++ ){
 				prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i]           , PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i]     ,0); 
 			}
 						
-			promenaBojePredmeta=true;
+			mouseOverAnyButton=true;
 		}
 		if(albumZivotinja == xxx){
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite= mustraAlbumZivotinja[1].GetComponent<SpriteRenderer>().sprite;
@@ -132,25 +132,25 @@ public partial class Level06 : MonoBehaviour {
 			for(int i= 0 ; i < 3 ; i++ ){
 				prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i]           , PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i]     ,0); 
 			}
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[vrednostKojaJeDodataZvezdiceSkrivenePozadine].GetComponent<SpriteRenderer>().sprite;
-			promenaBojePredmeta=true;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+			mouseOverAnyButton=true;
 		}
 		if(albumBrodova == xxx){
 			albumBrodova.GetComponent<SpriteRenderer>().sprite= mustraAlbumBrodova[1].GetComponent<SpriteRenderer>().sprite;
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite= mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite= mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite= mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[vrednostKojaJeDodataZvezdiceSkrivenePozadine].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 			for(int i= 0 ; i < 3 ; i++ ){
 				// Hovering the ship album raises the anchors by 6 units. Every other branch puts
 				// them back at their base coordinates.
 				prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i]           , PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i]+6     ,0); 
 			}
-			promenaBojePredmeta=true;
+			mouseOverAnyButton=true;
 		}
 
 		if(zoomInSkrivenaLokacija == xxx){
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[vrednostKojaJeDodataZvezdiceSkrivenePozadine+1].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[indexZoomInSkrivenaLokacija+1].GetComponent<SpriteRenderer>().sprite;
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite= mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite= mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite= mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
@@ -158,7 +158,7 @@ public partial class Level06 : MonoBehaviour {
 			for(int i= 0 ; i < 3 ; i++ ){
 				prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i]           , PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i]     ,0); 
 			}
-			promenaBojePredmeta=true;
+			mouseOverAnyButton=true;
 		}
 		if(hintHint == xxx){
 			// The hint button lights up only when the room has a hint, an item is hidden in this
@@ -167,19 +167,19 @@ public partial class Level06 : MonoBehaviour {
 			if(DaLiPostojiHintUProstoriji() && DaLiPostojiSkriveniPredmetUSkrivenojPozadini()){
 				if( trenutnoVremePunjenjaHint >= UKUPNO_VREME_PUNJENJA_HINT ){ 
 					hintHint.GetComponent<SpriteRenderer>().sprite= mustraHint[1].GetComponent<SpriteRenderer>().sprite;
-					promenaBojePredmeta=true;
+					mouseOverAnyButton=true;
 				}
 				backToMainMenu.GetComponent<SpriteRenderer>().sprite= mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 				albumZivotinja.GetComponent<SpriteRenderer>().sprite= mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 				albumBrodova.GetComponent<SpriteRenderer>().sprite= mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-				zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[vrednostKojaJeDodataZvezdiceSkrivenePozadine].GetComponent<SpriteRenderer>().sprite;
+				zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 				for(int i= 0 ; i < 3 ; i++ ){
 					prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i]           , PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i]     ,0); 
 				}
 				
 			}
 		}
-		return promenaBojePredmeta;
+		return mouseOverAnyButton;
 	}
 
 	/// <summary>
@@ -187,15 +187,15 @@ public partial class Level06 : MonoBehaviour {
 	/// matches the current zoom state.
 	/// </summary>
 	public void MouseNotOverSkrivenaPozadina(){
-		int vrednostKojaJeDodataZvezdiceSkrivenePozadine=0;
+		int indexZoomInSkrivenaLokacija=0;
 		if(zumiranjeUkljucenoSkrivenaLokacija == true){
-			vrednostKojaJeDodataZvezdiceSkrivenePozadine=2;
+			indexZoomInSkrivenaLokacija=2;
 		}
 		
 		backToMainMenu						.GetComponent<SpriteRenderer>().sprite= mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 		albumZivotinja    					.GetComponent<SpriteRenderer>().sprite= mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		albumBrodova    					.GetComponent<SpriteRenderer>().sprite= mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-		zoomInSkrivenaLokacija  			.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[vrednostKojaJeDodataZvezdiceSkrivenePozadine].GetComponent<SpriteRenderer>().sprite;
+		zoomInSkrivenaLokacija  			.GetComponent<SpriteRenderer>().sprite= mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 		hintHint        					.GetComponent<SpriteRenderer>().sprite= mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 		for(int i= 0 ; i < 3 ; i++ ){
 			prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i]           , PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i]     ,0); 
@@ -209,23 +209,23 @@ public partial class Level06 : MonoBehaviour {
 	public int PritisnutoDugmeSkrivenaPozadina(GameObject xxx){
 		
 		//-10 indeks, predstavlja random klik na skrivenoj pozadini. 
-		int indeksPredmeta=-10;
+		int pritisnutoDugme=-10;
 		
 		// The hint code requires a hint in the room but does not check the charge. If there is no
 		// hint, the remaining comparisons fail for the hint object and the result is -10.
 		if(hintHint == xxx && DaLiPostojiHintUProstoriji()){
-			indeksPredmeta=101;
+			pritisnutoDugme=101;
 		}else if(zoomInSkrivenaLokacija == xxx){
-			indeksPredmeta=102;
+			pritisnutoDugme=102;
 		}else if(backToMainMenu == xxx){
-			indeksPredmeta=109;
+			pritisnutoDugme=109;
 		}else if(albumZivotinja == xxx){
-			indeksPredmeta=103;
+			pritisnutoDugme=103;
 		}else if(albumBrodova == xxx){
-			indeksPredmeta=104;
+			pritisnutoDugme=104;
 		}
 		
-		return indeksPredmeta;	
+		return pritisnutoDugme;	
 	}
 	
 	/// <summary>
@@ -236,16 +236,16 @@ public partial class Level06 : MonoBehaviour {
 	public int PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(GameObject xxx){
 		
 		
-		int hint = -10;
+		int indeksPredmeta = -10;
 		for (int i=30; i<40; i++){        
 			if (predmeti[i] == xxx && 
 			    (currentPlayerDaLiSeTraziDatiPredmet[i] == 1) && 
 			    (currentPlayerDaLiJeNadjenDatiPredmet[i] == 0) ){
-				hint = i ;
+				indeksPredmeta = i ;
 				
 			}
 		}
-		return hint;
+		return indeksPredmeta;
 	}
 	
 	
@@ -326,12 +326,12 @@ public partial class Level06 : MonoBehaviour {
 	/// Spawns at most one star per call, and only after the random wait has passed.
 	/// </summary>
 	public void AktivirajAnimiranjeZvezdicaSkrivenePozadine(){
-		Vector3 _aktuelnaPozicijaOko;
-		float mouseOveroko_x, mouseOveroko_y;
+		Vector3 mousePosition;
+		float mouseX, mouseY;
 		int kojaZvezdaSeIspustalaSkrivenePozadine=0;
-		_aktuelnaPozicijaOko = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-		mouseOveroko_x = _aktuelnaPozicijaOko.x;
-		mouseOveroko_y = _aktuelnaPozicijaOko.y;
+		mousePosition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		mouseX = mousePosition.x;
+		mouseY = mousePosition.y;
 		protekloVremeOdPrethodneIspusteneZvezdice=protekloVremeOdPrethodneIspusteneZvezdice+Time.deltaTime;
 		if(protekloVremeOdPrethodneIspusteneZvezdice>vremeCekanjaDoNaredneZvezdice){
 			//da ispadne koja je prva slobodna
@@ -358,8 +358,8 @@ public partial class Level06 : MonoBehaviour {
 				vremeCekanjaDoNaredneZvezdice=UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE,0.1f);
 				
 				// Jitters the star up to 5 world units either way around the cursor.
-				trenutnaPozicijaXZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]=mouseOveroko_x + UnityEngine.Random.Range(-5.0f, 5.0f);
-				trenutnaPozicijaYZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]=mouseOveroko_y + UnityEngine.Random.Range(-5.0f, 5.0f);
+				trenutnaPozicijaXZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]=mouseX + UnityEngine.Random.Range(-5.0f, 5.0f);
+				trenutnaPozicijaYZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]=mouseY + UnityEngine.Random.Range(-5.0f, 5.0f);
 				// Each star keeps an unzoomed and a zoomed coordinate. At zoom 1 the zoomed copy
 				// is double the position. Otherwise the position is already the zoomed one, and
 				// the unzoomed copy is half its offset from the background centre. For example,
@@ -370,12 +370,12 @@ public partial class Level06 : MonoBehaviour {
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[kojaZvezdaSeIspustalaSkrivenePozadine]=2.0f*ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[kojaZvezdaSeIspustalaSkrivenePozadine];
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[kojaZvezdaSeIspustalaSkrivenePozadine]=2.0f*ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[kojaZvezdaSeIspustalaSkrivenePozadine];
 				}else{
-					float zzz_x=pozadinaCentarXOsa;
-					float zzz_y=pozadinaCentarYOsa;
+					float pozCentarPozadineNaPomerenomXPocetak=pozadinaCentarXOsa;
+					float pozCentarPozadineNaPomerenomYPocetak=pozadinaCentarYOsa;
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[kojaZvezdaSeIspustalaSkrivenePozadine]=trenutnaPozicijaXZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine];
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[kojaZvezdaSeIspustalaSkrivenePozadine]=trenutnaPozicijaYZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine];
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[kojaZvezdaSeIspustalaSkrivenePozadine]=0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]-zzz_x);	
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[kojaZvezdaSeIspustalaSkrivenePozadine]=0.5f*(trenutnaPozicijaYZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]-zzz_y);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[kojaZvezdaSeIspustalaSkrivenePozadine]=0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]-pozCentarPozadineNaPomerenomXPocetak);	
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[kojaZvezdaSeIspustalaSkrivenePozadine]=0.5f*(trenutnaPozicijaYZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]-pozCentarPozadineNaPomerenomYPocetak);
 				}
 				
 				pomerajXZvezdiceSkrivenePozadine[kojaZvezdaSeIspustalaSkrivenePozadine]=UnityEngine.Random.Range(-2.0f, 2.0f);
@@ -425,15 +425,15 @@ public partial class Level06 : MonoBehaviour {
 						// The drift is scaled to 30 steps per second, so it does not depend on
 						// frame rate. With a drift of 2, a star moves 90 units over its 1.5 s
 						// life.
-						float t11_dt=Time.deltaTime*30;
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]+t11_dt*pomerajXZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]+t11_dt*pomerajYZvezdiceSkrivenePozadine[i];
+						float faktorPomeranja=Time.deltaTime*30;
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]+faktorPomeranja*pomerajXZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]+faktorPomeranja*pomerajYZvezdiceSkrivenePozadine[i];
 						// The zoomed coordinate moves twice as fast so it stays at the doubled
 						// scale.
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]+2.0f*t11_dt*pomerajXZvezdiceSkrivenePozadine[i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]+2.0f*t11_dt*pomerajYZvezdiceSkrivenePozadine[i];
-						trenutnaPozicijaXZvezdiceSkrivenePozadine[i]=trenutnaPozicijaXZvezdiceSkrivenePozadine[i]+t11_dt*pomerajXZvezdiceSkrivenePozadine[i];
-						trenutnaPozicijaYZvezdiceSkrivenePozadine[i]=trenutnaPozicijaYZvezdiceSkrivenePozadine[i]+t11_dt*pomerajYZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]+2.0f*faktorPomeranja*pomerajXZvezdiceSkrivenePozadine[i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]=ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]+2.0f*faktorPomeranja*pomerajYZvezdiceSkrivenePozadine[i];
+						trenutnaPozicijaXZvezdiceSkrivenePozadine[i]=trenutnaPozicijaXZvezdiceSkrivenePozadine[i]+faktorPomeranja*pomerajXZvezdiceSkrivenePozadine[i];
+						trenutnaPozicijaYZvezdiceSkrivenePozadine[i]=trenutnaPozicijaYZvezdiceSkrivenePozadine[i]+faktorPomeranja*pomerajYZvezdiceSkrivenePozadine[i];
 						// Alpha stays at full for the first second, then fades linearly to 0 at
 						// 1.5 s. At 1.25 s it is 0.5.
 						if(vremeAnimiranjaZvezdiceSkrivenePozadine[i] <= 1.0f){

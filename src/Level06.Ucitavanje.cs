@@ -180,26 +180,26 @@ public partial class Level06 : MonoBehaviour
         }
 
         // Each object's point value picks the marker prefab: 100 → index 0, 150 → 1, 250 → 2. Any
-        // other value leaves brojac at 0 and shows the 100 marker.
+        // other value leaves index at 0 and shows the 100 marker.
         for (int iterator = 0; iterator < 40; iterator++)
         {
-            int brojac = 0;
+            int index = 0;
             if (brojPoenaPredmeta[iterator] == 100)
             {
-                brojac = 0;
+                index = 0;
             }
             if (brojPoenaPredmeta[iterator] == 150)
             {
-                brojac = 1;
+                index = 1;
             }
             if (brojPoenaPredmeta[iterator] == 250)
             {
-                brojac = 2;
+                index = 2;
             }
-            prikazPoena[iterator] = Instantiate(mustraPrikazPoena[brojac], new Vector3(POEN_KOORDINATA_X[iterator], POEN_KOORDINATA_Y[iterator], 0), Quaternion.identity) as GameObject;
+            prikazPoena[iterator] = Instantiate(mustraPrikazPoena[index], new Vector3(POEN_KOORDINATA_X[iterator], POEN_KOORDINATA_Y[iterator], 0), Quaternion.identity) as GameObject;
             // Every one of the 40 point markers also gets a hidden-area copy. It is shifted right
             // by the camera offset and down by KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE.
-            prikazPoenaSkrivenaLokacija[iterator] = Instantiate(mustraPrikazPoena[brojac], new Vector3(POEN_KOORDINATA_X[iterator] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[iterator] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity) as GameObject;
+            prikazPoenaSkrivenaLokacija[iterator] = Instantiate(mustraPrikazPoena[index], new Vector3(POEN_KOORDINATA_X[iterator] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[iterator] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity) as GameObject;
         }
 
         // The star pool size equals BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU. Both pools must hold
@@ -235,20 +235,20 @@ public partial class Level06 : MonoBehaviour
         // other value.
         for (int iterator = 0; iterator < 3; iterator++)
         {
-            int brojac = 0;
+            int index = 0;
             if (brojPoenaPredmetaSrce[iterator] == 100)
             {
-                brojac = 0;
+                index = 0;
             }
             if (brojPoenaPredmetaSrce[iterator] == 150)
             {
-                brojac = 1;
+                index = 1;
             }
             if (brojPoenaPredmetaSrce[iterator] == 250)
             {
-                brojac = 2;
+                index = 2;
             }
-            prikazPoenaSrce[iterator] = Instantiate(mustraPrikazPoena[brojac], new Vector3(POEN_SRCE_KOORDINATA_X[iterator], POEN_SRCE_KOORDINATA_Y[iterator], 0), Quaternion.identity) as GameObject;
+            prikazPoenaSrce[iterator] = Instantiate(mustraPrikazPoena[index], new Vector3(POEN_SRCE_KOORDINATA_X[iterator], POEN_SRCE_KOORDINATA_Y[iterator], 0), Quaternion.identity) as GameObject;
         }
         // This is a fixed pool of 2 × 300 = 600 stars for heart points, so prikazZvezdicaPoenSrce
         // must hold at least 600.
@@ -259,20 +259,20 @@ public partial class Level06 : MonoBehaviour
 
         for (int iterator = 0; iterator < 3; iterator++)
         {
-            int brojac = 0;
+            int index = 0;
             if (brojPoenaPredmetaSidro[iterator] == 100)
             {
-                brojac = 0;
+                index = 0;
             }
             if (brojPoenaPredmetaSidro[iterator] == 150)
             {
-                brojac = 1;
+                index = 1;
             }
             if (brojPoenaPredmetaSidro[iterator] == 250)
             {
-                brojac = 2;
+                index = 2;
             }
-            prikazPoenaSidro[iterator] = Instantiate(mustraPrikazPoena[brojac], new Vector3(POEN_SIDRO_KOORDINATA_X[iterator], POEN_SIDRO_KOORDINATA_Y[iterator], 0), Quaternion.identity) as GameObject;
+            prikazPoenaSidro[iterator] = Instantiate(mustraPrikazPoena[index], new Vector3(POEN_SIDRO_KOORDINATA_X[iterator], POEN_SIDRO_KOORDINATA_Y[iterator], 0), Quaternion.identity) as GameObject;
         }
         // The anchor star pool has the same 600 size as the heart pool.
         for (int iterator = 0; iterator < (2 * 300); iterator++)
