@@ -62,7 +62,7 @@ public partial class Level06 : MonoBehaviour {
 			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
 			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
 		}
-		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++) {//uvecanje toka score poena
+		for (int i = 0; i < 4000; i++) {//uvecanje toka score poena
 			ZVEZDICA_POEN_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXZvezdicaPoen[i];
 			ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYZvezdicaPoen[i];
 		}
@@ -376,7 +376,7 @@ public partial class Level06 : MonoBehaviour {
 			prikazPoenaSidro[i].SetActive(false);
 			prikazPoenaSidro[i].GetComponent<Renderer>().sortingOrder = 1;
 		}
-		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++) {
+		for (int i = 0; i < 4000; i++) {
 			prikazZvezdicaPoen[i].SetActive(false);
 			prikazZvezdicaPoenSkrivenaLokacija[i].SetActive(false);
 		}

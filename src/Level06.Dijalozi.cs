@@ -218,12 +218,11 @@ public partial class Level06 : MonoBehaviour
         }
 
         //Da bi se pozicionirale zvezdice za bodove:
-        for (int j = 0; j < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; j++)
+        for (int j = 0; j < 4000; j++)
         {
             //Postavljam poziciju i skaliranje svake zvezdice:
             prikazZvezdicaPoen[j].transform.localPosition = new Vector3(0.0f, 0.0f, JEDNO);
-            // Point stars are gathered at the origin at scale 1.0. The arrays must hold
-            // BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU entries.
+            // Point stars are gathered at the origin at scale 1.0.
             prikazZvezdicaPoen[j].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, JEDNO);
 
             //Postavljam poziciju i skaliranje svake zvezdice:

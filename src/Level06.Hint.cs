@@ -109,7 +109,7 @@ public partial class Level06 : MonoBehaviour
         animiranjeZvezdicaPoen = false;
 
         // These loop bounds must not exceed the lengths of the per-star arrays they index.
-        for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+        for (int i = 0; i < 4000; i++)
         {
             timeOfAnimationZvezdicaPoen[i] = 0.0f;
             animacijaUTokuZvezdicaPoen[i] = false;
@@ -193,9 +193,9 @@ public partial class Level06 : MonoBehaviour
             else
             {
                 // Font pulse over 0.5 s. The factor follows half a sine wave, running 1 → 1.5 → 1.
-                // At t = 0.25 it is 1.5, so the size is 1.5 × WATCH_OUT_TRECI_RED_KOORDINATA_Y.
+                // At t = 0.25 it is 1.5, so the size is 1.5 × 40.
                 float uvecanjeScore = 1.0f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(uvecanjeScore * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(uvecanjeScore * 40);
             }
         }
     }

@@ -256,34 +256,29 @@ public partial class Level06 : MonoBehaviour {
     private float[] aktuelnaPozicijaXPoen = new float[40];
     private float[] aktuelnaPozicijaYPoen = new float[40];
 
-    /// <summary>
-    /// Every per-star point array is BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU long. The reset loop
-    /// in InicijalizujPromenljiveZaPoene uses the same constant as its bound, so the sizes and the
-    /// loop stay in step.
-    /// </summary>
-    private float[] ZVEZDICA_POEN_KOORDINATA_X = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
-    private float[] ZVEZDICA_POEN_KOORDINATA_Y = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
+    private float[] ZVEZDICA_POEN_KOORDINATA_X = new float[4000];
+    private float[] ZVEZDICA_POEN_KOORDINATA_Y = new float[4000];
 
-    private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
-    private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
+    private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_X = new float[4000];
+    private float[] ZVEZDICA_POEN_UVECAN_KOORDINATA_Y = new float[4000];
 
-    private float[] aktuelnaPozicijaXZvezdicaPoen = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
-    private float[] aktuelnaPozicijaYZvezdicaPoen = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
+    private float[] aktuelnaPozicijaXZvezdicaPoen = new float[4000];
+    private float[] aktuelnaPozicijaYZvezdicaPoen = new float[4000];
 
-    private float[] ZVEZDICA_POEN_ALPHA = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
-    private float[] scaleZvezdicaPoen = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
+    private float[] ZVEZDICA_POEN_ALPHA = new float[4000];
+    private float[] scaleZvezdicaPoen = new float[4000];
 
     private float[] timeOfAnimationPoeni = new float[40];
     private float[] vremeAnimiranjaPoena = new float[40];
 
-    private float[] timeOfAnimationZvezdicaPoen = new float[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
+    private float[] timeOfAnimationZvezdicaPoen = new float[4000];
     private float[] timeOfAnimationZvezdicaPoenVremeDoSledeceZvezdice = new float[40];
     private float[] timeOfAnimationZvezdicaPoenProtekloVremeOdIspustanjaPrethodneZvezdice = new float[40];
 
     private int[] indexRednogBrojaZvezdice = new int[40];
 
     private bool[] animacijaUTokuPoeni = new bool[40];
-    private bool[] animacijaUTokuZvezdicaPoen = new bool[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
+    private bool[] animacijaUTokuZvezdicaPoen = new bool[4000];
 
     //**********
     //ANIMACIJA HINT
@@ -379,8 +374,8 @@ public partial class Level06 : MonoBehaviour {
     private GameObject[] zvezdiceZaPortDoSkrivenePozadine = new GameObject[30];
     private GameObject[] prikazPoena = new GameObject[40];
     private GameObject[] prikazPoenaSkrivenaLokacija = new GameObject[40];
-    private GameObject[] prikazZvezdicaPoen = new GameObject[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
-    private GameObject[] prikazZvezdicaPoenSkrivenaLokacija = new GameObject[BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU * 1];
+    private GameObject[] prikazZvezdicaPoen = new GameObject[4000];
+    private GameObject[] prikazZvezdicaPoenSkrivenaLokacija = new GameObject[4000];
     private GameObject[] srce = new GameObject[3];
     private GameObject[] srceCelo = new GameObject[3];
     private GameObject[] sidro = new GameObject[3];
@@ -725,9 +720,7 @@ public partial class Level06 : MonoBehaviour {
             timeOfAnimationPoeni[i] = 0;
         }
 
-        // This loop's bound is the constant that sizes the star arrays, so it covers all of them
-        // and never goes past their end.
-        for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
+        for (int i = 0; i < 4000; i++)
         {
             timeOfAnimationZvezdicaPoen[i] = 0;
         }

@@ -302,7 +302,7 @@ public partial class Level06 : MonoBehaviour {
 			ppAlphaZvezdiceSkrivenePozadine[i]=0;
 			ppScaleZvezdiceSkrivenePozadine[i]=0;
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]=false;
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]=LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]=-100;
 			
 		}
 	}

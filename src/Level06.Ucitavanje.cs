@@ -202,9 +202,8 @@ public partial class Level06 : MonoBehaviour
             prikazPoenaSkrivenaLokacija[iterator] = Instantiate(mustraPrikazPoena[index], new Vector3(POEN_KOORDINATA_X[iterator] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[iterator] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity) as GameObject;
         }
 
-        // The star pool size equals BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU. Both pools must hold
-        // at least that many entries. All stars start at the origin with z = 1.
-        for (int iterator = 0; iterator < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; iterator++)
+        // All stars start at the origin with z = 1.
+        for (int iterator = 0; iterator < 4000; iterator++)
         {
             prikazZvezdicaPoen[iterator] = Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity) as GameObject;
             prikazZvezdicaPoenSkrivenaLokacija[iterator] = Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity) as GameObject;

@@ -115,7 +115,7 @@ ppPomerajYZvezdiceSkrivenePozadine[i] = 0.0f;
 ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0.0f;  
 ppAlphaZvezdiceSkrivenePozadine[i] = 0.0f; 
 ppScaleZvezdiceSkrivenePozadine[i] = 0.0f;  
-ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;  
+ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100.0f;  
 ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false; 
 ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false); 
  } else { 
@@ -164,8 +164,8 @@ if (brojPoena > 999) {
  // thousands part is followed by the localized separator. The hundreds, tens and units are written
  // as separate digits, so zeros are kept: with the remainder taken per 1000, 1005 shows as 1,
  // separator, 005.
- int hiljade = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; 
- brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;     //ostatak brojPoena u odnosu na 1000 
+ int hiljade = brojPoena / 1000; 
+ brojPoena %= 1000;     //ostatak brojPoena u odnosu na 1000 
  int stotine = brojPoena / 100; 
  brojPoena %= 100;       //ostatak brojPoena u odnosu na 100 
  int desetice = brojPoena / 10; 
@@ -179,8 +179,8 @@ public void LokalizujPrikazTextLevelCompleted(int brojPoena) {
 if (brojPoena > 999) { 
  // This uses the same thousands split as the score text, but it writes to the level-completed
  // points text.
- int hiljade = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; 
- brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;     //ostatak brojPoena u odnosu na 1000 
+ int hiljade = brojPoena / 1000; 
+ brojPoena %= 1000;     //ostatak brojPoena u odnosu na 1000 
  int stotine = brojPoena / 100; 
  brojPoena %= 100;       //ostatak brojPoena u odnosu na 100 
  int desetice = brojPoena / 10; 
