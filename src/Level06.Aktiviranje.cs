@@ -14,8 +14,7 @@ public partial class Level06 : MonoBehaviour {
 	public void PostaviSkaliranjeIspisaPredmeta() {
 		for(int i = 0; i < 40; i++) {
 			float sirinaIspisa = 0;
-			string s = imenaSvihPredmeta[i];
-			foreach (char c in s) {
+			foreach (char c in imenaSvihPredmeta[i]) {
 				sirinaIspisa = sirinaIspisa + PROSECNA_SIRINA_SLOVA;
 			}
 			// Caps the width at 420 and scales the text down by the same ratio. For example, if

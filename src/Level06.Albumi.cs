@@ -453,8 +453,7 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		float sirinaImena = 0f;
 		
 		//provera da li slovo staje u predvidjeni lightBox
-		string imeZaProveru = ime;
-		foreach (char slovo in imeZaProveru)
+		foreach (char slovo in ime)
 		{
 			sirinaImena = sirinaImena + PROSECNA_SIRINA_SLOVA;
 		}

@@ -250,8 +250,7 @@ public partial class Level06 : MonoBehaviour
         }
 
         // Because of the snap above, the fill ratio stays within 0..1.
-        float temp = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
-        buttonZaHint.image.fillAmount = temp;
+        buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
     }
 
     public void AnimirajHint()

@@ -43,8 +43,8 @@ public partial class Level06 : MonoBehaviour {
 		float visinaPrikazaneSkriveneLokacije = (velicinaPrikazaneSkriveneLokacije*VISINA_SKRIVENE_POZADINE)/VISINA_EKRANA;
 		// Subtracting half the width keeps the rect centred on the same point as it grows. At
 		// scale 0.5 it starts a quarter of the full width left of that centre.
-		float koordinataXPrikazaneSkriveneLokacije = -0.5f*sirinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaXSkrivenePozadine+(float)SIRINA_SKRIVENE_POZADINE)/(float)SIRINA_EKRANA);
-		float koordinataYPrikazaneSkriveneLokacije = -0.5f*visinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/(float)VISINA_EKRANA);
+		float koordinataXPrikazaneSkriveneLokacije = -0.5f*sirinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA);
+		float koordinataYPrikazaneSkriveneLokacije = -0.5f*visinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/VISINA_EKRANA);
 		kameraZaSkrivenuPozadinu.rect= new Rect(koordinataXPrikazaneSkriveneLokacije,koordinataYPrikazaneSkriveneLokacije,sirinaPrikazaneSkriveneLokacije,visinaPrikazaneSkriveneLokacije);
 	
 
@@ -78,8 +78,8 @@ public partial class Level06 : MonoBehaviour {
 
 		float sirinaPrikazaneSkriveneLokacije = (velicinaPrikazaneSkriveneLokacije*SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
 		float visinaPrikazaneSkriveneLokacije = (velicinaPrikazaneSkriveneLokacije*VISINA_SKRIVENE_POZADINE)/VISINA_EKRANA;
-		float koordinataXPrikazaneSkriveneLokacije = -0.5f*sirinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaXSkrivenePozadine+(float)SIRINA_SKRIVENE_POZADINE)/(float)SIRINA_EKRANA);
-		float koordinataYPrikazaneSkriveneLokacije = -0.5f*visinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/(float)VISINA_EKRANA);
+		float koordinataXPrikazaneSkriveneLokacije = -0.5f*sirinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA);
+		float koordinataYPrikazaneSkriveneLokacije = -0.5f*visinaPrikazaneSkriveneLokacije+((aktuelnaPozicijaYSkrivenePozadine + 576.0f)/VISINA_EKRANA);
 		kameraZaSkrivenuPozadinu.rect= new Rect(koordinataXPrikazaneSkriveneLokacije,koordinataYPrikazaneSkriveneLokacije,sirinaPrikazaneSkriveneLokacije,visinaPrikazaneSkriveneLokacije);
 
 
