@@ -51,13 +51,13 @@ public partial class Level06 : MonoBehaviour {
 			POEN_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXPoen[i];//niz koji oznacava uvecanje datog poena
 			POEN_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYPoen[i];//niz koji oznacava uvecanje datog poena
 		}
-		PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = aktuelnaPozicijaXPortaDoSkrivenePozadine;//uvecanje toka kiselinske vode iz porta skrivene lokacije
+		PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = aktuelnaPozicijaXPortaDoSkrivenePozadine;
 		PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = aktuelnaPozicijaYPortaDoSkrivenePozadine;
-		for (int i = 0; i < 30; i++) {//uvecanje toka kiselinske vode iz skrivene lokacije
+		for (int i = 0; i < 30; i++) {
 			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = trenutnaPozicijaXZvezdiceSkrivenePozadine[i];
 			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = trenutnaPozicijaYZvezdiceSkrivenePozadine[i];
 		}
-		for (int i = 0; i < 10; i++) {//uvecanje toka kiselinske vode iz skrivene lokacije
+		for (int i = 0; i < 10; i++) {
 			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
 			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
 		}

@@ -306,7 +306,7 @@ public bool PrikazZivotinjaMouseOver(GameObject xxx)
 		slikaZaIspisImenaZivotinja.SetActive(true);
 
 		// Only indices in [page*N, (page+1)*N) are shown, as either the picture or the silhouette.
-		// Everything else is hidden. With N = 12 and page 2, that is 24 to 35.
+		// Everything else is hidden. With N = 18 and page 2, that is 36 to 53.
 		for(int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
 		{
 			if((i >= (aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI))

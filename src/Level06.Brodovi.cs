@@ -38,8 +38,8 @@ public partial class Level06 : MonoBehaviour
         if (duzinaImena > SIRINA_ZA_ISPIS_IMENA_BRODOVA)
         {
             // Every character counts as 20 units. When the name is too wide the scale shrinks it
-            // to fit: with a limit of 200, a 15-character name is 300 wide, giving 200 / 300 ≈
-            // 0.67.
+            // to fit: with the limit of 400, a 25-character name is 500 wide, giving 400 / 500 =
+            // 0.8.
             sirinaSlova = SIRINA_ZA_ISPIS_IMENA_BRODOVA / duzinaImena;
         }
         else

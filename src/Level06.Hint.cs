@@ -263,8 +263,8 @@ public partial class Level06 : MonoBehaviour
             // every frame from the current positions, so the stars follow the item or door as the
             // background moves. Indexes 30 and above lie in the hidden background and are offset
             // by its position.
-            if (redniBrojPredmetaNaKojiPokazujeHint != 100)    // on se redjim bojem predmeta stvari koje se traze
-            {                                                    // 30 - 35 skrivene stvari 
+            if (redniBrojPredmetaNaKojiPokazujeHint != 100)
+            {
                 if (redniBrojPredmetaNaKojiPokazujeHint >= 30)    // stvar ciji je na kom je redni broj >=30 je u skrivenoj pozadini
                 {
                     krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine + aktuelnaPozicijaXPredmeta[redniBrojPredmetaNaKojiPokazujeHint];        // ovde se racuna krajnja pozicija strelice
@@ -277,8 +277,7 @@ public partial class Level06 : MonoBehaviour
                 }
             }
             else
-            {       // tj. ako nema stvari koje se traze na levelu, pokazace se hintom na portu do skrivene pozadine
-                    // na taj nacin se izbegava crash, a korisnik i dalje ima feedback da se hint koristi
+            {
                 krajnjaPozicijaXHint = aktuelnaPozicijaXPortaDoSkrivenePozadine;        // ovde se racuna krajnja pozicija strelice
                 krajnjaPozicijaYHint = aktuelnaPozicijaYPortaDoSkrivenePozadine;
             }
@@ -326,8 +325,8 @@ public partial class Level06 : MonoBehaviour
                         animacija1HintUToku[i] = false;
                         animacija2HintUToku[i] = true;
                         // The overshoot past the 2 s flight is carried into phase 2 instead of
-                        // dropped, so no frame's time is lost. For example, with i = 3,
-                        // KASNJENJE_ZVEZDICE = 0.1 and a clock of 2.32, phase 2 starts at 0.02.
+                        // dropped, so no frame's time is lost. For example, with i = 3 (a delay of
+                        // 0.36 s) and a clock of 2.38, phase 2 starts at 0.02.
                         timeOfAnimationHint2[i] = timeOfAnimationHint1[i] - 2f - i * KASNJENJE_ZVEZDICE;
                         timeOfAnimationHint1[i] = 0.0f;
                     }

@@ -817,10 +817,9 @@ public partial class Level06 : MonoBehaviour
 	private GameObject levelFinishedDobijenaSlikaPozadina;
 	private GameObject levelFinishedDobijenaSlikaOK;
 
-	// Option: Press The Pause Button
 	private bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine;
 	/// <summary>
-	/// A burst of 10 stars 0.02 s apart spans 9 × 0.02 = 0.18 s from first to last.
+	/// A burst of 10 stars started 10 × 0.02 = 0.2 s apart spans 9 × 0.2 = 1.8 s from first to last.
 	/// </summary>
 	private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20f;
 	private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
