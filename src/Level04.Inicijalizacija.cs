@@ -526,12 +526,12 @@ public void InicijalizujPromenljiveZaHint()
 	{
 		// Each trailing star is 0.08 more transparent than the one before. Alpha runs 1.0, 0.92
 		// and so on down to 0.44 for the eighth star.
-		float pom = i*0.08f;
+		float smanjenjeAlpha = i*0.08f;
 		// All eight stars start on the same point. -2048/2+101 is -923 and -1152/2+64+26 is -486,
 		// both in integer arithmetic.
 		trenutnaPozicijaXZvezdiceZaHint[i] = -2048/2+101;
 		trenutnaPozicijaYZvezdiceZaHint[i] = -1152/2+64+26;
-		alphaZvezdiceZaHint[i] = 1.0f-pom;		
+		alphaZvezdiceZaHint[i] = 1.0f-smanjenjeAlpha;		
 	}	
 	
 	// Sizes shrink along the trail from 0.9 and stay at 0.3 for the last three stars.
