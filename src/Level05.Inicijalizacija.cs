@@ -41,7 +41,7 @@ public partial class Level05 : MonoBehaviour {
 	
 	// Skrivene pozadine
 	
-	private float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE = 64f;	// 0.5 *(VISINA_EKRANA - VISINA_SKRIVENE_POZADINE)
+	private float KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE = 64f;
 	
 	// ZVEZDICE PORTA DO SAKRIVENE POZADINE
 	

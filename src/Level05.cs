@@ -20,7 +20,7 @@ public partial class Level05 : MonoBehaviour
     /// The hidden scene is 1024 × 768 (4:3) and the screen is 2048 × 1152 (16:9). Heights differ by
     /// 1152 / 768 = 1.5 and widths by 2048 / 1024 = 2, so one uniform scale cannot fit both axes.
     /// </summary>
-    public const float VISINA_SKRIVENE_POZADINE = 768f; // skrivena pozadina (kamera ortho size = 384) [-384, 384],  2048/768 = 2.666666, 2.666666 se koristi za menjanje skale animacije 
+    public const float VISINA_SKRIVENE_POZADINE = 768f; // skrivena pozadina (kamera ortho size = 384) [-384, 384]
     public const float SIRINA_SKRIVENE_POZADINE = 1024f;
     /// <summary>
     /// The hidden-background camera sits at x 10000, far outside the main scene, which spans about
@@ -252,7 +252,7 @@ public partial class Level05 : MonoBehaviour
 	const float ALBUM_BROD_KOORDINATA_Y = -492;
 
 	const float BRZINA_POMERANJA_POENA_SRCE_SIDRO = 1200f; // pixela/sekundi
-	const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100; // 50, 100
+	const int MAX_BROJ_ZVEZDICA_PO_POENU_SRCE_SIDRO = 100;
 	const int BROJ_ZVEZDICA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU_SRCE_SIDRO = 600;
 
 	const float MIN_SCALE_ZVEZDICA_POEN_SRCE_SIDRO = 0.3f;
@@ -288,10 +288,10 @@ public partial class Level05 : MonoBehaviour
     const int TIME_VELICINA_FONTA = 40;
 
     const int SCORE_TEXT_POMERAJ_X = 190;
-    const int SCORE_TEXT_POMERAJ_Y = 53; // 60 - field size 52 - 10 = 42
+    const int SCORE_TEXT_POMERAJ_Y = 53;
 
     const int TIME_TEXT_POMERAJ_X = 110;
-    const int TIME_TEXT_POMERAJ_Y = 53; // 60 - field size 52 - 10 = 42
+    const int TIME_TEXT_POMERAJ_Y = 53;
 
     const float BRZINA_POMERANJA_POENA = 1200f; // pixela/sekundi
 
