@@ -15,25 +15,25 @@ public partial class Level07 : MonoBehaviour
         for (int i = 0; i < 40; ++i)
         {
 
-            float trenutnoRastojanjeONul = 0.0f;
+            float ukupnaSirina = 0.0f;
 
             var trenutniString = imenaSvihPredmeta[i];
             foreach (var karakter in trenutniString)
             {
-                trenutnoRastojanjeONul = trenutnoRastojanjeONul + PROSECNA_SIRINA_SLOVA;
+                ukupnaSirina = ukupnaSirina + PROSECNA_SIRINA_SLOVA;
             }
 
             // Labels are capped at 420. A name estimated at 600 gets width 420 and scale 420 / 600
             // = 0.7, while one estimated at 300 keeps width 300 and scale 1. An empty name gives
             // width 0 and scale 1.
-            if (trenutnoRastojanjeONul > 420.0f)
+            if (ukupnaSirina > 420.0f)
             {
                 sirinaIspisaPredmetaUPixelima[i] = 420.0f;
-                scaleIspisaPredmeta[i] = 420.0f / trenutnoRastojanjeONul;
+                scaleIspisaPredmeta[i] = 420.0f / ukupnaSirina;
             }
             else
             {
-                sirinaIspisaPredmetaUPixelima[i] = trenutnoRastojanjeONul;
+                sirinaIspisaPredmetaUPixelima[i] = ukupnaSirina;
                 scaleIspisaPredmeta[i] = 1.0f;
             }
         }
@@ -325,44 +325,44 @@ public partial class Level07 : MonoBehaviour
 
 
         //racunanje preostalog broja traganja za predmetima u scri
-        int brojJa = 0;
+        int brojNadjenihPredmeta = 0;
         // Found items are counted over all 40 indices, so items found in the hidden location count
         // toward the total as well.
         for (int i = 0; i < 40; ++i)
         {
             if (currentPlayerDaLiJeNadjenDatiPredmet[i] == 1)
             {
-                brojJa++;
+                brojNadjenihPredmeta++;
             }
         }
-        brojNadjenihPredmetaUOvomLevelu = brojJa;
+        brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
         // Slot 2 shows items, slot 0 hearts and slot 3 anchors. Slot 1 is not written here.
         ispisPreostalogBrojaPredmeta[2].text = Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 
         //racunanje preostalog broja traganja za srcima u scri
-        int brojJaZaSrca = 0;
+        int brojNadjenihSrca = 0;
         for (int i = 0; i < 3; ++i)
         {
             if (currentPlayerDaLiJeNadjenoDatoSrce[i] == 1)
             {
-                brojJaZaSrca++;
+                brojNadjenihSrca++;
             }
         }
-        brojNadjenihSrcaUOvomLevelu = brojJaZaSrca;
+        brojNadjenihSrcaUOvomLevelu = brojNadjenihSrca;
         // The number of animated animals starts equal to the number of hearts already found.
         brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
         ispisPreostalogBrojaPredmeta[0].text = Convert.ToString(brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(3);
 
         //racunanje preostalog broja traganja za sidrima u scri
-        int brojJaZaSidra = 0;
+        int brojNadjenihSidra = 0;
         for (int i = 0; i < 3; ++i)
         {
             if (currentPlayerDaLiJeNadjenoDatoSidro[i] == 1)
             {
-                brojJaZaSidra++;
+                brojNadjenihSidra++;
             }
         }
-        brojNadjenihSidraUOvomLevelu = brojJaZaSidra;
+        brojNadjenihSidraUOvomLevelu = brojNadjenihSidra;
         ispisPreostalogBrojaPredmeta[3].text = Convert.ToString(brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(3);
 
         for (int i = 0; i < 3; ++i)

@@ -195,14 +195,14 @@ public partial class Level07 : MonoBehaviour {
 	//
 	public int PritisnutoDugmeLeaveCurrentLevel(GameObject xxx){
 		// 0 means no button, 1 Yes, 2 No. Either scene's copy of a button gives the same code.
-		int resayo = 0;
+		int pritisnutoDugme = 0;
 		if(leaveCurrentLevelYes==xxx || leaveCurrentLevelYesSkrivenaLokacija==xxx){				
-			resayo = 1;				
+			pritisnutoDugme = 1;				
 		}
 		if(leaveCurrentLevelNo==xxx || leaveCurrentLevelNoSkrivenaLokacija==xxx){				
-			resayo = 2;				
+			pritisnutoDugme = 2;				
 		}
-		return resayo;
+		return pritisnutoDugme;
 	} //PritisnutoDugmeLeaveCurrentLevel(GameObject xxx)
 	//---------------------------------------------------------------------------------------
 	//
@@ -419,11 +419,11 @@ public partial class Level07 : MonoBehaviour {
 	//
 	public int PritisnutoDugmeTimesUp(GameObject xxx){
 		// 0 for no hit, 1 for the try-again button in either scene.
-		int resayo = 0;
+		int pritisnutoDugme = 0;
 		if(timesUpTryAgain==xxx || timesUpTryAgainSkrivenaLokacija==xxx){				
-			resayo = 1;				
+			pritisnutoDugme = 1;				
 		}
-		return resayo;
+		return pritisnutoDugme;
 	} //PritisnutoDugmeTimesUp(GameObject xxx)
 	//---------------------------------------------------------------------------------------
 	//

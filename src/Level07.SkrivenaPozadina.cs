@@ -429,20 +429,20 @@ public partial class Level07 : MonoBehaviour {
         // Aktiviraj kreiranje zvezdice 
         if (protekloVremeOdPrethodneIspusteneZvezdice > vremeCekanjaDoNaredneZvezdice)
         {
-            bool daLiJeNadjenUoBrojIndex = false;
+            bool daLiJeNadjenSlobodanIndex = false;
 
             for (int i = 0; i < 30; i++)
             {
                 // This picks the lowest free slot. If all 30 slots are busy, no star is spawned
                 // and the timer is not reset, so a spawn is tried again on the next frame.
-                if (daLiJeNadjenUoBrojIndex == false && animiranjeUTokuZvezdiceSkrivenePozadine[i] == false)
+                if (daLiJeNadjenSlobodanIndex == false && animiranjeUTokuZvezdiceSkrivenePozadine[i] == false)
                 {
-                    daLiJeNadjenUoBrojIndex = true;
+                    daLiJeNadjenSlobodanIndex = true;
                     index = i;
                 }
             }
 
-            if (daLiJeNadjenUoBrojIndex)
+            if (daLiJeNadjenSlobodanIndex)
             {
                 animacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
                 protekloVremeOdPrethodneIspusteneZvezdice = 0f;
@@ -468,14 +468,14 @@ public partial class Level07 : MonoBehaviour {
                 }
                 else
                 {
-                    float sirinaX = pozadinaCentarXOsa;
-                    float visinaY = pozadinaCentarYOsa;
+                    float centarXOsa = pozadinaCentarXOsa;
+                    float centarYOsa = pozadinaCentarYOsa;
 
                     ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[index] = trenutnaPozicijaXZvezdiceSkrivenePozadine[index];
                     ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[index] = trenutnaPozicijaYZvezdiceSkrivenePozadine[index];
 
-                    ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[index] = 0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[index] - sirinaX);
-                    ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[index] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[index] - visinaY);
+                    ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[index] = 0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[index] - centarXOsa);
+                    ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[index] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[index] - centarYOsa);
 
                 }
 

@@ -333,35 +333,36 @@ public partial class Level07 : MonoBehaviour
 
         for (int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
         {
-            int z = i / 2;
+            int grupaZivotinja = i / 2;
             // Reads one digit per pair of levels, six characters apart, starting at 202. The digit
             // says how many of that pair's three animals are found, always the first ones in
-            // order. For example, i = 4 gives z = 2 and reads character 214; a '2' marks animals 6
-            // and 7 found and 8 not. A digit outside 0..3 leaves those three entries as they were.
+            // order. For example, i = 4 gives grupaZivotinja = 2 and reads character 214; a '2'
+            // marks animals 6 and 7 found and 8 not. A digit outside 0..3 leaves those three
+            // entries as they were.
             int r = text[202 + 3 * i] - '0';
             if (r == 0)
             {
-                zivotinjaJeNadjena[3 * z] = false;
-                zivotinjaJeNadjena[3 * z + 1] = false;
-                zivotinjaJeNadjena[3 * z + 2] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 1] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
             if (r == 1)
             {
-                zivotinjaJeNadjena[3 * z] = true;
-                zivotinjaJeNadjena[3 * z + 1] = false;
-                zivotinjaJeNadjena[3 * z + 2] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja] = true;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 1] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
             if (r == 2)
             {
-                zivotinjaJeNadjena[3 * z] = true;
-                zivotinjaJeNadjena[3 * z + 1] = true;
-                zivotinjaJeNadjena[3 * z + 2] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja] = true;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 1] = true;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
             if (r == 3)
             {
-                zivotinjaJeNadjena[3 * z] = true;
-                zivotinjaJeNadjena[3 * z + 1] = true;
-                zivotinjaJeNadjena[3 * z + 2] = true;
+                zivotinjaJeNadjena[3 * grupaZivotinja] = true;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 1] = true;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 2] = true;
             }
         }
     }
@@ -888,16 +889,16 @@ public partial class Level07 : MonoBehaviour
             // Ship digits sit one character before the animal digits, starting at 201. Any
             // character other than '0' counts as found, not only '1'. For example, i = 4 reads
             // character 213 and sets ship 2.
-            int bodicBroj = text[201 + 3 * i] - '0';
-            int z = i / 2;
+            int brojBrodova = text[201 + 3 * i] - '0';
+            int indexBroda = i / 2;
 
-            if (bodicBroj == 0)
+            if (brojBrodova == 0)
             {
-                brodJeNadjen[z] = false;
+                brodJeNadjen[indexBroda] = false;
             }
             else
             {
-                brodJeNadjen[z] = true;
+                brodJeNadjen[indexBroda] = true;
             }
         }
     }

@@ -890,12 +890,12 @@ public partial class Level07 : MonoBehaviour {
           // The float keeps the fractional seconds from frame to frame, and only the display uses
           // the truncated int.
           currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme;
-          int minutes = currentPlayerPreostaloVreme / 60;
+          int minuti = currentPlayerPreostaloVreme / 60;
           int sekundi = currentPlayerPreostaloVreme % 60;
           int sekundi_1 = sekundi % 10;
           int sekundi_10 = sekundi / 10;
-          int minuti_1 = minutes % 10;
-          int minuti_10 = minutes / 10;
+          int minuti_1 = minuti % 10;
+          int minuti_10 = minuti / 10;
           // Each field is built from two digits. Example: 125.7 s truncates to 125, which is 2
           // minutes and 5 seconds, shown as 02:05 after stringTimeDveTacke. At 100 minutes or more
           // the minute field gets three digits, since minuti_10 is then 10 or more.
@@ -924,8 +924,7 @@ public partial class Level07 : MonoBehaviour {
       if(trenutnoVremePunjenjaHint > 0.99f * UKUPNO_VREME_PUNJENJA_HINT){
         trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
       }
-      float fiH = (trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT);
-      buttonZaHint.image.fillAmount = fiH;
+      buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
     }
 
     /// <summary>
