@@ -102,15 +102,11 @@ public partial class Level07 : MonoBehaviour
         PREDMET_KOORDINATA_Y[14] = 395f;
         gdeSeNalaziPredmet[14] = 0;
 
-        // The index here is the constant UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE, not a literal. The
-        // loops below treat this as slot 15, so this entry only fits between slots 14 and 16 while
-        // that constant equals 15. Changing the constant moves the Envelope into another object's
-        // slot.
-        imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Envelope";
-        brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 250;
-        PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 857.5f;
-        PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 350.5f;
-        gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+        imenaSvihPredmeta[15] = "Envelope";
+        brojPoenaPredmeta[15] = 250;
+        PREDMET_KOORDINATA_X[15] = 857.5f;
+        PREDMET_KOORDINATA_Y[15] = 350.5f;
+        gdeSeNalaziPredmet[15] = 0;
 
         imenaSvihPredmeta[16] = "Croissant";
         brojPoenaPredmeta[16] = 100;
@@ -124,14 +120,11 @@ public partial class Level07 : MonoBehaviour
         PREDMET_KOORDINATA_Y[17] = 134f;
         gdeSeNalaziPredmet[17] = 0;
 
-        // Indexed by BROJ_ZIVOTINJA_PO_STRANICI rather than a literal. This entry only fills slot
-        // 18, between Snail and Music Note, while that constant is 18; any other value overwrites
-        // a different object and leaves slot 18 unset.
-        imenaSvihPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = "Artist Palette";
-        brojPoenaPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = 150;
-        PREDMET_KOORDINATA_X[BROJ_ZIVOTINJA_PO_STRANICI] = 633f;
-        PREDMET_KOORDINATA_Y[BROJ_ZIVOTINJA_PO_STRANICI] = -284f;
-        gdeSeNalaziPredmet[BROJ_ZIVOTINJA_PO_STRANICI] = 0;
+        imenaSvihPredmeta[18] = "Artist Palette";
+        brojPoenaPredmeta[18] = 150;
+        PREDMET_KOORDINATA_X[18] = 633f;
+        PREDMET_KOORDINATA_Y[18] = -284f;
+        gdeSeNalaziPredmet[18] = 0;
 
         imenaSvihPredmeta[19] = "Music Note";
         brojPoenaPredmeta[19] = 150;

@@ -381,7 +381,7 @@ public partial class Level07 : MonoBehaviour {
 
             ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 
-            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
         }
     }
 

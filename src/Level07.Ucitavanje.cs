@@ -64,35 +64,35 @@ public partial class Level07 : MonoBehaviour
 
         // Hidden-area objects are placed at POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU on x, which is
         // where the camera goes to show that area.
-        for (int i = 0; i < BROJ_NEWLAYERA_4_VIDLJIVOSTI; i++)
+        for (int i = 0; i < 30; i++)
         {
             zvezdiceZaPortDoSkrivenePozadine[i] = Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0), Quaternion.identity) as GameObject;
         }
-        for (int i = 0; i < BROJ_NEWLAYERA_0_VIDLJIVOSTI; i++)
+        for (int i = 0; i < 10; i++)
         {
             ppZvezdiceZaPortDoSkrivenePozadine[i] = Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0), Quaternion.identity) as GameObject;
         }
-        // Items 0 to BROJ_NEWLAYERA_4_VIDLJIVOSTI - 1 belong to the main scene and use their
-        // stored coordinates as they are. The predmeti, predmetiCeli and coordinate arrays must
-        // hold BROJ_NEWLAYERA_4_VIDLJIVOSTI + BROJ_NEWLAYERA_0_VIDLJIVOSTI entries.
-        for (int i = 0; i < BROJ_NEWLAYERA_4_VIDLJIVOSTI; i++)
+        // Items 0 to UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI - 1 belong to the main
+        // scene and use their stored coordinates as they are. The predmeti, predmetiCeli and
+        // coordinate arrays must hold UKUPAN_BROJ_PREDMETA entries.
+        for (int i = 0; i < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i++)
         {
             predmeti[i] = Instantiate(mustraPredmeti[i], new Vector3(PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
             predmetiCeli[i] = Instantiate(mustraPredmetiCeli[i], new Vector3(PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
         }
         // The remaining items belong to the hidden area. Their stored x is shifted by the hidden
         // camera position, so PREDMET_KOORDINATA_X holds positions relative to each area.
-        for (int i = BROJ_NEWLAYERA_4_VIDLJIVOSTI; i < BROJ_NEWLAYERA_4_VIDLJIVOSTI + BROJ_NEWLAYERA_0_VIDLJIVOSTI; i++)
+        for (int i = UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i < UKUPAN_BROJ_PREDMETA; i++)
         {
             predmeti[i] = Instantiate(mustraPredmeti[i], new Vector3(PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
             predmetiCeli[i] = Instantiate(mustraPredmetiCeli[i], new Vector3(PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
         }
-        for (int i = 0; i < BROJ_NEWLAYERA_4_VIDLJIVOSTI; i++)
+        for (int i = 0; i < UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i++)
         {
             krugZaVaranje[i] = Instantiate(mustraKrugZaVaranje, new Vector3(PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
-            // In this loop i stays below BROJ_NEWLAYERA_4_VIDLJIVOSTI, so main-scene circles end
-            // up on "New Layer 2".
-            if (i >= BROJ_NEWLAYERA_4_VIDLJIVOSTI)
+            // In this loop i stays below UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI, so
+            // main-scene circles end up on "New Layer 2".
+            if (i >= UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI)
             {
                 krugZaVaranje[i].GetComponent<Renderer>().sortingLayerName = "New Layer 4";
             }
@@ -101,12 +101,12 @@ public partial class Level07 : MonoBehaviour
                 krugZaVaranje[i].GetComponent<Renderer>().sortingLayerName = "New Layer 2";
             }
         }
-        for (int i = BROJ_NEWLAYERA_4_VIDLJIVOSTI; i < BROJ_NEWLAYERA_4_VIDLJIVOSTI + BROJ_NEWLAYERA_0_VIDLJIVOSTI; i++)
+        for (int i = UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI; i < UKUPAN_BROJ_PREDMETA; i++)
         {
             krugZaVaranje[i] = Instantiate(mustraKrugZaVaranje, new Vector3(PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
-            // In this loop i starts at BROJ_NEWLAYERA_4_VIDLJIVOSTI, so hidden-area circles end up
-            // on "New Layer 4".
-            if (i >= BROJ_NEWLAYERA_4_VIDLJIVOSTI)
+            // In this loop i starts at UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI, so
+            // hidden-area circles end up on "New Layer 4".
+            if (i >= UKUPAN_BROJ_PREDMETA_KOJI_SE_NALAZE_U_GLAVNOJ_SLICI)
             {
                 krugZaVaranje[i].GetComponent<Renderer>().sortingLayerName = "New Layer 4";
             }

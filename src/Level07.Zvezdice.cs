@@ -160,7 +160,7 @@ public partial class Level07 : MonoBehaviour
                         ppScaleZvezdiceSkrivenePozadine[i] = 0;
                         // The value stored here is replaced at the next burst, when all ten delays
                         // are reassigned.
-                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100;
                         ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
                         ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
                     }
@@ -223,10 +223,9 @@ public partial class Level07 : MonoBehaviour
         {
             int brojHiljada; int brojStotina; int brojDesetica; int brojJedinica;
 
-            // The part before the separator is the quotient by
-            // MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED. The hundreds, tens and units are then
-            // taken from the remainder.
-            brojHiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            // The part before the separator is the quotient by 1000. The hundreds, tens and units
+            // are then taken from the remainder.
+            brojHiljada = brojPoena / 1000; brojPoena = brojPoena % 1000;
             brojStotina = brojPoena / 100; brojPoena = brojPoena % 100;
             brojDesetica = brojPoena / 10; brojPoena = brojPoena % 10;
             brojJedinica = brojPoena;
@@ -246,7 +245,7 @@ public partial class Level07 : MonoBehaviour
         {
             int brojHiljada; int brojStotina; int brojDesetica; int brojJedinica;
 
-            brojHiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            brojHiljada = brojPoena / 1000; brojPoena = brojPoena % 1000;
             brojStotina = brojPoena / 100; brojPoena = brojPoena % 100;
             brojDesetica = brojPoena / 10; brojPoena = brojPoena % 10;
             brojJedinica = brojPoena;

@@ -3,7 +3,7 @@ using System;
 using UnityEngine.UI;
 
 public partial class Level07 : MonoBehaviour {
-    // Fields, constants and level set-up; the item data is in Level07.2.cs.
+    // Fields, constants and level set-up; the item data is in Level07.PocetnePozicije.cs.
     public static string docpath;
     public Camera kameraZaSkrivenuPozadinu;
     public const float SIRINA_EKRANA = 2048;
@@ -497,9 +497,6 @@ public partial class Level07 : MonoBehaviour {
     private float[] timeOfAnimationHint3 = new float[8];
     private float BRZINA_OKRETANJA_ZVEZDICE = 500.0f;
 
-    private const int BROJ_NEWLAYERA_4_VIDLJIVOSTI = 30;
-    private const int BROJ_NEWLAYERA_0_VIDLJIVOSTI = 10;
-
     public void PostaviBrojLevelaIPreostaloVreme(int brLevela)
     {
         brojLevela = brLevela;
@@ -866,10 +863,10 @@ public partial class Level07 : MonoBehaviour {
         }
         else{
 					// coefScore rises from 1 to 1.5 at 0.25 s and falls back near 1 at 0.5 s, so
-					// the font peaks at 1.5 times WATCH_OUT_TRECI_RED_KOORDINATA_Y.
+					// the font peaks at 1.5 times 40.
 					float coefScore = 1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
 
-					textScore.fontSize = (int)(coefScore * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+					textScore.fontSize = (int)(coefScore * 40);
         }
       }
     }
