@@ -13,21 +13,21 @@ public partial class Level09 : MonoBehaviour {
 	/// 0.7.
 	/// </summary>
 	public void PostaviSkaliranjeIspisaPredmeta() {
-		for(int e = 0; e < UKUPAN_BROJ_PREDMETA; e++) {
+		for(int i = 0; i < UKUPAN_BROJ_PREDMETA; i++) {
 			float ukupnaSirinaPredmetaUPikselima = 0f;
-			string ispis = imenaSvihPredmeta[e];
+			string ispis = imenaSvihPredmeta[i];
 			foreach(char c in ispis) {
 				ukupnaSirinaPredmetaUPikselima += PROSECNA_SIRINA_SLOVA;
 			}
 			// Division only happens when the width exceeds 420, so an empty name (width 0) never
 			// divides by zero; it gets width 0 and scale 1.
 			if(ukupnaSirinaPredmetaUPikselima > 420f) {
-				sirinaIspisaPredmetaUPixelima[e] = 420f;
-				scaleIspisaPredmeta[e] = 420f/ukupnaSirinaPredmetaUPikselima;
+				sirinaIspisaPredmetaUPixelima[i] = 420f;
+				scaleIspisaPredmeta[i] = 420f/ukupnaSirinaPredmetaUPikselima;
 			}
 			else {
-				sirinaIspisaPredmetaUPixelima[e] = ukupnaSirinaPredmetaUPikselima;
-				scaleIspisaPredmeta[e] = 1f;
+				sirinaIspisaPredmetaUPixelima[i] = ukupnaSirinaPredmetaUPikselima;
+				scaleIspisaPredmeta[i] = 1f;
 			}		
 		}
 	}
@@ -61,37 +61,37 @@ public partial class Level09 : MonoBehaviour {
 		PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = aktuelnaPozicijaYPortaDoSkrivenePozadine;
 		// The fixed counts 30, 10, 3 and 600 must not exceed the lengths of both the source and
 		// target arrays, or the copy throws IndexOutOfRangeException.
-		for(int zqs = 0; zqs < 30; zqs++) {
-			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[zqs] = trenutnaPozicijaXZvezdiceSkrivenePozadine[zqs];
-			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[zqs] = trenutnaPozicijaYZvezdiceSkrivenePozadine[zqs];			
+		for(int i = 0; i < 30; i++) {
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = trenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = trenutnaPozicijaYZvezdiceSkrivenePozadine[i];			
 		}
-		for(int zqs = 0; zqs < 10; zqs++) {
-			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[zqs] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[zqs];
-			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[zqs] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[zqs];			
+		for(int i = 0; i < 10; i++) {
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];			
 		}
-		for(int zqsPoen = 0; zqsPoen < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; zqsPoen++) {
-			ZVEZDICA_POEN_UVECAN_KOORDINATA_X[zqsPoen] = aktuelnaPozicijaXZvezdicaPoen[zqsPoen];
-			ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[zqsPoen] = aktuelnaPozicijaYZvezdicaPoen[zqsPoen];
+		for(int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++) {
+			ZVEZDICA_POEN_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXZvezdicaPoen[i];
+			ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYZvezdicaPoen[i];
 		}
-		for(int zqsMedusobniBrojac = 0; zqsMedusobniBrojac < 3; zqsMedusobniBrojac++) {
-			SRCE_UVECAN_KOORDINATA_X[zqsMedusobniBrojac] = aktuelnaPozicijaXSrca[zqsMedusobniBrojac];
-			SRCE_UVECAN_KOORDINATA_Y[zqsMedusobniBrojac] = aktuelnaPozicijaYSrca[zqsMedusobniBrojac];
-			POEN_SRCE_UVECAN_KOORDINATA_X[zqsMedusobniBrojac] = aktuelnaPozicijaXPoenSrce[zqsMedusobniBrojac];
-			POEN_SRCE_UVECAN_KOORDINATA_Y[zqsMedusobniBrojac] = aktuelnaPozicijaYPoenSrce[zqsMedusobniBrojac];
+		for(int i = 0; i < 3; i++) {
+			SRCE_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXSrca[i];
+			SRCE_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYSrca[i];
+			POEN_SRCE_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXPoenSrce[i];
+			POEN_SRCE_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYPoenSrce[i];
 		}
-		for(int s = 0; s < 600; s++) {
-			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X[s] = aktuelnaPozicijaXZvezdicaPoenSrce[s];
-			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y[s] = aktuelnaPozicijaYZvezdicaPoenSrce[s];
+		for(int i = 0; i < 600; i++) {
+			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXZvezdicaPoenSrce[i];
+			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYZvezdicaPoenSrce[i];
 		}
-		for(int zqsMedusobniBrojac = 0; zqsMedusobniBrojac < 3; zqsMedusobniBrojac++) {
-			SIDRO_UVECAN_KOORDINATA_X[zqsMedusobniBrojac] = aktuelnaPozicijaXSidra[zqsMedusobniBrojac];
-			SIDRO_UVECAN_KOORDINATA_Y[zqsMedusobniBrojac] = aktuelnaPozicijaYSidra[zqsMedusobniBrojac];
-			POEN_SIDRO_UVECAN_KOORDINATA_X[zqsMedusobniBrojac] = aktuelnaPozicijaXPoenSidro[zqsMedusobniBrojac];
-			POEN_SIDRO_UVECAN_KOORDINATA_Y[zqsMedusobniBrojac] = aktuelnaPozicijaYPoenSidro[zqsMedusobniBrojac];
+		for(int i = 0; i < 3; i++) {
+			SIDRO_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXSidra[i];
+			SIDRO_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYSidra[i];
+			POEN_SIDRO_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXPoenSidro[i];
+			POEN_SIDRO_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYPoenSidro[i];
 		}
-		for(int s = 0; s < 600; s++) {
-			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X[s] = aktuelnaPozicijaXZvezdicaPoenSidro[s];
-			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y[s] = aktuelnaPozicijaYZvezdicaPoenSidro[s];
+		for(int i = 0; i < 600; i++) {
+			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXZvezdicaPoenSidro[i];
+			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYZvezdicaPoenSidro[i];
 		}
 		// The current centre must be copied into the zoomed fields before it is zeroed. Swapping
 		// these steps would store 0 as the zoomed centre.
@@ -162,57 +162,57 @@ public partial class Level09 : MonoBehaviour {
 		time.SetActive(true);
 		// Uses a fixed 30 instead of UKUPAN_BROJ_PREDMETA, so predmeti, predmetiCeli,
 		// krugZaVaranje and both player flag arrays need at least 30 entries.
-		for(int qq = 0; qq < 30; qq++) {
-			if(currentPlayerDaLiJeNadjenDatiPredmet[qq] == 1) {
-				predmeti[qq].SetActive(false);
-				predmetiCeli[qq].SetActive(false);
+		for(int i = 0; i < 30; i++) {
+			if(currentPlayerDaLiJeNadjenDatiPredmet[i] == 1) {
+				predmeti[i].SetActive(false);
+				predmetiCeli[i].SetActive(false);
 			}
 			else {
-				predmeti[qq].SetActive(true);
-				predmetiCeli[qq].SetActive(false);
+				predmeti[i].SetActive(true);
+				predmetiCeli[i].SetActive(false);
 			}
-			krugZaVaranje[qq].SetActive(false);
+			krugZaVaranje[i].SetActive(false);
 			// An item gets a cheat circle only if it is sought, not yet found, and its index is
 			// among the 6 entries of nizIndexaDaLiSeTraziDatiPredmet.
-			if(cheatOn && currentPlayerDaLiSeTraziDatiPredmet[qq] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[qq] == 0) {
-				for(int vgg = 0; vgg < 6;vgg++) {
-					if(nizIndexaDaLiSeTraziDatiPredmet[vgg] == qq) {
-						krugZaVaranje[qq].SetActive(true);
+			if(cheatOn && currentPlayerDaLiSeTraziDatiPredmet[i] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[i] == 0) {
+				for(int j = 0; j < 6;j++) {
+					if(nizIndexaDaLiSeTraziDatiPredmet[j] == i) {
+						krugZaVaranje[i].SetActive(true);
 					}
 				}
 			}
 		}
-		for(int aaa = 0; aaa < 3;aaa++) {
-			krugZaVaranjeSidro[aaa].SetActive(false);
-			if(cheatOn && currentPlayerDaLiJeNadjenoDatoSidro[aaa] == 0) {
-				krugZaVaranjeSidro[aaa].SetActive(true);
+		for(int i = 0; i < 3;i++) {
+			krugZaVaranjeSidro[i].SetActive(false);
+			if(cheatOn && currentPlayerDaLiJeNadjenoDatoSidro[i] == 0) {
+				krugZaVaranjeSidro[i].SetActive(true);
 			}
 		}
 		// Only hearts not yet found are activated. Found hearts are not touched here and keep
 		// whatever active state they already have.
-		for(int j = 0; j < 3; j++) {
-			if(currentPlayerDaLiJeNadjenoDatoSrce[j] == 0) {
-				srce[j].SetActive(true);
-				srceCelo[j].SetActive(false);
+		for(int i = 0; i < 3; i++) {
+			if(currentPlayerDaLiJeNadjenoDatoSrce[i] == 0) {
+				srce[i].SetActive(true);
+				srceCelo[i].SetActive(false);
 			}
 		}
-		for(int bbb = 0; bbb < 3;bbb++) {
-			krugZaVaranjeSrce[bbb].SetActive(false);
-			if(cheatOn && currentPlayerDaLiJeNadjenoDatoSrce[bbb] == 0) {
-				krugZaVaranjeSrce[bbb].SetActive(true);
+		for(int i = 0; i < 3;i++) {
+			krugZaVaranjeSrce[i].SetActive(false);
+			if(cheatOn && currentPlayerDaLiJeNadjenoDatoSrce[i] == 0) {
+				krugZaVaranjeSrce[i].SetActive(true);
 			}
 		}
 		// As with hearts, only anchors not yet found are activated here.
-		for(int k = 0; k < 3; k++) {
-			if(currentPlayerDaLiJeNadjenoDatoSidro[k] == 0) {
-				sidro[k].SetActive(true);
-				sidroCelo[k].SetActive(false);
+		for(int i = 0; i < 3; i++) {
+			if(currentPlayerDaLiJeNadjenoDatoSidro[i] == 0) {
+				sidro[i].SetActive(true);
+				sidroCelo[i].SetActive(false);
 			}
 		}
-		for(int ddd = 0; ddd < 3;ddd++) {
-			krugZaVaranjeSidro[ddd].SetActive(false);
-			if(cheatOn && currentPlayerDaLiJeNadjenoDatoSidro[ddd] == 0) {
-				krugZaVaranjeSidro[ddd].SetActive(true);
+		for(int i = 0; i < 3;i++) {
+			krugZaVaranjeSidro[i].SetActive(false);
+			if(cheatOn && currentPlayerDaLiJeNadjenoDatoSidro[i] == 0) {
+				krugZaVaranjeSidro[i].SetActive(true);
 			}
 		}
 		// The hint indicator is shown only once the hint charge has reached its full value.
@@ -227,16 +227,16 @@ public partial class Level09 : MonoBehaviour {
 		slikaZaIspisPredmetaKadaPadaju.SetActive(true);
 		slikaZaIspisPreostalogBrojaPredmeta.SetActive(true);
 		slikaZaOstaleTextoveULevelu.SetActive(true);
-		int maxBrojZvezdiceZaHint = 0;
+		int indexZvezdiceZaHint = 0;
 		// Hides all 8 hint stars in both the main scene and the hidden location, so no star from
 		// an earlier hint stays visible on entry.
-		for(maxBrojZvezdiceZaHint = 0; maxBrojZvezdiceZaHint < 8; maxBrojZvezdiceZaHint++) {
-			zvezdicaZaHint[maxBrojZvezdiceZaHint].SetActive(false);
-			zvezdicaZaHintSkriveneLokacije[maxBrojZvezdiceZaHint].SetActive(false);
+		for(indexZvezdiceZaHint = 0; indexZvezdiceZaHint < 8; indexZvezdiceZaHint++) {
+			zvezdicaZaHint[indexZvezdiceZaHint].SetActive(false);
+			zvezdicaZaHintSkriveneLokacije[indexZvezdiceZaHint].SetActive(false);
 		}
 		int brojNadjenihPredmeta = 0;
-		for(int zxa = 0; zxa < UKUPAN_BROJ_PREDMETA; zxa++) {
-			if(currentPlayerDaLiJeNadjenDatiPredmet[zxa] == 1) {
+		for(int i = 0; i < UKUPAN_BROJ_PREDMETA; i++) {
+			if(currentPlayerDaLiJeNadjenDatiPredmet[i] == 1) {
 				brojNadjenihPredmeta++;
 			}
 		}
@@ -247,8 +247,8 @@ public partial class Level09 : MonoBehaviour {
 		ispisPreostalogBrojaPredmeta[2].text = Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 		
 		int brojNadjenihSrca = 0;
-		for(int zxa = 0; zxa < 3; zxa++) {
-			if(currentPlayerDaLiJeNadjenoDatoSrce[zxa] == 1) {
+		for(int i = 0; i < 3; i++) {
+			if(currentPlayerDaLiJeNadjenoDatoSrce[i] == 1) {
 				brojNadjenihSrca++;
 			}
 		}
@@ -258,8 +258,8 @@ public partial class Level09 : MonoBehaviour {
 		ispisPreostalogBrojaPredmeta[0].text = Convert.ToString(brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(3);
 		
 		int brojNadjenihSidra = 0;
-		for(int zxa = 0; zxa < 3; zxa++) {
-			if(currentPlayerDaLiJeNadjenoDatoSidro[zxa] == 1) {
+		for(int i = 0; i < 3; i++) {
+			if(currentPlayerDaLiJeNadjenoDatoSidro[i] == 1) {
 				brojNadjenihSidra++;
 			}
 		}
@@ -268,9 +268,9 @@ public partial class Level09 : MonoBehaviour {
 		
 		// Activates one ship-anchor marker per anchor found. With 2 found, slots 0 and 1 are shown
 		// and slot 2 is left unchanged.
-		for(int x = 0; x < 3; x++) {
-			if(brojNadjenihSidraUOvomLevelu > x) {
-				prikazSidraZaBrodove[x].SetActive(true);
+		for(int i = 0; i < 3; i++) {
+			if(brojNadjenihSidraUOvomLevelu > i) {
+				prikazSidraZaBrodove[i].SetActive(true);
 			}
 		}	
 		watchOutJeAktiviran = false;		
@@ -307,11 +307,11 @@ public partial class Level09 : MonoBehaviour {
 		krugZaVaranjePortaSkrivenePozadine.SetActive(false);
 		skrivenaPozadina.SetActive(false);
 		okvirSkrivenePozadine.SetActive(false);
-		for(int trojka = 0; trojka < 30; trojka++) {
-			zvezdiceZaPortDoSkrivenePozadine[trojka].SetActive(false);
+		for(int i = 0; i < 30; i++) {
+			zvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
 		}
-		for(int trojkaPP = 0; trojkaPP < 10; trojkaPP++) {
-			ppZvezdiceZaPortDoSkrivenePozadine[trojkaPP].SetActive(false);
+		for(int i = 0; i < 10; i++) {
+			ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
 		}
 		
 		// Sorting order goes back to 1 so that items raised while being animated start from the
@@ -491,8 +491,8 @@ public partial class Level09 : MonoBehaviour {
 		// The hint panel is made of UI Images rather than Renderers, so its children are collected
 		// and tinted directly. The array is kept in the images field.
 		images = slikaZaHint.GetComponentsInChildren<Image>();
-		foreach(Image ad in images) {
-			ad.color = new Color(0f, 0f, 0f, 0f); 
+		foreach(Image image in images) {
+			image.color = new Color(0f, 0f, 0f, 0f); 
 		}
 		for(int i = 0; i < 30; i++) {
 			predmeti[i].GetComponent<Renderer>().material.color = new Color(0f, 0f, 0f, 0f);

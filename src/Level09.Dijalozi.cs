@@ -251,23 +251,23 @@ public partial class Level09 : MonoBehaviour
 
         // The title row (index 0) fades toward zavrsniColorNaslov, and rows 1 to 9 fade toward
         // zavrsniKolorText. Both views get the same colour.
-        float omega = zavrsniColorNaslov.r * fade;
-        float alfa = zavrsniColorNaslov.g * fade;
-        float a = zavrsniColorNaslov.b * fade;
-        float t = zavrsniColorNaslov.a * fadeAlpha;
+        float colorR = zavrsniColorNaslov.r * fade;
+        float colorG = zavrsniColorNaslov.g * fade;
+        float colorB = zavrsniColorNaslov.b * fade;
+        float colorA = zavrsniColorNaslov.a * fadeAlpha;
 
-        textUMeniju[0].color = new Color(omega, alfa, a, t);
-        textUMenijuSkrivenaLokacija[0].color = new Color(omega, alfa, a, t);
+        textUMeniju[0].color = new Color(colorR, colorG, colorB, colorA);
+        textUMenijuSkrivenaLokacija[0].color = new Color(colorR, colorG, colorB, colorA);
 
         for (int k = 1; k < 10; k++)
         {
-            omega = zavrsniKolorText.r * fade;
-            alfa = zavrsniKolorText.g * fade;
-            a = zavrsniKolorText.b * fade;
-            t = zavrsniKolorText.a * fadeAlpha;
+            colorR = zavrsniKolorText.r * fade;
+            colorG = zavrsniKolorText.g * fade;
+            colorB = zavrsniKolorText.b * fade;
+            colorA = zavrsniKolorText.a * fadeAlpha;
 
-            textUMeniju[k].color = new Color(omega, alfa, a, t);
-            textUMenijuSkrivenaLokacija[k].color = new Color(omega, alfa, a, t);
+            textUMeniju[k].color = new Color(colorR, colorG, colorB, colorA);
+            textUMenijuSkrivenaLokacija[k].color = new Color(colorR, colorG, colorB, colorA);
         }
         return levelFaded;
     }
@@ -299,23 +299,23 @@ public partial class Level09 : MonoBehaviour
         leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(fade, fade, fade, fadeAlpha);
         leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(fade, fade, fade, fadeAlpha);
 
-        float omega = zavrsniColorNaslov.r * fade;
-        float alfa = zavrsniColorNaslov.g * fade;
-        float a = zavrsniColorNaslov.b * fade;
-        float t = zavrsniColorNaslov.a * fade;
+        float colorR = zavrsniColorNaslov.r * fade;
+        float colorG = zavrsniColorNaslov.g * fade;
+        float colorB = zavrsniColorNaslov.b * fade;
+        float colorA = zavrsniColorNaslov.a * fade;
 
-        textUMeniju[0].color = new Color(omega, alfa, a, t);
-        textUMenijuSkrivenaLokacija[0].color = new Color(omega, alfa, a, t);
+        textUMeniju[0].color = new Color(colorR, colorG, colorB, colorA);
+        textUMenijuSkrivenaLokacija[0].color = new Color(colorR, colorG, colorB, colorA);
 
         for (int k = 1; k < 10; k++)
         {
-            omega = zavrsniKolorText.r * fade;
-            alfa = zavrsniKolorText.g * fade;
-            a = zavrsniKolorText.b * fade;
-            t = zavrsniKolorText.a * fade;
+            colorR = zavrsniKolorText.r * fade;
+            colorG = zavrsniKolorText.g * fade;
+            colorB = zavrsniKolorText.b * fade;
+            colorA = zavrsniKolorText.a * fade;
 
-            textUMeniju[k].color = new Color(omega, alfa, a, t);
-            textUMenijuSkrivenaLokacija[k].color = new Color(omega, alfa, a, t);
+            textUMeniju[k].color = new Color(colorR, colorG, colorB, colorA);
+            textUMenijuSkrivenaLokacija[k].color = new Color(colorR, colorG, colorB, colorA);
         }
         return levelFaded;
     }
@@ -474,23 +474,23 @@ public partial class Level09 : MonoBehaviour
 
         // This uses the same colouring as the leave-level fade and the same shared text rows, so
         // whichever dialog faded last decides the text colour.
-        float omega = zavrsniColorNaslov.r * fade;
-        float alfa = zavrsniColorNaslov.g * fade;
-        float a = zavrsniColorNaslov.b * fade;
-        float t = zavrsniColorNaslov.a * fade;
+        float colorR = zavrsniColorNaslov.r * fade;
+        float colorG = zavrsniColorNaslov.g * fade;
+        float colorB = zavrsniColorNaslov.b * fade;
+        float colorA = zavrsniColorNaslov.a * fade;
 
-        textUMeniju[0].color = new Color(omega, alfa, a, t);
-        textUMenijuSkrivenaLokacija[0].color = new Color(omega, alfa, a, t);
+        textUMeniju[0].color = new Color(colorR, colorG, colorB, colorA);
+        textUMenijuSkrivenaLokacija[0].color = new Color(colorR, colorG, colorB, colorA);
 
         for (int k = 1; k < 10; k++)
         {
-            omega = zavrsniKolorText.r * fade;
-            alfa = zavrsniKolorText.g * fade;
-            a = zavrsniKolorText.b * fade;
-            t = zavrsniKolorText.a * fade;
+            colorR = zavrsniKolorText.r * fade;
+            colorG = zavrsniKolorText.g * fade;
+            colorB = zavrsniKolorText.b * fade;
+            colorA = zavrsniKolorText.a * fade;
 
-            textUMeniju[k].color = new Color(omega, alfa, a, t);
-            textUMenijuSkrivenaLokacija[k].color = new Color(omega, alfa, a, t);
+            textUMeniju[k].color = new Color(colorR, colorG, colorB, colorA);
+            textUMenijuSkrivenaLokacija[k].color = new Color(colorR, colorG, colorB, colorA);
         }
         return levelFaded;
     }

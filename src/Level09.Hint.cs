@@ -231,10 +231,8 @@ public partial class Level09 : MonoBehaviour {
 			trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
 
 
-		float xCoord = trenutnoVremePunjenjaHint/UKUPNO_VREME_PUNJENJA_HINT;
-
 		// The fill stays in 0..1 because the timer is clamped to the total.
-		buttonZaHint.image.fillAmount = xCoord;
+		buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint/UKUPNO_VREME_PUNJENJA_HINT;
 	}
 
 	public void AnimirajHint()
@@ -283,7 +281,7 @@ public partial class Level09 : MonoBehaviour {
 						// 50*vrednostZumiranja), so with a zoom of 1 the flight ends exactly where
 						// the circling starts.
 						trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50.0f)*((timeOfAnimationHint1[i] - i*KASNJENJE_ZVEZDICE)/2.0f) + vrednostZumiranja*50.0f*Mathf.Sin(18.849552f*(timeOfAnimationHint1[i] - i*KASNJENJE_ZVEZDICE)/2.0f);
-						float xCoordAlpha = alphaZvezdiceZaHint[i]*(0.7f + Mathf.Abs(0.3f*Mathf.Cos(5.0f*timeOfAnimationHint1[i] + i*KASNJENJE_ZVEZDICE)));
+						float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i]*(0.7f + Mathf.Abs(0.3f*Mathf.Cos(5.0f*timeOfAnimationHint1[i] + i*KASNJENJE_ZVEZDICE)));
 
 						zvezdicaZaHint[i].SetActive(true);
 						zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0.0f);
@@ -291,7 +289,7 @@ public partial class Level09 : MonoBehaviour {
 						// The spin follows the shared total time, so all stars rotate in step
 						// whatever their phase.
 						zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-						zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, xCoordAlpha);
+						zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha);
 
 						zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
 						// A second copy of each star is drawn in the hidden-location view, shifted
@@ -300,7 +298,7 @@ public partial class Level09 : MonoBehaviour {
 						zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0.0f);
 						zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija*sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija*sizeZvezdiceZaHint[i], 0.0f);
 						zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-						zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, xCoordAlpha);
+						zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha);
 					}
 						
 					timeOfAnimationHint1[i] = timeOfAnimationHint1[i] + Time.deltaTime;
@@ -325,19 +323,19 @@ public partial class Level09 : MonoBehaviour {
 					// 2*t/VREME_OKRETANJA_ZVEZDICE_HINT2 radians.
 					trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja*50.0f*Mathf.Sin(2.0f*timeOfAnimationHint2[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja*50.0f*Mathf.Cos(2.0f*timeOfAnimationHint2[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float xCoordAlpha = alphaZvezdiceZaHint[i]*(0.7f + Mathf.Abs(0.3f*Mathf.Cos(5.0f*timeOfAnimationHint1[i] + i*KASNJENJE_ZVEZDICE)));
+					float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i]*(0.7f + Mathf.Abs(0.3f*Mathf.Cos(5.0f*timeOfAnimationHint1[i] + i*KASNJENJE_ZVEZDICE)));
 					
 					zvezdicaZaHint[i].SetActive(true);
 					zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0.0f);
 					zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja*sizeZvezdiceZaHint[i], vrednostZumiranja*sizeZvezdiceZaHint[i], 0.0f);
 					zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, xCoordAlpha);
+					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha);
 					
 					zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0.0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija*sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija*sizeZvezdiceZaHint[i], 0.0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, xCoordAlpha);
+					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha);
 					
 					timeOfAnimationHint2[i] = timeOfAnimationHint2[i] + Time.deltaTime;
 				
@@ -356,19 +354,19 @@ public partial class Level09 : MonoBehaviour {
 				{
 					trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja*50.0f*Mathf.Sin(2.0f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja*50.0f*Mathf.Cos(2.0f*timeOfAnimationHint3[i]/VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float xCoordAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5.0f)/2.0f;
-					if (xCoordAlpha <= 0.0f)
-						xCoordAlpha = 0.0f;
+					float trenutnaVrednostAlpha = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5.0f)/2.0f;
+					if (trenutnaVrednostAlpha <= 0.0f)
+						trenutnaVrednostAlpha = 0.0f;
 
 					zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0.0f);
 					zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja*sizeZvezdiceZaHint[i], vrednostZumiranja*sizeZvezdiceZaHint[i], 0.0f);
 					zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, xCoordAlpha);
+					zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha);
 					
 					zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0.0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija*sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija*sizeZvezdiceZaHint[i], 0.0f);
 					zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE*timeOfAnimationHintTotal);
-					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, xCoordAlpha);
+					zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, trenutnaVrednostAlpha);
 							
 					timeOfAnimationHint3[i] = timeOfAnimationHint3[i] + Time.deltaTime;
 
@@ -392,38 +390,38 @@ public partial class Level09 : MonoBehaviour {
 	//1-postoji hint u pozadini
 	public bool DaLiPostojiHintUProstoriji()
 	{
-		bool xCoordReturn = false;
-		int xCoordBrojPostojecihHintova = 0;
+		bool daLiPostojiHint = false;
+		int brojac = 0;
 		// Six slots hold the indices of sought items, and 999 marks an empty slot. Returns true if
 		// any slot is filled.
 		for (int i = 0; i < 6; i++)
 		{
 			if (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)
-				xCoordBrojPostojecihHintova++;
+				brojac++;
 		}
-		if (xCoordBrojPostojecihHintova > 0)
-			xCoordReturn = true;
+		if (brojac > 0)
+			daLiPostojiHint = true;
 
-		return xCoordReturn;
+		return daLiPostojiHint;
 	}
 
 	//0-ne postoji hint u pozadini
 	//1-postoji hint u pozadini
 	public bool DaLiPostojiSkriveniPredmetUSkrivenojPozadini()
 	{
-		bool xCoordReturn = false;
-		int xCoordBrojPostojecihHintova = 0;
+		bool daLiPostojiHint = false;
+		int brojac = 0;
 		for (int i = 0; i < 6; i++)
 		{
 			// Counts only filled slots whose index is 30 or more, the items placed in the hidden
 			// background.
 			if ((nizIndexaDaLiSeTraziDatiPredmet[i] >= 30) && (nizIndexaDaLiSeTraziDatiPredmet[i] != 999))
-				xCoordBrojPostojecihHintova++;
+				brojac++;
 		}
-		if (xCoordBrojPostojecihHintova > 0)
-			xCoordReturn = true;
+		if (brojac > 0)
+			daLiPostojiHint = true;
 		
-		return xCoordReturn;
+		return daLiPostojiHint;
 	}
 
 	/// <summary>
@@ -450,33 +448,33 @@ public partial class Level09 : MonoBehaviour {
 
 			if (brojPocetnePozadine == 0)
 			{
-				int xCoordBrojPostojecihHintova = 0;
-				int xCoordBrojPostojecihHintovaSkriveneLokacije = 0;
-				int[] xCoordNizIndexaDatihPredmeta = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
+				int brojacPreostalihPredmetaZaUtvrdjivanje = 0;
+				int granicaSlucajnogBroja = 0;
+				int[] nizIndexaDaLiSeTraziDatiPredmetPomocniNiz = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
 				
 				for (int i = 0; i < 6; i++)
 				{			
 					if (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)
 					{	
-						xCoordNizIndexaDatihPredmeta[xCoordBrojPostojecihHintovaSkriveneLokacije] = nizIndexaDaLiSeTraziDatiPredmet[i];
-						xCoordBrojPostojecihHintovaSkriveneLokacije++;
-						xCoordBrojPostojecihHintova++;
+						nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[granicaSlucajnogBroja] = nizIndexaDaLiSeTraziDatiPredmet[i];
+						granicaSlucajnogBroja++;
+						brojacPreostalihPredmetaZaUtvrdjivanje++;
 					}
 				}
 
 
-				int xCoordRandomNumber;
+				int rndBroj;
 				// Random.Range with int arguments excludes the maximum, so this picks one of the
 				// filled entries. The count is at least 1 here because DaLiPostojiHintUProstoriji
 				// returned true.
-				xCoordRandomNumber = Random.Range(0, xCoordBrojPostojecihHintova);
+				rndBroj = Random.Range(0, brojacPreostalihPredmetaZaUtvrdjivanje);
 				// When the main background is shown and the chosen item lies in the hidden
 				// background, the stars point at the portal instead, and 100 records that choice.
-				if (xCoordNizIndexaDatihPredmeta[xCoordRandomNumber] < 30)
+				if (nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj] < 30)
 				{
-					krajnjaPozicijaXHint = aktuelnaPozicijaXPredmeta[xCoordNizIndexaDatihPredmeta[xCoordRandomNumber]];
-					krajnjaPozicijaYHint = aktuelnaPozicijaYPredmeta[xCoordNizIndexaDatihPredmeta[xCoordRandomNumber]];
-					redniBrojPredmetaNaKojiPokazujeHint = xCoordNizIndexaDatihPredmeta[xCoordRandomNumber];
+					krajnjaPozicijaXHint = aktuelnaPozicijaXPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj]];
+					krajnjaPozicijaYHint = aktuelnaPozicijaYPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj]];
+					redniBrojPredmetaNaKojiPokazujeHint = nizIndexaDaLiSeTraziDatiPredmetPomocniNiz[rndBroj];
 				}
 				else //ako je to skrivena lokacija
 				{
@@ -489,26 +487,26 @@ public partial class Level09 : MonoBehaviour {
 			{
 				// Only hidden-background items, index 30 and up, are candidates here. This relies
 				// on at least one slot holding such an index.
-				int xCoordBrojPostojecihHintova = 0;
-				int xCoordBrojPostojecihHintovaSkriveneLokacije = 0;
-				int[] xCoordNizIndexaDatihPredmeta = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
+				int brojacPreostalihPredmetaZaUtvrdjivanjeSkrivenePozadine = 0;
+				int granicaSlucajnogBroja = 0;
+				int[] nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
 				
 				for (int i = 0; i < 6; i++)
 				{			
 					if ((nizIndexaDaLiSeTraziDatiPredmet[i] >= 30) && (nizIndexaDaLiSeTraziDatiPredmet[i] != 999))
 					{	
-						xCoordNizIndexaDatihPredmeta[xCoordBrojPostojecihHintovaSkriveneLokacije] = nizIndexaDaLiSeTraziDatiPredmet[i];
-						xCoordBrojPostojecihHintovaSkriveneLokacije++;
-						xCoordBrojPostojecihHintova++;
+						nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[granicaSlucajnogBroja] = nizIndexaDaLiSeTraziDatiPredmet[i];
+						granicaSlucajnogBroja++;
+						brojacPreostalihPredmetaZaUtvrdjivanjeSkrivenePozadine++;
 					}
 				}
 
-				int xCoordRandomNumber;
-				xCoordRandomNumber = Random.Range(0, xCoordBrojPostojecihHintova);
+				int rndBroj;
+				rndBroj = Random.Range(0, brojacPreostalihPredmetaZaUtvrdjivanjeSkrivenePozadine);
 
-				krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine + aktuelnaPozicijaXPredmeta[xCoordNizIndexaDatihPredmeta[xCoordRandomNumber]];
-				krajnjaPozicijaYHint = aktuelnaPozicijaYSkrivenePozadine + aktuelnaPozicijaYPredmeta[xCoordNizIndexaDatihPredmeta[xCoordRandomNumber]];
-				redniBrojPredmetaNaKojiPokazujeHint = xCoordNizIndexaDatihPredmeta[xCoordRandomNumber];
+				krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine + aktuelnaPozicijaXPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[rndBroj]];
+				krajnjaPozicijaYHint = aktuelnaPozicijaYSkrivenePozadine + aktuelnaPozicijaYPredmeta[nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[rndBroj]];
+				redniBrojPredmetaNaKojiPokazujeHint = nizIndexaDaLiSeTraziDatiPredmetPomocniNizSkrivenaPozadina[rndBroj];
 			}
 
 			for (int i = 0; i < 8; i ++)
@@ -600,15 +598,15 @@ public partial class Level09 : MonoBehaviour {
 	
 	public bool LevelCompleted()
 	{
-		bool xCoordLevelCompleted = true;
+		bool daLiJeLevelZavrsen = true;
 		for (int i = 0; i < 40; i++)
 		{
 			// Only items flagged as sought (1) and not yet found (0) keep the level open. If
 			// nothing is sought, the level counts as completed.
 			if ((currentPlayerDaLiSeTraziDatiPredmet[i] == 1) && (currentPlayerDaLiJeNadjenDatiPredmet[i] == 0))
-				xCoordLevelCompleted = false;
+				daLiJeLevelZavrsen = false;
 		}
-		return xCoordLevelCompleted;
+		return daLiJeLevelZavrsen;
 	}
 
 }

@@ -328,40 +328,40 @@ public partial class Level09 : MonoBehaviour {
 
 
 		//Primena na predmete Globalnog sveta - 30 predmeta
-		for (int moe = 0; moe < 30; moe++) {
+		for (int i = 0; i < 30; i++) {
 			// The enlarged position is exactly twice the base, so (294, -127) becomes (588, -254).
 			// The current position starts unenlarged.
-			PREDMET_UVECAN_KOORDINATA_X[moe] = 2f * PREDMET_KOORDINATA_X[moe];
-			PREDMET_UVECAN_KOORDINATA_Y[moe] = 2f * PREDMET_KOORDINATA_Y[moe];
+			PREDMET_UVECAN_KOORDINATA_X[i] = 2f * PREDMET_KOORDINATA_X[i];
+			PREDMET_UVECAN_KOORDINATA_Y[i] = 2f * PREDMET_KOORDINATA_Y[i];
 			
-			aktuelnaPozicijaXPredmeta[moe] = PREDMET_KOORDINATA_X[moe];
-			aktuelnaPozicijaYPredmeta[moe] = PREDMET_KOORDINATA_Y[moe];
+			aktuelnaPozicijaXPredmeta[i] = PREDMET_KOORDINATA_X[i];
+			aktuelnaPozicijaYPredmeta[i] = PREDMET_KOORDINATA_Y[i];
 		}
 
 		//Primena na predmete Sirokog sveta - 10 predmeta
-		for (int moe = 30; moe < 40; moe++) {
-			PREDMET_UVECAN_KOORDINATA_X[moe] = 2f * PREDMET_KOORDINATA_X[moe];
-			PREDMET_UVECAN_KOORDINATA_Y[moe] = 2f * PREDMET_KOORDINATA_Y[moe];
+		for (int i = 30; i < 40; i++) {
+			PREDMET_UVECAN_KOORDINATA_X[i] = 2f * PREDMET_KOORDINATA_X[i];
+			PREDMET_UVECAN_KOORDINATA_Y[i] = 2f * PREDMET_KOORDINATA_Y[i];
 			
-			aktuelnaPozicijaXPredmeta[moe] = PREDMET_KOORDINATA_X[moe];
-			aktuelnaPozicijaYPredmeta[moe] = PREDMET_KOORDINATA_Y[moe];
+			aktuelnaPozicijaXPredmeta[i] = PREDMET_KOORDINATA_X[i];
+			aktuelnaPozicijaYPredmeta[i] = PREDMET_KOORDINATA_Y[i];
 		}
 
 
 		//Inicijalizacija koordinata svih srca u igri (uvecano je 2 puta od pocetnih)
-		for (int moe = 0; moe < 3; moe++) {
-			SRCE_UVECAN_KOORDINATA_X[moe] = 2f * SRCE_KOORDINATA_X[moe];
-			SRCE_UVECAN_KOORDINATA_Y[moe] = 2f * SRCE_KOORDINATA_Y[moe];
-			aktuelnaPozicijaXSrca[moe] = SRCE_KOORDINATA_X[moe];
-			aktuelnaPozicijaYSrca[moe] = SRCE_KOORDINATA_Y[moe];
+		for (int i = 0; i < 3; i++) {
+			SRCE_UVECAN_KOORDINATA_X[i] = 2f * SRCE_KOORDINATA_X[i];
+			SRCE_UVECAN_KOORDINATA_Y[i] = 2f * SRCE_KOORDINATA_Y[i];
+			aktuelnaPozicijaXSrca[i] = SRCE_KOORDINATA_X[i];
+			aktuelnaPozicijaYSrca[i] = SRCE_KOORDINATA_Y[i];
 		}
 
 		//Inicijalizacija koordinata svih sidra u igri (uvecano je 2 puta od pocetnih)
-		for (int moe = 0; moe < 3; moe++) {
-			SIDRO_UVECAN_KOORDINATA_X[moe] = 2f * SIDRO_KOORDINATA_X[moe];
-			SIDRO_UVECAN_KOORDINATA_Y[moe] = 2f * SIDRO_KOORDINATA_Y[moe];
-			aktuelnaPozicijaXSidra[moe] = SIDRO_KOORDINATA_X[moe];
-			aktuelnaPozicijaYSidra[moe] = SIDRO_KOORDINATA_Y[moe];
+		for (int i = 0; i < 3; i++) {
+			SIDRO_UVECAN_KOORDINATA_X[i] = 2f * SIDRO_KOORDINATA_X[i];
+			SIDRO_UVECAN_KOORDINATA_Y[i] = 2f * SIDRO_KOORDINATA_Y[i];
+			aktuelnaPozicijaXSidra[i] = SIDRO_KOORDINATA_X[i];
+			aktuelnaPozicijaYSidra[i] = SIDRO_KOORDINATA_Y[i];
 		}
 		
 		//Primena na port do skrivene pozadine (dvostruko)
@@ -399,149 +399,149 @@ public partial class Level09 : MonoBehaviour {
 
 
 		//Inicijalizacija onih koordinata predmeta koje sluze za animaciju poena (Globalni svet)
-		for (int moe = 0; moe < 30; moe++) {
+		for (int i = 0; i < 30; i++) {
 			// For global items, the point starts at the item's own position. For wide-world items,
 			// it starts at the offset position computed below.
-			POEN_KOORDINATA_X[moe] = PREDMET_KOORDINATA_X[moe];
-			POEN_KOORDINATA_Y[moe] = PREDMET_KOORDINATA_Y[moe];
-			POEN_UVECAN_KOORDINATA_X[moe] = 2f * POEN_KOORDINATA_X[moe];
-			POEN_UVECAN_KOORDINATA_Y[moe] = 2f * POEN_KOORDINATA_Y[moe];
+			POEN_KOORDINATA_X[i] = PREDMET_KOORDINATA_X[i];
+			POEN_KOORDINATA_Y[i] = PREDMET_KOORDINATA_Y[i];
+			POEN_UVECAN_KOORDINATA_X[i] = 2f * POEN_KOORDINATA_X[i];
+			POEN_UVECAN_KOORDINATA_Y[i] = 2f * POEN_KOORDINATA_Y[i];
 
-			aktuelnaPozicijaXPoen[moe] = POEN_KOORDINATA_X[moe];
-			aktuelnaPozicijaYPoen[moe] = POEN_KOORDINATA_Y[moe];
+			aktuelnaPozicijaXPoen[i] = POEN_KOORDINATA_X[i];
+			aktuelnaPozicijaYPoen[i] = POEN_KOORDINATA_Y[i];
 		}
 
 		//Inicijalizacija koordinata predmeta koje sluze za animaciju poena (Sirok svet)
-		for (int moe = 30; moe < 40; moe++) {
+		for (int i = 30; i < 40; i++) {
 			// Items 30 to 39 sit inside the hidden background, so their point start is offset by
 			// the hidden background's end position. This happens before the timing loop reads
 			// POEN_KOORDINATA, so the offset also changes their animation time.
-			POEN_KOORDINATA_X[moe] = PREDMET_KOORDINATA_X[moe] + KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
-			POEN_KOORDINATA_Y[moe] = PREDMET_KOORDINATA_Y[moe] + KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
+			POEN_KOORDINATA_X[i] = PREDMET_KOORDINATA_X[i] + KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+			POEN_KOORDINATA_Y[i] = PREDMET_KOORDINATA_Y[i] + KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 			// Points for the wide world use a factor of 1, not 2, so their enlarged position
 			// equals the offset position. Items 0 to 29 double instead.
-			POEN_UVECAN_KOORDINATA_X[moe] = 1f * POEN_KOORDINATA_X[moe];
-			POEN_UVECAN_KOORDINATA_Y[moe] = 1f * POEN_KOORDINATA_Y[moe];
+			POEN_UVECAN_KOORDINATA_X[i] = 1f * POEN_KOORDINATA_X[i];
+			POEN_UVECAN_KOORDINATA_Y[i] = 1f * POEN_KOORDINATA_Y[i];
 			
-			aktuelnaPozicijaXPoen[moe] = POEN_KOORDINATA_X[moe];
-			aktuelnaPozicijaYPoen[moe] = POEN_KOORDINATA_Y[moe];
+			aktuelnaPozicijaXPoen[i] = POEN_KOORDINATA_X[i];
+			aktuelnaPozicijaYPoen[i] = POEN_KOORDINATA_Y[i];
 		}
 		
 		//Inicijalizacija onih koordinata srca koje sluze za animaciju poena
-		for (int moe = 0; moe < 3; moe++) {
-			POEN_SRCE_KOORDINATA_X[moe] = SRCE_KOORDINATA_X[moe];
-			POEN_SRCE_KOORDINATA_Y[moe] = SRCE_KOORDINATA_Y[moe];
-			POEN_SRCE_UVECAN_KOORDINATA_X[moe] = 2f * POEN_SRCE_KOORDINATA_X[moe];
-			POEN_SRCE_UVECAN_KOORDINATA_Y[moe] = 2f * POEN_SRCE_KOORDINATA_Y[moe];
+		for (int i = 0; i < 3; i++) {
+			POEN_SRCE_KOORDINATA_X[i] = SRCE_KOORDINATA_X[i];
+			POEN_SRCE_KOORDINATA_Y[i] = SRCE_KOORDINATA_Y[i];
+			POEN_SRCE_UVECAN_KOORDINATA_X[i] = 2f * POEN_SRCE_KOORDINATA_X[i];
+			POEN_SRCE_UVECAN_KOORDINATA_Y[i] = 2f * POEN_SRCE_KOORDINATA_Y[i];
 			
-			aktuelnaPozicijaXPoenSrce[moe] = POEN_SRCE_KOORDINATA_X[moe];
-			aktuelnaPozicijaYPoenSrce[moe] = POEN_SRCE_KOORDINATA_Y[moe];
+			aktuelnaPozicijaXPoenSrce[i] = POEN_SRCE_KOORDINATA_X[i];
+			aktuelnaPozicijaYPoenSrce[i] = POEN_SRCE_KOORDINATA_Y[i];
 		}
 		
 		//Inicijalizacija onih koordinata sidra koje sluze za animaciju poena
-		for (int moe = 0; moe < 3; moe++) {
-			POEN_SIDRO_KOORDINATA_X[moe] = SIDRO_KOORDINATA_X[moe];
-			POEN_SIDRO_KOORDINATA_Y[moe] = SIDRO_KOORDINATA_Y[moe];
-			POEN_SIDRO_UVECAN_KOORDINATA_X[moe] = 2f * POEN_SIDRO_KOORDINATA_X[moe];
-			POEN_SIDRO_UVECAN_KOORDINATA_Y[moe] = 2f * POEN_SIDRO_KOORDINATA_Y[moe];
+		for (int i = 0; i < 3; i++) {
+			POEN_SIDRO_KOORDINATA_X[i] = SIDRO_KOORDINATA_X[i];
+			POEN_SIDRO_KOORDINATA_Y[i] = SIDRO_KOORDINATA_Y[i];
+			POEN_SIDRO_UVECAN_KOORDINATA_X[i] = 2f * POEN_SIDRO_KOORDINATA_X[i];
+			POEN_SIDRO_UVECAN_KOORDINATA_Y[i] = 2f * POEN_SIDRO_KOORDINATA_Y[i];
 
-			aktuelnaPozicijaXPoenSidro[moe] = POEN_SIDRO_KOORDINATA_X[moe];
-			aktuelnaPozicijaYPoenSidro[moe] = POEN_SIDRO_KOORDINATA_Y[moe];
+			aktuelnaPozicijaXPoenSidro[i] = POEN_SIDRO_KOORDINATA_X[i];
+			aktuelnaPozicijaYPoenSidro[i] = POEN_SIDRO_KOORDINATA_Y[i];
 		}
 
 		
 		//Vreme animacije poena prema udaljenosti od ugla (za predmete)
-		for(int moe = 0; moe < 40; moe++) {
+		for(int i = 0; i < 40; i++) {
 			// Subtracting -887 adds 887, so dX is the horizontal offset from the corner point at x
 			// = -887. The same corner is used for items, hearts and anchors, so all three stay in
 			// step.
-			float dX = POEN_KOORDINATA_X[moe] - -887f;
-			float dY = POEN_KOORDINATA_Y[moe] - 491f;
+			float dX = POEN_KOORDINATA_X[i] - -887f;
+			float dY = POEN_KOORDINATA_Y[i] - 491f;
 			
 			float distanca = Mathf.Sqrt(dX * dX + dY * dY);
-			vremeAnimiranjaPoena[moe] = distanca / 1200f;
+			vremeAnimiranjaPoena[i] = distanca / 1200f;
 			// Each point's animation time is 0.15 × (6.5 + distance/1200) seconds, measured from
 			// the point (-887, 491). For Baguette at (294, -127) the distance is about 1333,
 			// giving 0.15 × (6.5 + 1.11) ≈ 1.14. Any item therefore takes at least 0.975 and grows
 			// slowly with distance.
-			vremeAnimiranjaPoena[moe] = 0.15f * (6.5f + vremeAnimiranjaPoena[moe]);
+			vremeAnimiranjaPoena[i] = 0.15f * (6.5f + vremeAnimiranjaPoena[i]);
 		}
 
 		
 		//Vreme animacije poena prema udaljenosti od ugla (za srca)
-		for(int moe = 0; moe < 3; moe++) {
-			float dX = POEN_SRCE_KOORDINATA_X[moe] - -887f;
-			float dY = POEN_SRCE_KOORDINATA_Y[moe] - 491f;
+		for(int i = 0; i < 3; i++) {
+			float dX = POEN_SRCE_KOORDINATA_X[i] - -887f;
+			float dY = POEN_SRCE_KOORDINATA_Y[i] - 491f;
 			
 			float distanca = Mathf.Sqrt(dX * dX + dY * dY);
-			vremeAnimiranjaPoenaSrce[moe] = distanca / 1200f;
-			vremeAnimiranjaPoenaSrce[moe] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[moe]);
+			vremeAnimiranjaPoenaSrce[i] = distanca / 1200f;
+			vremeAnimiranjaPoenaSrce[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[i]);
 		}
 		
 		//Vreme animacije poena prema udaljenosti od ugla (za sidra)
-		for(int moe = 0; moe < 3; moe++) {
-			float dX = POEN_SIDRO_KOORDINATA_X[moe] - -887f;
-			float dY = POEN_SIDRO_KOORDINATA_Y[moe] - 491f;
+		for(int i = 0; i < 3; i++) {
+			float dX = POEN_SIDRO_KOORDINATA_X[i] - -887f;
+			float dY = POEN_SIDRO_KOORDINATA_Y[i] - 491f;
 			
 			float distanca = Mathf.Sqrt(dX * dX + dY * dY);
-			vremeAnimiranjaPoenaSidro[moe] = distanca / 1200f;
-			vremeAnimiranjaPoenaSidro[moe] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[moe]);
+			vremeAnimiranjaPoenaSidro[i] = distanca / 1200f;
+			vremeAnimiranjaPoenaSidro[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[i]);
 		}
 
 		//Inicijalizacija onih koordinata za zvezdice onih koordinata predmeta koje sluze
 		// za animaciju poena (Globalni i sirok svet)
-		for (int moe = 0; moe < 40; moe++) {
-			for (int SOE = 0; SOE < 100; SOE++) {
-				// Each item owns a block of 100 star slots starting at 100 * moe. Item 39 ends at
+		for (int i = 0; i < 40; i++) {
+			for (int j = 0; j < 100; j++) {
+				// Each item owns a block of 100 star slots starting at 100 * i. Item 39 ends at
 				// index 3999, so the star arrays need at least 4000 entries.
-				ZVEZDICA_POEN_KOORDINATA_X[100 * moe + SOE] = POEN_KOORDINATA_X[moe];
-				ZVEZDICA_POEN_KOORDINATA_Y[100 * moe + SOE] = POEN_KOORDINATA_Y[moe];
-				ZVEZDICA_POEN_UVECAN_KOORDINATA_X[100 * moe + SOE] =
-					POEN_UVECAN_KOORDINATA_X[moe];
-				ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[100 * moe + SOE] =
-					POEN_UVECAN_KOORDINATA_Y[moe];
+				ZVEZDICA_POEN_KOORDINATA_X[100 * i + j] = POEN_KOORDINATA_X[i];
+				ZVEZDICA_POEN_KOORDINATA_Y[100 * i + j] = POEN_KOORDINATA_Y[i];
+				ZVEZDICA_POEN_UVECAN_KOORDINATA_X[100 * i + j] =
+					POEN_UVECAN_KOORDINATA_X[i];
+				ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[100 * i + j] =
+					POEN_UVECAN_KOORDINATA_Y[i];
 				// Stars start at the point's current position, which has just been set to its base
 				// position. This loop must therefore run after the point loops above.
-				aktuelnaPozicijaXZvezdicaPoen[100 * moe + SOE] =
-					aktuelnaPozicijaXPoen[moe];
-				aktuelnaPozicijaYZvezdicaPoen[100 * moe + SOE] =
-					aktuelnaPozicijaYPoen[moe];
+				aktuelnaPozicijaXZvezdicaPoen[100 * i + j] =
+					aktuelnaPozicijaXPoen[i];
+				aktuelnaPozicijaYZvezdicaPoen[100 * i + j] =
+					aktuelnaPozicijaYPoen[i];
 			}
 		}
 
 		//Inicijalizacija onih koordinata za zvezdice onih koordinata srca koje sluze
 		// za animaciju poena
-		for (int moe = 0; moe < 3; moe++) {
-			for (int SOE = 0; SOE < 200; SOE++) {
-				// Hearts and anchors get blocks of 200 stars each, at 200 * moe. Three of them
+		for (int i = 0; i < 3; i++) {
+			for (int j = 0; j < 200; j++) {
+				// Hearts and anchors get blocks of 200 stars each, at 200 * i. Three of them
 				// need 600 entries in every heart and anchor star array.
-				ZVEZDICA_POEN_SRCE_KOORDINATA_X[200 * moe + SOE] = POEN_SRCE_KOORDINATA_X[moe];
-				ZVEZDICA_POEN_SRCE_KOORDINATA_Y[200 * moe + SOE] = POEN_SRCE_KOORDINATA_Y[moe];
-				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X[200 * moe + SOE] =
-				                                       POEN_SRCE_UVECAN_KOORDINATA_X[moe];
-				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y[200 * moe + SOE] =
-				                                       POEN_SRCE_UVECAN_KOORDINATA_Y[moe];
-				aktuelnaPozicijaXZvezdicaPoenSrce[200 * moe + SOE] =
-				                                  aktuelnaPozicijaXPoenSrce[moe];
-				aktuelnaPozicijaYZvezdicaPoenSrce[200 * moe + SOE] =
-				                                  aktuelnaPozicijaYPoenSrce[moe];
+				ZVEZDICA_POEN_SRCE_KOORDINATA_X[200 * i + j] = POEN_SRCE_KOORDINATA_X[i];
+				ZVEZDICA_POEN_SRCE_KOORDINATA_Y[200 * i + j] = POEN_SRCE_KOORDINATA_Y[i];
+				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X[200 * i + j] =
+				                                       POEN_SRCE_UVECAN_KOORDINATA_X[i];
+				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y[200 * i + j] =
+				                                       POEN_SRCE_UVECAN_KOORDINATA_Y[i];
+				aktuelnaPozicijaXZvezdicaPoenSrce[200 * i + j] =
+				                                  aktuelnaPozicijaXPoenSrce[i];
+				aktuelnaPozicijaYZvezdicaPoenSrce[200 * i + j] =
+				                                  aktuelnaPozicijaYPoenSrce[i];
 			}
 		}
 		
 		//Inicijalizacija onih koordinata za zvezdice onih koordinata sidra koje sluze
 		// za animaciju poena
-		for (int moe = 0; moe < 3; moe++) {
-			for (int SOE = 0; SOE < 200; SOE++) {
-				ZVEZDICA_POEN_SIDRO_KOORDINATA_X[200 * moe + SOE] = POEN_SIDRO_KOORDINATA_X[moe];
-				ZVEZDICA_POEN_SIDRO_KOORDINATA_Y[200 * moe + SOE] = POEN_SIDRO_KOORDINATA_Y[moe];
-				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X[200 * moe + SOE] =
-				                                        POEN_SIDRO_UVECAN_KOORDINATA_X[moe];
-				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y[200 * moe + SOE] =
-				                                        POEN_SIDRO_UVECAN_KOORDINATA_Y[moe];
-				aktuelnaPozicijaXZvezdicaPoenSidro[200 * moe + SOE] =
-				                                   aktuelnaPozicijaXPoenSidro[moe];
-				aktuelnaPozicijaYZvezdicaPoenSidro[200 * moe + SOE] =
-				                                   aktuelnaPozicijaYPoenSidro[moe];
+		for (int i = 0; i < 3; i++) {
+			for (int j = 0; j < 200; j++) {
+				ZVEZDICA_POEN_SIDRO_KOORDINATA_X[200 * i + j] = POEN_SIDRO_KOORDINATA_X[i];
+				ZVEZDICA_POEN_SIDRO_KOORDINATA_Y[200 * i + j] = POEN_SIDRO_KOORDINATA_Y[i];
+				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X[200 * i + j] =
+				                                        POEN_SIDRO_UVECAN_KOORDINATA_X[i];
+				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y[200 * i + j] =
+				                                        POEN_SIDRO_UVECAN_KOORDINATA_Y[i];
+				aktuelnaPozicijaXZvezdicaPoenSidro[200 * i + j] =
+				                                   aktuelnaPozicijaXPoenSidro[i];
+				aktuelnaPozicijaYZvezdicaPoenSidro[200 * i + j] =
+				                                   aktuelnaPozicijaYPoenSidro[i];
 			}
 		}
 

@@ -8,14 +8,14 @@ public partial class Level09 : MonoBehaviour
   public bool SkrivenaPozadinaUvecavaj() 
   {
     bool trenutnoJePozicijaKraj = false;
-    float razmak=0.0f;
+    float vrednostZumiranjaDodatnaPosebnaSkrivenePozadine=0.0f;
 
     // Both SkrivenaPozadinaUvecavaj and SkrivenaPozadinaUmanjuj add to this same timer and neither
     // resets it. If it still holds more than 0.25 when an animation starts, that animation ends on
     // its first call.
     timeOfAnimationFadeInSkrivenaPozadina = timeOfAnimationFadeInSkrivenaPozadina + Time.deltaTime;
 
-    razmak = timeOfAnimationFadeInSkrivenaPozadina / 0.25f;
+    vrednostZumiranjaDodatnaPosebnaSkrivenePozadine = timeOfAnimationFadeInSkrivenaPozadina / 0.25f;
 
     aktuelnaPozicijaXSkrivenePozadine = (pocetnaPozicijaXSkrivenePozadine + (KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE - pocetnaPozicijaXSkrivenePozadine) * timeOfAnimationFadeInSkrivenaPozadina / 0.25f);
     aktuelnaPozicijaYSkrivenePozadine = (pocetnaPozicijaYSkrivenePozadine + (KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE - pocetnaPozicijaYSkrivenePozadine) * timeOfAnimationFadeInSkrivenaPozadina / 0.25f);
@@ -24,7 +24,7 @@ public partial class Level09 : MonoBehaviour
     // overshoots. Later calls keep returning true with the same rect.
     if (timeOfAnimationFadeInSkrivenaPozadina > 0.25f)
     {
-        razmak = 1;
+        vrednostZumiranjaDodatnaPosebnaSkrivenePozadine = 1;
         trenutnoJePozicijaKraj = true;
 
         aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
@@ -33,11 +33,11 @@ public partial class Level09 : MonoBehaviour
 
     kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0.0f, -10.0f);
 
-    // The viewport is given in normalized screen fractions. Its width grows linearly with razmak;
-    // e.g. at 0.125 s razmak is 0.5, so the rect spans half of
-    // SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA.
-    float sirinaRect = ((razmak * SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA);
-    float visinaRect = ((razmak * VISINA_SKRIVENE_POZADINE) / VISINA_EKRANA);
+    // The viewport is given in normalized screen fractions. Its width grows linearly with
+    // vrednostZumiranjaDodatnaPosebnaSkrivenePozadine; e.g. at 0.125 s it is 0.5, so the rect
+    // spans half of SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA.
+    float sirinaRect = ((vrednostZumiranjaDodatnaPosebnaSkrivenePozadine * SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA);
+    float visinaRect = ((vrednostZumiranjaDodatnaPosebnaSkrivenePozadine * VISINA_SKRIVENE_POZADINE) / VISINA_EKRANA);
 
     // Subtracting half the width keeps the rect centred on the moving point, so it grows outward
     // from that point and not from its lower-left corner.
@@ -52,19 +52,20 @@ public partial class Level09 : MonoBehaviour
   public bool SkrivenaPozadinaUmanjuj() 
   {
     bool trenutnoJePozicijaKraj = false;
-    float razmak=0.0f;
+    float vrednostZumiranjaDodatnaPosebnaSkrivenePozadine=0.0f;
 
     timeOfAnimationFadeInSkrivenaPozadina = timeOfAnimationFadeInSkrivenaPozadina + Time.deltaTime;
 
-    // razmak runs from 1 down to 0 over 0.25 s. At the end the viewport has zero width and height.
-    razmak = 1.0f - (timeOfAnimationFadeInSkrivenaPozadina / 0.25f);
+    // vrednostZumiranjaDodatnaPosebnaSkrivenePozadine runs from 1 down to 0 over 0.25 s. At the
+    // end the viewport has zero width and height.
+    vrednostZumiranjaDodatnaPosebnaSkrivenePozadine = 1.0f - (timeOfAnimationFadeInSkrivenaPozadina / 0.25f);
 
     aktuelnaPozicijaXSkrivenePozadine = (KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE + (pocetnaPozicijaXSkrivenePozadine - KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE) * timeOfAnimationFadeInSkrivenaPozadina / 0.25f);
     aktuelnaPozicijaYSkrivenePozadine = (KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE + (pocetnaPozicijaYSkrivenePozadine - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE) * timeOfAnimationFadeInSkrivenaPozadina / 0.25f);
 
     if (timeOfAnimationFadeInSkrivenaPozadina > 0.25f)
     {
-        razmak = 0.0f;
+        vrednostZumiranjaDodatnaPosebnaSkrivenePozadine = 0.0f;
         trenutnoJePozicijaKraj = true;
 
         aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
@@ -73,8 +74,8 @@ public partial class Level09 : MonoBehaviour
 
     kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0.0f, -10.0f);
 
-    float sirinaRect = ((razmak * SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA);
-    float visinaRect = ((razmak * VISINA_SKRIVENE_POZADINE) / VISINA_EKRANA);
+    float sirinaRect = ((vrednostZumiranjaDodatnaPosebnaSkrivenePozadine * SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA);
+    float visinaRect = ((vrednostZumiranjaDodatnaPosebnaSkrivenePozadine * VISINA_SKRIVENE_POZADINE) / VISINA_EKRANA);
 
     float otklonRectaX = (-0.5f * sirinaRect + ((aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA));
     float otklonRectaY = (-0.5f * visinaRect + ((aktuelnaPozicijaYSkrivenePozadine + 576.0f) / VISINA_EKRANA));
@@ -397,13 +398,13 @@ public partial class Level09 : MonoBehaviour
         }
         else
         {
-                float _centarX = pozadinaCentarXOsa;
-                float _centarY = pozadinaCentarYOsa;
+                float centarXOsa = pozadinaCentarXOsa;
+                float centarYOsa = pozadinaCentarYOsa;
 
           ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[indeksZvezdiceKojaSeAktivira] = trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksZvezdiceKojaSeAktivira];
           ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[indeksZvezdiceKojaSeAktivira] = trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksZvezdiceKojaSeAktivira];
-          ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[indeksZvezdiceKojaSeAktivira] = 0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksZvezdiceKojaSeAktivira] - _centarX);
-          ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[indeksZvezdiceKojaSeAktivira] = 0.5f*(trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksZvezdiceKojaSeAktivira] - _centarY);
+          ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[indeksZvezdiceKojaSeAktivira] = 0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksZvezdiceKojaSeAktivira] - centarXOsa);
+          ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[indeksZvezdiceKojaSeAktivira] = 0.5f*(trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksZvezdiceKojaSeAktivira] - centarYOsa);
         }
 
         pomerajXZvezdiceSkrivenePozadine[indeksZvezdiceKojaSeAktivira] = UnityEngine.Random.Range(-2.0f, 2.0f);
@@ -497,9 +498,9 @@ public partial class Level09 : MonoBehaviour
     // The flag is recomputed from every slot each frame, so it clears only when no star is left
     // animating.
     animacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
-    for (int j=0; j<30; j++)
+    for (int i=0; i<30; i++)
     {
-      if (animiranjeUTokuZvezdiceSkrivenePozadine[j]==true)
+      if (animiranjeUTokuZvezdiceSkrivenePozadine[i]==true)
         animacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
     }
   }

@@ -12,28 +12,28 @@ public partial class Level09 : MonoBehaviour
 	public bool PrikazZivotinjaMouseOver (GameObject xxx)
 	{
 		// ! napomena ! mora da ostane ovaj bool povratnog tipa -> x2 YES
-		bool temp = false;
+		bool aktiviranoDugme = false;
 		if (zivotinjeStrelicaPrevious == xxx) {
 			zivotinjeStrelicaPrevious.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeStrelicaPrevious [1].GetComponent<SpriteRenderer> ().sprite;
 			zivotinjeStrelicaNext.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeStrelicaNext [0].GetComponent<SpriteRenderer> ().sprite;
 			zivotinjeBack.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeBack [0].GetComponent<SpriteRenderer> ().sprite;
-			temp = true;
+			aktiviranoDugme = true;
 		}
 		if (zivotinjeStrelicaNext == xxx) {	
 			zivotinjeStrelicaNext.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeStrelicaNext [1].GetComponent<SpriteRenderer> ().sprite;
 			zivotinjeStrelicaPrevious.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeStrelicaPrevious [0].GetComponent<SpriteRenderer> ().sprite;
 			zivotinjeBack.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeBack [0].GetComponent<SpriteRenderer> ().sprite;
-			temp = true;
+			aktiviranoDugme = true;
 		}
 		if (zivotinjeBack == xxx) {
 			zivotinjeBack.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeBack [1].GetComponent<SpriteRenderer> ().sprite;
 			zivotinjeStrelicaPrevious.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeStrelicaPrevious [0].GetComponent<SpriteRenderer> ().sprite;
 			zivotinjeStrelicaNext.GetComponent<SpriteRenderer> ().sprite = mustraZivotinjeStrelicaNext [0].GetComponent<SpriteRenderer> ().sprite;
-			temp = true;
+			aktiviranoDugme = true;
 		}
 			
 
-		return temp;
+		return aktiviranoDugme;
 	}
 
 	// PrikazZivotinjaMouseNotOver
@@ -54,19 +54,19 @@ public partial class Level09 : MonoBehaviour
 	public int PrikazZivotinjaPritisnutoDugme (GameObject xxx)
 	{
 		// 1 means Previous, 2 Next, 3 Back, and -10 means none of the album buttons.
-		int temp = -10;
+		int pritisnutoDugme = -10;
 
 		if (zivotinjeStrelicaPrevious == xxx) {
-			temp = 1;
+			pritisnutoDugme = 1;
 		}
 		if (zivotinjeStrelicaNext == xxx) {	
-			temp = 2;
+			pritisnutoDugme = 2;
 		}
 		if (zivotinjeBack == xxx) {
-			temp = 3;
+			pritisnutoDugme = 3;
 		}
 
-		return temp;
+		return pritisnutoDugme;
 	}
 
 	// MapaSetTimeOfAnimationPrikazZivotinjaToZero
@@ -97,17 +97,17 @@ public partial class Level09 : MonoBehaviour
 		// GetComponentsInChildren skips inactive objects, so Images under an inactive panel are
 		// not recolored here.
 		this.images = this.slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image> ();
-		foreach (Image t in images) {
-			t.color = new Color (0f, 0f, 0f, 0f);
+		foreach (Image image in images) {
+			image.color = new Color (0f, 0f, 0f, 0f);
 		}
 		// Name labels keep a fixed grey of 0.3 and only their alpha follows the fade.
 		for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++) {
-			float ccc, ddd, eee, fff;
-			ccc = 0.3f;
-			ddd = 0.3f;
-			eee = 0.3f;
-			fff = 0f;
-			this.ispisImenaZivotinja[i].color = new Color(ccc, ddd, eee, fff);
+			float r, g, b, a;
+			r = 0.3f;
+			g = 0.3f;
+			b = 0.3f;
+			a = 0f;
+			this.ispisImenaZivotinja[i].color = new Color(r, g, b, a);
 		}
 
 	}
@@ -118,16 +118,16 @@ public partial class Level09 : MonoBehaviour
 	/// </summary>
 	public bool PrikazZivotinjaAnimirajFadeInElemenata ()
 	{
-		bool temp = false;
+		bool vratiDaLiJeKraj = false;
 
 		timeOfAnimationPrikazZivotinja += Time.deltaTime;
 
 		// fade in
-		float brojevi = 1 * (timeOfAnimationPrikazZivotinja / 0.25f);
-		if (brojevi > 1) {
-			brojevi = 1;
+		float color = 1 * (timeOfAnimationPrikazZivotinja / 0.25f);
+		if (color > 1) {
+			color = 1;
 		}
-		float alphaValue = brojevi;
+		float alphaValue = color;
 
 		// fade out
 		float colorS = 1 - 1 * (timeOfAnimationPrikazZivotinja / 0.25f);
@@ -141,32 +141,32 @@ public partial class Level09 : MonoBehaviour
 		// frame until then. The timer is never reset here, so
 		// MapaSetTimeOfAnimationPrikazZivotinjaToZero must run before each fade.
 		if (timeOfAnimationPrikazZivotinja > 0.25f) {
-			temp = true;
+			vratiDaLiJeKraj = true;
 		}
 
 
 
-		podlogaZaPrikazZivotinja.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.zivotinjeStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.zivotinjeStrelicaNext.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.zivotinjeBack.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+		podlogaZaPrikazZivotinja.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.zivotinjeStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.zivotinjeStrelicaNext.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.zivotinjeBack.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
 		for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++) {
-			this.zivotinjeAlbum [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-			this.zivotinjeAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+			this.zivotinjeAlbum [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+			this.zivotinjeAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
 		}
 
 		this.images = this.slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image> ();
-		foreach (Image t in images) {
-			t.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+		foreach (Image image in images) {
+			image.color = new Color (color, color, color, alphaValue);
 		}
 
 		for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++) {
-			float ccc, ddd, eee, fff;
-			ccc = 0.3f;
-			ddd = 0.3f;
-			eee = 0.3f;
-			fff = alphaValue;
-			this.ispisImenaZivotinja[i].color = new Color(ccc, ddd, eee, fff);
+			float r, g, b, a;
+			r = 0.3f;
+			g = 0.3f;
+			b = 0.3f;
+			a = alphaValue;
+			this.ispisImenaZivotinja[i].color = new Color(r, g, b, a);
 		}
 
 
@@ -174,7 +174,7 @@ public partial class Level09 : MonoBehaviour
 		// each other.
 		ZatamniStaTrebaUGlavnomEkranu (colorS, alphaValueS);
 
-		return temp;
+		return vratiDaLiJeKraj;
 	}
 
 	// PrikazZivotinjaAnimirajFadeOutElemenata
@@ -183,18 +183,18 @@ public partial class Level09 : MonoBehaviour
 	/// </summary>
 	public bool PrikazZivotinjaAnimirajFadeOutElemenata ()
 	{
-		bool temp = false;
+		bool vratiDaLiJeKraj = false;
 
 		// Shares timeOfAnimationPrikazZivotinja with the fade-in, so it must be reset to zero
 		// between the two.
 		timeOfAnimationPrikazZivotinja += Time.deltaTime;
 
 		// fade out
-		float brojevi = 1 - 1 * (timeOfAnimationPrikazZivotinja / 0.25f);
-		if (brojevi < 0) {
-			brojevi = 0;
+		float color = 1 - 1 * (timeOfAnimationPrikazZivotinja / 0.25f);
+		if (color < 0) {
+			color = 0;
 		}
-		float alphaValue = brojevi;
+		float alphaValue = color;
 
 
 		// fade in
@@ -206,37 +206,37 @@ public partial class Level09 : MonoBehaviour
 
 
 		if (timeOfAnimationPrikazZivotinja > 0.25f) {
-			temp = true;
+			vratiDaLiJeKraj = true;
 		}
 
 
 
-		podlogaZaPrikazZivotinja.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.zivotinjeStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.zivotinjeStrelicaNext.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.zivotinjeBack.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);	
+		podlogaZaPrikazZivotinja.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.zivotinjeStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.zivotinjeStrelicaNext.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.zivotinjeBack.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);	
 		for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++) {
-			this.zivotinjeAlbum [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-			this.zivotinjeAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+			this.zivotinjeAlbum [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+			this.zivotinjeAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
 		}
 	
 		this.images = this.slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image> ();
-		foreach (Image t in images) {
-			t.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+		foreach (Image image in images) {
+			image.color = new Color (color, color, color, alphaValue);
 		}
 
 		for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++) {
-			float ccc, ddd, eee, fff;
-			ccc = 0.3f;
-			ddd = 0.3f;
-			eee = 0.3f;
-			fff = alphaValue;
-			this.ispisImenaZivotinja[i].color = new Color(ccc, ddd, eee, fff);
+			float r, g, b, a;
+			r = 0.3f;
+			g = 0.3f;
+			b = 0.3f;
+			a = alphaValue;
+			this.ispisImenaZivotinja[i].color = new Color(r, g, b, a);
 		}
 
 		ZatamniStaTrebaUGlavnomEkranu (colorS, alphaValueS);
 
-		return temp;
+		return vratiDaLiJeKraj;
 	}
 
 	// MapaAktivirajPrikazZivotinja
@@ -328,32 +328,32 @@ public partial class Level09 : MonoBehaviour
 			// so every pair of levels forms one class. Subtracting 48 turns a digit character into
 			// its value. Example: i = 4 reads character 214 and gives class 2, which covers
 			// animals 6, 7 and 8. The value is 0 to 3 for a valid digit.
-			int temp = text [202 + 3 * i] - 48;
-			int tempClassNumber = i / 2;
+			int brojNadjenihZivotinja = text [202 + 3 * i] - 48;
+			int grupaZivotinja = i / 2;
 
 			// obradi za nulu
-			if (temp == 0) {
-				zivotinjaJeNadjena [3 * tempClassNumber] = false;
-				zivotinjaJeNadjena [3 * tempClassNumber + 1] = false;
-				zivotinjaJeNadjena [3 * tempClassNumber + 2] = false;
+			if (brojNadjenihZivotinja == 0) {
+				zivotinjaJeNadjena [3 * grupaZivotinja] = false;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 1] = false;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 2] = false;
 			}
 			// obradi za jedan
-			if (temp == 1) {
-				zivotinjaJeNadjena [3 * tempClassNumber] = true;
-				zivotinjaJeNadjena [3 * tempClassNumber + 1] = false;
-				zivotinjaJeNadjena [3 * tempClassNumber + 2] = false;
+			if (brojNadjenihZivotinja == 1) {
+				zivotinjaJeNadjena [3 * grupaZivotinja] = true;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 1] = false;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 2] = false;
 			}
 			// obradi za dva
-			if (temp == 2) {
-				zivotinjaJeNadjena [3 * tempClassNumber] = true;
-				zivotinjaJeNadjena [3 * tempClassNumber + 1] = true;
-				zivotinjaJeNadjena [3 * tempClassNumber + 2] = false;
+			if (brojNadjenihZivotinja == 2) {
+				zivotinjaJeNadjena [3 * grupaZivotinja] = true;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 1] = true;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 2] = false;
 			}
 			// obradi za tri
-			if (temp == 3) {
-				zivotinjaJeNadjena [3 * tempClassNumber] = true;
-				zivotinjaJeNadjena [3 * tempClassNumber + 1] = true;
-				zivotinjaJeNadjena [3 * tempClassNumber + 2] = true;
+			if (brojNadjenihZivotinja == 3) {
+				zivotinjaJeNadjena [3 * grupaZivotinja] = true;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 1] = true;
+				zivotinjaJeNadjena [3 * grupaZivotinja + 2] = true;
 			}
 		}
 	}
@@ -366,19 +366,19 @@ public partial class Level09 : MonoBehaviour
 	public void PostaviImenaZivotinja ()
 	{
 		// Reads aktivnaStranicaZivotinje, so the page has to be set before this is called.
-		for (int j = 0; j < BROJ_ZIVOTINJA_PO_STRANICI; j++) {
+		for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++) {
 
 			// The scale is computed from the full name even when the name is hidden, so a label
 			// keeps the same width whether or not its item is found.
-			float scaleForWidth = VratiSirinuSlovaZivotinja (imenaZivotinja [aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + j]);
+			float scaleForWidth = VratiSirinuSlovaZivotinja (imenaZivotinja [aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i]);
 
-			if (zivotinjaJeNadjena [aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + j] == true) {
-				ispisImenaZivotinja [j].text = imenaZivotinja [aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + j];
-				ispisImenaZivotinja [j].transform.localScale = new Vector3 (scaleForWidth, 1f, 1f); 
+			if (zivotinjaJeNadjena [aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i] == true) {
+				ispisImenaZivotinja [i].text = imenaZivotinja [aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i];
+				ispisImenaZivotinja [i].transform.localScale = new Vector3 (scaleForWidth, 1f, 1f); 
 			} else {
 				// Missing animals show no name, only the silhouette.
-				ispisImenaZivotinja [j].text = string.Empty;
-				ispisImenaZivotinja [j].transform.localScale = new Vector3 (scaleForWidth, 1f, 1f); 
+				ispisImenaZivotinja [i].text = string.Empty;
+				ispisImenaZivotinja [i].transform.localScale = new Vector3 (scaleForWidth, 1f, 1f); 
 			}
 		}
 	}
@@ -389,19 +389,19 @@ public partial class Level09 : MonoBehaviour
 	/// </summary>
 	public float VratiSirinuSlovaZivotinja (string ime)
 	{
-		float temp = 1f;
+		float scale = 1f;
 		float popunjenaDuzina = 0f;
 		foreach (char c in ime) {
 			popunjenaDuzina += PROSECNA_SIRINA_SLOVA;
 		}
 		if (popunjenaDuzina > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE) {
-			temp = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / popunjenaDuzina;
+			scale = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / popunjenaDuzina;
 		} else {
-			temp = 1f * 0.9f;
+			scale = 1f * 0.9f;
 		}
 
 
-		return temp;
+		return scale;
 	}
 
 	// PrikazZivotinjaPrevious
@@ -495,11 +495,11 @@ public partial class Level09 : MonoBehaviour
 	public void ZatamniStaTrebaUGlavnomEkranu (float color, float alpha)
 	{
 		// Color and alpha are applied to the three main-map buttons together, for both albums.
-		float cc = color;
-		float ddd = alpha;
-		zoomIn.GetComponent<Renderer> ().material.color = new Color (cc, cc, cc, ddd);
-		zoomInSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color (cc, cc, cc, ddd);
-		backToMainMenu.GetComponent<Renderer> ().material.color = new Color (cc, cc, cc, ddd);
+		float c = color;
+		float a = alpha;
+		zoomIn.GetComponent<Renderer> ().material.color = new Color (c, c, c, a);
+		zoomInSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color (c, c, c, a);
+		backToMainMenu.GetComponent<Renderer> ().material.color = new Color (c, c, c, a);
 	}
 
 	//************************************************************************//
@@ -562,28 +562,28 @@ public partial class Level09 : MonoBehaviour
 	public bool PrikazBrodovaMouseOver (GameObject xxx)
 	{
 		// ! napomena ! mora da ostane ovaj bool povratnog tipa -> x2 YES
-		bool temp = false;
+		bool aktiviranoDugme = false;
 		if (brodoviStrelicaPrevious == xxx) {
 			brodoviStrelicaPrevious.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviStrelicaPrevious [1].GetComponent<SpriteRenderer> ().sprite;
 			brodoviStrelicaNext.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviStrelicaNext [0].GetComponent<SpriteRenderer> ().sprite;
 			brodoviBack.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviBack [0].GetComponent<SpriteRenderer> ().sprite;
-			temp = true;
+			aktiviranoDugme = true;
 		}
 		if (brodoviStrelicaNext == xxx) {	
 			brodoviStrelicaNext.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviStrelicaNext [1].GetComponent<SpriteRenderer> ().sprite;
 			brodoviStrelicaPrevious.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviStrelicaPrevious [0].GetComponent<SpriteRenderer> ().sprite;
 			brodoviBack.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviBack [0].GetComponent<SpriteRenderer> ().sprite;
-			temp = true;
+			aktiviranoDugme = true;
 		}
 		if (brodoviBack == xxx) {
 			brodoviBack.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviBack [1].GetComponent<SpriteRenderer> ().sprite;
 			brodoviStrelicaPrevious.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviStrelicaPrevious [0].GetComponent<SpriteRenderer> ().sprite;
 			brodoviStrelicaNext.GetComponent<SpriteRenderer> ().sprite = mustraBrodoviStrelicaNext [0].GetComponent<SpriteRenderer> ().sprite;
-			temp = true;
+			aktiviranoDugme = true;
 		}
 
 
-		return temp;
+		return aktiviranoDugme;
 	}
 
 	// PrikazBrodovaMouseNotOver
@@ -603,19 +603,19 @@ public partial class Level09 : MonoBehaviour
 	/// </summary>
 	public int PrikazBrodovaPritisnutoDugme (GameObject xxx)
 	{
-		int temp = -10;
+		int pritisnutoDugme = -10;
 
 		if (brodoviStrelicaPrevious == xxx) {
-			temp = 1;
+			pritisnutoDugme = 1;
 		}
 		if (brodoviStrelicaNext == xxx) {	
-			temp = 2;
+			pritisnutoDugme = 2;
 		}
 		if (brodoviBack == xxx) {
-			temp = 3;
+			pritisnutoDugme = 3;
 		}
 
-		return temp;
+		return pritisnutoDugme;
 	}
 
 	// MapaSetTimeOfAnimationPrikazBrodovaToZero
@@ -644,17 +644,17 @@ public partial class Level09 : MonoBehaviour
 		}
 
 		this.images = this.slikaZaIspisImenaBrodova.GetComponentsInChildren<Image> ();
-		foreach (Image t in images) {
-			t.color = new Color (0f, 0f, 0f, 0f);
+		foreach (Image image in images) {
+			image.color = new Color (0f, 0f, 0f, 0f);
 		}
 
 		for (int i = 0; i < 12; i++) {
-			float ccc, ddd, eee, fff;
-			ccc = 0.3f;
-			ddd = 0.3f;
-			eee = 0.3f;
-			fff = 0f;
-			this.ispisImenaBrodova[i].color = new Color(ccc, ddd, eee, fff);
+			float r, g, b, a;
+			r = 0.3f;
+			g = 0.3f;
+			b = 0.3f;
+			a = 0f;
+			this.ispisImenaBrodova[i].color = new Color(r, g, b, a);
 		}
 
 
@@ -666,16 +666,16 @@ public partial class Level09 : MonoBehaviour
 	/// </summary>
 	public bool PrikazBrodovaAnimirajFadeInElemenata ()
 	{
-		bool temp = false;
+		bool vratiDaLiJeKraj = false;
 
 		timeOfAnimationPrikazBrodova += Time.deltaTime;
 
 		// fade in
-		float brojevi = 1 * (timeOfAnimationPrikazBrodova / 0.25f);
-		if (brojevi > 1) {
-			brojevi = 1;
+		float color = 1 * (timeOfAnimationPrikazBrodova / 0.25f);
+		if (color > 1) {
+			color = 1;
 		}
-		float alphaValue = brojevi;
+		float alphaValue = color;
 
 		// fade out
 		float colorS = 1 - 1 * (timeOfAnimationPrikazBrodova / 0.25f);
@@ -686,38 +686,38 @@ public partial class Level09 : MonoBehaviour
 
 
 		if (timeOfAnimationPrikazBrodova > 0.25f) {
-			temp = true;
+			vratiDaLiJeKraj = true;
 		}
 
 
 
-		podlogaZaPrikazBrodova.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.brodoviStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.brodoviStrelicaNext.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.brodoviBack.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+		podlogaZaPrikazBrodova.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.brodoviStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.brodoviStrelicaNext.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.brodoviBack.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
 
 		for (int i = 0; i < 60; i++) {
-			this.brodoviAlbum [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-			this.brodoviAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+			this.brodoviAlbum [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+			this.brodoviAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
 		}
 
 		this.images = this.slikaZaIspisImenaBrodova.GetComponentsInChildren<Image> ();
-		foreach (Image t in images) {
-			t.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+		foreach (Image image in images) {
+			image.color = new Color (color, color, color, alphaValue);
 		}
 
 		for (int i = 0; i < 12; i++) {
-			float ccc, ddd, eee, fff;
-			ccc = 0.3f;
-			ddd = 0.3f;
-			eee = 0.3f;
-			fff = alphaValue;
-			this.ispisImenaBrodova[i].color = new Color(ccc, ddd, eee, fff);
+			float r, g, b, a;
+			r = 0.3f;
+			g = 0.3f;
+			b = 0.3f;
+			a = alphaValue;
+			this.ispisImenaBrodova[i].color = new Color(r, g, b, a);
 		}
 
 		ZatamniStaTrebaUGlavnomEkranu (colorS, alphaValueS);
 
-		return temp;
+		return vratiDaLiJeKraj;
 	}
 
 	// PrikazBrodovaAnimirajFadeOutElemenata
@@ -726,16 +726,16 @@ public partial class Level09 : MonoBehaviour
 	/// </summary>
 	public bool PrikazBrodovaAnimirajFadeOutElemenata ()
 	{
-		bool temp = false;
+		bool vratiDaLiJeKraj = false;
 
 		timeOfAnimationPrikazBrodova += Time.deltaTime;
 
 		// fade out
-		float brojevi = 1 - 1 * (timeOfAnimationPrikazBrodova / 0.25f);
-		if (brojevi < 0) {
-			brojevi = 0;
+		float color = 1 - 1 * (timeOfAnimationPrikazBrodova / 0.25f);
+		if (color < 0) {
+			color = 0;
 		}
-		float alphaValue = brojevi;
+		float alphaValue = color;
 
 
 		// fade in
@@ -747,38 +747,38 @@ public partial class Level09 : MonoBehaviour
 
 
 		if (timeOfAnimationPrikazBrodova > 0.25f) {
-			temp = true;
+			vratiDaLiJeKraj = true;
 		}
 
 
 
-		podlogaZaPrikazBrodova.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.brodoviStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.brodoviStrelicaNext.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-		this.brodoviBack.GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);	
+		podlogaZaPrikazBrodova.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.brodoviStrelicaPrevious.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.brodoviStrelicaNext.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+		this.brodoviBack.GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);	
 
 		for (int i = 0; i < 60; i++) {
-			this.brodoviAlbum [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
-			this.brodoviAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+			this.brodoviAlbum [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
+			this.brodoviAlbumSilueta [i].GetComponent<Renderer> ().material.color = new Color (color, color, color, alphaValue);
 		}
 
 		this.images = this.slikaZaIspisImenaBrodova.GetComponentsInChildren<Image> ();
-		foreach (Image t in images) {
-			t.color = new Color (brojevi, brojevi, brojevi, alphaValue);
+		foreach (Image image in images) {
+			image.color = new Color (color, color, color, alphaValue);
 		}
 
 		for (int i = 0; i < 12; i++) {
-			float ccc, ddd, eee, fff;
-			ccc = 0.3f;
-			ddd = 0.3f;
-			eee = 0.3f;
-			fff = alphaValue;
-			this.ispisImenaBrodova[i].color = new Color(ccc, ddd, eee, fff);
+			float r, g, b, a;
+			r = 0.3f;
+			g = 0.3f;
+			b = 0.3f;
+			a = alphaValue;
+			this.ispisImenaBrodova[i].color = new Color(r, g, b, a);
 		}
 
 		ZatamniStaTrebaUGlavnomEkranu (colorS, alphaValueS);
 
-		return temp;
+		return vratiDaLiJeKraj;
 	}
 
 	// MapaAktivirajPrikazBrodova
@@ -862,17 +862,17 @@ public partial class Level09 : MonoBehaviour
 		for (int i = 0; i < UKUPAN_BROJ_NIVOA; i += 2) {
 			// Ships use the character just before the animal digit: 201 + 3 * i. With i = 4 that
 			// is character 213, for ship 2. There is one ship per class, not three.
-			int temp = text [201 + 3 * i] - 48;
-			int tempClassNumber = i / 2;
+			int brojBrodova = text [201 + 3 * i] - 48;
+			int indexBroda = i / 2;
 
 			// obradi za nulu
-			if (temp == 0) {
-				brodJeNadjen [tempClassNumber] = false;
+			if (brojBrodova == 0) {
+				brodJeNadjen [indexBroda] = false;
 			}
 
 			// obradi za ostale vrednosti
-			if (temp != 0) {
-				brodJeNadjen [tempClassNumber] = true;
+			if (brojBrodova != 0) {
+				brodJeNadjen [indexBroda] = true;
 			}
 		}
 	}
