@@ -241,8 +241,8 @@ public partial class Level09 : MonoBehaviour {
 			}
 		}
 		brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
-		// Counter text is found/total with a localised separator. For example, 4 found of 12
-		// sought with a separator of "/" reads "4/12". Index 2 holds items, 0 holds hearts and 3
+		// Counter text is found/total with a localised separator. For example, 4 found of 15
+		// sought with a separator of "/" reads "4/15". Index 2 holds items, 0 holds hearts and 3
 		// holds anchors.
 		ispisPreostalogBrojaPredmeta[2].text = Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 		

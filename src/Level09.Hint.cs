@@ -183,8 +183,8 @@ public partial class Level09 : MonoBehaviour {
 			{
 				// The factor rises from 1 to 1.5 at t = 0.25 s and falls back near 1 at 0.5 s,
 				// which gives one pulse of the score text.
-				float xCoord = 1.0f + 0.5f*Mathf.Sin(3.14f*timeOfAnimationScore/0.5f);
-				textScore.fontSize = (int)(xCoord*WATCH_OUT_TRECI_RED_KOORDINATA_Y);		
+				float coefScore = 1.0f + 0.5f*Mathf.Sin(3.14f*timeOfAnimationScore/0.5f);
+				textScore.fontSize = (int)(coefScore*40);		
 			}		
 		}
 	}

@@ -320,7 +320,7 @@ public partial class Level09 : MonoBehaviour
 
       ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 
-      ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+      ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100.0f;
     }
   }
 

@@ -39,12 +39,12 @@ public partial class Level09 : MonoBehaviour
 			}
 			else
 			{
-				float num = this.pozadinaCentarXOsa;
-				float num2 = this.pozadinaCentarYOsa;
+				float centarXOsa = this.pozadinaCentarXOsa;
+				float centarYOsa = this.pozadinaCentarYOsa;
 				this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[0] = this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[0];
 				this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[0] = this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[0];
-				this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[0] = 0.5f * (this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[0] - num);
-				this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[0] = 0.5f * (this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[0] - num2);
+				this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[0] = 0.5f * (this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[0] - centarXOsa);
+				this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[0] = 0.5f * (this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[0] - centarYOsa);
 			}
 			this.ppPomerajXZvezdiceSkrivenePozadine[0] = UnityEngine.Random.Range(-2f, 2f);
 			this.ppPomerajYZvezdiceSkrivenePozadine[0] = UnityEngine.Random.Range(-2f, 2f);
@@ -63,76 +63,76 @@ public partial class Level09 : MonoBehaviour
 				// PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE seconds and the burst comes out one star at
 				// a time. Star 0 gets a delay of 0, so the loop below starts it again in this same
 				// frame, because 0 plus deltaTime is above 0.
-				this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = (float)(-(float)i) * 10f * Level09.PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE;
+				this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -(float)i * 10f * Level09.PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE;
 			}
 		}
 		if (this.ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine)
 		{
-			for (int j = 0; j < 10; j++)
+			for (int i = 0; i < 10; i++)
 			{
-				this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] += deltaTime;
-				if (this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] > 0f)
+				this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] += deltaTime;
+				if (this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] > 0f)
 				{
-					this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[j] = true;
-					this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[j] = 0f;
-					this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j] = this.aktuelnaPozicijaXPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5f, 5f);
-					this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j] = this.aktuelnaPozicijaYPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5f, 5f);
+					this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true;
+					this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0f;
+					this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = this.aktuelnaPozicijaXPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5f, 5f);
+					this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = this.aktuelnaPozicijaYPortaDoSkrivenePozadine + UnityEngine.Random.Range(-5f, 5f);
 					// Uses the same two coordinate rules as the first star, so a star started by
 					// its delay matches star 0.
 					if (this.vrednostZumiranja == 1f)
 					{
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] = this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] = this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] = 2f * this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] = 2f * this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 2f * this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 2f * this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i];
 					}
 					else
 					{
-						float num3 = this.pozadinaCentarXOsa;
-						float num4 = this.pozadinaCentarYOsa;
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] = this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] = this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] = 0.5f * (this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j] - num3);
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] = 0.5f * (this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j] - num4);
+						float centarXOsa = this.pozadinaCentarXOsa;
+						float centarYOsa = this.pozadinaCentarYOsa;
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0.5f * (this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] - centarXOsa);
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0.5f * (this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] - centarYOsa);
 					}
-					this.ppPomerajXZvezdiceSkrivenePozadine[j] = UnityEngine.Random.Range(-2f, 2f);
-					this.ppPomerajYZvezdiceSkrivenePozadine[j] = UnityEngine.Random.Range(-2f, 2f);
-					this.ppAlphaZvezdiceSkrivenePozadine[j] = 1f;
-					this.ppScaleZvezdiceSkrivenePozadine[j] = UnityEngine.Random.Range(Level09.MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, Level09.MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
-					this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[j] = true;
-					this.ppZvezdiceZaPortDoSkrivenePozadine[j].SetActive(true);
-					this.ppZvezdiceZaPortDoSkrivenePozadine[j].transform.localPosition = new Vector3(this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j], this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j], 0f);
-					this.ppZvezdiceZaPortDoSkrivenePozadine[j].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, this.ppAlphaZvezdiceSkrivenePozadine[j]);
-					this.ppZvezdiceZaPortDoSkrivenePozadine[j].transform.localScale = new Vector3(this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[j], this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[j], 1f);
+					this.ppPomerajXZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(-2f, 2f);
+					this.ppPomerajYZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(-2f, 2f);
+					this.ppAlphaZvezdiceSkrivenePozadine[i] = 1f;
+					this.ppScaleZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(Level09.MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, Level09.MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
+					this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true;
+					this.ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(true);
+					this.ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i], this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 0f);
+					this.ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, this.ppAlphaZvezdiceSkrivenePozadine[i]);
+					this.ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[i], this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[i], 1f);
 					// Pushes the delay far below zero once the star has started, so the check
 					// above cannot start it again during this burst. The next burst overwrites
 					// this value at the delay setup above.
-					this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] = -1000f;
+					this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -1000f;
 				}
 			}
-			for (int k = 0; k < 10; k++)
+			for (int i = 0; i < 10; i++)
 			{
-				if (this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[k])
+				if (this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i])
 				{
-					this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] += deltaTime;
+					this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] += deltaTime;
 					// Once a star has run past 1.5 seconds, its state is cleared and its object is
 					// hidden, so the slot is free for the next burst.
-					if (this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] > 1.5f)
+					if (this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] > 1.5f)
 					{
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[k] = 0f;
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[k] = 0f;
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[k] = 0f;
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[k] = 0f;
-						this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k] = 0f;
-						this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k] = 0f;
-						this.ppPomerajXZvezdiceSkrivenePozadine[k] = 0f;
-						this.ppPomerajYZvezdiceSkrivenePozadine[k] = 0f;
-						this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] = 0f;
-						this.ppAlphaZvezdiceSkrivenePozadine[k] = 0f;
-						this.ppScaleZvezdiceSkrivenePozadine[k] = 0f;
-						this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[k] = Level09.LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
-						this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[k] = false;
-						this.ppZvezdiceZaPortDoSkrivenePozadine[k].SetActive(false);
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0f;
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0f;
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 0f;
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 0f;
+						this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = 0f;
+						this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = 0f;
+						this.ppPomerajXZvezdiceSkrivenePozadine[i] = 0f;
+						this.ppPomerajYZvezdiceSkrivenePozadine[i] = 0f;
+						this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0f;
+						this.ppAlphaZvezdiceSkrivenePozadine[i] = 0f;
+						this.ppScaleZvezdiceSkrivenePozadine[i] = 0f;
+						this.ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
+						this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
+						this.ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
 					}
 					else
 					{
@@ -140,31 +140,31 @@ public partial class Level09 : MonoBehaviour
 						// 2. A star therefore moves at most 60 units per second, and at most about
 						// 90 units over its 1.5 second life. The enlarged pair moves twice as far,
 						// which keeps it at double the base pair.
-						float num5 = Time.deltaTime * 30f;
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[k] += num5 * this.ppPomerajXZvezdiceSkrivenePozadine[k];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[k] += num5 * this.ppPomerajYZvezdiceSkrivenePozadine[k];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[k] += 2f * num5 * this.ppPomerajXZvezdiceSkrivenePozadine[k];
-						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[k] += 2f * num5 * this.ppPomerajYZvezdiceSkrivenePozadine[k];
-						this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k] += num5 * this.ppPomerajXZvezdiceSkrivenePozadine[k];
-						this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k] += num5 * this.ppPomerajYZvezdiceSkrivenePozadine[k];
+						float pomeraj = Time.deltaTime * 30f;
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] += pomeraj * this.ppPomerajXZvezdiceSkrivenePozadine[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] += pomeraj * this.ppPomerajYZvezdiceSkrivenePozadine[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] += 2f * pomeraj * this.ppPomerajXZvezdiceSkrivenePozadine[i];
+						this.PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] += 2f * pomeraj * this.ppPomerajYZvezdiceSkrivenePozadine[i];
+						this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] += pomeraj * this.ppPomerajXZvezdiceSkrivenePozadine[i];
+						this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] += pomeraj * this.ppPomerajYZvezdiceSkrivenePozadine[i];
 						// Alpha ramps up as 5 * t and is capped at 1, so a star is fully visible
 						// from 0.2 s. After 1 s it falls linearly to 0 at 1.5 s. For example, at t
 						// = 1.25 the alpha is 1 - 0.25 / 0.5 = 0.5.
-						if (this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] <= 1f)
+						if (this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] <= 1f)
 						{
-							this.ppAlphaZvezdiceSkrivenePozadine[k] = 5f * this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[k];
-							if (this.ppAlphaZvezdiceSkrivenePozadine[k] > 1f)
+							this.ppAlphaZvezdiceSkrivenePozadine[i] = 5f * this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[i];
+							if (this.ppAlphaZvezdiceSkrivenePozadine[i] > 1f)
 							{
-								this.ppAlphaZvezdiceSkrivenePozadine[k] = 1f;
+								this.ppAlphaZvezdiceSkrivenePozadine[i] = 1f;
 							}
 						}
 						else
 						{
-							this.ppAlphaZvezdiceSkrivenePozadine[k] = 1f - (this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] - 1f) / 0.5f;
+							this.ppAlphaZvezdiceSkrivenePozadine[i] = 1f - (this.ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] - 1f) / 0.5f;
 						}
-						this.ppZvezdiceZaPortDoSkrivenePozadine[k].transform.localPosition = new Vector3(this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k], this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k], 0f);
-						this.ppZvezdiceZaPortDoSkrivenePozadine[k].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, this.ppAlphaZvezdiceSkrivenePozadine[k]);
-						this.ppZvezdiceZaPortDoSkrivenePozadine[k].transform.localScale = new Vector3(this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[k], this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[k], 1f);
+						this.ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(this.ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i], this.ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 0f);
+						this.ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, this.ppAlphaZvezdiceSkrivenePozadine[i]);
+						this.ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[i], this.vrednostZumiranja * this.ppScaleZvezdiceSkrivenePozadine[i], 1f);
 					}
 				}
 			}
@@ -172,9 +172,9 @@ public partial class Level09 : MonoBehaviour
 		// Recomputes the flag from every slot, so the per-star update stops once all ten stars
 		// have finished and restarts only with the next burst.
 		this.ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
-		for (int l = 0; l < 10; l++)
+		for (int i = 0; i < 10; i++)
 		{
-			if (this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[l])
+			if (this.ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i])
 			{
 				this.ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
 			}
@@ -190,17 +190,17 @@ public partial class Level09 : MonoBehaviour
 	{
 		if (brojPoena > 999)
 		{
-			int num = brojPoena / Level09.MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= Level09.MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada = brojPoena / 1000;
+			brojPoena %= 1000;
 			// The last three digits are written one at a time, so inner zeros are kept: a
 			// remainder of 5 shows as "005". Each of these must be a single digit, which holds
 			// only while the remainder from the division above stays below 1000.
-			int num2 = brojPoena / 100;
+			int brojStotina = brojPoena / 100;
 			brojPoena %= 100;
-			int num3 = brojPoena / 10;
+			int brojDesetica = brojPoena / 10;
 			brojPoena %= 10;
-			int num4 = brojPoena;
-			this.textScore.text = Convert.ToString(num) + this.stringZaLokalizacijuHiljada + Convert.ToString(num2) + Convert.ToString(num3) + Convert.ToString(num4);
+			int brojJedinica = brojPoena;
+			this.textScore.text = Convert.ToString(brojHiljada) + this.stringZaLokalizacijuHiljada + Convert.ToString(brojStotina) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 		}
 	}
 
@@ -212,14 +212,14 @@ public partial class Level09 : MonoBehaviour
 	{
 		if (brojPoena > 999)
 		{
-			int num = brojPoena / Level09.MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= Level09.MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			int num2 = brojPoena / 100;
+			int brojHiljada = brojPoena / 1000;
+			brojPoena %= 1000;
+			int brojStotina = brojPoena / 100;
 			brojPoena %= 100;
-			int num3 = brojPoena / 10;
+			int brojDesetica = brojPoena / 10;
 			brojPoena %= 10;
-			int num4 = brojPoena;
-			this.textLevelCompletedPoints.text = Convert.ToString(num) + this.stringZaLokalizacijuHiljada + Convert.ToString(num2) + Convert.ToString(num3) + Convert.ToString(num4);
+			int brojJedinica = brojPoena;
+			this.textLevelCompletedPoints.text = Convert.ToString(brojHiljada) + this.stringZaLokalizacijuHiljada + Convert.ToString(brojStotina) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 		}
 	}
 
@@ -268,10 +268,8 @@ public partial class Level09 : MonoBehaviour
 			this.pozicijaZivotinjeY[13 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 			this.pozicijaZivotinjeX[14 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = 690;
 			this.pozicijaZivotinjeY[14 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-			// UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE is used here as the slot between 14 and 16.
-			// Changing that constant moves this slot.
-			this.pozicijaZivotinjeX[Level09.UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			this.pozicijaZivotinjeY[Level09.UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			this.pozicijaZivotinjeX[15 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			this.pozicijaZivotinjeY[15 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 			this.pozicijaZivotinjeX[16 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = 440;
 			this.pozicijaZivotinjeY[16 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 			this.pozicijaZivotinjeX[17 + i * Level09.BROJ_ZIVOTINJA_PO_STRANICI] = 690;
@@ -300,13 +298,10 @@ public partial class Level09 : MonoBehaviour
 		this.imenaZivotinja[12] = "Silver-breasted Broadbill";
 		this.imenaZivotinja[13] = "Tropical Fish";
 		this.imenaZivotinja[14] = "Tropical Fish";
-		// The index is UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE, placed between entries 14 and 16. This
-		// entry moves if that constant changes.
-		this.imenaZivotinja[Level09.UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Chestnut-bellied Rockthrush";
+		this.imenaZivotinja[15] = "Chestnut-bellied Rockthrush";
 		this.imenaZivotinja[16] = "Scallop Seashell";
 		this.imenaZivotinja[17] = "Tropical Fish";
-		// The index is BROJ_ZIVOTINJA_PO_STRANICI, placed between entries 17 and 19.
-		this.imenaZivotinja[Level09.BROJ_ZIVOTINJA_PO_STRANICI] = "Tropical Fish";
+		this.imenaZivotinja[18] = "Tropical Fish";
 		this.imenaZivotinja[19] = "Bluethroat";
 		this.imenaZivotinja[20] = "Horned Sea Star";
 		this.imenaZivotinja[21] = "Tropical Fish";
@@ -398,8 +393,7 @@ public partial class Level09 : MonoBehaviour
 		this.imenaZivotinja[107] = "Conch Seashell";
 		this.imenaZivotinja[108] = "French Partridge";
 		this.imenaZivotinja[109] = "Scallop Seashell";
-		// The index is TIME_TEXT_POMERAJ_X, placed between entries 109 and 111.
-		this.imenaZivotinja[Level09.TIME_TEXT_POMERAJ_X] = "Red Ear Slider Turtle";
+		this.imenaZivotinja[110] = "Red Ear Slider Turtle";
 		this.imenaZivotinja[111] = "Cushion Sea Star";
 		this.imenaZivotinja[112] = "Tropical Fish";
 		this.imenaZivotinja[113] = "Orange-bellied Flowerpecker";
@@ -409,8 +403,7 @@ public partial class Level09 : MonoBehaviour
 		this.imenaZivotinja[117] = "Tropical Fish";
 		this.imenaZivotinja[118] = "Bright Crimson Northern Cardinal";
 		this.imenaZivotinja[119] = "Mourning Cloak";
-		// The index is UKUPAN_BROJ_NIVOA, placed between entries 119 and 121.
-		this.imenaZivotinja[Level09.UKUPAN_BROJ_NIVOA] = "Roman Snail";
+		this.imenaZivotinja[120] = "Roman Snail";
 		this.imenaZivotinja[121] = "Tropical Fish";
 		this.imenaZivotinja[122] = "Black-spotted Sea Star";
 		this.imenaZivotinja[123] = "Cockle Seashell";
