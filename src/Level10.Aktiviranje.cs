@@ -345,17 +345,17 @@ public partial class Level10: MonoBehaviour {
 
         // This count covers all 40 slots, hidden-area items 30–39 included, while the show/hide
         // loop above only touches 0–29.
-        int temp = 0;
+        int brojNadjenihPredmeta = 0;
 
         for (int i = 0; i < 40; i++)
         {
             if (currentPlayerDaLiJeNadjenDatiPredmet[i] == 1)
             {
-                temp++;
+                brojNadjenihPredmeta++;
             }
         }
 
-        brojNadjenihPredmetaUOvomLevelu = temp;
+        brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
 
         // Builds "found" + localized separator + "total". For example, 7 found of 12 gives 7, the
         // separator, then 12.
@@ -363,16 +363,16 @@ public partial class Level10: MonoBehaviour {
 
         // Counts found hearts from currentPlayerDaLiJeNadjenoDatoSrce. The result feeds both the
         // heart counter and brojAnimiranihZivotinjaUOvomLevelu.
-        int sidra = 0;
+        int brojNadjenihSrca = 0;
         for (int i = 0; i < 3; i++)
         {
             if (currentPlayerDaLiJeNadjenoDatoSrce[i] == 1)
             {
-                sidra++;
+                brojNadjenihSrca++;
             }
         }
             
-        brojNadjenihSrcaUOvomLevelu = sidra;
+        brojNadjenihSrcaUOvomLevelu = brojNadjenihSrca;
 
         brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
         
@@ -380,17 +380,17 @@ public partial class Level10: MonoBehaviour {
         // written by this method.
         ispisPreostalogBrojaPredmeta[0].text = System.Convert.ToString(brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(3);
 
-        int srca = 0;
+        int brojNadjenihSidra = 0;
         // Counts found anchors from currentPlayerDaLiJeNadjenoDatoSidro.
         for (int i = 0; i < 3; i++)
         {
             if (currentPlayerDaLiJeNadjenoDatoSidro[i] == 1)
             {
-                srca++;
+                brojNadjenihSidra++;
             }
         }
 
-        brojNadjenihSidraUOvomLevelu = srca;
+        brojNadjenihSidraUOvomLevelu = brojNadjenihSidra;
 
         ispisPreostalogBrojaPredmeta[3].text = System.Convert.ToString(brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(3);
 
@@ -755,9 +755,9 @@ public partial class Level10: MonoBehaviour {
         // so inactive children keep their colour.
         images = slikaZaHint.GetComponentsInChildren<Image>();
 
-        foreach( Image im in images )
+        foreach( Image image in images )
         {
-            im.color = new Color(0, 0, 0, 0);
+            image.color = new Color(0, 0, 0, 0);
         }
 
         // Only main-area item slots 0–29 and their markers are made transparent here.

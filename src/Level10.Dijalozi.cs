@@ -167,7 +167,7 @@ public partial class Level10 : MonoBehaviour
 	// Leave Current Level logika
 	public bool MouseOverLeaveCurrentLevel(GameObject xxx)
 	{
-		bool vratiVrednostToDaJeSamoStaroDugmeIzVarijable = false;
+		bool aktiviranoDugme = false;
 
 		// prelazak misem preko raznih dugmica menija u levelu		
 		if (leaveCurrentLevelYes == xxx || leaveCurrentLevelYesSkrivenaLokacija == xxx)
@@ -176,7 +176,7 @@ public partial class Level10 : MonoBehaviour
 			leaveCurrentLevelYesSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelYes[1].GetComponent<SpriteRenderer>().sprite;
 			leaveCurrentLevelNo.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelNo[0].GetComponent<SpriteRenderer>().sprite;
 			leaveCurrentLevelNoSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelNo[0].GetComponent<SpriteRenderer>().sprite;
-			vratiVrednostToDaJeSamoStaroDugmeIzVarijable = true;
+			aktiviranoDugme = true;
 
 		}
 		
@@ -186,9 +186,9 @@ public partial class Level10 : MonoBehaviour
 			leaveCurrentLevelNoSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelNo[1].GetComponent<SpriteRenderer>().sprite;
 			leaveCurrentLevelYes.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelYes[0].GetComponent<SpriteRenderer>().sprite;
 			leaveCurrentLevelYesSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelYes[0].GetComponent<SpriteRenderer>().sprite;
-			vratiVrednostToDaJeSamoStaroDugmeIzVarijable = true;
+			aktiviranoDugme = true;
 		}
-		return vratiVrednostToDaJeSamoStaroDugmeIzVarijable;
+		return aktiviranoDugme;
 	}
 
 	/// <summary>
@@ -209,17 +209,17 @@ public partial class Level10 : MonoBehaviour
 	/// </summary>
 	public int PritisnutoDugmeLeaveCurrentLevel(GameObject xxx)
 	{
-		int varijablaIzBrojaDugmeta = 0;
+		int pritisnutoDugme = 0;
 		if (leaveCurrentLevelYes == xxx || leaveCurrentLevelYesSkrivenaLokacija == xxx)
 		{
-			varijablaIzBrojaDugmeta = 1;
+			pritisnutoDugme = 1;
 		}
 
 		if (leaveCurrentLevelNo == xxx || leaveCurrentLevelNoSkrivenaLokacija == xxx)
 		{
-			varijablaIzBrojaDugmeta = 2;
+			pritisnutoDugme = 2;
 		}
-		return varijablaIzBrojaDugmeta;
+		return pritisnutoDugme;
 	}
 
 	/// <summary>
@@ -232,7 +232,7 @@ public partial class Level10 : MonoBehaviour
 	}
 	public bool LevelFadeInLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
 	{
-		bool fadeInZavrsenPrekoJednogParametra = false;
+		bool vratiDaLiJeKraj = false;
 
 		timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
 
@@ -251,7 +251,7 @@ public partial class Level10 : MonoBehaviour
 		if (timeOfAnimationLeaveCurrentLevel > 0.25f)
 		{
 			// fade je zavrsen
-			fadeInZavrsenPrekoJednogParametra = true;
+			vratiDaLiJeKraj = true;
 		}
 
 		// pozadinaPauze
@@ -281,7 +281,7 @@ public partial class Level10 : MonoBehaviour
 			textUMenijuSkrivenaLokacija[i].color = new Color(currentColorR, currentColorG, currentColorB, currentAlphaChanelZaTekst);
 		}
 
-		return fadeInZavrsenPrekoJednogParametra;
+		return vratiDaLiJeKraj;
 	}
 	/// <summary>
 	/// Reads the same timeOfAnimationLeaveCurrentLevel that the fade-in advanced, so
@@ -291,7 +291,7 @@ public partial class Level10 : MonoBehaviour
 	/// </summary>
 	public bool LevelFadeOutLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
 	{
-		bool fadeInZavrsenPrekoJednogParametra = false;
+		bool vratiDaLiJeKraj = false;
 
 		timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
 
@@ -308,7 +308,7 @@ public partial class Level10 : MonoBehaviour
 		if (timeOfAnimationLeaveCurrentLevel > 0.25f)
 		{
 			// fade je zavrsen
-			fadeInZavrsenPrekoJednogParametra = true;
+			vratiDaLiJeKraj = true;
 		}
 
 		// pozadinaPauze
@@ -338,7 +338,7 @@ public partial class Level10 : MonoBehaviour
 			textUMenijuSkrivenaLokacija[i].color = new Color(currentColorR, currentColorG, currentColorB, currentAlphaChanelZaTekst);
 		}
 
-		return fadeInZavrsenPrekoJednogParametra;
+		return vratiDaLiJeKraj;
 	}
 	
 	/// <summary>
@@ -474,16 +474,16 @@ public partial class Level10 : MonoBehaviour
 	// Times Up logika
 	public bool MouseOverTimesUp(GameObject xxx)
 	{
-		bool vratiVrednostToDaJeSamoStaroDugmeIzVarijable = false;
+		bool aktiviranoDugme = false;
 
 		// prelazak misem preko raznih dugmica menija u levelu		
 		if (timesUpTryAgain == xxx || timesUpTryAgainSkrivenaLokacija == xxx)
 		{
 			timesUpTryAgain.GetComponent<SpriteRenderer>().sprite = mustraTimesUpTryAgain[1].GetComponent<SpriteRenderer>().sprite;
 			timesUpTryAgainSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraTimesUpTryAgain[1].GetComponent<SpriteRenderer>().sprite;			
-			vratiVrednostToDaJeSamoStaroDugmeIzVarijable = true;
+			aktiviranoDugme = true;
 		}
-		return vratiVrednostToDaJeSamoStaroDugmeIzVarijable;
+		return aktiviranoDugme;
 	}
 
 	public void MouseNotOverTimesUp()
@@ -497,12 +497,12 @@ public partial class Level10 : MonoBehaviour
 	/// </summary>
 	public int PritisnutoDugmeTimesUp(GameObject xxx)
 	{
-		int varijablaIzBrojaDugmeta = 0;
+		int pritisnutoDugme = 0;
 		if (timesUpTryAgain == xxx || timesUpTryAgainSkrivenaLokacija == xxx)
 		{
-			varijablaIzBrojaDugmeta = 1;
+			pritisnutoDugme = 1;
 		}
-		return varijablaIzBrojaDugmeta;
+		return pritisnutoDugme;
 	}
 
 	/// <summary>
@@ -519,7 +519,7 @@ public partial class Level10 : MonoBehaviour
 	/// </summary>
 	public bool LevelFadeInTimesUp(Color zavrsniColorNaslov, Color zavrsniKolorText)
 	{
-		bool fadeInZavrsenPrekoJednogParametra = false;
+		bool vratiDaLiJeKraj = false;
 
 		timeOfAnimationTimesUp += Time.deltaTime;
 
@@ -536,7 +536,7 @@ public partial class Level10 : MonoBehaviour
 		if (timeOfAnimationTimesUp > 0.25f)
 		{
 			// fade je zavrsen
-			fadeInZavrsenPrekoJednogParametra = true;
+			vratiDaLiJeKraj = true;
 		}
 
 		// pozadinaPauze
@@ -564,6 +564,6 @@ public partial class Level10 : MonoBehaviour
 			textUMenijuSkrivenaLokacija[i].color = new Color(currentColorR, currentColorG, currentColorB, currentAlphaChanelZaTekst);
 		}
 
-		return fadeInZavrsenPrekoJednogParametra;
+		return vratiDaLiJeKraj;
 	}
 }

@@ -392,7 +392,7 @@ public partial class Level10 : MonoBehaviour
 
 	public bool DaLiPostojiHintUProstoriji()
 	{
-		bool DaLiIma = false;
+		bool daLiPostojiHint = false;
 		int brojacPostojiLiHint = 0;
 
 		for(int i = 0; i < 6; i++)
@@ -406,15 +406,15 @@ public partial class Level10 : MonoBehaviour
 
 		if (brojacPostojiLiHint > 0)
 		{
-			DaLiIma = true;
+			daLiPostojiHint = true;
 		}
 
-		return DaLiIma;
+		return daLiPostojiHint;
 	}
 
 	public bool DaLiPostojiSkriveniPredmetUSkrivenojPozadini()
 	{
-		bool DaLiIma = false;
+		bool daLiPostojiHint = false;
 		int brojacPostojiLiSkriveniPredmetUSkrivenojPozadini = 0;
 
 		for(int i = 0; i < 6; i++)
@@ -429,10 +429,10 @@ public partial class Level10 : MonoBehaviour
 
 		if (brojacPostojiLiSkriveniPredmetUSkrivenojPozadini > 0)
 		{
-			DaLiIma = true;
+			daLiPostojiHint = true;
 		}
 
-		return DaLiIma;
+		return daLiPostojiHint;
 	}
 
 	public void PostaviPocenteVrednostiZaHint(int brojPozadine)
@@ -617,7 +617,7 @@ public partial class Level10 : MonoBehaviour
 	public bool LevelCompleted()
 	{
 		// predmeti
-		bool levelCompletedLevelCompleted = true;
+		bool daLiJeLevelZavrsen = true;
 
 		for(int i = 0; i < 40; i++)
 		{
@@ -625,10 +625,10 @@ public partial class Level10 : MonoBehaviour
 			// sought, it counts as complete.
 			if(currentPlayerDaLiSeTraziDatiPredmet[i] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[i] == 0)
 			{
-				levelCompletedLevelCompleted = false;
+				daLiJeLevelZavrsen = false;
 			}
 		}
 
-		return levelCompletedLevelCompleted;
+		return daLiJeLevelZavrsen;
 	}
 }

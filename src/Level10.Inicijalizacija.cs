@@ -531,12 +531,12 @@ public partial class Level10 : MonoBehaviour
         {
             // Each star in the trail is 0.08 fainter than the one before: star 0 starts at alpha
             // 1.0 and star 7 at 0.44.
-            float brojSkokova = i * 0.08f;
+            float koefAlpha = i * 0.08f;
             // All eight hint stars start at the same point, so the trail begins stacked in one
             // place.
             trenutnaPozicijaXZvezdiceZaHint[i] = -923.0f;
             trenutnaPozicijaYZvezdiceZaHint[i] = -486.0f;
-            alphaZvezdiceZaHint[i] = 1.0f - brojSkokova;
+            alphaZvezdiceZaHint[i] = 1.0f - koefAlpha;
         }
 
         // The first three stars shrink 0.9, 0.7, 0.5 and the last three are 0.3, so the trail

@@ -93,9 +93,9 @@ public partial class Level10 : MonoBehaviour {
 	
 		// mustraZoomIn holds two sprites per zoom state: indices 0 and 1 when zoom is off, 2 and 3
 		// when it is on. The odd index is the hover look.
-		int currentPlayerZoomUkljucena = 0;
+		int indexZoomIn = 0;
 		if(zumiranjeUkljucenoSkrivenaLokacija) {
-			currentPlayerZoomUkljucena = 2;
+			indexZoomIn = 2;
 		}
 
 		bool rez = false;
@@ -119,9 +119,9 @@ public partial class Level10 : MonoBehaviour {
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[currentPlayerZoomUkljucena].GetComponent<SpriteRenderer>().sprite;
-			for(int j = 0; j < 3; j++) {
-				prikazSidraZaBrodove[j].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[j], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[j], 0);
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
+			for(int i = 0; i < 3; i++) {
+				prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
 			}
 
 			rez = true;
@@ -132,10 +132,10 @@ public partial class Level10 : MonoBehaviour {
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			for(int j = 0; j < 3; j++) {
-				prikazSidraZaBrodove[j].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[j], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[j], 0);
+			for(int i = 0; i < 3; i++) {
+				prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
 			}
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[currentPlayerZoomUkljucena].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 
 			rez = true;
 		}
@@ -145,24 +145,24 @@ public partial class Level10 : MonoBehaviour {
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[currentPlayerZoomUkljucena].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 			// Hovering the ship album lifts the three anchor markers by 6 units. Every other
 			// branch puts them back at their base coordinates.
-			for(int j = 0; j < 3; j++) {
-				prikazSidraZaBrodove[j].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[j], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[j] + 6f, 0);
+			for(int i = 0; i < 3; i++) {
+				prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i] + 6f, 0);
 			}
 
 			rez = true;
 		}
 		if(zoomInSkrivenaLokacija == objektNadKojimSuMis) {
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[currentPlayerZoomUkljucena + 1].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn + 1].GetComponent<SpriteRenderer>().sprite;
 
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			for(int j = 0; j < 3; j++) {
-				prikazSidraZaBrodove[j].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[j], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[j], 0);
+			for(int i = 0; i < 3; i++) {
+				prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
 			}
 			rez = true;
 		}
@@ -178,9 +178,9 @@ public partial class Level10 : MonoBehaviour {
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[currentPlayerZoomUkljucena].GetComponent<SpriteRenderer>().sprite;
-			for(int j = 0; j < 3; j++) {
-				prikazSidraZaBrodove[j].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[j], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[j], 0);
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
+			for(int i = 0; i < 3; i++) {
+				prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
 			}
 		}
 		return rez;
@@ -192,20 +192,20 @@ public partial class Level10 : MonoBehaviour {
 	/// </summary>
 	public void MouseNotOverSkrivenaPozadina() {
 
-		int currentPlayerZoomUkljucena = 0;
+		int indexZoomIn = 0;
 		if(zumiranjeUkljucenoSkrivenaLokacija) {
-			currentPlayerZoomUkljucena = 2;
+			indexZoomIn = 2;
 		}
 
 		backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 
 		albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[currentPlayerZoomUkljucena].GetComponent<SpriteRenderer>().sprite;
+		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 		hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 
-		for(int j = 0; j < 3; j++) {
-			prikazSidraZaBrodove[j].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[j], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[j], 0);
+		for(int i = 0; i < 3; i++) {
+			prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
 		}
 	
 	}
@@ -352,14 +352,14 @@ public partial class Level10 : MonoBehaviour {
 	/// MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE and 0.1 s.
 	/// </summary>
 	public void AktivirajAnimiranjeZvezdicaSkrivenePozadine() {
-		Vector3 wp;
+		Vector3 pozicijaMisa;
 		float cursorPosX, cursorPosY;
 		int trenutni = 0;
 	
 	
-		wp = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-		cursorPosX = wp.x;
-		cursorPosY = wp.y;	
+		pozicijaMisa = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		cursorPosX = pozicijaMisa.x;
+		cursorPosY = pozicijaMisa.y;	
 	
 	
 		protekloVremeOdPrethodneIspusteneZvezdice += Time.deltaTime;
@@ -398,14 +398,14 @@ public partial class Level10 : MonoBehaviour {
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[trenutni] = 2f * ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[trenutni];
 				}
 				else {
-					float xTrenutnaPozicijaCentraNadSkrivenePozadineNeUvecane = pozadinaCentarXOsa;
-					float yTrenutnaPozicijaCentraNadSkrivenePozadineNeUvecane = pozadinaCentarYOsa;
+					float centarXOsa = pozadinaCentarXOsa;
+					float centarYOsa = pozadinaCentarYOsa;
 		
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[trenutni] = trenutnaPozicijaXZvezdiceSkrivenePozadine[trenutni];
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[trenutni] = trenutnaPozicijaYZvezdiceSkrivenePozadine[trenutni];
 		
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[trenutni] = 0.5f * (trenutnaPozicijaXZvezdiceSkrivenePozadine[trenutni] - xTrenutnaPozicijaCentraNadSkrivenePozadineNeUvecane);
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[trenutni] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[trenutni] - yTrenutnaPozicijaCentraNadSkrivenePozadineNeUvecane);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[trenutni] = 0.5f * (trenutnaPozicijaXZvezdiceSkrivenePozadine[trenutni] - centarXOsa);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[trenutni] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[trenutni] - centarYOsa);
 				}
 
 				

@@ -229,25 +229,25 @@ public partial class Level10 : MonoBehaviour
 			brodovi[i] = Instantiate(mustraBrodovi[i], new Vector3(BROD_KOORDINATA_X, -500.0f, 0.0f), Quaternion.identity) as GameObject;
 		}
 		
-		for (int j = 0; j < 3; j++)
+		for (int i = 0; i < 3; i++)
 		{
 			int broj = 0;
-			if (brojPoenaPredmetaSrce[j] == 100)
+			if (brojPoenaPredmetaSrce[i] == 100)
 			{
 				broj = 0;
 			}
 			
-			if (brojPoenaPredmetaSrce[j] == 150)  
+			if (brojPoenaPredmetaSrce[i] == 150)  
 			{
 				broj = 1;
 			}
 			
-			if (brojPoenaPredmetaSrce[j] == 250) 
+			if (brojPoenaPredmetaSrce[i] == 250) 
 			{
 				broj = 2;
 			}
 			
-			prikazPoenaSrce[j] = Instantiate(mustraPrikazPoena[broj], new Vector3(POEN_SRCE_KOORDINATA_X[j], POEN_SRCE_KOORDINATA_Y[j], 0.0f), Quaternion.identity) as GameObject;
+			prikazPoenaSrce[i] = Instantiate(mustraPrikazPoena[broj], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0.0f), Quaternion.identity) as GameObject;
 		}
 		// This pool is fixed at 600 stars, so prikazZvezdicaPoenSrce needs at least 600 slots.
 		for(int i = 0; i < 600; i++)
@@ -255,25 +255,25 @@ public partial class Level10 : MonoBehaviour
 			prikazZvezdicaPoenSrce[i] = Instantiate(mustraZvezdicaPoen, new Vector3(0.0f, 0.0f, 1.0f), Quaternion.identity) as GameObject;
 		}
 		
-		for (int j = 0; j < 3; j++)
+		for (int i = 0; i < 3; i++)
 		{
 			int broj = 0;
-			if (brojPoenaPredmetaSidro[j] == 100)
+			if (brojPoenaPredmetaSidro[i] == 100)
 			{
 				broj = 0;
 			}
 			
-			if (brojPoenaPredmetaSidro[j] == 150)  
+			if (brojPoenaPredmetaSidro[i] == 150)  
 			{
 				broj = 1;
 			}
 			
-			if (brojPoenaPredmetaSidro[j] == 250) 
+			if (brojPoenaPredmetaSidro[i] == 250) 
 			{
 				broj = 2;
 			}
 			
-			prikazPoenaSidro[j] = Instantiate(mustraPrikazPoena[broj], new Vector3(POEN_SIDRO_KOORDINATA_X[j], POEN_SIDRO_KOORDINATA_Y[j], 0.0f), Quaternion.identity) as GameObject;
+			prikazPoenaSidro[i] = Instantiate(mustraPrikazPoena[broj], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0.0f), Quaternion.identity) as GameObject;
 		}
 		// This pool is fixed at 600 stars, so prikazZvezdicaPoenSidro needs at least 600 slots.
 		for(int i = 0; i < 600; i++)

@@ -98,9 +98,9 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         // includeInactive is left false, so images on inactive objects are not returned and keep
         // their current colour.
         images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<UnityEngine.UI.Image>();
-        foreach (UnityEngine.UI.Image i in images)
+        foreach (UnityEngine.UI.Image image in images)
         {
-            i.color = new UnityEngine.Color(0.0f, 0.0f, 0.0f, 0.0f);
+            image.color = new UnityEngine.Color(0.0f, 0.0f, 0.0f, 0.0f);
         }
         for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
         {
@@ -119,9 +119,9 @@ public partial class Level10 : UnityEngine.MonoBehaviour
     /// </summary>
     public bool PrikazZivotinjaAnimirajFadeInElemenata()
     {
-        bool wellDone = false;
+        bool vratiDaLiJeKraj = false;
         float alpha;
-        float increaseOrDecrease;
+        float alphaValue;
         float zatamnjujEkran;
 
         // Accumulating Time.deltaTime makes the fade take 0.25 s whatever the frame rate.
@@ -131,7 +131,7 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         {
             alpha = 1.0f;
         }
-        increaseOrDecrease = alpha;
+        alphaValue = alpha;
         zatamnjujEkran = 1.0f - 1.0f * (timeOfAnimationPrikazZivotinja / 0.25f);
         if (zatamnjujEkran < 0.0f)
         {
@@ -141,23 +141,23 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         // already painted the final clamped values, so the caller can stop calling straight away.
         if (timeOfAnimationPrikazZivotinja > 0.25f)
         {
-            wellDone = true;
+            vratiDaLiJeKraj = true;
         }
         // RGB equals alpha, so elements brighten from black as they become opaque instead of only
         // turning visible.
-        podlogaZaPrikazZivotinja.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        zivotinjeStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        zivotinjeStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        zivotinjeBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+        podlogaZaPrikazZivotinja.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        zivotinjeStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        zivotinjeStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        zivotinjeBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
         {
-            zivotinjeAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-            zivotinjeAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            zivotinjeAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+            zivotinjeAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<UnityEngine.UI.Image>();
-        foreach (UnityEngine.UI.Image i in images)
+        foreach (UnityEngine.UI.Image image in images)
         {
-            i.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            image.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         // Name texts keep a fixed 0.3 grey and follow only the alpha.
         for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
@@ -165,13 +165,13 @@ public partial class Level10 : UnityEngine.MonoBehaviour
             float tempColorR = 0.3f;
             float tempColorG = 0.3f;
             float tempColorB = 0.3f;
-            float tempAlpha = increaseOrDecrease;
+            float tempAlpha = alphaValue;
             ispisImenaZivotinja[i].color = new UnityEngine.Color(tempColorR, tempColorG, tempColorB, tempAlpha);
         }
         // Both arguments get the same value, so the main-screen buttons darken and turn
         // transparent together.
         ZatamniStaTrebaUGlavnomEkranu(zatamnjujEkran, zatamnjujEkran);    
-        return wellDone;
+        return vratiDaLiJeKraj;
     }
     
     /// <summary>
@@ -181,9 +181,9 @@ public partial class Level10 : UnityEngine.MonoBehaviour
     /// </summary>
     public bool PrikazZivotinjaAnimirajFadeOutElemenata()
     {
-        bool wellDone = false;
+        bool vratiDaLiJeKraj = false;
         float alpha;
-        float increaseOrDecrease;
+        float alphaValue;
         float zatamnjujEkran;
 
         timeOfAnimationPrikazZivotinja += UnityEngine.Time.deltaTime;
@@ -192,7 +192,7 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         {
             alpha = 0.0f;
         }
-        increaseOrDecrease = alpha;
+        alphaValue = alpha;
         zatamnjujEkran = 1.0f * (timeOfAnimationPrikazZivotinja / 0.25f);
         if (zatamnjujEkran > 1.0f)
         {
@@ -200,32 +200,32 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         }
         if (timeOfAnimationPrikazZivotinja > 0.25f)
         {
-            wellDone = true;
+            vratiDaLiJeKraj = true;
         }
-        podlogaZaPrikazZivotinja.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        zivotinjeStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        zivotinjeStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        zivotinjeBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+        podlogaZaPrikazZivotinja.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        zivotinjeStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        zivotinjeStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        zivotinjeBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
         {
-            zivotinjeAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-            zivotinjeAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            zivotinjeAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+            zivotinjeAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<UnityEngine.UI.Image>();
-        foreach (UnityEngine.UI.Image i in images)
+        foreach (UnityEngine.UI.Image image in images)
         {
-            i.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            image.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
         {
             float tempColorR = 0.3f;
             float tempColorG = 0.3f;
             float tempColorB = 0.3f;
-            float tempAlpha = increaseOrDecrease;
+            float tempAlpha = alphaValue;
             ispisImenaZivotinja[i].color = new UnityEngine.Color(tempColorR, tempColorG, tempColorB, tempAlpha);
         }
         ZatamniStaTrebaUGlavnomEkranu(zatamnjujEkran, zatamnjujEkran);
-        return wellDone;
+        return vratiDaLiJeKraj;
     }
     
     /// <summary>
@@ -309,32 +309,32 @@ public partial class Level10 : UnityEngine.MonoBehaviour
     public void PostaviKojeSuZivotinjeNadjene(int activePlayerIndex)
     {
         docpath = UnityEngine.Application.persistentDataPath;
-        string MyData = System.IO.File.ReadAllText(docpath + "/" + "Player" + System.Convert.ToString(activePlayerIndex + 1) + ".text");
+        string text = System.IO.File.ReadAllText(docpath + "/" + "Player" + System.Convert.ToString(activePlayerIndex + 1) + ".text");
         // Only even level numbers are read. Each gives a digit from 0 to 3: how many of that
-        // group's three animals have been found. Example: j = 4 reads character 214 and gives i =
-        // 2. A '2' there marks animals 6 and 7 found and 8 not found.
-        for (int j = 0; j < UKUPAN_BROJ_NIVOA; j = j + 2)
+        // group's three animals have been found. Example: i = 4 reads character 214 and gives
+        // grupaZivotinja = 2. A '2' there marks animals 6 and 7 found and 8 not found.
+        for (int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
         {
-            int i = j / 2;
+            int grupaZivotinja = i / 2;
             // Subtracting 48 turns an ASCII digit character into its value, since '0' is 48.
-            int counterOfFoundElements = (int)MyData[202 + 3 * j] - 48;
+            int counterOfFoundElements = (int)text[202 + 3 * i] - 48;
             // A value outside 0 to 3 matches none of the branches. The three flags then keep
             // whatever they held from an earlier call.
             if (counterOfFoundElements == 0)
             {
-                zivotinjaJeNadjena[3 * i + 0] = false; zivotinjaJeNadjena[3 * i + 1] = false; zivotinjaJeNadjena[3 * i + 2] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 0] = false; zivotinjaJeNadjena[3 * grupaZivotinja + 1] = false; zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
             if (counterOfFoundElements == 1)
             {
-                zivotinjaJeNadjena[3 * i + 0] = true; zivotinjaJeNadjena[3 * i + 1] = false; zivotinjaJeNadjena[3 * i + 2] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 0] = true; zivotinjaJeNadjena[3 * grupaZivotinja + 1] = false; zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
             if (counterOfFoundElements == 2)
             {
-                zivotinjaJeNadjena[3 * i + 0] = true; zivotinjaJeNadjena[3 * i + 1] = true; zivotinjaJeNadjena[3 * i + 2] = false;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 0] = true; zivotinjaJeNadjena[3 * grupaZivotinja + 1] = true; zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
             if (counterOfFoundElements == 3)
             {
-                zivotinjaJeNadjena[3 * i + 0] = true; zivotinjaJeNadjena[3 * i + 1] = true; zivotinjaJeNadjena[3 * i + 2] = true;
+                zivotinjaJeNadjena[3 * grupaZivotinja + 0] = true; zivotinjaJeNadjena[3 * grupaZivotinja + 1] = true; zivotinjaJeNadjena[3 * grupaZivotinja + 2] = true;
             }
         }
     }
@@ -494,11 +494,11 @@ public partial class Level10 : UnityEngine.MonoBehaviour
     /// </summary>
     public void ZatamniStaTrebaUGlavnomEkranu(float color, float alpha)
     {
-        float tempValue = color;
-        float tempAlpha = alpha;
-        zoomIn.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(tempValue, tempValue, tempValue, tempAlpha);
-        zoomInSkrivenaLokacija.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(tempValue, tempValue, tempValue, tempAlpha);
-        backToMainMenu.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(tempValue, tempValue, tempValue, tempAlpha);
+        float c = color;
+        float a = alpha;
+        zoomIn.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(c, c, c, a);
+        zoomInSkrivenaLokacija.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(c, c, c, a);
+        backToMainMenu.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(c, c, c, a);
     }
     
     /// <summary>
@@ -631,9 +631,9 @@ public partial class Level10 : UnityEngine.MonoBehaviour
             brodoviAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(0.0f, 0.0f, 0.0f, 0.0f);
         }
         images = slikaZaIspisImenaBrodova.GetComponentsInChildren<UnityEngine.UI.Image>();
-        foreach (UnityEngine.UI.Image i in images)
+        foreach (UnityEngine.UI.Image image in images)
         {
-            i.color = new UnityEngine.Color(0.0f, 0.0f, 0.0f, 0.0f);
+            image.color = new UnityEngine.Color(0.0f, 0.0f, 0.0f, 0.0f);
         }
         for (int i = 0; i < 12; i++)
         {
@@ -651,9 +651,9 @@ public partial class Level10 : UnityEngine.MonoBehaviour
     /// </summary>
     public bool PrikazBrodovaAnimirajFadeInElemenata()
     {
-        bool wellDone = false;
+        bool vratiDaLiJeKraj = false;
         float alpha;
-        float increaseOrDecrease;
+        float alphaValue;
         float zatamnjujEkran;
 
         timeOfAnimationPrikazBrodova += UnityEngine.Time.deltaTime;
@@ -662,7 +662,7 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         {
             alpha = 1.0f;
         }
-        increaseOrDecrease = alpha;
+        alphaValue = alpha;
         zatamnjujEkran = 1.0f - 1.0f * (timeOfAnimationPrikazBrodova / 0.25f);
         if (zatamnjujEkran < 0.0f)
         {
@@ -670,32 +670,32 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         }
         if (timeOfAnimationPrikazBrodova > 0.25f)
         {
-            wellDone = true;
+            vratiDaLiJeKraj = true;
         }
-        podlogaZaPrikazBrodova.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        brodoviStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        brodoviStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        brodoviBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+        podlogaZaPrikazBrodova.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        brodoviStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        brodoviStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        brodoviBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         for (int i = 0; i < 60; i++)
         {
-            brodoviAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-            brodoviAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            brodoviAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+            brodoviAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         images = slikaZaIspisImenaBrodova.GetComponentsInChildren<UnityEngine.UI.Image>();
-        foreach (UnityEngine.UI.Image i in images)
+        foreach (UnityEngine.UI.Image image in images)
         {
-            i.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            image.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         for (int i = 0; i < 12; i++)
         {
             float tempColorR = 0.3f;
             float tempColorG = 0.3f;
             float tempColorB = 0.3f;
-            float tempAlpha = increaseOrDecrease;
+            float tempAlpha = alphaValue;
             ispisImenaBrodova[i].color = new UnityEngine.Color(tempColorR, tempColorG, tempColorB, tempAlpha);
         }
         ZatamniStaTrebaUGlavnomEkranu(zatamnjujEkran, zatamnjujEkran);
-        return wellDone;
+        return vratiDaLiJeKraj;
     }
     
     /// <summary>
@@ -704,9 +704,9 @@ public partial class Level10 : UnityEngine.MonoBehaviour
     /// </summary>
     public bool PrikazBrodovaAnimirajFadeOutElemenata()
     {
-        bool wellDone = false;
+        bool vratiDaLiJeKraj = false;
         float alpha;
-        float increaseOrDecrease;
+        float alphaValue;
         float zatamnjujEkran;
 
         timeOfAnimationPrikazBrodova += UnityEngine.Time.deltaTime;
@@ -715,7 +715,7 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         {
             alpha = 0.0f;
         }
-        increaseOrDecrease = alpha;
+        alphaValue = alpha;
         zatamnjujEkran = 1.0f * (timeOfAnimationPrikazBrodova / 0.25f);
         if (zatamnjujEkran > 1.0f)
         {
@@ -723,32 +723,32 @@ public partial class Level10 : UnityEngine.MonoBehaviour
         }
         if (timeOfAnimationPrikazBrodova > 0.25f)
         {
-            wellDone = true;
+            vratiDaLiJeKraj = true;
         }
-        podlogaZaPrikazBrodova.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        brodoviStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        brodoviStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-        brodoviBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+        podlogaZaPrikazBrodova.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        brodoviStrelicaPrevious.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        brodoviStrelicaNext.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+        brodoviBack.GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         for (int i = 0; i < 60; i++)
         {
-            brodoviAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
-            brodoviAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            brodoviAlbum[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
+            brodoviAlbumSilueta[i].GetComponent<UnityEngine.Renderer>().material.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         images = slikaZaIspisImenaBrodova.GetComponentsInChildren<UnityEngine.UI.Image>();
-        foreach (UnityEngine.UI.Image i in images)
+        foreach (UnityEngine.UI.Image image in images)
         {
-            i.color = new UnityEngine.Color(alpha, alpha, alpha, increaseOrDecrease);
+            image.color = new UnityEngine.Color(alpha, alpha, alpha, alphaValue);
         }
         for (int i = 0; i < 12; i++)
         {
             float tempColorR = 0.3f;
             float tempColorG = 0.3f;
             float tempColorB = 0.3f;
-            float tempAlpha = increaseOrDecrease;
+            float tempAlpha = alphaValue;
             ispisImenaBrodova[i].color = new UnityEngine.Color(tempColorR, tempColorG, tempColorB, tempAlpha);
         }
         ZatamniStaTrebaUGlavnomEkranu(zatamnjujEkran, zatamnjujEkran);
-        return wellDone;
+        return vratiDaLiJeKraj;
     }
     
     /// <summary>
@@ -825,12 +825,12 @@ public partial class Level10 : UnityEngine.MonoBehaviour
     public void PostaviKojiSuBrodoviNadjeni(int activePlayerIndex)
     {
         docpath = UnityEngine.Application.persistentDataPath;
-        string MyData = System.IO.File.ReadAllText(docpath + "/" + "Player" + System.Convert.ToString(activePlayerIndex + 1) + ".text");
+        string text = System.IO.File.ReadAllText(docpath + "/" + "Player" + System.Convert.ToString(activePlayerIndex + 1) + ".text");
         // Only even levels are read, and the ship index is i / 2. Example: i = 4 reads character
         // 213 and sets ship 2.
         for (int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
         {
-            int numberOfBrodovi = (int)MyData[201 + 3 * i] - 48;
+            int numberOfBrodovi = (int)text[201 + 3 * i] - 48;
             int brodIndex = i / 2;
             // Any value other than 0 counts as found, including one from a non-digit character.
             if (numberOfBrodovi == 0)

@@ -226,22 +226,22 @@ public partial class Level10 : MonoBehaviour
 		// the separator, then "567".
 		if( brojPoena > 999 )
 		{
-			int broj1 = brojPoena / 1000;
+			int brojHiljada = brojPoena / 1000;
 			brojPoena = brojPoena % 1000;
 			
-			int broj2 = brojPoena / 100;
+			int brojStotina = brojPoena / 100;
 			brojPoena = brojPoena % 100;
 			
-			int broj3 = brojPoena / 10;
+			int brojDesetica = brojPoena / 10;
 			brojPoena = brojPoena % 10;
 			
-			int broj4 = brojPoena;
+			int brojJedinica = brojPoena;
 			
-			textScore.text = System.Convert.ToString( broj1 ) 
+			textScore.text = System.Convert.ToString( brojHiljada ) 
 							+ stringZaLokalizacijuHiljada
-							+ System.Convert.ToString( broj2 )
-							+ System.Convert.ToString( broj3 )
-							+ System.Convert.ToString( broj4 );
+							+ System.Convert.ToString( brojStotina )
+							+ System.Convert.ToString( brojDesetica )
+							+ System.Convert.ToString( brojJedinica );
 		}
 	}
 	
@@ -253,22 +253,22 @@ public partial class Level10 : MonoBehaviour
 	{
 		if( brojPoena > 999 )
 		{
-			int broj1 = brojPoena / 1000;
+			int brojHiljada = brojPoena / 1000;
 			brojPoena = brojPoena % 1000;
 			
-			int broj2 = brojPoena / 100;
+			int brojStotina = brojPoena / 100;
 			brojPoena = brojPoena % 100;
 			
-			int broj3 = brojPoena / 10;
+			int brojDesetica = brojPoena / 10;
 			brojPoena = brojPoena % 10;
 			
-			int broj4 = brojPoena;
+			int brojJedinica = brojPoena;
 			
-			textLevelCompletedPoints.text = System.Convert.ToString( broj1 ) 
+			textLevelCompletedPoints.text = System.Convert.ToString( brojHiljada ) 
 											+ stringZaLokalizacijuHiljada
-											+ System.Convert.ToString( broj2 )
-											+ System.Convert.ToString( broj3 )
-											+ System.Convert.ToString( broj4 );
+											+ System.Convert.ToString( brojStotina )
+											+ System.Convert.ToString( brojDesetica )
+											+ System.Convert.ToString( brojJedinica );
 		}
 	}
 	
