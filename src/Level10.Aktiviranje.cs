@@ -174,8 +174,8 @@ public partial class Level10: MonoBehaviour {
     {
 
         // Fixed local positions for the score and time texts, reapplied on every activation.
-        textScore.transform.localPosition = new Vector3(-887 + 0, 491 + 0, 0);
-        textTime.transform.localPosition = new Vector3(587 + 0, 491 + 0, 0);
+        textScore.transform.localPosition = new Vector3(-887, 491, 0);
+        textTime.transform.localPosition = new Vector3(587, 491, 0);
 
         bool cheatOnLocal = cheatOn;
         int cheatOnSwitchLocal = cheatOnSwitch;
@@ -357,8 +357,8 @@ public partial class Level10: MonoBehaviour {
 
         brojNadjenihPredmetaUOvomLevelu = brojNadjenihPredmeta;
 
-        // Builds "found" + localized separator + "total". For example, 7 found of 12 gives 7, the
-        // separator, then 12.
+        // Builds "found" + localized separator + "total". For example, 7 found of 15 gives 7, the
+        // separator, then 15.
         ispisPreostalogBrojaPredmeta[2].text = System.Convert.ToString(brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 
         // Counts found hearts from currentPlayerDaLiJeNadjenoDatoSrce. The result feeds both the

@@ -185,9 +185,9 @@ public partial class Level10 : MonoBehaviour
 			{
 				// Scale rises from 1 to 1.5 and back to 1 over 0.5 s, since the sine argument runs
 				// from 0 to about π. For example, at t = 0.25 s the scale is 1.5, so the font is
-				// 1.5 times the base constant. After 0.5 s the size snaps back to 40.
+				// 1.5 times 40. After 0.5 s the size snaps back to 40.
 				float razmeraAnimacije = 1f + 0.5f*Mathf.Sin(3.14f*timeOfAnimationScore/0.5f);
-				textScore.fontSize = (int)(razmeraAnimacije*WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+				textScore.fontSize = (int)(razmeraAnimacije*40);
 			}
 		}
 	}
@@ -205,13 +205,13 @@ public partial class Level10 : MonoBehaviour
 			currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme;
 			// Whole seconds split into mm:ss. For example, 125 s gives 2 min 5 s and shows
 			// "02:05". The int cast truncates, so 59.9 s shows as 59.
-			int minuti = (int)(currentPlayerPreostaloVreme/60);
-			int sekunde = (int)(currentPlayerPreostaloVreme%60);
-			int brojCifara1 = sekunde%10;
-			int brojCifara2 = sekunde/10;
-			int brojCifara3 = minuti%10;
-			int brojCifara4 = minuti/10;
-			textTime.text = stringTimeDveTacke + Convert.ToString(brojCifara4) + Convert.ToString(brojCifara3) + ":" + Convert.ToString(brojCifara2) + Convert.ToString(brojCifara1);
+			int minuti = currentPlayerPreostaloVreme/60;
+			int sekunde = currentPlayerPreostaloVreme%60;
+			int cifraS1 = sekunde%10;
+			int cifraS2 = sekunde/10;
+			int cifraM1 = minuti%10;
+			int cifraM2 = minuti/10;
+			textTime.text = stringTimeDveTacke + Convert.ToString(cifraM2) + Convert.ToString(cifraM1) + ":" + Convert.ToString(cifraS2) + Convert.ToString(cifraS1);
 		}
 	}
 

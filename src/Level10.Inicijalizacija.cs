@@ -460,9 +460,9 @@ public partial class Level10 : MonoBehaviour
         kameraZaSkrivenuPozadinu.transform.localPosition = new UnityEngine.Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0.0f, -10.0f);
 
         float koordinataRectaX = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE )/ SIRINA_EKRANA;
-        // 64 * 9 = 576 units are added to the port's Y before it is turned into a 0..1 viewport
-        // fraction. For example, a port Y of 0 on a screen 768 high gives 576 / 768 = 0.75.
-        float koordinataRectaY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 64.0f * 9.0f) / VISINA_EKRANA;
+        // 576 units are added to the port's Y before it is turned into a 0..1 viewport fraction.
+        // For example, a port Y of 0 on the screen 1152 high gives 576 / 1152 = 0.5.
+        float koordinataRectaY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 576.0f) / VISINA_EKRANA;
         // A zero width and height give a viewport with no area at that point, so nothing from this
         // camera is visible until its rect is enlarged elsewhere.
         kameraZaSkrivenuPozadinu.rect = new Rect(koordinataRectaX, koordinataRectaY, 0.0f, 0.0f);
@@ -490,7 +490,7 @@ public partial class Level10 : MonoBehaviour
         kameraZaSkrivenuPozadinu.transform.localPosition = new UnityEngine.Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0.0f, -10.0f);
 
         float koordinataRectaX = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-        float koordinataRectaY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 64.0f * 9.0f) / VISINA_EKRANA;
+        float koordinataRectaY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 576.0f) / VISINA_EKRANA;
         kameraZaSkrivenuPozadinu.rect = new Rect(koordinataRectaX, koordinataRectaY, 0.0f, 0.0f);
 
         skrivenaPozadinaAktivna = false;
@@ -544,8 +544,8 @@ public partial class Level10 : MonoBehaviour
         sizeZvezdiceZaHint[0] = 0.9f;
         sizeZvezdiceZaHint[1] = 0.7f;
         sizeZvezdiceZaHint[2] = 0.5f;
-        sizeZvezdiceZaHint[3] = UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO;
-        sizeZvezdiceZaHint[4] = MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE;
+        sizeZvezdiceZaHint[3] = 0.4f;
+        sizeZvezdiceZaHint[4] = 0.35f;
 
         sizeZvezdiceZaHint[5] = 0.3f;
         sizeZvezdiceZaHint[6] = 0.3f;

@@ -149,15 +149,13 @@ public partial class Level10 : MonoBehaviour {
 		gdeSeNalaziPredmet[14] = 0;
 		
 		
-		// This slot is addressed through a named constant, not a literal, so changing that
-		// constant moves which entry "Handsaw" fills.
-		imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Handsaw";
-		brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
+		imenaSvihPredmeta[15] = "Handsaw";
+		brojPoenaPredmeta[15] = 150;
 		
 		
-		PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -15.2f;
-		PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -302.5f;
-		gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+		PREDMET_KOORDINATA_X[15] = -15.2f;
+		PREDMET_KOORDINATA_Y[15] = -302.5f;
+		gdeSeNalaziPredmet[15] = 0;
 		
 		
 		imenaSvihPredmeta[16] = "Tennis Ball";
@@ -178,14 +176,13 @@ public partial class Level10 : MonoBehaviour {
 		gdeSeNalaziPredmet[17] = 0;
 		
 		
-		// This slot is addressed through a named constant, so it shifts if that constant changes.
-		imenaSvihPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = "Axe";
-		brojPoenaPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = 150;
+		imenaSvihPredmeta[18] = "Axe";
+		brojPoenaPredmeta[18] = 150;
 		
 		
-		PREDMET_KOORDINATA_X[BROJ_ZIVOTINJA_PO_STRANICI] = -465.0f;
-		PREDMET_KOORDINATA_Y[BROJ_ZIVOTINJA_PO_STRANICI] = -151.0f;
-		gdeSeNalaziPredmet[BROJ_ZIVOTINJA_PO_STRANICI] = 0;
+		PREDMET_KOORDINATA_X[18] = -465.0f;
+		PREDMET_KOORDINATA_Y[18] = -151.0f;
+		gdeSeNalaziPredmet[18] = 0;
 		
 		
 		imenaSvihPredmeta[19] = "Lettuce";
@@ -516,8 +513,7 @@ public partial class Level10 : MonoBehaviour {
 
 
 		
-		// Remaining-count labels. The fourth one follows the ship's X, so it moves if that
-		// constant changes.
+		// Remaining-count labels.
 		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[0] = (-730f);
 		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[0] = (-424f);
 		
@@ -527,7 +523,7 @@ public partial class Level10 : MonoBehaviour {
 		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[2] = (105f);
 		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[2] = (-424f);
 		
-		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[3] = (BROD_KOORDINATA_X);
+		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[3] = (735f);
 		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[3] = (-424f);
 		
 		
@@ -621,13 +617,10 @@ public partial class Level10 : MonoBehaviour {
 		for(int i = 0; i <= (40 - 1); i++)
 		{ 
 			
-			float novaKoordinatX = POEN_KOORDINATA_X[i];
-			float novaKoordinatY = POEN_KOORDINATA_Y[i];
+			float dX = POEN_KOORDINATA_X[i] - (-887f);   
+			float dY = POEN_KOORDINATA_Y[i] - (491f);
 			
-			float promenl = novaKoordinatX - (-887f);   
-			float promenll = novaKoordinatY - (491f);
-			
-			float duzina = Mathf.Sqrt(promenl * promenl + promenll * promenll);
+			float duzina = Mathf.Sqrt(dX * dX + dY * dY);
 			
 			vremeAnimiranjaPoena[i] = duzina / 1200f;
 			vremeAnimiranjaPoena[i] = 0.15f * (6.5f + vremeAnimiranjaPoena[i]);
@@ -640,13 +633,10 @@ public partial class Level10 : MonoBehaviour {
 		for(int i = 0; i <= (3 - 1); i++)
 		{ 
 			
-			float novaKoordinatX = POEN_SRCE_KOORDINATA_X[i];
-			float novaKoordinatY = POEN_SRCE_KOORDINATA_Y[i];
+			float dX = POEN_SRCE_KOORDINATA_X[i] - (-887f);   
+			float dY = POEN_SRCE_KOORDINATA_Y[i] - (491f);
 			
-			float promenl = novaKoordinatX - (-887f);   
-			float promenll = novaKoordinatY - (491f);
-			
-			float duzina = Mathf.Sqrt(promenl * promenl + promenll * promenll);
+			float duzina = Mathf.Sqrt(dX * dX + dY * dY);
 			
 			vremeAnimiranjaPoenaSrce[i] = duzina / 1200f;
 			vremeAnimiranjaPoenaSrce[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[i]);
@@ -658,13 +648,10 @@ public partial class Level10 : MonoBehaviour {
 		for(int i = 0; i <= (3 - 1); i++)
 		{ 
 			
-			float novaKoordinatX = POEN_SIDRO_KOORDINATA_X[i];
-			float novaKoordinatY = POEN_SIDRO_KOORDINATA_Y[i];
+			float dX = POEN_SIDRO_KOORDINATA_X[i] - (-887f);   
+			float dY = POEN_SIDRO_KOORDINATA_Y[i] - (491f);
 			
-			float promenl = novaKoordinatX - (-887f);   
-			float promenll = novaKoordinatY - (491f);
-			
-			float duzina = Mathf.Sqrt(promenl * promenl + promenll * promenll);
+			float duzina = Mathf.Sqrt(dX * dX + dY * dY);
 			
 			vremeAnimiranjaPoenaSidro[i] = duzina / 1200f;
 			vremeAnimiranjaPoenaSidro[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[i]);

@@ -324,7 +324,7 @@ public partial class Level10 : MonoBehaviour {
 			
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
 		}
 	}
 

@@ -135,8 +135,8 @@ public partial class Level10 : MonoBehaviour
 		ispisPreostalogBrojaPredmeta[1].transform.localPosition = new Vector3(TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[1], TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[1], 0.0f);
 		ispisPreostalogBrojaPredmeta[1].transform.localScale = new Vector3(0.9f, 1.0f, 1.0f);
 		
-		// The total comes from UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE rather than a literal. With 10
-		// items and "/" it reads "0/10".
+		// The total comes from UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE rather than a literal. With 15
+		// items and "/" it reads "0/15".
 		ispisPreostalogBrojaPredmeta[2].text = "0" + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 		ispisPreostalogBrojaPredmeta[2].transform.localPosition = new Vector3(TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[2], TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[2], 0.0f);
 		ispisPreostalogBrojaPredmeta[2].transform.localScale = new Vector3(0.9f, 1.0f, 1.0f);
@@ -189,8 +189,7 @@ public partial class Level10 : MonoBehaviour
 			
 			prikazPoena[i] = Instantiate(mustraPrikazPoena[broj], new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0.0f), Quaternion.identity) as GameObject;
 			// Each of the 40 items gets a second badge copy for the hidden view, shifted right by
-			// the hidden-area X and down by KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE. Items 30-39
-			// already include that X shift in their index, so their copy is shifted twice.
+			// the hidden-area X and down by KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE.
 			prikazPoenaSkrivenaLokacija[i] = Instantiate(mustraPrikazPoena[broj], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0.0f), Quaternion.identity) as GameObject;
 		}
 		

@@ -158,7 +158,7 @@ public partial class Level10 : MonoBehaviour
 						ppAlphaZvezdiceSkrivenePozadine[i] = 0;
 						ppScaleZvezdiceSkrivenePozadine[i] = 0;
 						
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 						
 						// Deactivating the object hides it without destroying it, so the same ten
@@ -454,7 +454,6 @@ public partial class Level10 : MonoBehaviour
 		
 		
 		
-		// The fourth page starts at index 54.
 		imenaZivotinja[ 63 ] = "Tropical Fish";
 		imenaZivotinja[ 64 ] = "Striped Dolphin";
 		imenaZivotinja[ 65 ] = "Comet Sea Star";
