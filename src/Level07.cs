@@ -711,50 +711,50 @@ public partial class Level07 : MonoBehaviour {
     /// </summary>
     public void NasilnoPrekinutaAnimacijaNadjenogPredmetaPoenaZvezdicaPoenScorePostaviPocetneVrednosti(bool cheatOn){
       animiranjeNadjenogPredmeta = false;
-      for(int k = 0; k < 40; k++){
-        animacija0UToku[k] = false;
-        animacija1UToku[k] = false;
-        animacija2UToku[k] = false;
-        timeOfAnimation0[k] = 0.0f;
-        timeOfAnimation1[k] = 0.0f;
-        timeOfAnimation2[k] = 0.0f;
-        alphaAnimation0[k] = 0.0f;
-        predmeti[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-        predmetiCeli[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+      for(int i = 0; i < 40; i++){
+        animacija0UToku[i] = false;
+        animacija1UToku[i] = false;
+        animacija2UToku[i] = false;
+        timeOfAnimation0[i] = 0.0f;
+        timeOfAnimation1[i] = 0.0f;
+        timeOfAnimation2[i] = 0.0f;
+        alphaAnimation0[i] = 0.0f;
+        predmeti[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        predmetiCeli[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
       }
-      for (int k = 0; k < 3; k++)
+      for (int i = 0; i < 3; i++)
       {
-        animacija0SrceUToku[k] = false;
-        animacija1SrceUToku[k] = false;
-        animacija2SrceUToku[k] = false;
-        timeOfAnimation0Srce[k] = 0.0f;
-        timeOfAnimation1Srce[k] = 0.0f;
-        timeOfAnimation2Srce[k] = 0.0f;
-        alphaAnimation0Srce[k] = 0.0f;
-        srce[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-        srceCelo[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        animacija0SrceUToku[i] = false;
+        animacija1SrceUToku[i] = false;
+        animacija2SrceUToku[i] = false;
+        timeOfAnimation0Srce[i] = 0.0f;
+        timeOfAnimation1Srce[i] = 0.0f;
+        timeOfAnimation2Srce[i] = 0.0f;
+        alphaAnimation0Srce[i] = 0.0f;
+        srce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        srceCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
       }
-      for (int k = 0; k < 3; k++)
+      for (int i = 0; i < 3; i++)
       {
-        animacija0SidraUToku[k] = false;
-        animacija1SidraUToku[k] = false;
-        animacija2SidraUToku[k] = false;
-        timeOfAnimation0Sidra[k] = 0.0f;
-        timeOfAnimation1Sidra[k] = 0.0f;
-        timeOfAnimation2Sidra[k] = 0.0f;
-        alphaAnimation0Sidra[k] = 0.0f;
-        sidro[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
-        sidroCelo[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        animacija0SidraUToku[i] = false;
+        animacija1SidraUToku[i] = false;
+        animacija2SidraUToku[i] = false;
+        timeOfAnimation0Sidra[i] = 0.0f;
+        timeOfAnimation1Sidra[i] = 0.0f;
+        timeOfAnimation2Sidra[i] = 0.0f;
+        alphaAnimation0Sidra[i] = 0.0f;
+        sidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
+        sidroCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1.0f);
       }
-      for (int k = 0; k < 9; k++)
+      for (int i = 0; i < 9; i++)
       {
-        animacija1ZivotinjaUToku[k] = false;
-        animacija2ZivotinjaUToku[k] = false;
-        animacija3ZivotinjaUToku[k] = false;
-        timeOfAnimation1Zivotinja[k] = 0.0f;
-        timeOfAnimation2Zivotinja[k] = 0.0f;
-        timeOfAnimation3Zivotinja[k] = 0.0f;
-        zivotinje[k].transform.localScale = new Vector3(0.0f, 0.0f, 1.0f);
+        animacija1ZivotinjaUToku[i] = false;
+        animacija2ZivotinjaUToku[i] = false;
+        animacija3ZivotinjaUToku[i] = false;
+        timeOfAnimation1Zivotinja[i] = 0.0f;
+        timeOfAnimation2Zivotinja[i] = 0.0f;
+        timeOfAnimation3Zivotinja[i] = 0.0f;
+        zivotinje[i].transform.localScale = new Vector3(0.0f, 0.0f, 1.0f);
       }
       animacija1BrodovaUToku = false;
       animacija2BrodovaUToku = false;
