@@ -339,26 +339,26 @@ public partial class Level07 : MonoBehaviour
             // order. For example, i = 4 gives grupaZivotinja = 2 and reads character 214; a '2'
             // marks animals 6 and 7 found and 8 not. A digit outside 0..3 leaves those three
             // entries as they were.
-            int r = text[202 + 3 * i] - '0';
-            if (r == 0)
+            int brojNadjenihZivotinja = text[202 + 3 * i] - '0';
+            if (brojNadjenihZivotinja == 0)
             {
                 zivotinjaJeNadjena[3 * grupaZivotinja] = false;
                 zivotinjaJeNadjena[3 * grupaZivotinja + 1] = false;
                 zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
-            if (r == 1)
+            if (brojNadjenihZivotinja == 1)
             {
                 zivotinjaJeNadjena[3 * grupaZivotinja] = true;
                 zivotinjaJeNadjena[3 * grupaZivotinja + 1] = false;
                 zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
-            if (r == 2)
+            if (brojNadjenihZivotinja == 2)
             {
                 zivotinjaJeNadjena[3 * grupaZivotinja] = true;
                 zivotinjaJeNadjena[3 * grupaZivotinja + 1] = true;
                 zivotinjaJeNadjena[3 * grupaZivotinja + 2] = false;
             }
-            if (r == 3)
+            if (brojNadjenihZivotinja == 3)
             {
                 zivotinjaJeNadjena[3 * grupaZivotinja] = true;
                 zivotinjaJeNadjena[3 * grupaZivotinja + 1] = true;
@@ -377,18 +377,18 @@ public partial class Level07 : MonoBehaviour
             // Album index is page * BROJ_ZIVOTINJA_PO_STRANICI + slot. The width scale is applied
             // even when the name is hidden, so a label keeps its scale whether or not it shows
             // text.
-            float w = VratiSirinuSlovaZivotinja(imenaZivotinja[(aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) + i]);
+            float sirinaSlova = VratiSirinuSlovaZivotinja(imenaZivotinja[(aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) + i]);
 
             // Unfound animals get an empty label rather than their name.
             if (zivotinjaJeNadjena[(aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) + i])
             {
                 ispisImenaZivotinja[i].text = imenaZivotinja[(aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) + i];
-                ispisImenaZivotinja[i].transform.localScale = new Vector3(w, 1.0f, 1.0f);
+                ispisImenaZivotinja[i].transform.localScale = new Vector3(sirinaSlova, 1.0f, 1.0f);
             }
             else
             {
                 ispisImenaZivotinja[i].text = string.Empty;
-                ispisImenaZivotinja[i].transform.localScale = new Vector3(w, 1.0f, 1.0f);
+                ispisImenaZivotinja[i].transform.localScale = new Vector3(sirinaSlova, 1.0f, 1.0f);
             }
         }
     }
