@@ -185,7 +185,7 @@ public partial class Level11 : MonoBehaviour
                 // Sine pulse over 0.5 s: the scale goes from 1.0 to 1.5 at 0.25 s and back to
                 // about 1.0 at 0.5 s.
                 float skalarZaPromenuVelicine = 1.0f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(skalarZaPromenuVelicine * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(skalarZaPromenuVelicine * 40);
             }
         }
     }
@@ -206,20 +206,20 @@ public partial class Level11 : MonoBehaviour
                 // The cast truncates, so 59.9 s still shows as 59.
                 currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme;
                 // This holds whole minutes, and the next line holds seconds 0 to 59.
-                int BROJ_MINUTA_PRETVOREN_U_SEKUNDE = currentPlayerPreostaloVreme / 60;
-                int BROJ_SEKUNDI = currentPlayerPreostaloVreme % 60;
+                int minuti = currentPlayerPreostaloVreme / 60;
+                int sekunde = currentPlayerPreostaloVreme % 60;
 
                 // Units digit of the seconds. The next line gives the tens digit, and the two are
                 // concatenated tens first.
-                int BROJ_SEKUNDI_PRETVOREN_U_FORMAT_SAT = BROJ_SEKUNDI % 10;
-                int BROJ_SEKUNDI_OSTATAK_PRI_DELJENJU_SA_DESET = BROJ_SEKUNDI / 10;
-                int BROJ_MINUTA_PRETVOREN_U_SEKUNDE_OSTATAK_PRI_DELJENJU_SA_DESET = BROJ_MINUTA_PRETVOREN_U_SEKUNDE % 10;
-                int BROJ_MINUTA_PRETVOREN_U_SEKUNDE_CELOBROJNO_DELJENJE_SA_DESET = BROJ_MINUTA_PRETVOREN_U_SEKUNDE / 10;
+                int cifraJedinicaSekundi = sekunde % 10;
+                int cifraDeseticaSekundi = sekunde / 10;
+                int cifraJedinicaMinuta = minuti % 10;
+                int cifraDeseticaMinuta = minuti / 10;
 
                 // Example: 125.7 s left truncates to 125, which gives 2 minutes and 5 seconds and
                 // is shown as stringTimeDveTacke + "02:05". Minutes are split into a tens part and
                 // a units digit, so 100 minutes or more prints three digits before the colon.
-                textTime.text = stringTimeDveTacke + System.Convert.ToString(BROJ_MINUTA_PRETVOREN_U_SEKUNDE_CELOBROJNO_DELJENJE_SA_DESET) + System.Convert.ToString(BROJ_MINUTA_PRETVOREN_U_SEKUNDE_OSTATAK_PRI_DELJENJU_SA_DESET) + ":" + System.Convert.ToString(BROJ_SEKUNDI_OSTATAK_PRI_DELJENJU_SA_DESET) + System.Convert.ToString(BROJ_SEKUNDI_PRETVOREN_U_FORMAT_SAT);
+                textTime.text = stringTimeDveTacke + System.Convert.ToString(cifraDeseticaMinuta) + System.Convert.ToString(cifraJedinicaMinuta) + ":" + System.Convert.ToString(cifraDeseticaSekundi) + System.Convert.ToString(cifraJedinicaSekundi);
             }
         }
     }
@@ -297,7 +297,7 @@ public partial class Level11 : MonoBehaviour
                             trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2) + vrednostZumiranja * 50 * Mathf.Sin(18.849552f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2);
 
                             // The base alpha flickers between 70% and 100% of alphaZvezdiceZaHint.
-                            float ALPHA_VALJA_DA_JE = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+                            float alphaZvezdice = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
 
                             zvezdicaZaHint[i].SetActive(true);
                             zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
@@ -305,7 +305,7 @@ public partial class Level11 : MonoBehaviour
                             // Rotation uses the shared total clock, so all eight stars spin in
                             // step.
                             zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                            zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, ALPHA_VALJA_DA_JE);
+                            zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdice);
 
                             zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                             // Mirror star for the hidden-location view. It is shifted by the fixed
@@ -313,7 +313,7 @@ public partial class Level11 : MonoBehaviour
                             zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                             zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
                             zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                            zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, ALPHA_VALJA_DA_JE);
+                            zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdice);
                         }
 
                         timeOfAnimationHint1[i] = timeOfAnimationHint1[i] + Time.deltaTime;
@@ -342,18 +342,18 @@ public partial class Level11 : MonoBehaviour
                             trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50 * Mathf.Sin(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                             trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 
-                            float ALPHA_VALJA_DA_JE = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+                            float alphaZvezdice = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
                             zvezdicaZaHint[i].SetActive(true);
                             zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
                             zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
                             zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                            zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, ALPHA_VALJA_DA_JE);
+                            zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdice);
 
                             zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                             zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                             zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
                             zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                            zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, ALPHA_VALJA_DA_JE);
+                            zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdice);
 
                             timeOfAnimationHint2[i] = timeOfAnimationHint2[i] + Time.deltaTime;
                             if (timeOfAnimationHint2[i] > 5)
@@ -373,21 +373,21 @@ public partial class Level11 : MonoBehaviour
                                 trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50 * Mathf.Sin(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                                 trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 
-                                float ALPHA_VALJA_DA_JE = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5) / 2;
-                                if (ALPHA_VALJA_DA_JE <= 0)
+                                float alphaZvezdice = alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5) / 2;
+                                if (alphaZvezdice <= 0)
                                 {
-                                    ALPHA_VALJA_DA_JE = 0;
+                                    alphaZvezdice = 0;
                                 }
 
                                 zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
                                 zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
                                 zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                                zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, ALPHA_VALJA_DA_JE);
+                                zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdice);
 
                                 zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                                 zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
                                 zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                                zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, ALPHA_VALJA_DA_JE);
+                                zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alphaZvezdice);
 
                                 timeOfAnimationHint3[i] = timeOfAnimationHint3[i] + Time.deltaTime;
                                 // Stage 3 runs from clock 5 to clock 7, which is the 2 s fade.
@@ -456,7 +456,6 @@ public partial class Level11 : MonoBehaviour
 
         public void PostaviPocenteVrednostiZaHint(int brojPozadine)
         {
-            int BROJ_V = brojPozadine;
             if (DaLiPostojiHintUProstoriji())
             {
                 for (int i = 0; i < 8; i++)
@@ -477,7 +476,7 @@ public partial class Level11 : MonoBehaviour
                 pocetnaPozicijaXHint = -923;
                 pocetnaPozicijaYHint = -486;
 
-                if (BROJ_V == 0)
+                if (brojPozadine == 0)
                 {
                     int brojacMogucihHintova = 0, brojacBrojMogucihHintova = 0;
                     // Up to 6 entries are written here, one per non-999 search slot, and only the
