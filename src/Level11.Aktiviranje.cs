@@ -12,26 +12,26 @@ public partial class Level11 : MonoBehaviour
     {
         for (int i = 0; i < 40; ++i)
         {
-            float trenutnaSirnaSlovaPiksela = 0;
+            float trenutnaSirinaIspisaPredmetaUPixelima = 0;
             string trenutniStringZaOdredjivanjeSirineSlova = imenaSvihPredmeta[i];
             // Every char counts the same, spaces included. A character outside the basic plane is
             // two UTF-16 chars and is counted twice.
             foreach (char slovo in trenutniStringZaOdredjivanjeSirineSlova)
             {
-                trenutnaSirnaSlovaPiksela += PROSECNA_SIRINA_SLOVA;
+                trenutnaSirinaIspisaPredmetaUPixelima += PROSECNA_SIRINA_SLOVA;
             }
 
             // If the estimate comes to 600, the width is stored as 420 and the scale as 420 / 600
             // = 0.7, so the scaled label fills exactly 420. The division only runs when the
             // estimate is above 420, so it never divides by zero.
-            if (trenutnaSirnaSlovaPiksela > 420.0f)
+            if (trenutnaSirinaIspisaPredmetaUPixelima > SIRINA_ZA_ISPIS_IMENA_PREDMETA)
             {
-                sirinaIspisaPredmetaUPixelima[i] = 420.0f;
-                scaleIspisaPredmeta[i] = 420.0f / trenutnaSirnaSlovaPiksela;
+                sirinaIspisaPredmetaUPixelima[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA;
+                scaleIspisaPredmeta[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA / trenutnaSirinaIspisaPredmetaUPixelima;
             }
             else
             {
-                sirinaIspisaPredmetaUPixelima[i] = trenutnaSirnaSlovaPiksela;
+                sirinaIspisaPredmetaUPixelima[i] = trenutnaSirinaIspisaPredmetaUPixelima;
                 scaleIspisaPredmeta[i] = 1.0f;
             }
         }
@@ -333,7 +333,7 @@ public partial class Level11 : MonoBehaviour
         this.brojNadjenihSrcaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
         // The number of animated animals is set equal to the number of hearts found.
         this.brojAnimiranihZivotinjaUOvomLevelu = this.brojNadjenihSrcaUOvomLevelu;
-        ispisPreostalogBrojaPredmeta[0].text = System.Convert.ToString(this.brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(3);
+        ispisPreostalogBrojaPredmeta[0].text = System.Convert.ToString(this.brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_SRCA);
 
 
         int brojNadjenihSidraUOvomLevelu = 0;
@@ -345,7 +345,7 @@ public partial class Level11 : MonoBehaviour
             }
         }
         this.brojNadjenihSidraUOvomLevelu = brojNadjenihSidraUOvomLevelu;
-        ispisPreostalogBrojaPredmeta[3].text = System.Convert.ToString(this.brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(3);
+        ispisPreostalogBrojaPredmeta[3].text = System.Convert.ToString(this.brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_SIDRA);
 
         // Shows one anchor per anchor found, from index 0. For example, 2 found turns on indices 0
         // and 1. Nothing is turned off here; LevelDeaktiviraj does that.
