@@ -134,10 +134,10 @@ public partial class Level11: MonoBehaviour
             ispisPredmeta[i].transform.localScale = new Vector3(scaleIspisaPredmeta[i], 1f, 1f);
         }
 
-        // Counters start at zero. Entries 0 and 3 count out of 3 ("0 + 3" is simply 3), and entry
-        // 2 counts out of UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE. The separator comes from the
-        // localized string, not a literal slash.
-        ispisPreostalogBrojaPredmeta[0].text = "0" + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(0 + 3);
+        // Counters start at zero. Entries 0 and 3 count out of UKUPAN_BROJ_SRCA and
+        // UKUPAN_BROJ_SIDRA, and entry 2 counts out of UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE. The
+        // separator comes from the localized string, not a literal slash.
+        ispisPreostalogBrojaPredmeta[0].text = "0" + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_SRCA);
         this.ispisPreostalogBrojaPredmeta[0].transform.localPosition = new Vector3(TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[0],
         TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[0], 0f);
         this.ispisPreostalogBrojaPredmeta[0].transform.localScale = new Vector3(0.9f, 1f, 1f);
@@ -153,7 +153,7 @@ public partial class Level11: MonoBehaviour
         TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[2], 0f);
         this.ispisPreostalogBrojaPredmeta[2].transform.localScale = new Vector3(0.9f, 1f, 1f);
 
-        this.ispisPreostalogBrojaPredmeta[3].text = "0" + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(0 + 3);
+        this.ispisPreostalogBrojaPredmeta[3].text = "0" + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + System.Convert.ToString(UKUPAN_BROJ_SIDRA);
         this.ispisPreostalogBrojaPredmeta[3].transform.localPosition = new Vector3(TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[3],
         TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[3], 0f);
         this.ispisPreostalogBrojaPredmeta[3].transform.localScale = new Vector3(0.9f, 1f, 1f);
@@ -186,24 +186,24 @@ public partial class Level11: MonoBehaviour
         // in both locations, including the hidden ones 30–39.
         for (int i = 0; i < 40; ++i)
         {
-            int zastavica = 0;
+            int indexMustre = 0;
             if (brojPoenaPredmeta[i] == 100)
             {
-                zastavica = 0;
+                indexMustre = 0;
             }
             if (brojPoenaPredmeta[i] == 150)
             {
-                zastavica = 1;
+                indexMustre = 1;
             }
             if (brojPoenaPredmeta[i] == 250)
             {
-                zastavica = 2;
+                indexMustre = 2;
             }
 
-            prikazPoena[i] = Instantiate(mustraPrikazPoena[zastavica], new Vector3(
+            prikazPoena[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(
             POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0f), Quaternion.identity);
 
-            prikazPoenaSkrivenaLokacija[i] = Instantiate(mustraPrikazPoena[zastavica], new Vector3(
+            prikazPoenaSkrivenaLokacija[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(
             POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
         }
 
@@ -246,21 +246,21 @@ public partial class Level11: MonoBehaviour
         // Hearts use the same 100/150/250 → 0/1/2 mapping, with 0 for any other value.
         for (int i = 0; i < 3; ++i)
         {
-            int zastavica = 0;
+            int indexMustre = 0;
             if (brojPoenaPredmetaSrce[i] == 100)
             {
-                zastavica = 0;
+                indexMustre = 0;
             }
             if (brojPoenaPredmetaSrce[i] == 150)
             {
-                zastavica = 1;
+                indexMustre = 1;
             }
             if (brojPoenaPredmetaSrce[i] == 250)
             {
-                zastavica = 2;
+                indexMustre = 2;
             }
 
-            prikazPoenaSrce[i] = Instantiate(mustraPrikazPoena[zastavica], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity);
+            prikazPoenaSrce[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity);
         }
 
         // There is a fixed pool of 600 stars each for hearts and anchors, so the target arrays
@@ -272,21 +272,21 @@ public partial class Level11: MonoBehaviour
 
         for (int i = 0; i < 3; ++i)
         {
-            int zastavica = 0;
+            int indexMustre = 0;
             if (brojPoenaPredmetaSidro[i] == 100)
             {
-                zastavica = 0;
+                indexMustre = 0;
             }
             if (brojPoenaPredmetaSidro[i] == 150)
             {
-                zastavica = 1;
+                indexMustre = 1;
             }
             if (brojPoenaPredmetaSidro[i] == 250)
             {
-                zastavica = 2;
+                indexMustre = 2;
             }
 
-            prikazPoenaSidro[i] = Instantiate(mustraPrikazPoena[zastavica], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity);
+            prikazPoenaSidro[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity);
         }
 
         for (int i = 0; i < 600; ++i)
