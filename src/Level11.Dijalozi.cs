@@ -14,7 +14,7 @@ public void IskljuciZumiranje()
 	// below, which all read them.
 	zumiranjeUkljuceno = false; zumiranjeUkljucenoSkrivenaLokacija = false;
 	
-	int nula = 0; int jedan = 0;
+	int indexZoomIn = 0; int indexZoomInSkrivenaLokacija = 0;
 	
 	InicijalizujPromenljiveZaAnimaciju();
 	
@@ -41,9 +41,9 @@ public void IskljuciZumiranje()
 	skrivenaPozadina.transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, JEDAN);
 	
 	/** Resetujemo vrednost slike za zumiranje. */
-	zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nula].GetComponent<SpriteRenderer>().sprite;
+	zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 	zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite =
-		mustraZoomIn[jedan].GetComponent<SpriteRenderer>().sprite;
+		mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 	
 	/** Resetujemo koordinate predmeta. */
 	for (int i = 0; i < 30; ++i)
@@ -250,26 +250,26 @@ float alpha = timeOfAnimationLeaveCurrentLevel / 0.25F;
 if (alpha > JEDAN)
 {alpha = JEDAN;}
 
-float saturated = alpha;
+float alphaKanal = alpha;
 
 // Completion is reported only once the timer is strictly past 0.25. A frame landing exactly on
 // 0.25 draws full alpha but still returns false, and the next frame returns true.
 if (timeOfAnimationLeaveCurrentLevel > 0.25F)
    {zavrsenaFadeInAnimacijaZaLeaveCurrentLevel = true;}
 
-leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
-leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
-leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
 float r = zavrsniColorNaslov.r * alpha;
 float g = zavrsniColorNaslov.g * alpha;
 float b = zavrsniColorNaslov.b * alpha;
-float a = zavrsniColorNaslov.a * saturated;
+float a = zavrsniColorNaslov.a * alphaKanal;
 
 textUMeniju[NULA].color = new Color(r, g, b, a);
 textUMenijuSkrivenaLokacija[NULA].color = new Color(r, g, b, a);
@@ -278,7 +278,7 @@ for (int i = JEDAN; i < 10; ++i)
 	{r = zavrsniKolorText.r * alpha;
 	g = zavrsniKolorText.g * alpha;
 	b = zavrsniKolorText.b * alpha;
-	a = zavrsniKolorText.a * saturated;
+	a = zavrsniKolorText.a * alphaKanal;
 	
 	textUMeniju[i].color = new Color(r, g, b, a);
 	textUMenijuSkrivenaLokacija[i].color = new Color(r, g, b, a);
@@ -295,19 +295,19 @@ float alpha = JEDAN - (timeOfAnimationLeaveCurrentLevel / 0.25F);
 if (alpha < NULA)
 {alpha = NULA;}
 
-float saturated = alpha;
+float alphaKanal = alpha;
 
 if (timeOfAnimationLeaveCurrentLevel > 0.25F)
    {zavrsenaFadeOutAnimacijaZaLeaveCurrentLevel = true;}
 
-leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
-leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
-leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
 float r = zavrsniColorNaslov.r * alpha;
 float g = zavrsniColorNaslov.g * alpha;
@@ -409,20 +409,20 @@ slikaZaMenijeULeveluSkrivenaLokacija.SetActive(false);}
 /// fade-in produces at time zero.
 /// </summary>
 public void ZatamniLeaveCurrentLevel()
-{Color white = new Color(0.0F, 0.0F, 0.0F, 0.0F);
+{Color providnaCrna = new Color(0.0F, 0.0F, 0.0F, 0.0F);
 
-leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = white;
-leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = white;
+leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = providnaCrna;
+leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = providnaCrna;
 
-leaveCurrentLevelYes.GetComponent<Renderer>().material.color = white;
-leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = white;
+leaveCurrentLevelYes.GetComponent<Renderer>().material.color = providnaCrna;
+leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = providnaCrna;
 
-leaveCurrentLevelNo.GetComponent<Renderer>().material.color = white;
-leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = white;
+leaveCurrentLevelNo.GetComponent<Renderer>().material.color = providnaCrna;
+leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = providnaCrna;
 
 for (int i = NULA; i < 10; ++i)
-{textUMeniju[i].color = white;
-textUMenijuSkrivenaLokacija[i].color = white;
+{textUMeniju[i].color = providnaCrna;
+textUMenijuSkrivenaLokacija[i].color = providnaCrna;
 }}
 
 /** MENI U NIVOU KOD LEVELA 11, ODNOSNO MENI "TIMES UP". */
@@ -469,16 +469,16 @@ float alpha = timeOfAnimationTimesUp / 0.25F;
 if (alpha > JEDAN)
 {alpha = JEDAN;}
 
-float saturated = alpha;
+float alphaKanal = alpha;
 
 if (timeOfAnimationTimesUp > 0.25F)
    {zavrsenaFadeInAnimacijaZaTimesUp = true;}
 
-timesUpPozadina.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-timesUpPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+timesUpPozadina.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+timesUpPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
-timesUpTryAgain.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
-timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, saturated);
+timesUpTryAgain.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
+timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(alpha, alpha, alpha, alphaKanal);
 
 float r = zavrsniColorNaslov.r * alpha;
 float g = zavrsniColorNaslov.g * alpha;
