@@ -477,13 +477,13 @@ public void InitLevel()
 	// puts the hidden background.
 	kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
 	// Dividing by the screen size turns the port position into the 0..1 viewport fractions that
-	// Camera.rect expects. For example, with a port Y of 0 and a screen height of 768, RECT_Y = (0
-	// + 384) / 768 = 0.5.
-	float RECT_X = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X  + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-	float RECT_Y = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y +  VISINA_EKRANA/2) / VISINA_EKRANA;
+	// Camera.rect expects. For example, with a port Y of 0 and a screen height of 1152, rectY = (0
+	// + 576) / 1152 = 0.5.
+	float rectX = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X  + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+	float rectY = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y +  VISINA_EKRANA/2) / VISINA_EKRANA;
 	// Width and height are both 0, so right after init this camera draws nothing. Only the anchor
 	// point of the viewport is set.
-	kameraZaSkrivenuPozadinu.rect = new Rect(RECT_X, RECT_Y, 0, 0);
+	kameraZaSkrivenuPozadinu.rect = new Rect(rectX, rectY, 0, 0);
 	
 	// The matrix is read after orthographicSize has been set, so its vertical scale already
 	// reflects the 384 size. Only m00, the horizontal scale, is overwritten.
@@ -504,10 +504,10 @@ public void UgasiSkrivenuKameru()
 {
 	kameraZaSkrivenuPozadinu.orthographicSize = 768/2;
 	kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
-	float RECT_X = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X  + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-	float RECT_Y = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y +  VISINA_EKRANA/2) / VISINA_EKRANA;
+	float rectX = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X  + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+	float rectY = ( PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y +  VISINA_EKRANA/2) / VISINA_EKRANA;
 	
-	kameraZaSkrivenuPozadinu.rect = new Rect(RECT_X, RECT_Y, 0, 0);
+	kameraZaSkrivenuPozadinu.rect = new Rect(rectX, rectY, 0, 0);
 	
 	skrivenaPozadinaAktivna = false;
 	skrivenaPozadinaCentarXOsa = 0;
