@@ -99,11 +99,11 @@ public partial class Level11 : MonoBehaviour
     /// </summary>
     public bool MouseOverSkrivenaPozadina(GameObject xxx)
     {
-        int tmpIndex = 0;
+        int indexZoomIn = 0;
         // The zoom sprites come in pairs: [0]/[1] when zoom is off and [2]/[3] when it is on,
         // normal then highlighted. So mustraZoomIn needs at least four entries.
         if(zumiranjeUkljucenoSkrivenaLokacija)
-            tmpIndex = 2;
+            indexZoomIn = 2;
 
         bool success = false;
         // Slots 30 to 39 hold the items of the hidden background. Only an item that is still
@@ -121,7 +121,7 @@ public partial class Level11 : MonoBehaviour
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
             hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[tmpIndex].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             for(int i=0; i<3; i++)
                 prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f);
             success = true;
@@ -135,7 +135,7 @@ public partial class Level11 : MonoBehaviour
             hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
             for(int i=0; i<3; i++)
                 prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f);
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[tmpIndex].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             success = true;
         }
         if(albumBrodova == xxx)
@@ -145,7 +145,7 @@ public partial class Level11 : MonoBehaviour
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[tmpIndex].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             // Only this branch lifts the three anchor markers 6 units above their base position.
             // Every other branch and MouseNotOverSkrivenaPozadina put them back at the base.
             for(int i=0; i<3; i++) 
@@ -154,7 +154,7 @@ public partial class Level11 : MonoBehaviour
         }
         if(zoomInSkrivenaLokacija == xxx)
         {
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[tmpIndex+1].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn+1].GetComponent<SpriteRenderer>().sprite;
 
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
@@ -179,7 +179,7 @@ public partial class Level11 : MonoBehaviour
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[tmpIndex].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             for(int i=0; i<3; i++) 
                 prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f);
         }
@@ -193,14 +193,14 @@ public partial class Level11 : MonoBehaviour
     /// </summary>
     public void MouseNotOverSkrivenaPozadina()
     {
-        int tmpIndex = 0;
+        int indexZoomIn = 0;
         if(zumiranjeUkljucenoSkrivenaLokacija)
-            tmpIndex = 2;
+            indexZoomIn = 2;
 
         backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
         albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
         albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[tmpIndex].GetComponent<SpriteRenderer>().sprite;
+        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
         hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
         for(int i=0; i<3; i++) 
             prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f);
@@ -213,19 +213,19 @@ public partial class Level11 : MonoBehaviour
     /// </summary>
     public int PritisnutoDugmeSkrivenaPozadina(GameObject xxx)
     {
-        int tmp = -10;
+        int kodDugmeta = -10;
         if(hintHint == xxx && DaLiPostojiHintUProstoriji())
-            tmp = 101;
+            kodDugmeta = 101;
         if(zoomInSkrivenaLokacija == xxx)
-            tmp = 102;
+            kodDugmeta = 102;
         if(backToMainMenu == xxx)
-            tmp = 109;
+            kodDugmeta = 109;
         if(albumZivotinja == xxx)
-            tmp = 103;
+            kodDugmeta = 103;
         if(albumBrodova == xxx)
-            tmp = 104;
+            kodDugmeta = 104;
 
-        return tmp;
+        return kodDugmeta;
     }
 
     /// <summary>
@@ -234,13 +234,13 @@ public partial class Level11 : MonoBehaviour
     /// </summary>
     public int PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(GameObject xxx)
     {
-        int tmp = -10;
+        int indexPredmeta = -10;
         for (int i=30; i<40; i++)
         {
             if (predmeti[i] == xxx && currentPlayerDaLiSeTraziDatiPredmet[i] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[i] == 0)
-                tmp = i;
+                indexPredmeta = i;
         }
-        return (tmp);
+        return (indexPredmeta);
     }
 
     /// <summary>
@@ -310,7 +310,7 @@ public partial class Level11 : MonoBehaviour
             ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;                        // ova promenljiva predstavlja indikator da li je svaka pojedinacna zvezdica u animaciji za piratski port
 
             // postavka vremena kada zapocinje animiranje bas svake zvezdice 
-            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
         }
     }
 
@@ -364,7 +364,7 @@ public partial class Level11 : MonoBehaviour
                 protekloVremeOdPrethodneIspusteneZvezdice = 0f;
 
                 // The next wait is random, between the minimum and 0.1 s.
-                vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, 0.1f);
+                vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE);
 
                 // The star starts within ±5 world units of the pointer on each axis.
                 trenutnaPozicijaXZvezdiceSkrivenePozadine[indexZvezdica] = targetSkrivenePozadine.x + UnityEngine.Random.Range(-5f, 5f);
