@@ -21,7 +21,7 @@
  		{ 
  			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine += deltaVremena; 
  		} 
- 		if (ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine > 20f) 
+ 		if (ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine > PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU) 
  		{ 
  			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0f; 
  			ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true; 
@@ -42,15 +42,15 @@
  			} 
  			else 
  			{ 
- 				float num = pozadinaCentarXOsa; 
- 				float num2 = pozadinaCentarYOsa; 
+ 				float tmpPozadinaCentarXOsaPP = pozadinaCentarXOsa; 
+ 				float tmpPozadinaCentarYOsaPP = pozadinaCentarYOsa; 
  				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[0] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[0]; 
  				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[0] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[0]; 
  				// When zoomed, the stored unzoomed coordinate is half the offset from the
  				// background centre. For example, a position of 300 with a centre of 100 gives 0.5
  				// * (300 - 100) = 100.
- 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[0] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[0] - num); 
- 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[0] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[0] - num2); 
+ 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[0] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[0] - tmpPozadinaCentarXOsaPP); 
+ 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[0] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[0] - tmpPozadinaCentarYOsaPP); 
  			} 
  			ppPomerajXZvezdiceSkrivenePozadine[0] = Random.Range(-2f, 2f); 
  			ppPomerajYZvezdiceSkrivenePozadine[0] = Random.Range(-2f, 2f); 
@@ -73,111 +73,111 @@
  		// Start countdowns and per-sparkle updates run only while the flag says a burst is active.
  		if (ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine) 
  		{ 
- 			for (int j = 0; j < 10; j++) 
+ 			for (int i = 0; i < 10; i++) 
  			{ 
- 				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] += deltaVremena; 
- 				if (ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] > 0f) 
+ 				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] += deltaVremena; 
+ 				if (ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] > 0f) 
  				{ 
- 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[j] = true; 
- 					ppVremeAnimiranjaZvezdiceSkrivenePozadine[j] = 0f; 
- 					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j] = aktuelnaPozicijaXPortaDoSkrivenePozadine + Random.Range(-5f, 5f); 
- 					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j] = aktuelnaPozicijaYPortaDoSkrivenePozadine + Random.Range(-5f, 5f); 
+ 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true; 
+ 					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = aktuelnaPozicijaXPortaDoSkrivenePozadine + Random.Range(-5f, 5f); 
+ 					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = aktuelnaPozicijaYPortaDoSkrivenePozadine + Random.Range(-5f, 5f); 
  					if (vrednostZumiranja == 1f) 
  					{ 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j]; 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j]; 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j]; 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j]; 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i]; 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i]; 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]; 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 2f * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]; 
  					} 
  					else 
  					{ 
- 						float num3 = pozadinaCentarXOsa; 
- 						float num4 = pozadinaCentarYOsa; 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j]; 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j]; 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j] - num3); 
- 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j] - num4); 
+ 						float tmpPozadinaCentarXOsaPP = pozadinaCentarXOsa; 
+ 						float tmpPozadinaCentarYOsaPP = pozadinaCentarYOsa; 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i]; 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i]; 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0.5f * (ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] - tmpPozadinaCentarXOsaPP); 
+ 						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0.5f * (ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] - tmpPozadinaCentarYOsaPP); 
  					} 
- 					ppPomerajXZvezdiceSkrivenePozadine[j] = Random.Range(-2f, 2f); 
- 					ppPomerajYZvezdiceSkrivenePozadine[j] = Random.Range(-2f, 2f); 
- 					ppAlphaZvezdiceSkrivenePozadine[j] = 1f; 
- 					ppScaleZvezdiceSkrivenePozadine[j] = Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE); 
- 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[j] = true; 
- 					ppZvezdiceZaPortDoSkrivenePozadine[j].SetActive(true); 
- 					ppZvezdiceZaPortDoSkrivenePozadine[j].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[j], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[j], 0f); 
- 					ppZvezdiceZaPortDoSkrivenePozadine[j].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, ppAlphaZvezdiceSkrivenePozadine[j]); 
- 					ppZvezdiceZaPortDoSkrivenePozadine[j].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[j], vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[j], 1f); 
+ 					ppPomerajXZvezdiceSkrivenePozadine[i] = Random.Range(-2f, 2f); 
+ 					ppPomerajYZvezdiceSkrivenePozadine[i] = Random.Range(-2f, 2f); 
+ 					ppAlphaZvezdiceSkrivenePozadine[i] = 1f; 
+ 					ppScaleZvezdiceSkrivenePozadine[i] = Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE); 
+ 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true; 
+ 					ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(true); 
+ 					ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 0f); 
+ 					ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, ppAlphaZvezdiceSkrivenePozadine[i]); 
+ 					ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i], vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i], 1f); 
  					// Pushes the countdown far below zero so this sparkle is not restarted within
  					// the same burst. The next burst resets it in the loop above.
- 					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[j] = -1000f; 
+ 					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -1000f; 
  				} 
  			} 
- 			for (int k = 0; k < 10; k++) 
+ 			for (int i = 0; i < 10; i++) 
  			{ 
- 				if (!ppAnimiranjeUTokuZvezdiceSkrivenePozadine[k]) 
+ 				if (!ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]) 
  				{ 
  					continue; 
  				} 
- 				ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] += deltaVremena; 
+ 				ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] += deltaVremena; 
  				// Once its 1.5 second life is over, a sparkle has all its values zeroed and its
  				// object deactivated, and it is skipped until restarted.
- 				if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] > 1.5f) 
+ 				if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] > 1.5f) 
  				{ 
- 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[k] = 0f; 
- 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[k] = 0f; 
- 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[k] = 0f; 
- 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[k] = 0f; 
- 					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k] = 0f; 
- 					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k] = 0f; 
- 					ppPomerajXZvezdiceSkrivenePozadine[k] = 0f; 
- 					ppPomerajYZvezdiceSkrivenePozadine[k] = 0f; 
- 					ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] = 0f; 
- 					ppAlphaZvezdiceSkrivenePozadine[k] = 0f; 
- 					ppScaleZvezdiceSkrivenePozadine[k] = 0f; 
- 					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[k] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X; 
- 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[k] = false; 
- 					ppZvezdiceZaPortDoSkrivenePozadine[k].SetActive(false); 
+ 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0f; 
+ 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0f; 
+ 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 0f; 
+ 					PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 0f; 
+ 					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppPomerajXZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppPomerajYZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppAlphaZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppScaleZvezdiceSkrivenePozadine[i] = 0f; 
+ 					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f; 
+ 					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false; 
+ 					ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false); 
  					continue; 
  				} 
  				// Scales the drift by frame time so speed does not depend on frame rate. At 30 fps
  				// the factor is about 1, so a sparkle moves up to 2 units per frame, or about 90
  				// units over 1.5 seconds.
- 				float num5 = Time.deltaTime * 30f; 
- 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[k] += num5 * ppPomerajXZvezdiceSkrivenePozadine[k]; 
- 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[k] += num5 * ppPomerajYZvezdiceSkrivenePozadine[k]; 
+ 				float deltaTmpFrame = Time.deltaTime * 30f; 
+ 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] += deltaTmpFrame * ppPomerajXZvezdiceSkrivenePozadine[i]; 
+ 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] += deltaTmpFrame * ppPomerajYZvezdiceSkrivenePozadine[i]; 
  				// The zoomed coordinates drift at twice the rate, which keeps them at double the
  				// unzoomed ones.
- 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[k] += 2f * num5 * ppPomerajXZvezdiceSkrivenePozadine[k]; 
- 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[k] += 2f * num5 * ppPomerajYZvezdiceSkrivenePozadine[k]; 
- 				ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k] += num5 * ppPomerajXZvezdiceSkrivenePozadine[k]; 
- 				ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k] += num5 * ppPomerajYZvezdiceSkrivenePozadine[k]; 
+ 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] += 2f * deltaTmpFrame * ppPomerajXZvezdiceSkrivenePozadine[i]; 
+ 				PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] += 2f * deltaTmpFrame * ppPomerajYZvezdiceSkrivenePozadine[i]; 
+ 				ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] += deltaTmpFrame * ppPomerajXZvezdiceSkrivenePozadine[i]; 
+ 				ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] += deltaTmpFrame * ppPomerajYZvezdiceSkrivenePozadine[i]; 
  				// Alpha rises at 5 per second and is clamped to 1, so a sparkle is fully opaque at
  				// 0.2 seconds and holds until 1 second.
- 				if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] <= 1f) 
+ 				if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] <= 1f) 
  				{ 
- 					ppAlphaZvezdiceSkrivenePozadine[k] = 5f * ppVremeAnimiranjaZvezdiceSkrivenePozadine[k]; 
- 					if (ppAlphaZvezdiceSkrivenePozadine[k] > 1f) 
+ 					ppAlphaZvezdiceSkrivenePozadine[i] = 5f * ppVremeAnimiranjaZvezdiceSkrivenePozadine[i]; 
+ 					if (ppAlphaZvezdiceSkrivenePozadine[i] > 1f) 
  					{ 
- 						ppAlphaZvezdiceSkrivenePozadine[k] = 1f; 
+ 						ppAlphaZvezdiceSkrivenePozadine[i] = 1f; 
  					} 
  				} 
  				else 
  				{ 
  					// After 1 second alpha falls linearly to 0 at 1.5 seconds. At 1.25 seconds it
  					// is 1 - 0.25 / 0.5 = 0.5.
- 					ppAlphaZvezdiceSkrivenePozadine[k] = 1f - (ppVremeAnimiranjaZvezdiceSkrivenePozadine[k] - 1f) / 0.5f; 
+ 					ppAlphaZvezdiceSkrivenePozadine[i] = 1f - (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] - 1f) / 0.5f; 
  				} 
- 				ppZvezdiceZaPortDoSkrivenePozadine[k].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[k], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[k], 0f); 
- 				ppZvezdiceZaPortDoSkrivenePozadine[k].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, ppAlphaZvezdiceSkrivenePozadine[k]); 
- 				ppZvezdiceZaPortDoSkrivenePozadine[k].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[k], vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[k], 1f); 
+ 				ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i], ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 0f); 
+ 				ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1f, 1f, 1f, ppAlphaZvezdiceSkrivenePozadine[i]); 
+ 				ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i], vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i], 1f); 
  			} 
  		} 
  		// The flag is recomputed after processing. It stays true while any sparkle is still
  		// running, so the staggered starts keep being checked in later frames.
  		ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false; 
- 		for (int l = 0; l < 10; l++) 
+ 		for (int i = 0; i < 10; i++) 
  		{ 
- 			if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[l]) 
+ 			if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]) 
  			{ 
  				ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true; 
  				break; 
@@ -187,24 +187,23 @@
  
  	/// <summary>
  	/// For scores above 999, writes the text as a leading part, the localized thousands separator
- 	/// and three digits. The leading part is the score divided by
- 	/// MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED, and the remainder supplies hundreds, tens and
- 	/// units. Scores of 999 or less leave the text unchanged.
+ 	/// and three digits. The leading part is the score divided by 1000, and the remainder supplies
+ 	/// hundreds, tens and units. Scores of 999 or less leave the text unchanged.
  	/// </summary>
  	public void LokalizujPrikazTextScore(int brojPoena)    
  	{ 
  		if (brojPoena > 999) 
  		{ 
- 			int num = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; 
- 			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; 
+ 			int brojHiljada = brojPoena / 1000; 
+ 			brojPoena %= 1000; 
  			// Each digit is written separately, so zeros inside the number are kept. A remainder
  			// of 5 is written as 005.
- 			int num2 = brojPoena / 100; 
+ 			int brojStotina = brojPoena / 100; 
  			brojPoena %= 100; 
- 			int num3 = brojPoena / 10; 
+ 			int brojDesetica = brojPoena / 10; 
  			brojPoena %= 10; 
- 			int num4 = brojPoena; 
- 			textScore.text = System.Convert.ToString(num) + stringZaLokalizacijuHiljada + System.Convert.ToString(num2) + System.Convert.ToString(num3) + System.Convert.ToString(num4); 
+ 			int brojJedinica = brojPoena; 
+ 			textScore.text = System.Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada + System.Convert.ToString(brojStotina) + System.Convert.ToString(brojDesetica) + System.Convert.ToString(brojJedinica); 
  		} 
  	} 
  
@@ -216,14 +215,14 @@
  	{ 
  		if (brojPoena > 999) 
  		{ 
- 			int num = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; 
- 			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; 
- 			int num2 = brojPoena / 100; 
+ 			int brojHiljada = brojPoena / 1000; 
+ 			brojPoena %= 1000; 
+ 			int brojStotina = brojPoena / 100; 
  			brojPoena %= 100; 
- 			int num3 = brojPoena / 10; 
+ 			int brojDesetica = brojPoena / 10; 
  			brojPoena %= 10; 
- 			int num4 = brojPoena; 
- 			textLevelCompletedPoints.text = System.Convert.ToString(num) + stringZaLokalizacijuHiljada + System.Convert.ToString(num2) + System.Convert.ToString(num3) + System.Convert.ToString(num4); 
+ 			int brojJedinica = brojPoena; 
+ 			textLevelCompletedPoints.text = System.Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada + System.Convert.ToString(brojStotina) + System.Convert.ToString(brojDesetica) + System.Convert.ToString(brojJedinica); 
  		} 
  	} 
  
