@@ -244,23 +244,23 @@ public partial class Level11 : MonoBehaviour {
 			// value outside 0..3, such as a non-digit character, matches no branch and leaves the
 			// three flags as they were. A file shorter than the offset throws
 			// IndexOutOfRangeException.
-			int numberIsAnmalFoundCharacter = data [202 + 3 * i] - 48;//1ci karakter predstavlja koja zivotinja da se prikaze 2ci izgled te zivotinje
-			if (numberIsAnmalFoundCharacter == 0) {
+			int brojNadjenihZivotinja = data [202 + 3 * i] - 48;//1ci karakter predstavlja koja zivotinja da se prikaze 2ci izgled te zivotinje
+			if (brojNadjenihZivotinja == 0) {
 				zivotinjaJeNadjena [3 * lokacijaIzData] = false;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 1] = false;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 2] = false;
 				} 
-			if (numberIsAnmalFoundCharacter == 1) {
+			if (brojNadjenihZivotinja == 1) {
 				zivotinjaJeNadjena [3 * lokacijaIzData] = true;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 1] = false;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 2] = false;
 			} 
-			if (numberIsAnmalFoundCharacter == 2) {
+			if (brojNadjenihZivotinja == 2) {
 				zivotinjaJeNadjena [3 * lokacijaIzData] = true;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 1] = true;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 2] = false;
 			} 
-			if (numberIsAnmalFoundCharacter == 3) {
+			if (brojNadjenihZivotinja == 3) {
 				zivotinjaJeNadjena [3 * lokacijaIzData] = true;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 1] = true;
 				zivotinjaJeNadjena [3 * lokacijaIzData + 2] = true;
@@ -291,18 +291,18 @@ public partial class Level11 : MonoBehaviour {
 	/// empty name totals 0 and gets 0.9.
 	/// </summary>
 	public float VratiSirinuSlovaZivotinja(string ime){
-		float ScaleXforSingleTextLevelName = 1;
+		float scaleIspisaImena = 1;
 		float ukupnaSirina = 0;
 		foreach (char slovo in ime.ToCharArray()) {
 			ukupnaSirina += PROSECNA_SIRINA_SLOVA;
 		}
 		if (ukupnaSirina > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE) {
-			ScaleXforSingleTextLevelName = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / ukupnaSirina;
+			scaleIspisaImena = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE / ukupnaSirina;
 		} else {
-			ScaleXforSingleTextLevelName = 0.9F;
+			scaleIspisaImena = 0.9F;
 		}
 
-		return ScaleXforSingleTextLevelName;
+		return scaleIspisaImena;
 	}
 
 	/// <summary>
@@ -375,7 +375,7 @@ public partial class Level11 : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// The same grey level and alpha go to the three main-map objects, so at 0 they are transparent
+	/// The same grey level and alpha go to the three main-screen objects, so at 0 they are transparent
 	/// black.
 	/// </summary>
 	public void ZatamniStaTrebaUGlavnomEkranu(float color, float alpha){
@@ -650,9 +650,9 @@ public partial class Level11 : MonoBehaviour {
 			// Ships read the character just before the animal digit, at offset 201 + 3*i, and
 			// there is one ship per location. For example, i = 2 reads offset 207 for ship 1. Any
 			// value other than the digit 0 counts as found, including non-digit characters.
-			int numberIsAnmalFoundCharacter = data [201 + 3 * i] - 48;
+			int cifraBroda = data [201 + 3 * i] - 48;
 			int lokacijaIzData = i/2;
-			if (numberIsAnmalFoundCharacter == 0) {
+			if (cifraBroda == 0) {
 				brodJeNadjen [lokacijaIzData] = false;
 			} else {
 				brodJeNadjen [lokacijaIzData] = true;
