@@ -31,18 +31,17 @@ public partial class Level11 : MonoBehaviour
     public float VratiSirinuSlovaBrodova(string ime)
     {
         float sirinaSlova = 1;
-        float daLiJeBolje = 0;
-        string privremeno = ime;
-        foreach (char c in privremeno)
+        float ukupnaSirina = 0;
+        foreach (char c in ime)
         {
             // Every character counts as 20 width units, so a 15-letter name counts as 300.
-            daLiJeBolje += 20;
+            ukupnaSirina += PROSECNA_SIRINA_SLOVA_BRODOVA;
         }
-        if (daLiJeBolje > SIRINA_ZA_ISPIS_IMENA_BRODOVA)
+        if (ukupnaSirina > SIRINA_ZA_ISPIS_IMENA_BRODOVA)
         {
             // Names wider than the label are squeezed horizontally to fit; shorter ones, including
             // an empty name, get 0.9.
-            sirinaSlova = SIRINA_ZA_ISPIS_IMENA_BRODOVA / daLiJeBolje;
+            sirinaSlova = SIRINA_ZA_ISPIS_IMENA_BRODOVA / ukupnaSirina;
         }
         else
         {
