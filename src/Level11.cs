@@ -18,7 +18,7 @@ public partial class Level11 : MonoBehaviour {
 	//*********Konstante-pocetak************
 	public const float SIRINA_EKRANA = 2048;								//*
 	/// <summary>
-	/// 2048 x 1152 is 16:9. VISINA_KAMERE above uses the same 1152, so keep the two equal.
+	/// 2048 x 1152 is 16:9. VISINA_KAMERE below uses the same 1152, so keep the two equal.
 	/// </summary>
 	public const float VISINA_EKRANA = 1152;								//*
 	/// <summary>
