@@ -189,8 +189,8 @@ public partial class Level12 : MonoBehaviour
             {
                 // Scale goes from 1 to 1.5 at 0.25 s and back to about 1 at 0.5 s, a single
                 // half-sine swell.
-                float smanjivacVrednostiSkale = 1f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(smanjivacVrednostiSkale * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                float skalaFonta = 1f + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
+                textScore.fontSize = (int)(skalaFonta * 40);
             }
         }
     }
@@ -214,12 +214,12 @@ public partial class Level12 : MonoBehaviour
                 int sekundiUkupno = currentPlayerPreostaloVreme;
                 int minuti = sekundiUkupno / 60;
                 int sekundi = sekundiUkupno % 60;
-                int cifraJedinica = sekundi % 10;
-                int cifraDeseticaU32 = sekundi / 10;
-                int cifraJedinicaU32 = minuti % 10;
-                int cifraDeseticaU22 = minuti / 10;
-                textTime.text = stringTimeDveTacke + Convert.ToString(cifraDeseticaU22) + Convert.ToString(cifraJedinicaU32)
-                + ":" + Convert.ToString(cifraDeseticaU32) + Convert.ToString(cifraJedinica);
+                int cifraJedinicaSekundi = sekundi % 10;
+                int cifraDeseticaSekundi = sekundi / 10;
+                int cifraJedinicaMinuta = minuti % 10;
+                int cifraDeseticaMinuta = minuti / 10;
+                textTime.text = stringTimeDveTacke + Convert.ToString(cifraDeseticaMinuta) + Convert.ToString(cifraJedinicaMinuta)
+                + ":" + Convert.ToString(cifraDeseticaSekundi) + Convert.ToString(cifraJedinicaSekundi);
             }
         }
     }
@@ -236,7 +236,7 @@ public partial class Level12 : MonoBehaviour
             hintHint.SetActive(true);
         }
         //zbog float konverzije dole je mala razlika izmedju njega i integera i redukujem dole
-        if (trenutnoVremePunjenjaHint > 0.99f * (float)UKUPNO_VREME_PUNJENJA_HINT)
+        if (trenutnoVremePunjenjaHint > 0.99f * UKUPNO_VREME_PUNJENJA_HINT)
         {
             trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
         }
@@ -478,7 +478,6 @@ public partial class Level12 : MonoBehaviour
     /// </summary>
     public void PostaviPocenteVrednostiZaHint(int brojPozadine)
     {
-        int brojPozadineLokalno = brojPozadine;
         //u funkciji pocetneVrednostiZaHint je i funkcija u kojoj biramo koji ce biti predmet naktivniji
         if (DaLiPostojiHintUProstoriji())
         {
@@ -497,7 +496,7 @@ public partial class Level12 : MonoBehaviour
             }
             pocetnaPozicijaXHint = -923f;
             pocetnaPozicijaYHint = -486f;
-            if (brojPozadineLokalno == 0)
+            if (brojPozadine == 0)
             {
                 int brojVecihOd100 = 0;
                 int brojVecihOd100Jedan = 0;
