@@ -23,10 +23,10 @@ public partial class Level12 : MonoBehaviour
                 sirinaIspisa += PROSECNA_SIRINA_SLOVA;
             }
             // The test is strictly greater, so a label estimated at exactly 420 keeps scale 1.
-            if(sirinaIspisa > 420f)
+            if(sirinaIspisa > SIRINA_ZA_ISPIS_IMENA_PREDMETA)
             {
-                sirinaIspisaPredmetaUPixelima[i] = 420f;
-                scaleIspisaPredmeta[i] = 420f / sirinaIspisa;
+                sirinaIspisaPredmetaUPixelima[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA;
+                scaleIspisaPredmeta[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA / sirinaIspisa;
             }
             else
             {
@@ -346,7 +346,7 @@ public partial class Level12 : MonoBehaviour
         // The animated-animal count is restored from the number of hearts found.
         this.brojAnimiranihZivotinjaUOvomLevelu = this.brojNadjenihSrcaUOvomLevelu;
 
-        ispisPreostalogBrojaPredmeta[0].text = Convert.ToString(this.brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(3);
+        ispisPreostalogBrojaPredmeta[0].text = Convert.ToString(this.brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_SRCA);
 
         int brojNadjenihSidraUOvomLevelu = 0;
         for(int i = 0; i < 3; i++)
@@ -357,7 +357,7 @@ public partial class Level12 : MonoBehaviour
             }
         }
         this.brojNadjenihSidraUOvomLevelu = brojNadjenihSidraUOvomLevelu;
-        ispisPreostalogBrojaPredmeta[3].text = Convert.ToString(this.brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(3);
+        ispisPreostalogBrojaPredmeta[3].text = Convert.ToString(this.brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString(UKUPAN_BROJ_SIDRA);
 
         // Lights the first N anchor displays for N anchors found. With 2 found, displays 0 and 1
         // turn on and display 2 keeps its current state.
