@@ -18,8 +18,8 @@ public partial class Level12: MonoBehaviour
 
 		// Index 0 in mustraZoomIn is the sprite both zoom buttons show when zoom is off. These
 		// locals are never changed, so both buttons always get that sprite here.
-		byte brIndMusterZumInNaselje = 0;
-		byte brIndMusterZumInNaseljeSkrivenaLokacija = 0;
+		byte indexZoomIn = 0;
+		byte indexZoomInSkrivenaLokacija = 0;
 
 		// These four calls run before anything is positioned, so the loops below work on freshly
 		// initialized animation and point state.
@@ -45,8 +45,8 @@ public partial class Level12: MonoBehaviour
 		skrivenaPozadina.transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, SLOJ_Z_OSA);
 
 		
-		zoomIn.GetComponent<SpriteRenderer> ().sprite = mustraZoomIn [brIndMusterZumInNaselje].GetComponent<SpriteRenderer> ().sprite;
-		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer> ().sprite = mustraZoomIn [brIndMusterZumInNaseljeSkrivenaLokacija].GetComponent<SpriteRenderer> ().sprite;
+		zoomIn.GetComponent<SpriteRenderer> ().sprite = mustraZoomIn [indexZoomIn].GetComponent<SpriteRenderer> ().sprite;
+		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer> ().sprite = mustraZoomIn [indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer> ().sprite;
 
 		// Items below BROJ_PREDMETA_NA_POCETNOJ_LOKACIJI belong to the main scene and the rest to
 		// the hidden location. For example, with 10 items and 7 at the start, indices 7 to 9 get
@@ -73,9 +73,9 @@ public partial class Level12: MonoBehaviour
 			}
 		}
 
-		// The coordinate tables for hearts and anchors must hold at least BROJ_ZIVOTA and
-		// BROJ_PECKANIH_SIDARA entries, or these loops throw.
-		for (int i = 0; i < BROJ_ZIVOTA; i++)
+		// The coordinate tables for hearts and anchors must hold at least BROJ_SRCA and
+		// BROJ_SIDARA entries, or these loops throw.
+		for (int i = 0; i < BROJ_SRCA; i++)
 		{
 			srce[i].transform.localPosition = new Vector3 (SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], SLOJ_Z_OSA);
 			srce[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, SLOJ_Z_OSA);
@@ -83,7 +83,7 @@ public partial class Level12: MonoBehaviour
 			srceCelo[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, SLOJ_Z_OSA);
 		}
 
-		for (int i = 0; i < BROJ_PECKANIH_SIDARA; i++)
+		for (int i = 0; i < BROJ_SIDARA; i++)
 		{
 			sidro[i].transform.localPosition = new Vector3 (SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], SLOJ_Z_OSA);
 			sidro[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, SLOJ_Z_OSA);
@@ -155,9 +155,8 @@ public partial class Level12: MonoBehaviour
 			                                                   SLOJ_Z_OSA);
 		}
 
-		// This loop counts to BROJ_SRCA, not BROJ_ZIVOTA, yet still reads SRCE_KOORDINATA. Those
-		// tables therefore must be at least BROJ_SRCA long. The heart hit circles get a position
-		// here but no scale.
+		// This loop also reads SRCE_KOORDINATA, so those tables must be at least BROJ_SRCA long.
+		// The heart hit circles get a position here but no scale.
 		for (int i = 0; i < BROJ_SRCA; i++)
 		{
 			prikazPoenaSrce[i].transform.localPosition = new Vector3 (POEN_SRCE_KOORDINATA_X[i], 
@@ -263,18 +262,18 @@ public partial class Level12: MonoBehaviour
 	{
 		// 0 means no dialog button, 1 means yes, and 2 means no. Either copy of a button gives the
 		// same code.
-		int returner = 0;
+		int pritisnutoDugme = 0;
 		if (leaveCurrentLevelYes == xxx ||
 		    leaveCurrentLevelYesSkrivenaLokacija == xxx) 
 		{
-			returner = 1;
+			pritisnutoDugme = 1;
 		}
 		if (leaveCurrentLevelNo == xxx ||
 		    leaveCurrentLevelNoSkrivenaLokacija == xxx) 
 		{
-			returner = 2;
+			pritisnutoDugme = 2;
 		}
-		return returner;
+		return pritisnutoDugme;
 	}
 
 	//vraca na nulu brojac kojim se meri trajanje animacije
@@ -583,14 +582,14 @@ public partial class Level12: MonoBehaviour
 	public int PritisnutoDugmeTimesUp (GameObject xxx)
 	{
 		// 0 means the click was not on try again, and 1 means either copy of the try again button.
-		int returner = 0;
+		int pritisnutoDugme = 0;
 		if (timesUpTryAgain == xxx ||
 		    timesUpTryAgainSkrivenaLokacija == xxx) 
 		{
-			returner = 1;
+			pritisnutoDugme = 1;
 		}
 
-		return returner;
+		return pritisnutoDugme;
 	}
 	
 	//vraca na nulu brojac kojim se meri trajanje animacije
