@@ -34,9 +34,9 @@ public partial class Level12 : MonoBehaviour {
 		// grows.
 		float width = uvecanjeBrojac * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
 		float height = uvecanjeBrojac * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
-		float x_tez = -0.5f * width + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-		float y_tez = -0.5f * height + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
-		kameraZaSkrivenuPozadinu.rect = new Rect (x_tez, y_tez, width, height);
+		float rectX = -0.5f * width + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+		float rectY = -0.5f * height + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
+		kameraZaSkrivenuPozadinu.rect = new Rect (rectX, rectY, width, height);
 
 		return postignutFinalniProcenatUvecavanja;
 	}
@@ -66,9 +66,9 @@ public partial class Level12 : MonoBehaviour {
 		
 		float width = uvecanjeBrojac * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
 		float height = uvecanjeBrojac * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
-		float x_tez = -0.5f * width + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-		float y_tez = -0.5f * height + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
-		kameraZaSkrivenuPozadinu.rect = new Rect (x_tez, y_tez, width, height);
+		float rectX = -0.5f * width + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+		float rectY = -0.5f * height + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
+		kameraZaSkrivenuPozadinu.rect = new Rect (rectX, rectY, width, height);
 
 		
 		return postignutFinalniProcenatUmanjivanja;
@@ -78,17 +78,17 @@ public partial class Level12 : MonoBehaviour {
 	public bool MouseOverSkrivenaPozadina (GameObject pomGO) {
 		// Zoom button sprites come in pairs: index 0/1 for idle and hover while zoom is off, 2/3
 		// while zoom is on. Hover uses the base index + 1.
-		int nizIndexColissionBoxa = 0;
+		int indexZoomIn = 0;
 		if (zumiranjeUkljucenoSkrivenaLokacija) {
-			nizIndexColissionBoxa = 2;
+			indexZoomIn = 2;
 		}
 		bool mouseIsOverObjectRoot = false;
 		
 		// Only hidden items in slots 30 to 39 count, and only ones that are being searched for and
 		// not yet found.
-		for (int a = 30; a < 40; a++) {
-			if (predmeti[a] == pomGO && currentPlayerDaLiSeTraziDatiPredmet[a] == 1)
-				if (currentPlayerDaLiJeNadjenDatiPredmet[a] == 0)
+		for (int i = 30; i < 40; i++) {
+			if (predmeti[i] == pomGO && currentPlayerDaLiSeTraziDatiPredmet[i] == 1)
+				if (currentPlayerDaLiJeNadjenDatiPredmet[i] == 0)
 					mouseIsOverObjectRoot = true;
 		}
 		
@@ -101,7 +101,7 @@ public partial class Level12 : MonoBehaviour {
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexColissionBoxa].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 			for (int i = 0; i < 3; i++) {
 				prikazSidraZaBrodove[i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i], 0);
 			}
@@ -116,7 +116,7 @@ public partial class Level12 : MonoBehaviour {
 			for (int i = 0; i < 3; i++) {
 				prikazSidraZaBrodove[i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i], 0);
 			}
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexColissionBoxa].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 			mouseIsOverObjectRoot = true;
 		}
 		
@@ -125,9 +125,9 @@ public partial class Level12 : MonoBehaviour {
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexColissionBoxa].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 			for (int i = 0; i < 3; i++) {
-				// Hovering the ship album drops the three anchor markers 6 units in Y; every other
+				// Hovering the ship album lifts the three anchor markers 6 units in Y; every other
 				// branch puts them back at their base positions.
 				prikazSidraZaBrodove[i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i] + 6, 0);
 			}
@@ -135,7 +135,7 @@ public partial class Level12 : MonoBehaviour {
 		}
 		
 		if (zoomInSkrivenaLokacija == pomGO) {
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexColissionBoxa+1].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn+1].GetComponent<SpriteRenderer>().sprite;
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
@@ -160,7 +160,7 @@ public partial class Level12 : MonoBehaviour {
 				backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 				albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 				albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-				zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexColissionBoxa].GetComponent<SpriteRenderer>().sprite;
+				zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 				for (int i = 0; i < 3; i++) {
 					prikazSidraZaBrodove[i].transform.localPosition = new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i], 0);
 				}
@@ -172,15 +172,15 @@ public partial class Level12 : MonoBehaviour {
 	
 	
 	public void MouseNotOverSkrivenaPozadina () {
-		int nizIndexForColissionBox = 0;
+		int indexZoomIn = 0;
 		if (zumiranjeUkljucenoSkrivenaLokacija) {
-			nizIndexForColissionBox = 2;
+			indexZoomIn = 2;
 		}
 		backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 		albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 		
-		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexForColissionBox].GetComponent<SpriteRenderer>().sprite;
+		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 		
 		hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 		for (int i = 0; i < 3; i++) {
@@ -231,16 +231,16 @@ public partial class Level12 : MonoBehaviour {
 	/// several slots matched, the highest index would win.
 	/// </summary>
 	public int PritisnutoDugmeSkrivenaPozadinaIznadPredmeta (GameObject pomGO) {
-		int pritisnutoDugme = -10;
+		int indexPredmeta = -10;
 
-		for (int a = 30; a < 40; a++) {
-			if (predmeti[a] == pomGO && currentPlayerDaLiSeTraziDatiPredmet[a] == 1)
-				if (currentPlayerDaLiJeNadjenDatiPredmet[a] == 0) {
-					pritisnutoDugme = a;
+		for (int i = 30; i < 40; i++) {
+			if (predmeti[i] == pomGO && currentPlayerDaLiSeTraziDatiPredmet[i] == 1)
+				if (currentPlayerDaLiJeNadjenDatiPredmet[i] == 0) {
+					indexPredmeta = i;
 				}
 		}
 		
-		return pritisnutoDugme;
+		return indexPredmeta;
 	}
 	
 	
@@ -301,23 +301,23 @@ public partial class Level12 : MonoBehaviour {
 			ppAlphaZvezdiceSkrivenePozadine[i] = 0;
 			ppScaleZvezdiceSkrivenePozadine[i] = 0;
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
 		}
 	}
 
 	public void InicijalizujPromenljiveZaTabluSaNatipsom() {
-		for (int br = 0; br < 6; br++) {
-			animiranjePadaTableSaNatpisom [br] = false;
-			timeOfAnimationPadaTableSaNatpisom [br] = 0;
-			ugaoAnimiranjaPadaTableSaNatpisom [br] = 0;
+		for (int i = 0; i < 6; i++) {
+			animiranjePadaTableSaNatpisom [i] = false;
+			timeOfAnimationPadaTableSaNatpisom [i] = 0;
+			ugaoAnimiranjaPadaTableSaNatpisom [i] = 0;
 			
-			animiranjeFadeInTableSaNatpisom [br] = false;
-			timeOfAnimationFadeInTableSaNatpisom [br] = 0;
+			animiranjeFadeInTableSaNatpisom [i] = false;
+			timeOfAnimationFadeInTableSaNatpisom [i] = 0;
 			
-			sizeTablaSaNatpisom [br] = 0;
-			trenutnaVelicinaTableSaNatpisom [br] = 1;
+			sizeTablaSaNatpisom [i] = 0;
+			trenutnaVelicinaTableSaNatpisom [i] = 1;
 			
-			trenutnaVelicinaSlova [br] = sizeTablaSaNatpisom [nizIndexaDaLiSeTraziDatiPredmet [br]];
+			trenutnaVelicinaSlova [i] = sizeTablaSaNatpisom [nizIndexaDaLiSeTraziDatiPredmet [i]];
 		}
 	}
 
@@ -352,7 +352,7 @@ public partial class Level12 : MonoBehaviour {
 				protekloVremeOdPrethodneIspusteneZvezdice = 0;
 
 				// The spawn interval is re-rolled each time, between the minimum and 0.1 s.
-				vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range (MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, 0.1f);
+				vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range (MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE);
 				
 				trenutnaPozicijaXZvezdiceSkrivenePozadine[aktuelnaZvezdica] = vrednostX + UnityEngine.Random.Range (-5f, 5f);
 				trenutnaPozicijaYZvezdiceSkrivenePozadine[aktuelnaZvezdica] = vrednostY + UnityEngine.Random.Range (-5f, 5f);
@@ -395,13 +395,13 @@ public partial class Level12 : MonoBehaviour {
 	
 	public void AnimirajZvezdiceSkrivenePozadine() {
 
-		float deltaTime_tez = Time.deltaTime;
+		float deltaVremena = Time.deltaTime;
 		
 		if (animacijaUTokuBarJedneZvezdiceSkrivenePozadine) {
 			for (int i = 0; i < 30; i++) {
 				if (animiranjeUTokuZvezdiceSkrivenePozadine [i]) {
 					
-					vremeAnimiranjaZvezdiceSkrivenePozadine [i] += deltaTime_tez;
+					vremeAnimiranjaZvezdiceSkrivenePozadine [i] += deltaVremena;
 					// After 1.5 s every field of the star is zeroed and its object is hidden,
 					// which frees the slot for reuse.
 					if (vremeAnimiranjaZvezdiceSkrivenePozadine [i] > 1.5f) {
@@ -421,17 +421,17 @@ public partial class Level12 : MonoBehaviour {
 					} else {
 						// Motion is frame-rate independent: each axis moves 30 * pomeraj units per
 						// second, so a pomeraj of 2 gives 60 units per second.
-						float kolColPom_tez = Time.deltaTime * 30;
+						float deltaFrejma = Time.deltaTime * 30;
 						
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] += kolColPom_tez * pomerajXZvezdiceSkrivenePozadine [i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] += kolColPom_tez * pomerajYZvezdiceSkrivenePozadine [i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] += deltaFrejma * pomerajXZvezdiceSkrivenePozadine [i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] += deltaFrejma * pomerajYZvezdiceSkrivenePozadine [i];
 						// The zoomed coordinates move twice as far, so the factor of 2 between the
 						// two sets is kept.
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] += 2 * kolColPom_tez * pomerajXZvezdiceSkrivenePozadine [i];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] += 2 * kolColPom_tez * pomerajYZvezdiceSkrivenePozadine [i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] += 2 * deltaFrejma * pomerajXZvezdiceSkrivenePozadine [i];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] += 2 * deltaFrejma * pomerajYZvezdiceSkrivenePozadine [i];
 						
-						trenutnaPozicijaXZvezdiceSkrivenePozadine [i] += kolColPom_tez * pomerajXZvezdiceSkrivenePozadine [i];
-						trenutnaPozicijaYZvezdiceSkrivenePozadine [i] += kolColPom_tez * pomerajYZvezdiceSkrivenePozadine [i];
+						trenutnaPozicijaXZvezdiceSkrivenePozadine [i] += deltaFrejma * pomerajXZvezdiceSkrivenePozadine [i];
+						trenutnaPozicijaYZvezdiceSkrivenePozadine [i] += deltaFrejma * pomerajYZvezdiceSkrivenePozadine [i];
 						
 						
 						if (vremeAnimiranjaZvezdiceSkrivenePozadine [i] <= 1) {
