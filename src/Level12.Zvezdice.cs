@@ -17,7 +17,7 @@ public partial class Level12 : MonoBehaviour {
 		}
 		
 		// A new burst of up to ten stars starts after 20 seconds of such accumulated time.
-		if(ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine > 20.0f){
+		if(ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine > PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU){
 			
 			// resetujemo vreme
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0.0f;
@@ -169,9 +169,9 @@ public partial class Level12 : MonoBehaviour {
 						ppAlphaZvezdiceSkrivenePozadine[i] = 0;
 						ppScaleZvezdiceSkrivenePozadine[i] = 0;
 						
-						// Parks the start timer at this constant's value. The next burst
+						// Parks the start timer at -100. The next burst
 						// overwrites it before it is read again.
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 						
 						ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
@@ -244,10 +244,10 @@ public partial class Level12 : MonoBehaviour {
 		
 		if(brojPoena > 999){
 			// prvo idu cifre iz hiljada
-			int cifreHiljade = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int cifreHiljade = brojPoena / 1000;
 			// The remainder is split into hundreds, tens and units, one digit each, so inner zeros
 			// are kept. For example, a remainder of 5 prints as "005" after the separator.
-			brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			brojPoena = brojPoena % 1000;
 			
 			// druge cifre
 			int cifreStotine = brojPoena / 100;
@@ -276,10 +276,10 @@ public partial class Level12 : MonoBehaviour {
 		
 		if(brojPoena > 999){
 			// prvo idu cifre iz hiljada
-			int cifreHiljade = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int cifreHiljade = brojPoena / 1000;
 			// Thousands part and remainder use the same divisor as the score, so both texts group
 			// digits the same way.
-			brojPoena = brojPoena % MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			brojPoena = brojPoena % 1000;
 			
 			// druge cifre
 			int cifreStotine = brojPoena / 100;
