@@ -414,17 +414,17 @@ public partial class Level12 : MonoBehaviour
             // aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i is the animal's index in
             // both imenaZivotinja and zivotinjaJeNadjena. The scale comes from the name even when
             // the text is blanked for an animal not yet found.
-            float localScale = VratiSirinuSlovaZivotinja(imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i]);
+            float scaleIspisaImena = VratiSirinuSlovaZivotinja(imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i]);
 
             if (zivotinjaJeNadjena[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i])
             {
                 (ispisImenaZivotinja[i]).text = imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i];
-                (ispisImenaZivotinja[i]).transform.localScale = new Vector3(localScale, 1, 1);
+                (ispisImenaZivotinja[i]).transform.localScale = new Vector3(scaleIspisaImena, 1, 1);
             }
             else
             {
                 (ispisImenaZivotinja[i]).text = "";
-                (ispisImenaZivotinja[i]).transform.localScale = new Vector3(localScale, 1, 1);
+                (ispisImenaZivotinja[i]).transform.localScale = new Vector3(scaleIspisaImena, 1, 1);
             }
         }
     }
