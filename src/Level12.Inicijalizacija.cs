@@ -509,12 +509,12 @@ public partial class Level12 : MonoBehaviour
             alphaZvezdiceZaHint[i] = 1f - transparentnost;
         }
 
-        // The leading stars shrink from 0.9 to 0.5 and the tail stars stay at 0.3.
+        // The leading stars shrink from 0.9 to 0.35 and the last three stay at 0.3.
         sizeZvezdiceZaHint[0] = 0.9f;
         sizeZvezdiceZaHint[1] = 0.7f;
         sizeZvezdiceZaHint[2] = 0.5f;
-        sizeZvezdiceZaHint[3] = UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO;
-        sizeZvezdiceZaHint[4] = MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE;
+        sizeZvezdiceZaHint[3] = 0.4f;
+        sizeZvezdiceZaHint[4] = 0.35f;
         sizeZvezdiceZaHint[5] = 0.3f;
         sizeZvezdiceZaHint[6] = 0.3f;
         sizeZvezdiceZaHint[7] = 0.3f;
