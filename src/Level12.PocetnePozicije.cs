@@ -100,11 +100,11 @@ public void PreuzmiPocetnePozicijePredmeta()
     PREDMET_KOORDINATA_Y[14]=183;
     gdeSeNalaziPredmet[14]=0;                            
 //petnaesti predmet-radio
-    imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]="Radio";
-    brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]=100;
-    PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]=-489;
-    PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]=-1;
-    gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE]=0;
+    imenaSvihPredmeta[15]="Radio";
+    brojPoenaPredmeta[15]=100;
+    PREDMET_KOORDINATA_X[15]=-489;
+    PREDMET_KOORDINATA_Y[15]=-1;
+    gdeSeNalaziPredmet[15]=0;
 //sesnaesti predmet-figura za sah
     imenaSvihPredmeta[16]="Chess Figure";
     brojPoenaPredmeta[16]=150;
