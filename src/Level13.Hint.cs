@@ -175,7 +175,7 @@ public partial class Level13 : MonoBehaviour
                 // The pulse rises from 1 to about 1.5 at 0.25 seconds and falls back near 1 at 0.5
                 // seconds. 3.14 stands in for pi.
                 float multiplicator = 1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(multiplicator * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(multiplicator * 40);
             }
         }
     }
@@ -198,12 +198,12 @@ public partial class Level13 : MonoBehaviour
                 currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme;
                 // For example, 125 seconds gives 2 minutes and 5 seconds, shown as 02:05 after the
                 // prefix.
-                int sekundeUMinuti = currentPlayerPreostaloVreme / 60;
+                int minuti = currentPlayerPreostaloVreme / 60;
                 int preostaleSekunde = currentPlayerPreostaloVreme % 60;
                 int izracunataJedinica = preostaleSekunde % 10;
                 int izracunataDesetica = preostaleSekunde / 10;
-                int izracunataJedinicaZaMinute = sekundeUMinuti % 10;
-                int izracunataDeseticaZaMinute = sekundeUMinuti / 10;
+                int izracunataJedinicaZaMinute = minuti % 10;
+                int izracunataDeseticaZaMinute = minuti / 10;
                 textTime.text = stringTimeDveTacke + System.Convert.ToString(izracunataDeseticaZaMinute) + System.Convert.ToString(izracunataJedinicaZaMinute) + ":" + System.Convert.ToString(izracunataDesetica) + System.Convert.ToString(izracunataJedinica);
             }
         }
@@ -229,8 +229,8 @@ public partial class Level13 : MonoBehaviour
             trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
         }
         // The fill runs from 0 to 1 and is never above 1, because of the clamp above.
-        float izracunatiFloat = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
-        buttonZaHint.image.fillAmount = izracunatiFloat;
+        float procenatPunjenjaHint = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
+        buttonZaHint.image.fillAmount = procenatPunjenjaHint;
     }
     //animiranje hinta sa par pali zvezdica od marker-a do dela koji je potrebno naci klikom na njega
     public void AnimirajHint()
@@ -276,14 +276,14 @@ public partial class Level13 : MonoBehaviour
                         // below the target instead of on it.
                         trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint-50) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2)
                         + vrednostZumiranja * 50 * Mathf.Sin(6 * 3.141592f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2);
-                        float cosFactor = alphaZvezdiceZaHint[i] * (0.7f + (Mathf.Abs(0.3f * Mathf.Cos(5 * (timeOfAnimationHint1[i])+i*KASNJENJE_ZVEZDICE)))); //sa ovim se formira efekat koji omogucava da se alpha cosFactor oscilujuci menja sa frekvencijom ... malo ce se stalno menjati
+                        float alpha = alphaZvezdiceZaHint[i] * (0.7f + (Mathf.Abs(0.3f * Mathf.Cos(5 * (timeOfAnimationHint1[i])+i*KASNJENJE_ZVEZDICE)))); //sa ovim se formira efekat koji omogucava da se alpha oscilujuci menja sa frekvencijom ... malo ce se stalno menjati
                         zvezdicaZaHint[i].SetActive(true);
                         zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
                         zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0f);
                         // The rotation is driven by the shared total clock, so all eight stars
                         // spin in step.
                         zvezdicaZaHint[i].transform.localEulerAngles= new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal );
-                        zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, cosFactor);
+                        zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
                         zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                         // The hidden-location copy follows the same path, shifted by the hidden
                         // camera's X and the hidden background's Y. This keeps the trail visible
@@ -291,7 +291,7 @@ public partial class Level13 : MonoBehaviour
                         zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i]+ POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i]- KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                         zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0f);
                         zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                        zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, cosFactor);
+                        zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
                     }
                     timeOfAnimationHint1[i] += Time.deltaTime;
                     if (timeOfAnimationHint1[i] > 2.0f+i*KASNJENJE_ZVEZDICE)
@@ -316,17 +316,17 @@ public partial class Level13 : MonoBehaviour
                     // radians per second.
                     trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja* 50 * Mathf.Sin(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja* 50 * Mathf.Cos(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    float cosFactor = alphaZvezdiceZaHint[i] * (0.7f + (Mathf.Abs(0.3f * Mathf.Cos(5 * (timeOfAnimationHint1[i]) + i * KASNJENJE_ZVEZDICE))));
+                    float alpha = alphaZvezdiceZaHint[i] * (0.7f + (Mathf.Abs(0.3f * Mathf.Cos(5 * (timeOfAnimationHint1[i]) + i * KASNJENJE_ZVEZDICE))));
                     zvezdicaZaHint[i].SetActive(true);
                     zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
                     zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0f);
                     zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, cosFactor);
+                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
                     zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i]+ POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i]- KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0f);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0.0f, 0.0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, cosFactor);
+                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
                     timeOfAnimationHint2[i] += Time.deltaTime;
                     if (timeOfAnimationHint2[i] > 5.0f)
                     {
@@ -417,7 +417,6 @@ public partial class Level13 : MonoBehaviour
     //funkcija koja odredjuje krajnju poziciju za hint ... to radi na takav nacin sto nasumicno bira objekat za hint u slucaju da se pojavljuje hint
     public void PostaviPocenteVrednostiZaHint(int brojPozadine)
     {
-        int tekucaPozadina = brojPozadine;
         if (DaLiPostojiHintUProstoriji())
         {
             for (int i = 0; i < 8; i++)//8 je broj zvezdica ... predefinisano 8
@@ -438,7 +437,7 @@ public partial class Level13 : MonoBehaviour
             pocetnaPozicijaXHint = -923.0f;
             pocetnaPozicijaYHint = -486.0f;
 
-            if (tekucaPozadina == 0)//ako je u pitanju prva dnevna soba
+            if (brojPozadine == 0)//ako je u pitanju prva dnevna soba
             {
                 int sumaPredmeta = 0;
                 int brojac = 0;
