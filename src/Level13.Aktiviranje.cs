@@ -12,9 +12,9 @@ public partial class Level13 : MonoBehaviour {
 	/// imenaSvihPredmeta must hold at least 40 non-null names, or the loop throws.
 	/// </summary>
 	public void PostaviSkaliranjeIspisaPredmeta () {
-		for (int broj = 0; broj < 40; broj = broj + 1) {
+		for (int i = 0; i < 40; i = i + 1) {
 			float duzinaImenaPredmeta = 0f;
-			string imePredmeta = imenaSvihPredmeta [broj];
+			string imePredmeta = imenaSvihPredmeta [i];
 
 			foreach (char slovo in imePredmeta) {
 				duzinaImenaPredmeta = duzinaImenaPredmeta + PROSECNA_SIRINA_SLOVA;
@@ -23,12 +23,12 @@ public partial class Level13 : MonoBehaviour {
 			// Names wider than 420 px are capped at 420 and shrunk to fit. If each letter counted
 			// 20, a 30-letter name would give 600, so the width becomes 420 and the scale 420 /
 			// 600 = 0.7. An empty name gives width 0 and scale 1.
-			if (duzinaImenaPredmeta > 420f) {
-				sirinaIspisaPredmetaUPixelima [broj] = 420f;
-				scaleIspisaPredmeta [broj] = 420f / duzinaImenaPredmeta;
+			if (duzinaImenaPredmeta > SIRINA_ZA_ISPIS_IMENA_PREDMETA) {
+				sirinaIspisaPredmetaUPixelima [i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA;
+				scaleIspisaPredmeta [i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA / duzinaImenaPredmeta;
 			} else {
-				sirinaIspisaPredmetaUPixelima [broj] = duzinaImenaPredmeta;
-				scaleIspisaPredmeta [broj] = 1f;
+				sirinaIspisaPredmetaUPixelima [i] = duzinaImenaPredmeta;
+				scaleIspisaPredmeta [i] = 1f;
 			}
 
 		}
@@ -51,47 +51,47 @@ public partial class Level13 : MonoBehaviour {
 	/// </summary>
 	public void PostaviKrajnjuPozicjiuElemenataZumiranja () {
 		timeOfAnimationZoomIn = 0f;
-		for (int broj = 0; broj < 30; broj = broj + 1) {
-			PREDMET_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXPredmeta [broj];
-			PREDMET_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYPredmeta [broj];
-			POEN_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXPoen [broj];
-			POEN_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYPoen [broj];
+		for (int i = 0; i < 30; i = i + 1) {
+			PREDMET_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXPredmeta [i];
+			PREDMET_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYPredmeta [i];
+			POEN_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXPoen [i];
+			POEN_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYPoen [i];
 		}
 		PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = aktuelnaPozicijaXPortaDoSkrivenePozadine;
 		PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y = aktuelnaPozicijaYPortaDoSkrivenePozadine;
-		for (int broj = 0; broj < 30; broj = broj + 1) {
-			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [broj] = trenutnaPozicijaXZvezdiceSkrivenePozadine [broj];
-			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [broj] = trenutnaPozicijaYZvezdiceSkrivenePozadine [broj];
+		for (int i = 0; i < 30; i = i + 1) {
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = trenutnaPozicijaXZvezdiceSkrivenePozadine [i];
+			ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = trenutnaPozicijaYZvezdiceSkrivenePozadine [i];
 		}
-		for (int broj = 0; broj < 10; broj = broj + 1) {
-			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [broj] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [broj];
-			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [broj] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [broj];
+		for (int i = 0; i < 10; i = i + 1) {
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i];
+			PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i];
 		}
 		// The star array length is tied to BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU, so both
 		// arrays must be at least that long.
-		for (int broj = 0; broj < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; broj++) {
-			ZVEZDICA_POEN_UVECAN_KOORDINATA_X[broj] = aktuelnaPozicijaXZvezdicaPoen [broj];
-			ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[broj] = aktuelnaPozicijaYZvezdicaPoen [broj];
+		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++) {
+			ZVEZDICA_POEN_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXZvezdicaPoen [i];
+			ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYZvezdicaPoen [i];
 		}
-		for (int broj = 0; broj < 3; broj = broj + 1) {
-			SRCE_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXSrca [broj];
-			SRCE_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYSrca [broj];
-			POEN_SRCE_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXPoenSrce [broj];
-			POEN_SRCE_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYPoenSrce [broj];
+		for (int i = 0; i < 3; i = i + 1) {
+			SRCE_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXSrca [i];
+			SRCE_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYSrca [i];
+			POEN_SRCE_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXPoenSrce [i];
+			POEN_SRCE_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYPoenSrce [i];
 		}
-		for (int broj = 0; broj < 600; broj = broj + 1) {
-			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXZvezdicaPoenSrce [broj];
-			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYZvezdicaPoenSrce [broj];
+		for (int i = 0; i < 600; i = i + 1) {
+			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXZvezdicaPoenSrce [i];
+			ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYZvezdicaPoenSrce [i];
 		}	
-		for (int broj = 0; broj < 3; broj = broj + 1) {
-			SIDRO_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXSidra [broj];
-			SIDRO_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYSidra [broj];
-			POEN_SIDRO_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXPoenSidro [broj];
-			POEN_SIDRO_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYPoenSidro [broj];
+		for (int i = 0; i < 3; i = i + 1) {
+			SIDRO_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXSidra [i];
+			SIDRO_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYSidra [i];
+			POEN_SIDRO_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXPoenSidro [i];
+			POEN_SIDRO_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYPoenSidro [i];
 		}
-		for (int broj = 0; broj < 600; broj = broj + 1) {
-			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXZvezdicaPoenSidro [broj];
-			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYZvezdicaPoenSidro [broj];
+		for (int i = 0; i < 600; i = i + 1) {
+			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXZvezdicaPoenSidro [i];
+			ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYZvezdicaPoenSidro [i];
 		}	
 		// The center must be copied into the zoomed field before it is zeroed, or the zoomed
 		// center is lost.
@@ -114,11 +114,11 @@ public partial class Level13 : MonoBehaviour {
 	/// </summary>
 	public void PostaviKrajnjuPozicjiuElemenataZumiranjaSkrivenaLokacija () {
 		timeOfAnimationZoomIn = 0f;
-		for (int broj = 30; broj < 40; broj = broj + 1) {
-			PREDMET_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXPredmeta [broj];
-			PREDMET_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYPredmeta [broj];
-			POEN_UVECAN_KOORDINATA_X [broj] = aktuelnaPozicijaXPoen [broj];
-			POEN_UVECAN_KOORDINATA_Y [broj] = aktuelnaPozicijaYPoen [broj];
+		for (int i = 30; i < 40; i = i + 1) {
+			PREDMET_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXPredmeta [i];
+			PREDMET_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYPredmeta [i];
+			POEN_UVECAN_KOORDINATA_X [i] = aktuelnaPozicijaXPoen [i];
+			POEN_UVECAN_KOORDINATA_Y [i] = aktuelnaPozicijaYPoen [i];
 		}
 		// Copy first, then zero, for the same reason as the main background center.
 		skrivenaPozadinaCentarXOsaUvecan = skrivenaPozadinaCentarXOsa;
@@ -163,64 +163,64 @@ public partial class Level13 : MonoBehaviour {
 		score.SetActive (true);
 		time.SetActive (true);
 
-		int ii, jj;
-		for (ii = 0; ii < 30; ii++) {
-			if (currentPlayerDaLiJeNadjenDatiPredmet [ii] == 1) {
-				predmeti [ii].SetActive (false); 
-				predmetiCeli [ii].SetActive (false); 
+		int i, j;
+		for (i = 0; i < 30; i++) {
+			if (currentPlayerDaLiJeNadjenDatiPredmet [i] == 1) {
+				predmeti [i].SetActive (false); 
+				predmetiCeli [i].SetActive (false); 
 			} else {
-				predmeti [ii].SetActive (true); 
+				predmeti [i].SetActive (true); 
 				// The whole version stays hidden for both found and unfound items. Only the plain
 				// item object depends on whether it was found.
-				predmetiCeli [ii].SetActive (false); 
+				predmetiCeli [i].SetActive (false); 
 			}
-			krugZaVaranje [ii].SetActive (false);
+			krugZaVaranje [i].SetActive (false);
 			// A cheat circle marks an item only if it is sought, not yet found, and among the
 			// first six entries of nizIndexaDaLiSeTraziDatiPredmet.
-			if ((cheatOnA == true) && (currentPlayerDaLiSeTraziDatiPredmet [ii] == 1) && (currentPlayerDaLiJeNadjenDatiPredmet [ii] == 0)) {
-				for (jj = 0; jj < 6; jj++) {
-					if (nizIndexaDaLiSeTraziDatiPredmet [jj] == ii) {
-						krugZaVaranje [ii].SetActive (true);
+			if ((cheatOnA == true) && (currentPlayerDaLiSeTraziDatiPredmet [i] == 1) && (currentPlayerDaLiJeNadjenDatiPredmet [i] == 0)) {
+				for (j = 0; j < 6; j++) {
+					if (nizIndexaDaLiSeTraziDatiPredmet [j] == i) {
+						krugZaVaranje [i].SetActive (true);
 					}
 				}
 			}
 		}
 
-		for (ii = 0; ii < 3; ii++) {
-			krugZaVaranjeSidro [ii].SetActive (false);
-			if ((cheatOnA == true) && (currentPlayerDaLiJeNadjenoDatoSidro [ii] == 0)) {
-				krugZaVaranjeSidro [ii].SetActive (true);
+		for (i = 0; i < 3; i++) {
+			krugZaVaranjeSidro [i].SetActive (false);
+			if ((cheatOnA == true) && (currentPlayerDaLiJeNadjenoDatoSidro [i] == 0)) {
+				krugZaVaranjeSidro [i].SetActive (true);
 			}
 		}
 
-		for (ii = 0; ii < 3; ii++) {
+		for (i = 0; i < 3; i++) {
 			// Only unfound hearts are switched on. Found hearts keep whatever state they had,
 			// which is off after LevelDeaktiviraj.
-			if (currentPlayerDaLiJeNadjenoDatoSrce [ii] == 0) {
-				srce [ii].SetActive (true); 
-				srceCelo [ii].SetActive (false);
+			if (currentPlayerDaLiJeNadjenoDatoSrce [i] == 0) {
+				srce [i].SetActive (true); 
+				srceCelo [i].SetActive (false);
 			}
 		}
 
-		for (ii = 0; ii < 3; ii++) {
-			krugZaVaranjeSrce [ii].SetActive (false);
-			if ((cheatOnA == true) && (currentPlayerDaLiJeNadjenoDatoSrce [ii] == 0)) {
-				krugZaVaranjeSrce [ii].SetActive (true);
+		for (i = 0; i < 3; i++) {
+			krugZaVaranjeSrce [i].SetActive (false);
+			if ((cheatOnA == true) && (currentPlayerDaLiJeNadjenoDatoSrce [i] == 0)) {
+				krugZaVaranjeSrce [i].SetActive (true);
 			}
 		}
 
-		for (ii = 0; ii < 3; ii++) {
+		for (i = 0; i < 3; i++) {
 			// Same rule for anchors: found anchors are not reactivated.
-			if (currentPlayerDaLiJeNadjenoDatoSidro [ii] == 0) {
-				sidro [ii].SetActive (true); 
-				sidroCelo [ii].SetActive (false);
+			if (currentPlayerDaLiJeNadjenoDatoSidro [i] == 0) {
+				sidro [i].SetActive (true); 
+				sidroCelo [i].SetActive (false);
 			}
 		}
 
-		for (ii = 0; ii < 3; ii++) {
-			krugZaVaranjeSidro [ii].SetActive (false);
-			if ((cheatOnA == true) && (currentPlayerDaLiJeNadjenoDatoSidro [ii] == 0)) {
-				krugZaVaranjeSidro [ii].SetActive (true);
+		for (i = 0; i < 3; i++) {
+			krugZaVaranjeSidro [i].SetActive (false);
+			if ((cheatOnA == true) && (currentPlayerDaLiJeNadjenoDatoSidro [i] == 0)) {
+				krugZaVaranjeSidro [i].SetActive (true);
 			}
 		}
 
@@ -235,9 +235,9 @@ public partial class Level13 : MonoBehaviour {
 		slikaZaIspisPreostalogBrojaPredmeta.SetActive (true);
 		slikaZaOstaleTextoveULevelu.SetActive (true);
 
-		for (ii = 0; ii < 8; ii++) {
-			zvezdicaZaHint [ii].SetActive (false);
-			zvezdicaZaHintSkriveneLokacije [ii].SetActive (false);
+		for (i = 0; i < 8; i++) {
+			zvezdicaZaHint [i].SetActive (false);
+			zvezdicaZaHintSkriveneLokacije [i].SetActive (false);
 		}
 
 
@@ -245,8 +245,8 @@ public partial class Level13 : MonoBehaviour {
 		int brojac = 0;
 		// Counts across all 40 items, including the hidden area. The text reads found, then the
 		// localized separator, then UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE.
-		for (ii = 0; ii < 40; ii++) {
-			if (currentPlayerDaLiJeNadjenDatiPredmet [ii] == 1) {
+		for (i = 0; i < 40; i++) {
+			if (currentPlayerDaLiJeNadjenDatiPredmet [i] == 1) {
 				brojac++;	
 			}
 		}
@@ -254,8 +254,8 @@ public partial class Level13 : MonoBehaviour {
 		ispisPreostalogBrojaPredmeta [2].text = Convert.ToString (brojNadjenihPredmetaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString (UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE);
 
 		brojac = 0;
-		for (ii = 0; ii < 3; ii++) {
-			if (currentPlayerDaLiJeNadjenoDatoSrce [ii] == 1) {
+		for (i = 0; i < 3; i++) {
+			if (currentPlayerDaLiJeNadjenoDatoSrce [i] == 1) {
 				brojac++;
 			}
 		}
@@ -264,22 +264,22 @@ public partial class Level13 : MonoBehaviour {
 		brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
 		// Slot 0 shows hearts, slot 2 items and slot 3 anchors. The heart and anchor totals are
 		// fixed at 3.
-		ispisPreostalogBrojaPredmeta [0].text = Convert.ToString (brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString (3);
+		ispisPreostalogBrojaPredmeta [0].text = Convert.ToString (brojNadjenihSrcaUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString (UKUPAN_BROJ_SRCA);
 
 		brojac = 0;
-		for (ii = 0; ii < 3; ii++) {
-			if (currentPlayerDaLiJeNadjenoDatoSidro [ii] == 1) {
+		for (i = 0; i < 3; i++) {
+			if (currentPlayerDaLiJeNadjenoDatoSidro [i] == 1) {
 				brojac++;
 			}
 		}
 		brojNadjenihSidraUOvomLevelu = brojac;
-		ispisPreostalogBrojaPredmeta [3].text = Convert.ToString (brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString (3);
+		ispisPreostalogBrojaPredmeta [3].text = Convert.ToString (brojNadjenihSidraUOvomLevelu) + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + Convert.ToString (UKUPAN_BROJ_SIDRA);
 
 		// With N anchors found, indices 0 to N-1 are shown. With 2 found, indices 0 and 1 appear
 		// and index 2 is left as it was.
-		for (ii = 0; ii < 3; ii++) {
-			if (brojNadjenihSidraUOvomLevelu > ii) {
-				prikazSidraZaBrodove [ii].SetActive (true);
+		for (i = 0; i < 3; i++) {
+			if (brojNadjenihSidraUOvomLevelu > i) {
+				prikazSidraZaBrodove [i].SetActive (true);
 			}
 		}
 
@@ -315,57 +315,57 @@ public partial class Level13 : MonoBehaviour {
 		krugZaVaranjePortaSkrivenePozadine.SetActive (false);
 		skrivenaPozadina.SetActive (false);
 		okvirSkrivenePozadine.SetActive (false);
-		for (int ii = 0; ii < 30; ii++) {
-			zvezdiceZaPortDoSkrivenePozadine [ii].SetActive (false);
+		for (int i = 0; i < 30; i++) {
+			zvezdiceZaPortDoSkrivenePozadine [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 10; ii++) {
-			ppZvezdiceZaPortDoSkrivenePozadine [ii].SetActive (false);
+		for (int i = 0; i < 10; i++) {
+			ppZvezdiceZaPortDoSkrivenePozadine [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 40; ii++) {
-			predmeti [ii].SetActive (false); 
+		for (int i = 0; i < 40; i++) {
+			predmeti [i].SetActive (false); 
 			// The sorting order goes back to 1 so that an order changed while the level ran does
 			// not carry into the next showing.
-			predmeti [ii].GetComponent<Renderer> ().sortingOrder = 1;
-			predmetiCeli [ii].SetActive (false); 
-			predmetiCeli [ii].GetComponent<Renderer> ().sortingOrder = 1;
+			predmeti [i].GetComponent<Renderer> ().sortingOrder = 1;
+			predmetiCeli [i].SetActive (false); 
+			predmetiCeli [i].GetComponent<Renderer> ().sortingOrder = 1;
 		}
-		for (int ii = 0; ii < 40; ii++) {
-			krugZaVaranje [ii].SetActive (false); 
+		for (int i = 0; i < 40; i++) {
+			krugZaVaranje [i].SetActive (false); 
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			srce [ii].SetActive (false);
-			srceCelo [ii].SetActive (false);
+		for (int i = 0; i < 3; i++) {
+			srce [i].SetActive (false);
+			srceCelo [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			krugZaVaranjeSrce [ii].SetActive (false);
+		for (int i = 0; i < 3; i++) {
+			krugZaVaranjeSrce [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 9; ii++) {
-			zivotinje [ii].SetActive (false);
+		for (int i = 0; i < 9; i++) {
+			zivotinje [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			sidro [ii].SetActive (false);
-			sidroCelo [ii].SetActive (false);
-			prikazSidraZaBrodove [ii].SetActive (false);
+		for (int i = 0; i < 3; i++) {
+			sidro [i].SetActive (false);
+			sidroCelo [i].SetActive (false);
+			prikazSidraZaBrodove [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			krugZaVaranjeSidro [ii].SetActive (false);
+		for (int i = 0; i < 3; i++) {
+			krugZaVaranjeSidro [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			brodovi [ii].SetActive (false);
+		for (int i = 0; i < 3; i++) {
+			brodovi [i].SetActive (false);
 		}
-		for (int ii = 0; ii < 6; ii++) {
-			podlogaZaPrikazPredmeta[ii].SetActive (false);
+		for (int i = 0; i < 6; i++) {
+			podlogaZaPrikazPredmeta[i].SetActive (false);
 		}
 		slikaZaIspisPredmeta.SetActive (false);
 		slikaZaIspisPredmetaKadaPadaju.SetActive(false);
 		slikaZaIspisPreostalogBrojaPredmeta.SetActive (false);
 		slikaZaOstaleTextoveULevelu.SetActive (false);
 		slikaZaHint.SetActive (false);
-		for (int ii = 0; ii < 8; ii++) {
-			zvezdicaZaHint [ii].SetActive (false);
-			zvezdicaZaHint [ii].GetComponent<Renderer> ().sortingOrder = 1;
-			zvezdicaZaHintSkriveneLokacije [ii].SetActive (false);
-			zvezdicaZaHintSkriveneLokacije [ii].GetComponent<Renderer> ().sortingOrder = 1;
+		for (int i = 0; i < 8; i++) {
+			zvezdicaZaHint [i].SetActive (false);
+			zvezdicaZaHint [i].GetComponent<Renderer> ().sortingOrder = 1;
+			zvezdicaZaHintSkriveneLokacije [i].SetActive (false);
+			zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().sortingOrder = 1;
 		}
 
 		for (int i = 0; i < 40; i++) {
@@ -446,18 +446,18 @@ public partial class Level13 : MonoBehaviour {
 		zivotinjeStrelicaNext.SetActive (false);
 		zivotinjeBack.SetActive (false);
 		slikaZaIspisImenaZivotinja.SetActive (false);
-		for (int ii = 0; ii < UKUPAN_BROJ_SVIH_ZIVOTINJA; ii++) {
-			zivotinjeAlbum [ii].SetActive (false);
-			zivotinjeAlbumSilueta [ii].SetActive (false);
+		for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++) {
+			zivotinjeAlbum [i].SetActive (false);
+			zivotinjeAlbumSilueta [i].SetActive (false);
 		}
 		podlogaZaPrikazBrodova.SetActive (false);
 		brodoviStrelicaPrevious.SetActive (false);
 		brodoviStrelicaNext.SetActive (false);
 		brodoviBack.SetActive (false);
 		slikaZaIspisImenaBrodova.SetActive (false);
-		for (int ii = 0; ii < 60; ii++) {
-			brodoviAlbum [ii].SetActive (false);
-			brodoviAlbumSilueta [ii].SetActive (false);
+		for (int i = 0; i < 60; i++) {
+			brodoviAlbum [i].SetActive (false);
+			brodoviAlbumSilueta [i].SetActive (false);
 		}
 		levelFinishedDobijenaSlikaPozadina.SetActive (false);
 		levelFinishedDobijenaSlikaOK.SetActive (false);
@@ -494,11 +494,11 @@ public partial class Level13 : MonoBehaviour {
 		krugZaVaranjePortaSkrivenePozadine.GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		skrivenaPozadina.GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		okvirSkrivenePozadine.GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
-		for (int ii = 0; ii < 30; ii++) {
-			zvezdiceZaPortDoSkrivenePozadine [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 30; i++) {
+			zvezdiceZaPortDoSkrivenePozadine [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 10; ii++) {
-			ppZvezdiceZaPortDoSkrivenePozadine [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 10; i++) {
+			ppZvezdiceZaPortDoSkrivenePozadine [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
 		// UI Images under the hint panel are not Renderers, so they are reached through their
 		// Image color instead.
@@ -506,47 +506,47 @@ public partial class Level13 : MonoBehaviour {
 		foreach (Image image in images) {
 			image.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 30; ii++) {
-			predmeti [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
-			predmetiCeli [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 30; i++) {
+			predmeti [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+			predmetiCeli [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 30; ii++) {
-			krugZaVaranje [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 30; i++) {
+			krugZaVaranje [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			krugZaVaranjeSrce [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 3; i++) {
+			krugZaVaranjeSrce [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			krugZaVaranjeSidro [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 3; i++) {
+			krugZaVaranjeSidro [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 6; ii++) {
+		for (int i = 0; i < 6; i++) {
 			// Item name texts and remaining-count texts are UI text colors, so they are faded
 			// separately from the renderers.
-			ispisPredmeta [ii].color = new Color (0f, 0f, 0f, 0f);
-			podlogaZaPrikazPredmeta [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+			ispisPredmeta [i].color = new Color (0f, 0f, 0f, 0f);
+			podlogaZaPrikazPredmeta [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 4; ii++) {
-			ispisPreostalogBrojaPredmeta [ii].color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 4; i++) {
+			ispisPreostalogBrojaPredmeta [i].color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			srce [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f); 
-			srceCelo [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 3; i++) {
+			srce [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f); 
+			srceCelo [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			sidro [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f); 
-			sidroCelo [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
-			prikazSidraZaBrodove [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 3; i++) {
+			sidro [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f); 
+			sidroCelo [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+			prikazSidraZaBrodove [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 9; ii++) {
-			zivotinje [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 9; i++) {
+			zivotinje [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
-		for (int ii = 0; ii < 3; ii++) {
-			brodovi [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 3; i++) {
+			brodovi [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
 
-		for (int ii = 0; ii < 8; ii++) {
-			zvezdicaZaHint [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
-			zvezdicaZaHintSkriveneLokacije [ii].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+		for (int i = 0; i < 8; i++) {
+			zvezdicaZaHint [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
+			zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().material.color = new Color (0f, 0f, 0f, 0f);
 		}
 		textScore.color = new Color (0f, 0f, 0f, 0f);
 		textTime.color = new Color (0f, 0f, 0f, 0f);
