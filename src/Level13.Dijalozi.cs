@@ -16,9 +16,9 @@ public partial class Level13 : MonoBehaviour
         zumiranjeUkljuceno = false;
         zumiranjeUkljucenoSkrivenaLokacija = false;
 
-        // Both counters stay 0, so both zoom buttons get the mustraZoomIn[0] sprite.
-        int brojac = 0;
-        int brojac2 = 0;
+        // Both indices stay 0, so both zoom buttons get the mustraZoomIn[0] sprite.
+        int indexZoomIn = 0;
+        int indexZoomInSkrivenaLokacija = 0;
         InicijalizujPromenljiveZaAnimaciju();
         InicijalizujPromenljiveZaPoene();
         PreuzmiPocetnePozicijePredmeta();
@@ -37,8 +37,8 @@ public partial class Level13 : MonoBehaviour
         skrivenaPozadina.transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
 
 
-        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[brojac].GetComponent<SpriteRenderer>().sprite;
-        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[brojac2].GetComponent<SpriteRenderer>().sprite;
+        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
+        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomInSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
         // Indices 0 to 29 are main-scene items and 30 to 39 are hidden-scene items. predmeti,
         // predmetiCeli, krugZaVaranje and the coordinate arrays therefore need at least 40
@@ -171,7 +171,7 @@ public partial class Level13 : MonoBehaviour
      /// </summary>
      public bool MouseOverLeaveCurrentLevel(GameObject xxx)
     {
-        bool izaslOmisem = false;
+        bool misIznadDugmeta = false;
         if(leaveCurrentLevelYes == xxx || leaveCurrentLevelYesSkrivenaLokacija == xxx)
         {
             leaveCurrentLevelYes.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelYes[1].GetComponent<SpriteRenderer>().sprite;
@@ -179,7 +179,7 @@ public partial class Level13 : MonoBehaviour
 
             leaveCurrentLevelNo.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelNo[0].GetComponent<SpriteRenderer>().sprite;
             leaveCurrentLevelNoSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelNo[0].GetComponent<SpriteRenderer>().sprite;
-            izaslOmisem = true;
+            misIznadDugmeta = true;
         }
 
         if(leaveCurrentLevelNo == xxx || leaveCurrentLevelNoSkrivenaLokacija == xxx)
@@ -189,10 +189,10 @@ public partial class Level13 : MonoBehaviour
 
             leaveCurrentLevelYes.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelYes[0].GetComponent<SpriteRenderer>().sprite;
             leaveCurrentLevelYesSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraLeaveCurrentLevelYes[0].GetComponent<SpriteRenderer>().sprite;
-            izaslOmisem = true;
+            misIznadDugmeta = true;
         }
 
-        return izaslOmisem;
+        return misIznadDugmeta;
     }
 
     public void MouseNotOverLeaveCurrentLevel()
@@ -235,20 +235,20 @@ public partial class Level13 : MonoBehaviour
 
     /// <summary>
     /// Called once per frame. It fades the dialog in over 0.25 s by scaling colour and alpha from 0
-    /// to 1. With deltaTime 0.1: t = 0.1 gives i = 0.4; t = 0.3 gives i = 1.2, which is clamped to
-    /// 1, and the call returns true. At exactly t = 0.25 i is already 1 but false is returned, so
+    /// to 1. With deltaTime 0.1: t = 0.1 gives proporcijaVremena = 0.4; t = 0.3 gives 1.2, which is
+    /// clamped to 1, and the call returns true. At exactly t = 0.25 it is already 1 but false is returned, so
     /// completion is reported on a later frame.
     /// </summary>
     public bool LevelFadeInLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
     {
         bool gotovo = false;
         timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
-        float i = timeOfAnimationLeaveCurrentLevel / 0.25f;
-        if (i > 1)
+        float proporcijaVremena = timeOfAnimationLeaveCurrentLevel / 0.25f;
+        if (proporcijaVremena > 1)
         {
-            i = 1;
+            proporcijaVremena = 1;
         }
-        float alfa = i;
+        float alfa = proporcijaVremena;
 
         if (timeOfAnimationLeaveCurrentLevel > 0.25f)
         {
@@ -257,19 +257,19 @@ public partial class Level13 : MonoBehaviour
 
         // Renderer.material gives this renderer its own material instance, so the colour change
         // does not reach other objects that share the material.
-        leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
-        leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
-        leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
         //Naslov
-        float r = zavrsniColorNaslov.r * i;
-        float g = zavrsniColorNaslov.g * i;
-        float b = zavrsniColorNaslov.b * i;
+        float r = zavrsniColorNaslov.r * proporcijaVremena;
+        float g = zavrsniColorNaslov.g * proporcijaVremena;
+        float b = zavrsniColorNaslov.b * proporcijaVremena;
         float a = zavrsniColorNaslov.a * alfa;
 
         //Naslov
@@ -277,67 +277,67 @@ public partial class Level13 : MonoBehaviour
         textUMenijuSkrivenaLokacija[0].color = new Color(r, g, b, a);
 
         //Tekst
-        for (int j = 1; j < 10; j++)
+        for (int i = 1; i < 10; i++)
         {
-            r = zavrsniKolorText.r * i;
-            g = zavrsniKolorText.g * i;
-            b = zavrsniKolorText.b * i;
+            r = zavrsniKolorText.r * proporcijaVremena;
+            g = zavrsniKolorText.g * proporcijaVremena;
+            b = zavrsniKolorText.b * proporcijaVremena;
             a = zavrsniKolorText.a * alfa;
-            textUMeniju[j].color = new Color(r, g, b, a);
-            textUMenijuSkrivenaLokacija[j].color = new Color(r, g, b, a);
+            textUMeniju[i].color = new Color(r, g, b, a);
+            textUMenijuSkrivenaLokacija[i].color = new Color(r, g, b, a);
         }
 
         return gotovo;
     }
 
     /// <summary>
-    /// Mirror of the fade-in: i = 1 - t / 0.25, clamped at 0. For example, t = 0.1 gives i = 0.6.
+    /// Mirror of the fade-in: proporcijaVremena = 1 - t / 0.25, clamped at 0. For example, t = 0.1 gives 0.6.
     /// It returns true once t passes 0.25.
     /// </summary>
     public bool LevelFadeOutLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
     {
         bool gotovo = false;
         timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
-        float i = 1 - timeOfAnimationLeaveCurrentLevel / 0.25f;
-        if (i < 0)
+        float proporcijaVremena = 1 - timeOfAnimationLeaveCurrentLevel / 0.25f;
+        if (proporcijaVremena < 0)
         {
-            i = 0;
+            proporcijaVremena = 0;
         }
-        float alfa = i;
+        float alfa = proporcijaVremena;
 
         if (timeOfAnimationLeaveCurrentLevel > 0.25f)
         {
             gotovo = true;
         }
 
-        leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        leaveCurrentLevelPozadina.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
-        leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        leaveCurrentLevelYes.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
-        leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        leaveCurrentLevelNo.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
         //Naslov
-        float r = zavrsniColorNaslov.r * i;
-        float g = zavrsniColorNaslov.g * i;
-        float b = zavrsniColorNaslov.b * i;
-        float a = zavrsniColorNaslov.a * i;
+        float r = zavrsniColorNaslov.r * proporcijaVremena;
+        float g = zavrsniColorNaslov.g * proporcijaVremena;
+        float b = zavrsniColorNaslov.b * proporcijaVremena;
+        float a = zavrsniColorNaslov.a * proporcijaVremena;
 
         //Naslov
         textUMeniju[0].color = new Color(r, g, b, a);
         textUMenijuSkrivenaLokacija[0].color = new Color(r, g, b, a);
 
         //Tekst
-        for (int j = 1; j < 10; j++)
+        for (int i = 1; i < 10; i++)
         {
-            r = zavrsniKolorText.r * i;
-            g = zavrsniKolorText.g * i;
-            b = zavrsniKolorText.b * i;
-            a = zavrsniKolorText.a * i;
-            textUMeniju[j].color = new Color(r, g, b, a);
-            textUMenijuSkrivenaLokacija[j].color = new Color(r, g, b, a);
+            r = zavrsniKolorText.r * proporcijaVremena;
+            g = zavrsniKolorText.g * proporcijaVremena;
+            b = zavrsniKolorText.b * proporcijaVremena;
+            a = zavrsniKolorText.a * proporcijaVremena;
+            textUMeniju[i].color = new Color(r, g, b, a);
+            textUMenijuSkrivenaLokacija[i].color = new Color(r, g, b, a);
         }
 
         return gotovo;
@@ -426,7 +426,7 @@ public partial class Level13 : MonoBehaviour
 
     /// <summary>
     /// Sets everything to fully transparent black, the same state LevelFadeInLeaveCurrentLevel
-    /// starts from at i = 0.
+    /// starts from at proporcijaVremena = 0.
     /// </summary>
     public void ZatamniLeaveCurrentLevel()
     {
@@ -452,16 +452,16 @@ public partial class Level13 : MonoBehaviour
     /// </summary>
     public bool MouseOverTimesUp(GameObject xxx)
     {
-        bool izaslOmisem = false;
+        bool misIznadDugmeta = false;
 
         if(timesUpTryAgain == xxx || timesUpTryAgainSkrivenaLokacija == xxx)
         {
             timesUpTryAgain.GetComponent<SpriteRenderer>().sprite = mustraTimesUpTryAgain[1].GetComponent<SpriteRenderer>().sprite;
             timesUpTryAgainSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraTimesUpTryAgain[1].GetComponent<SpriteRenderer>().sprite;
-            izaslOmisem = true;
+            misIznadDugmeta = true;
         }
 
-        return izaslOmisem;
+        return misIznadDugmeta;
     }
 
     public void MouseNotOverTimesUp()
@@ -497,43 +497,43 @@ public partial class Level13 : MonoBehaviour
     {
         bool gotovo = false;
         timeOfAnimationTimesUp += Time.deltaTime;
-        float i = timeOfAnimationTimesUp / 0.25f;
-        if (i > 1)
+        float proporcijaVremena = timeOfAnimationTimesUp / 0.25f;
+        if (proporcijaVremena > 1)
         {
-            i = 1;
+            proporcijaVremena = 1;
         }
-        float alfa = i;
+        float alfa = proporcijaVremena;
 
         if (timeOfAnimationTimesUp > 0.25f)
         {
             gotovo = true;
         }
 
-        timesUpPozadina.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        timesUpPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        timesUpPozadina.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        timesUpPozadinaSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
-        timesUpTryAgain.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
-        timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(i, i, i, alfa);
+        timesUpTryAgain.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
+        timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(proporcijaVremena, proporcijaVremena, proporcijaVremena, alfa);
 
         //Naslov
-        float r = zavrsniColorNaslov.r * i;
-        float g = zavrsniColorNaslov.g * i;
-        float b = zavrsniColorNaslov.b * i;
-        float a = zavrsniColorNaslov.a * i;
+        float r = zavrsniColorNaslov.r * proporcijaVremena;
+        float g = zavrsniColorNaslov.g * proporcijaVremena;
+        float b = zavrsniColorNaslov.b * proporcijaVremena;
+        float a = zavrsniColorNaslov.a * proporcijaVremena;
 
         //Naslov
         textUMeniju[0].color = new Color(r, g, b, a);
         textUMenijuSkrivenaLokacija[0].color = new Color(r, g, b, a);
 
         //Tekst
-        for (int j = 1; j < 10; j++)
+        for (int i = 1; i < 10; i++)
         {
-            r = zavrsniKolorText.r * i;
-            g = zavrsniKolorText.g * i;
-            b = zavrsniKolorText.b * i;
-            a = zavrsniKolorText.a * i;
-            textUMeniju[j].color = new Color(r, g, b, a);
-            textUMenijuSkrivenaLokacija[j].color = new Color(r, g, b, a);
+            r = zavrsniKolorText.r * proporcijaVremena;
+            g = zavrsniKolorText.g * proporcijaVremena;
+            b = zavrsniKolorText.b * proporcijaVremena;
+            a = zavrsniKolorText.a * proporcijaVremena;
+            textUMeniju[i].color = new Color(r, g, b, a);
+            textUMenijuSkrivenaLokacija[i].color = new Color(r, g, b, a);
         }
 
         return gotovo;
