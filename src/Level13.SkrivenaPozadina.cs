@@ -111,9 +111,9 @@ return desilaSeAnimacija;
     {
       // mustraZoomIn holds two sprite pairs, 0/1 for the normal button and 2/3 while zoom is on.
       // Hover adds 1, so the array needs at least four entries.
-      int zoomInPrazanDugme=0;
+      int indexZoomIn=0;
       if(zumiranjeUkljucenoSkrivenaLokacija)
-        zoomInPrazanDugme=2;
+        indexZoomIn=2;
 
       bool cursorIznadMeta=false;
 
@@ -136,7 +136,7 @@ return desilaSeAnimacija;
              albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
              albumBrodova.GetComponent<SpriteRenderer>().sprite=mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
              hintHint.GetComponent<SpriteRenderer>().sprite=mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[zoomInPrazanDugme].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
               for(int i=0; i<3; i++)
               {  prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0.0f);
           }
@@ -153,7 +153,7 @@ return desilaSeAnimacija;
                for(int i=0; i<3; i++)
                {  prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0.0f);
            }
-              zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[zoomInPrazanDugme].GetComponent<SpriteRenderer>().sprite;
+              zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
 
 
            cursorIznadMeta=true;
@@ -164,7 +164,7 @@ return desilaSeAnimacija;
              backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
              albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
              hintHint.GetComponent<SpriteRenderer>().sprite=mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-              zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[zoomInPrazanDugme].GetComponent<SpriteRenderer>().sprite;
+              zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
                  // Only the ship album hover lifts the anchor markers by 6 units. Every other
                  // branch puts them back at their base coordinates.
                  for(int i=0; i<3; i++)
@@ -176,7 +176,7 @@ return desilaSeAnimacija;
 
            if(zoomInSkrivenaLokacija==go)
            {
-             zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[zoomInPrazanDugme+1].GetComponent<SpriteRenderer>().sprite;
+             zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[indexZoomIn+1].GetComponent<SpriteRenderer>().sprite;
              backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
              albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
              albumBrodova.GetComponent<SpriteRenderer>().sprite=mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
@@ -203,7 +203,7 @@ return desilaSeAnimacija;
                backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
                albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
                albumBrodova.GetComponent<SpriteRenderer>().sprite=mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-                zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[zoomInPrazanDugme].GetComponent<SpriteRenderer>().sprite;
+                zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
                for(int i=0; i<3; i++)
                {  prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0.0f);
                }
@@ -219,15 +219,15 @@ return desilaSeAnimacija;
     /// </summary>
     public void MouseNotOverSkrivenaPozadina()
     {
-      int zoomInPrazanDugme=0;
+      int indexZoomIn=0;
       if(zumiranjeUkljucenoSkrivenaLokacija)
-        zoomInPrazanDugme=2;
+        indexZoomIn=2;
 
 
           backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
       albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
       albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-      zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[zoomInPrazanDugme].GetComponent<SpriteRenderer>().sprite;
+      zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
         hintHint.GetComponent<SpriteRenderer>().sprite=mustraHint[0].GetComponent<SpriteRenderer>().sprite;
           for(int i=0; i<3; i++)
           {  prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i],  PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0.0f);
@@ -240,27 +240,27 @@ return desilaSeAnimacija;
     /// </summary>
     public int PritisnutoDugmeSkrivenaPozadina(GameObject go)
     {
-      int meta=-10;
+      int kodDugmeta=-10;
 
        // Unlike hover, a hint click is reported whenever the room has a hint, regardless of
        // charge.
        if(hintHint==go && DaLiPostojiHintUProstoriji())
-            meta=101; //hint
+            kodDugmeta=101; //hint
 
         if(zoomInSkrivenaLokacija==go)
-           meta=102;
+           kodDugmeta=102;
 
         if(backToMainMenu==go)
-           meta=109;
+           kodDugmeta=109;
 
            if(albumZivotinja==go)
-             meta=103;
+             kodDugmeta=103;
 
              if(albumBrodova==go)
-               meta=104;
+               kodDugmeta=104;
 
 
-      return meta;
+      return kodDugmeta;
      }
 
 
@@ -270,14 +270,14 @@ return desilaSeAnimacija;
   /// </summary>
   public int PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(GameObject go)
   {
-    int meta=-10;
+    int indexPredmeta=-10;
 
       for(int i=30; i<40; i++)
       if(predmeti[i]==go && currentPlayerDaLiSeTraziDatiPredmet[i]==1 && currentPlayerDaLiJeNadjenDatiPredmet[i]==0)
-      meta=i; //pick up
+      indexPredmeta=i; //pick up
 
 
-return meta;
+return indexPredmeta;
   }
 
   /// <summary>
@@ -343,7 +343,7 @@ return meta;
      ppScaleZvezdiceSkrivenePozadine[i]=0f;
      ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]=false;
 
-     ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]=LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+     ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]=-100f;
 
    }
 
@@ -353,19 +353,19 @@ return meta;
   {
 
 
-for(int m=0; m<6; m++)
+for(int i=0; i<6; i++)
    {
-     animiranjePadaTableSaNatpisom[m]=false;
-     timeOfAnimationPadaTableSaNatpisom[m]=0f;
-     ugaoAnimiranjaPadaTableSaNatpisom[m]=0f;
+     animiranjePadaTableSaNatpisom[i]=false;
+     timeOfAnimationPadaTableSaNatpisom[i]=0f;
+     ugaoAnimiranjaPadaTableSaNatpisom[i]=0f;
 
 
-     animiranjeFadeInTableSaNatpisom[m]=false;
-     timeOfAnimationFadeInTableSaNatpisom[m]=0f;
+     animiranjeFadeInTableSaNatpisom[i]=false;
+     timeOfAnimationFadeInTableSaNatpisom[i]=0f;
 
-     sizeTablaSaNatpisom[m]=0f;
-     trenutnaVelicinaTableSaNatpisom[m]=1f;
-     trenutnaVelicinaSlova[m]= sizeTablaSaNatpisom[nizIndexaDaLiSeTraziDatiPredmet[m]];
+     sizeTablaSaNatpisom[i]=0f;
+     trenutnaVelicinaTableSaNatpisom[i]=1f;
+     trenutnaVelicinaSlova[i]= sizeTablaSaNatpisom[nizIndexaDaLiSeTraziDatiPredmet[i]];
 
    }
 
@@ -410,7 +410,7 @@ for(int m=0; m<6; m++)
       protekloVremeOdPrethodneIspusteneZvezdice=0;
       // The next spawn delay is drawn between the minimum and 0.1 s, so the trail density varies
       // from spawn to spawn.
-      vremeCekanjaDoNaredneZvezdice=Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, 0.1f);
+      vremeCekanjaDoNaredneZvezdice=Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE);
 
 
       // A jitter of ±5 world units keeps consecutive sparkles from stacking exactly on the cursor.
