@@ -18,7 +18,7 @@ public partial class Level13 : MonoBehaviour
 		
 		// A burst fires at most once every 20 seconds of counted time, and the timer goes back to
 		// zero as soon as it fires.
-		if(ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine > 20.0f)
+		if(ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine > PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU)
 		{
 			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine = 0.0f;
 			
@@ -172,7 +172,7 @@ public partial class Level13 : MonoBehaviour
 						ppAlphaZvezdiceSkrivenePozadine[i] = 0.0f;
 						ppScaleZvezdiceSkrivenePozadine[i] = 0.0f;
 						
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 						
 						ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
@@ -239,8 +239,8 @@ public partial class Level13 : MonoBehaviour
 		// itself.
 		if(brojPoena > 999)
 		{
-			int brojHiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada = brojPoena / 1000;
+			brojPoena %= 1000;
 			
 			// The part below the thousands is split into three single digits, so inner zeros are
 			// kept. A remainder of 5 is written as "005".
@@ -265,8 +265,8 @@ public partial class Level13 : MonoBehaviour
 		// text.
 		if(brojPoena > 999)
 		{
-			int brojHiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada = brojPoena / 1000;
+			brojPoena %= 1000;
 			
 			int brojStotina = brojPoena / 100;
 			brojPoena %= 100;
