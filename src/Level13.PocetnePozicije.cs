@@ -127,12 +127,12 @@ public partial class Level13 : MonoBehaviour {
 		
 		// The index here is a named constant, not a literal, so this entry lands in whatever slot
 		// that constant holds.
-		imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Broccoli";
-			brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
+		imenaSvihPredmeta[15] = "Broccoli";
+			brojPoenaPredmeta[15] = 150;
 			
-			PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -836.5f; 
-			PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -78f;
-			gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+			PREDMET_KOORDINATA_X[15] = -836.5f; 
+			PREDMET_KOORDINATA_Y[15] = -78f;
+			gdeSeNalaziPredmet[15] = 0;
 		
 		imenaSvihPredmeta[16] = "Watering Can";
 			brojPoenaPredmeta[16] = 100;
