@@ -339,7 +339,7 @@ public partial class Level13: MonoBehaviour
 	private GameObject hintHint;
 
 	/// <summary>
-	/// 8 stars each delayed by 0.12 s spread the hint over 8 x 0.12 = 0.96 s.
+	/// 8 stars, each 0.12 s after the one before: the eighth starts 7 x 0.12 = 0.84 s after the first.
 	/// </summary>
 	private const int BROJ_ZVEZDICA_ZA_HINT = 8;
 
