@@ -18,61 +18,61 @@ public partial class Level12 : MonoBehaviour
 		UzmiImenaBrodova(); //U ovoj funkciji se 캜itaju imena svih brodova
 
 		//Instantiranje pozadine
-		pozadina = Instantiate (mustraPozadina, new Vector3 (0f, 0f, 0f), Quaternion.identity);
+		pozadina = (GameObject)Instantiate (mustraPozadina, new Vector3 (0f, 0f, 0f), Quaternion.identity);
 
 		//Instantiranje podloge za hint
-		podlogaZaHint = Instantiate (mustraPodlogaZaHint, new Vector3 (-923f, -486f, 0f), Quaternion.identity);
+		podlogaZaHint = (GameObject)Instantiate (mustraPodlogaZaHint, new Vector3 (-923f, -486f, 0f), Quaternion.identity);
 
 		//Instantiranje hint-a
-		hintHint = Instantiate (mustraHint[0], new Vector3 (-923f, -486f, 0f), Quaternion.identity);
+		hintHint = (GameObject)Instantiate (mustraHint[0], new Vector3 (-923f, -486f, 0f), Quaternion.identity);
 
 		//Instantiranje podloge za imena predemataju koji se nalaze ispod igralne table
-		podlogaZaImenaPredmeta = Instantiate (mustraPodlogaZaImenaPredmeta, new Vector3 (0f, -483f, 0f), Quaternion.identity);
+		podlogaZaImenaPredmeta = (GameObject)Instantiate (mustraPodlogaZaImenaPredmeta, new Vector3 (0f, -483f, 0f), Quaternion.identity);
 
 		//Instantiranje dugme zoom in
-		zoomIn = Instantiate (mustraZoomIn[0], new Vector3 (928f, -460f, 0f), Quaternion.identity);
+		zoomIn = (GameObject)Instantiate (mustraZoomIn[0], new Vector3 (928f, -460f, 0f), Quaternion.identity);
 
 		//Instantiranje dugme zoom in koordinate gde se nalazi skrivena lokacija
-		zoomInSkrivenaLokacija = Instantiate (mustraZoomIn[0], new Vector3 (928f, -460f, 0f), Quaternion.identity);
+		zoomInSkrivenaLokacija = (GameObject)Instantiate (mustraZoomIn[0], new Vector3 (928f, -460f, 0f), Quaternion.identity);
 
 		//Instantiranje dugme back to main menu
-		backToMainMenu = Instantiate (mustraBackToMainMenu[0], new Vector3 (928f, -531f, 0f), Quaternion.identity);
+		backToMainMenu = (GameObject)Instantiate (mustraBackToMainMenu[0], new Vector3 (928f, -531f, 0f), Quaternion.identity);
 
 		//Instantiranje albuma za 쬴votinje
-		albumZivotinja = Instantiate(mustraAlbumZivotinja[0], new Vector3(-735f, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0f), Quaternion.identity); 
+		albumZivotinja = (GameObject)Instantiate(mustraAlbumZivotinja[0], new Vector3(-735f, ALBUM_ZIVOTINJA_KOORDINATA_Y, 0f), Quaternion.identity); 
 
 		//Instantiranje albuma za brodove
-		albumBrodova = Instantiate(mustraAlbumBrodova[0], new Vector3(ALBUM_BROD_KOORDINATA_X, ALBUM_BROD_KOORDINATA_Y, 0f), Quaternion.identity); 
+		albumBrodova = (GameObject)Instantiate(mustraAlbumBrodova[0], new Vector3(ALBUM_BROD_KOORDINATA_X, ALBUM_BROD_KOORDINATA_Y, 0f), Quaternion.identity); 
 
 		//Instantiranjezvezdice score
-		score = Instantiate(mustraScore, new Vector3(POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, 544f, 0f), Quaternion.identity); 
+		score = (GameObject)Instantiate(mustraScore, new Vector3(POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, 544f, 0f), Quaternion.identity); 
 
 		//Postavljanje lokacije teksta za score
 		textScore.transform.localPosition = new Vector3(-887f, 491f, 0f);
 
 		//Instantiranje zvezdica time
-		time = Instantiate(mustraTime, new Vector3(697f, 544f, 0f), Quaternion.identity); 
+		time = (GameObject)Instantiate(mustraTime, new Vector3(697f, 544f, 0f), Quaternion.identity); 
 
 		//Postavljanje lokacije teksta za time
 		textTime.transform.localPosition = new Vector3(587f, 491f, 0f);
 
 		//Instantiranje porta do skrivene pozadine
-		portDoSkrivenePozadine = Instantiate (mustraPortDoSkrivenePozadine[0], new Vector3 (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity);
+		portDoSkrivenePozadine = (GameObject)Instantiate (mustraPortDoSkrivenePozadine[0], new Vector3 (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity);
 
 		//Instantiranje kruga za varanje porta do skrivene pozadine
-		krugZaVaranjePortaSkrivenePozadine = Instantiate(mustraKrugZaVaranje, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity); 
+		krugZaVaranjePortaSkrivenePozadine = (GameObject)Instantiate(mustraKrugZaVaranje, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity); 
 
 		//Instantiranje skrivene pozadine
-		skrivenaPozadina = Instantiate(mustraSkrivenaPozadina, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, 0f), Quaternion.identity); 
+		skrivenaPozadina = (GameObject)Instantiate(mustraSkrivenaPozadina, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, 0f), Quaternion.identity); 
 
 		//Instantiranje okvira skrivene pozadine
-		okvirSkrivenePozadine = Instantiate(mustraOkvirSkrivenePozadine, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, 0f), Quaternion.identity); 
+		okvirSkrivenePozadine = (GameObject)Instantiate(mustraOkvirSkrivenePozadine, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, 0f), Quaternion.identity); 
 
 		//Instantiranje zvezdica za krug za varanje porta do skrivene pozadine
 		for (int i = 0; i < 30; i++)
 		{
 			// Makes 30 small stars, all stacked on the port to the hidden area.
-			zvezdiceZaPortDoSkrivenePozadine[i] = Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity); 
+			zvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity); 
 		}
 
 		//Instantiranje zvezdica velike za krug za varanje porta do skrivene pozadine
@@ -80,16 +80,16 @@ public partial class Level12 : MonoBehaviour
 		{
 			// The 10 large stars use the same prefab and position as the small ones, so anything
 			// that tells them apart is set elsewhere.
-			ppZvezdiceZaPortDoSkrivenePozadine[i] = Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity); 
+			ppZvezdiceZaPortDoSkrivenePozadine[i] = (GameObject)Instantiate(mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity); 
 		}
 
 		for (int i = 0; i < 30; i++)
 		{
 			//Instantiranje predmeta na nivou
-			predmeti[i] = Instantiate (mustraPredmeti[i], new Vector3 (PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			predmeti[i] = (GameObject)Instantiate (mustraPredmeti[i], new Vector3 (PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
 
 			//Instantiranje predmetaCeli na nivou
-			predmetiCeli[i] = Instantiate (mustraPredmetiCeli[i], new Vector3 (PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			predmetiCeli[i] = (GameObject)Instantiate (mustraPredmetiCeli[i], new Vector3 (PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
 		}
 
 		// Items 30–39 belong to the hidden area. Their stored coordinates are shifted right by
@@ -98,17 +98,17 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 30; i < 40; i++)
 		{
 			//Instantiranje predmeta na nivou
-			predmeti[i] = Instantiate (mustraPredmeti[i], new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			predmeti[i] = (GameObject)Instantiate (mustraPredmeti[i], new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
 
 			//Instantiranje predmetaCeli na nivou
-			predmetiCeli[i] = Instantiate (mustraPredmetiCeli[i], new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			predmetiCeli[i] = (GameObject)Instantiate (mustraPredmetiCeli[i], new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
 		}
 
 		//Instantiranje kruga za varanje
 		for (int i = 0; i < 30; i++)
 		{
 			//Instatiranje kruga za varanje
-			krugZaVaranje[i] = Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			krugZaVaranje[i] = (GameObject)Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
 
 			if (i >= 30)
 			{
@@ -126,7 +126,7 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 30; i < 40; i++)
 		{
 			//Instatiranje kruga za varanje
-			krugZaVaranje[i] = Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			krugZaVaranje[i] = (GameObject)Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 0f), Quaternion.identity);
 
 			if (i >= 30)
 			{
@@ -144,14 +144,14 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 0; i < 3; i++)
 		{
 			// Placed at the same SRCE coordinates as the hearts made further down.
-			krugZaVaranjeSrce[i] = Instantiate (mustraKrugZaVaranjeSrce, new Vector3 (SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			krugZaVaranjeSrce[i] = (GameObject)Instantiate (mustraKrugZaVaranjeSrce, new Vector3 (SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity);
 		}
 
 		//Instantiranje kruga za sidro
 		for (int i = 0; i < 3; i++)
 		{
 			// Placed at the same SIDRO coordinates as the anchors made further down.
-			krugZaVaranjeSidro[i] = Instantiate (mustraKrugZaVaranjeSidro, new Vector3 (SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			krugZaVaranjeSidro[i] = (GameObject)Instantiate (mustraKrugZaVaranjeSidro, new Vector3 (SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity);
 		}
 
 		// The 6 plates sit POMERAJ_Y_TABLE_ZA_PRIKAZ_PREDMETA off from the item texts that share
@@ -159,7 +159,7 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 0; i < 6; i++)
 		{
 			//Instantiranje podloge za prikaz predmeta i broja predmeta
-			podlogaZaPrikazPredmeta[i] = Instantiate (mustraPodlogaZaPrikazPredmeta, new Vector3 (TEXT_PREDMETA_KOORDINATA_X[i], TEXT_PREDMETA_KOORDINATA_Y[i] + POMERAJ_Y_TABLE_ZA_PRIKAZ_PREDMETA, 0f), Quaternion.identity);
+			podlogaZaPrikazPredmeta[i] = (GameObject)Instantiate (mustraPodlogaZaPrikazPredmeta, new Vector3 (TEXT_PREDMETA_KOORDINATA_X[i], TEXT_PREDMETA_KOORDINATA_Y[i] + POMERAJ_Y_TABLE_ZA_PRIKAZ_PREDMETA, 0f), Quaternion.identity);
 		}
 
 		// Only the first 6 item names are shown. imenaSvihPredmeta, scaleIspisaPredmeta and the
@@ -227,13 +227,13 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 0; i < 8; i++)
 		{
 			//Instantiranje zvezdica za hint
-			zvezdicaZaHint[i] = Instantiate(mustraZvezdicaZaHint, new Vector3(-923f, -486f, 0f), Quaternion.identity); 
+			zvezdicaZaHint[i] = (GameObject)Instantiate(mustraZvezdicaZaHint, new Vector3(-923f, -486f, 0f), Quaternion.identity); 
 
 			//Postavljanje veli캜ine zvezdica
 			zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0f);
 
 			//Instantiranje zvezdica za hint za skrivene lokacije
-			zvezdicaZaHintSkriveneLokacije[i] = Instantiate(mustraZvezdicaZaHint, new Vector3(9077f, -486f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+			zvezdicaZaHintSkriveneLokacije[i] = (GameObject)Instantiate(mustraZvezdicaZaHint, new Vector3(9077f, -486f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
 
 			//Postavljanje veli캜ine zvezdica
 			zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0f);
@@ -265,11 +265,11 @@ public partial class Level12 : MonoBehaviour
 			}
 
 			//Ovde se instantira poen
-			prikazPoena[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			prikazPoena[i] = (GameObject)Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0f), Quaternion.identity);
 			// Each of the 40 items gets a second point effect, including items 0–29. It is moved
 			// right by the camera offset and down by KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, so an
 			// effect also shows when the camera is in the hidden area.
-			prikazPoenaSkrivenaLokacija[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
+			prikazPoenaSkrivenaLokacija[i] = (GameObject)Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
 						
 		}
 
@@ -278,46 +278,46 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
 		{
 			//Instantiranje zvezdice poen
-			prikazZvezdicaPoen[i] = Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
+			prikazZvezdicaPoen[i] = (GameObject)Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
 
 			//Instantiranje zvezdice poen
-			prikazZvezdicaPoenSkrivenaLokacija[i] = Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
+			prikazZvezdicaPoenSkrivenaLokacija[i] = (GameObject)Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
 		}
 
 		//Instantiranje srca
 		for (int i = 0; i < 3; i++)
 		{
 			//Instantiranje srca
-			srce[i] = Instantiate(mustraSrce[i], new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity); 
+			srce[i] = (GameObject)Instantiate(mustraSrce[i], new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity); 
 			// The heart and its full version share one position, as the item pairs do.
-			srceCelo[i] = Instantiate(mustraSrceCelo[i], new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity); 
+			srceCelo[i] = (GameObject)Instantiate(mustraSrceCelo[i], new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity); 
 		}
 
 		//Instantiranje sidra
 		for (int i = 0; i < 3; i++)
 		{
 			//Instantiranje sidra
-			sidro[i] = Instantiate(mustraSidro[i], new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity); 
+			sidro[i] = (GameObject)Instantiate(mustraSidro[i], new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity); 
 			// The anchor and its full version share one position. The anchor display for ships
 			// uses its own coordinates.
-			sidroCelo[i] = Instantiate(mustraSidroCelo[i], new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity); 
+			sidroCelo[i] = (GameObject)Instantiate(mustraSidroCelo[i], new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity); 
 
 			//Instantiranje prikaza sidra za brodove
-			prikazSidraZaBrodove[i] = Instantiate (mustraPrikazSidraZaBrodove[i], new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f), Quaternion.identity);
+			prikazSidraZaBrodove[i] = (GameObject)Instantiate (mustraPrikazSidraZaBrodove[i], new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f), Quaternion.identity);
 		} 
 
 		//Instantiranje 쬴votinja
 		for (int i = 0; i < 9; i++)
 		{
 			// All 9 animals start at the same spot, with the same x of -735 as the animal album.
-			zivotinje[i] = Instantiate (mustraZivotinje[i], new Vector3 (-735f, -500f, 0f), Quaternion.identity);
+			zivotinje[i] = (GameObject)Instantiate (mustraZivotinje[i], new Vector3 (-735f, -500f, 0f), Quaternion.identity);
 		}
 
 		//Instantiranje brodova
 		for (int i = 0; i < 3; i++)
 		{
 			// All 3 ships start at one shared spot below the board.
-			brodovi[i] = Instantiate (mustraBrodovi[i], new Vector3 (BROD_KOORDINATA_X, -500f, 0f), Quaternion.identity);
+			brodovi[i] = (GameObject)Instantiate (mustraBrodovi[i], new Vector3 (BROD_KOORDINATA_X, -500f, 0f), Quaternion.identity);
 		}
 
 		// Hearts use the same mapping from points to prefab as items do, with 0 as the default.
@@ -344,7 +344,7 @@ public partial class Level12 : MonoBehaviour
 			}
 
 			//Ovde se instantira poen
-			prikazPoenaSrce[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity); 
+			prikazPoenaSrce[i] = (GameObject)Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0f), Quaternion.identity); 
 		}
 
 		// Makes 600 star effects for hearts. prikazZvezdicaPoenSrce must have at least 600 slots,
@@ -352,7 +352,7 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 0; i < 600; i++)
 		{
 			//Instantiranje zvezdice poen
-			prikazZvezdicaPoenSrce[i] = Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
+			prikazZvezdicaPoenSrce[i] = (GameObject)Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
 		}
 
 		// Anchors use the same mapping from points to prefab, again falling back to 0.
@@ -379,7 +379,7 @@ public partial class Level12 : MonoBehaviour
 			}
 
 			//Ovde se instantira poen
-			prikazPoenaSidro[i] = Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity); 
+			prikazPoenaSidro[i] = (GameObject)Instantiate(mustraPrikazPoena[indexMustre], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0f), Quaternion.identity); 
 		}
 
 		// Makes 600 star effects for anchors. prikazZvezdicaPoenSidro has the same size rule as
@@ -387,61 +387,61 @@ public partial class Level12 : MonoBehaviour
 		for (int i = 0; i < 600; i++)
 		{
 			//Instantiranje zvezdice poen
-			prikazZvezdicaPoenSidro[i] = Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
+			prikazZvezdicaPoenSidro[i] = (GameObject)Instantiate(mustraZvezdicaPoen, new Vector3(0f, 0f, 1f), Quaternion.identity); 
 		}
 
 		//Instantiranje leave current level
-		leaveCurrentLevelPozadina = Instantiate(mustraLeaveCurrentLevelPozadina, new Vector3(0f, 0f, 0f), Quaternion.identity); 
+		leaveCurrentLevelPozadina = (GameObject)Instantiate(mustraLeaveCurrentLevelPozadina, new Vector3(0f, 0f, 0f), Quaternion.identity); 
 		// Every dialog below gets a hidden-area copy at the same spot relative to that area. It is
 		// moved right by the camera offset and down by KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE.
-		leaveCurrentLevelPozadinaSkrivenaLokacija = Instantiate(mustraLeaveCurrentLevelPozadina, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
-		leaveCurrentLevelYes = Instantiate(mustraLeaveCurrentLevelYes[0], new Vector3(LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X, -160f, 0f), Quaternion.identity); 
+		leaveCurrentLevelPozadinaSkrivenaLokacija = (GameObject)Instantiate(mustraLeaveCurrentLevelPozadina, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		leaveCurrentLevelYes = (GameObject)Instantiate(mustraLeaveCurrentLevelYes[0], new Vector3(LEAVE_CURRENT_LEVEL_YES_KOORDINATA_X, -160f, 0f), Quaternion.identity); 
 		// 9865 and 10135 are written as literals. The main-view buttons use the
 		// LEAVE_CURRENT_LEVEL constants, so changing those constants does not move these copies.
-		leaveCurrentLevelYesSkrivenaLokacija = Instantiate(mustraLeaveCurrentLevelYes[0], new Vector3(9865f, -160f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
-		leaveCurrentLevelNo = Instantiate(mustraLeaveCurrentLevelNo[0], new Vector3(LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X, -160f, 0f), Quaternion.identity); 
-		leaveCurrentLevelNoSkrivenaLokacija = Instantiate(mustraLeaveCurrentLevelNo[0], new Vector3(10135f, -160f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		leaveCurrentLevelYesSkrivenaLokacija = (GameObject)Instantiate(mustraLeaveCurrentLevelYes[0], new Vector3(9865f, -160f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		leaveCurrentLevelNo = (GameObject)Instantiate(mustraLeaveCurrentLevelNo[0], new Vector3(LEAVE_CURRENT_LEVEL_NO_KOORDINATA_X, -160f, 0f), Quaternion.identity); 
+		leaveCurrentLevelNoSkrivenaLokacija = (GameObject)Instantiate(mustraLeaveCurrentLevelNo[0], new Vector3(10135f, -160f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
 
 		//Instantiranje times up
-		timesUpPozadina = Instantiate(mustraTimesUpPozadina, new Vector3(0f, 0f, 0f), Quaternion.identity); 
-		timesUpPozadinaSkrivenaLokacija = Instantiate(mustraTimesUpPozadina, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
-		timesUpTryAgain = Instantiate(mustraTimesUpTryAgain[0], new Vector3(0f, TIMES_UP_TRY_AGAIN_KOORDINATA_Y, 0f), Quaternion.identity); 
+		timesUpPozadina = (GameObject)Instantiate(mustraTimesUpPozadina, new Vector3(0f, 0f, 0f), Quaternion.identity); 
+		timesUpPozadinaSkrivenaLokacija = (GameObject)Instantiate(mustraTimesUpPozadina, new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		timesUpTryAgain = (GameObject)Instantiate(mustraTimesUpTryAgain[0], new Vector3(0f, TIMES_UP_TRY_AGAIN_KOORDINATA_Y, 0f), Quaternion.identity); 
 		// The try-again button keeps the same vertical offset for its hidden copy.
-		timesUpTryAgainSkrivenaLokacija = Instantiate(mustraTimesUpTryAgain[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, TIMES_UP_TRY_AGAIN_KOORDINATA_Y - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		timesUpTryAgainSkrivenaLokacija = (GameObject)Instantiate(mustraTimesUpTryAgain[0], new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, TIMES_UP_TRY_AGAIN_KOORDINATA_Y - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
 
 		//Instantiranje level finished
-		levelFinishedPozadina = Instantiate(mustraLevelFinishedPozadina, new Vector3(0f, 0f, 0f), Quaternion.identity);
+		levelFinishedPozadina = (GameObject)Instantiate(mustraLevelFinishedPozadina, new Vector3(0f, 0f, 0f), Quaternion.identity);
 		// The three ghost stars, prefab 0, sit exactly where the filled stars from prefabs 1–3 go.
 		// Their x values are the points constant, 0 and 100, all at y -75.
-		levelFinishedZvezdicaPredmetiGhost = Instantiate(mustraLevelFinishedZvezdica[0], new Vector3(LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X, -75f, 0f), Quaternion.identity);
-		levelFinishedZvezdicaSrceGhost = Instantiate(mustraLevelFinishedZvezdica[0], new Vector3(0f, -75f, 0f), Quaternion.identity);
-		levelFinishedZvezdicaSidroGhost = Instantiate(mustraLevelFinishedZvezdica[0], new Vector3(100f, -75f, 0f), Quaternion.identity);
-		levelFinishedZvezdicaPredmeti = Instantiate(mustraLevelFinishedZvezdica[1], new Vector3(LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X, -75f, 0f), Quaternion.identity);
-		levelFinishedZvezdicaSrce = Instantiate(mustraLevelFinishedZvezdica[2], new Vector3(0f, -75f, 0f), Quaternion.identity);
-		levelFinishedZvezdicaSidro = Instantiate(mustraLevelFinishedZvezdica[3], new Vector3(100f, -75f, 0f), Quaternion.identity);
-		levelFinishedContinue = Instantiate(mustraLevelFinishedContinue[0], new Vector3(0f, -200f, 0f), Quaternion.identity); 
+		levelFinishedZvezdicaPredmetiGhost = (GameObject)Instantiate(mustraLevelFinishedZvezdica[0], new Vector3(LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X, -75f, 0f), Quaternion.identity);
+		levelFinishedZvezdicaSrceGhost = (GameObject)Instantiate(mustraLevelFinishedZvezdica[0], new Vector3(0f, -75f, 0f), Quaternion.identity);
+		levelFinishedZvezdicaSidroGhost = (GameObject)Instantiate(mustraLevelFinishedZvezdica[0], new Vector3(100f, -75f, 0f), Quaternion.identity);
+		levelFinishedZvezdicaPredmeti = (GameObject)Instantiate(mustraLevelFinishedZvezdica[1], new Vector3(LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X, -75f, 0f), Quaternion.identity);
+		levelFinishedZvezdicaSrce = (GameObject)Instantiate(mustraLevelFinishedZvezdica[2], new Vector3(0f, -75f, 0f), Quaternion.identity);
+		levelFinishedZvezdicaSidro = (GameObject)Instantiate(mustraLevelFinishedZvezdica[3], new Vector3(100f, -75f, 0f), Quaternion.identity);
+		levelFinishedContinue = (GameObject)Instantiate(mustraLevelFinishedContinue[0], new Vector3(0f, -200f, 0f), Quaternion.identity); 
 
 		//Instantiranje watch out
-		watchOutPozadina = Instantiate(mustraWatchOutPozadina, new Vector3(687f, 50f, 0f), Quaternion.identity); 
+		watchOutPozadina = (GameObject)Instantiate(mustraWatchOutPozadina, new Vector3(687f, 50f, 0f), Quaternion.identity); 
 		// The x values here are the main ones plus 10000: 687 becomes 10687, and the 697 of the
 		// arrow becomes 10697. The relaxed-mode copies follow the same 10000 shift.
-		watchOutPozadinaSkrivenaLokacija = Instantiate(mustraWatchOutPozadina, new Vector3(10687f, 50f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
-		watchOutOK = Instantiate(mustraWatchOutOK[0], new Vector3(687f, WATCH_OUT_OK_KOORDINATA_Y, 0f), Quaternion.identity);
-		watchOutOKSkrivenaLokacija = Instantiate(mustraWatchOutOK[0], new Vector3(10687f, WATCH_OUT_OK_KOORDINATA_Y - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
-		watchOutStrelica = Instantiate(mustraWatchOutStrelica, new Vector3(697f, 420f, 0f), Quaternion.identity); 
+		watchOutPozadinaSkrivenaLokacija = (GameObject)Instantiate(mustraWatchOutPozadina, new Vector3(10687f, 50f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		watchOutOK = (GameObject)Instantiate(mustraWatchOutOK[0], new Vector3(687f, WATCH_OUT_OK_KOORDINATA_Y, 0f), Quaternion.identity);
+		watchOutOKSkrivenaLokacija = (GameObject)Instantiate(mustraWatchOutOK[0], new Vector3(10687f, WATCH_OUT_OK_KOORDINATA_Y - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity);
+		watchOutStrelica = (GameObject)Instantiate(mustraWatchOutStrelica, new Vector3(697f, 420f, 0f), Quaternion.identity); 
 		// A rotation of 180 about z turns the arrow upside down. Its hidden copy gets the same
 		// rotation.
 		watchOutStrelica.transform.localEulerAngles = new Vector3(0f, 0f, 180f); //Rotacija za 180 stepeni
-		watchOutStrelicaSkrivenaLokacija = Instantiate(mustraWatchOutStrelica, new Vector3(10697f, 420f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		watchOutStrelicaSkrivenaLokacija = (GameObject)Instantiate(mustraWatchOutStrelica, new Vector3(10697f, 420f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
 		watchOutStrelicaSkrivenaLokacija.transform.localEulerAngles = new Vector3(0f, 0f, 180f); //Rotacija za 180 stepeni
 
 		//Instantiranje relaxed mode 
-		relaxedModePozadina = Instantiate(mustraRelaxedModePozadina, new Vector3(597f, 50f, 0f), Quaternion.identity); 
-		relaxedModePozadinaSkrivenaLokacija = Instantiate(mustraRelaxedModePozadina, new Vector3(10597f, 50f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
-		relaxedModeOK = Instantiate(mustraRelaxedModeOK[0], new Vector3(597f, -210f, 0f), Quaternion.identity); 
-		relaxedModeOKSkrivenaLokacija = Instantiate(mustraRelaxedModeOK[0], new Vector3(10597f, -210f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		relaxedModePozadina = (GameObject)Instantiate(mustraRelaxedModePozadina, new Vector3(597f, 50f, 0f), Quaternion.identity); 
+		relaxedModePozadinaSkrivenaLokacija = (GameObject)Instantiate(mustraRelaxedModePozadina, new Vector3(10597f, 50f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
+		relaxedModeOK = (GameObject)Instantiate(mustraRelaxedModeOK[0], new Vector3(597f, -210f, 0f), Quaternion.identity); 
+		relaxedModeOKSkrivenaLokacija = (GameObject)Instantiate(mustraRelaxedModeOK[0], new Vector3(10597f, -210f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity); 
 		// Sits 42 units above where the toggle's y would land in the hidden area.
-		relaxedModeToggleSkrivenaLokacija = Instantiate(mustraRelaxedModeToggleSkrivenaLokacija[0], new Vector3(10357f, RELAXED_MODE_TOGLE_KOORDINATA_Y - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE + 42f, 0f), Quaternion.identity); 
+		relaxedModeToggleSkrivenaLokacija = (GameObject)Instantiate(mustraRelaxedModeToggleSkrivenaLokacija[0], new Vector3(10357f, RELAXED_MODE_TOGLE_KOORDINATA_Y - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE + 42f, 0f), Quaternion.identity); 
 
 		//Posle svih instantiranja postavi se pozicija toggle-a
 		levelTimedRelaxedModeToggle.transform.localPosition = new Vector3 (RELAXED_MODE_TOGLE_KOORDINATA_X, RELAXED_MODE_TOGLE_KOORDINATA_Y, 0f);
@@ -471,14 +471,14 @@ public partial class Level12 : MonoBehaviour
 		{
 			// Every score star starts on the score star at
 			// (POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, 544).
-			zvezdicaScore[i] = Instantiate(mustraZvezdicaScore, new Vector3(POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, 544f, 0f), Quaternion.identity); 
+			zvezdicaScore[i] = (GameObject)Instantiate(mustraZvezdicaScore, new Vector3(POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, 544f, 0f), Quaternion.identity); 
 		}
 
 		//Instantiranje zvezdica time
 		for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; i++)
 		{
 			// Every time star starts on the time star at (697, 544).
-			zvezdicaTime[i] = Instantiate(mustraZvezdicaTime, new Vector3(697f, 544f, 0f), Quaternion.identity); 
+			zvezdicaTime[i] = (GameObject)Instantiate(mustraZvezdicaTime, new Vector3(697f, 544f, 0f), Quaternion.identity); 
 		}
 
 		//Instantiranje elemenata iz level completed score koji nisu stvari iznad igralne table
@@ -492,24 +492,24 @@ public partial class Level12 : MonoBehaviour
 		textLevelCompletedBrojNadjenihSidraBroj.transform.localPosition = new Vector3(255f, 5f, 0f);
 
 		//Instantiranje objekta za varanje osvetljavanja mesta na kom se kliknulo kad se klikne na prazno mesto
-		klikUPrazno = Instantiate(mustraKlikUPrazno, new Vector3(klikUPraznoKoordinataX, klikUPraznoKoordinataY, 0f), Quaternion.identity); 
+		klikUPrazno = (GameObject)Instantiate(mustraKlikUPrazno, new Vector3(klikUPraznoKoordinataX, klikUPraznoKoordinataY, 0f), Quaternion.identity); 
 		// The hidden-area highlight has its own coordinate pair and does not reuse the main one.
-		klikUPraznoSkriveneLokacije = Instantiate(mustraKlikUPrazno, new Vector3(klikUPraznoSkriveneLokacijeKoordinataX, klikUPraznoSkriveneLokacijeKoordinataY, 0f), Quaternion.identity); //Prvo gde se nalazi skrivena lokacija
+		klikUPraznoSkriveneLokacije = (GameObject)Instantiate(mustraKlikUPrazno, new Vector3(klikUPraznoSkriveneLokacijeKoordinataX, klikUPraznoSkriveneLokacijeKoordinataY, 0f), Quaternion.identity); //Prvo gde se nalazi skrivena lokacija
 
 		//Instantiranje zivotinje
-		podlogaZaPrikazZivotinja = Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15f, 0f, 0f), Quaternion.identity); 
+		podlogaZaPrikazZivotinja = (GameObject)Instantiate(mustraPodlogaZaPrikazZivotinja, new Vector3(15f, 0f, 0f), Quaternion.identity); 
 		// Previous and next sit symmetrically at x -870 and 870, and back sits at y -500. The ship
 		// album below uses the same layout.
-		zivotinjeStrelicaPrevious = Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(-870f, 0f, 0f), Quaternion.identity); 
-		zivotinjeStrelicaNext = Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(870f, 0f, 0f), Quaternion.identity); 
-		zivotinjeBack = Instantiate(mustraZivotinjeBack[0], new Vector3(-5f, -500f, 0f), Quaternion.identity); 
+		zivotinjeStrelicaPrevious = (GameObject)Instantiate(mustraZivotinjeStrelicaPrevious[0], new Vector3(-870f, 0f, 0f), Quaternion.identity); 
+		zivotinjeStrelicaNext = (GameObject)Instantiate(mustraZivotinjeStrelicaNext[0], new Vector3(870f, 0f, 0f), Quaternion.identity); 
+		zivotinjeBack = (GameObject)Instantiate(mustraZivotinjeBack[0], new Vector3(-5f, -500f, 0f), Quaternion.identity); 
 
 		//Instantiranje zivotinja albuma
 		for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
 		{
 			// The picture and its silhouette share one position, so the two overlap exactly.
-			zivotinjeAlbum[i] = Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0f), Quaternion.identity); 
-			zivotinjeAlbumSilueta[i] = Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0f), Quaternion.identity); 
+			zivotinjeAlbum[i] = (GameObject)Instantiate(mustraZivotinjeAlbum[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0f), Quaternion.identity); 
+			zivotinjeAlbumSilueta[i] = (GameObject)Instantiate(mustraZivotinjeAlbumSilueta[i], new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i], 0f), Quaternion.identity); 
 		}
 
 		//Instantiranje imena svih 쬴votinja u jednom redu
@@ -531,17 +531,17 @@ public partial class Level12 : MonoBehaviour
 		}
 
 		//Instantiranje brodova
-		podlogaZaPrikazBrodova = Instantiate(mustraPodlogaZaPrikazBrodova, new Vector3(15f, 0f, 0f), Quaternion.identity); 
-		brodoviStrelicaPrevious = Instantiate(mustraBrodoviStrelicaPrevious[0], new Vector3(-870f, 0f, 0f), Quaternion.identity); 
-		brodoviStrelicaNext = Instantiate(mustraBrodoviStrelicaNext[0], new Vector3(870f, 0f, 0f), Quaternion.identity); 
-		brodoviBack = Instantiate(mustraBrodoviBack[0], new Vector3(-5f, -500f, 0f), Quaternion.identity); 
+		podlogaZaPrikazBrodova = (GameObject)Instantiate(mustraPodlogaZaPrikazBrodova, new Vector3(15f, 0f, 0f), Quaternion.identity); 
+		brodoviStrelicaPrevious = (GameObject)Instantiate(mustraBrodoviStrelicaPrevious[0], new Vector3(-870f, 0f, 0f), Quaternion.identity); 
+		brodoviStrelicaNext = (GameObject)Instantiate(mustraBrodoviStrelicaNext[0], new Vector3(870f, 0f, 0f), Quaternion.identity); 
+		brodoviBack = (GameObject)Instantiate(mustraBrodoviBack[0], new Vector3(-5f, -500f, 0f), Quaternion.identity); 
 
 		//Instantiranje brodova albuma
 		for (int i = 0; i < 60; i++)
 		{
 			// 60 ships are made, so every array used here must hold at least 60 entries.
-			brodoviAlbum[i] = Instantiate(mustraBrodoviAlbum[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0f), Quaternion.identity); 
-			brodoviAlbumSilueta[i] = Instantiate(mustraBrodoviAlbumSilueta[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0f), Quaternion.identity); 
+			brodoviAlbum[i] = (GameObject)Instantiate(mustraBrodoviAlbum[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0f), Quaternion.identity); 
+			brodoviAlbumSilueta[i] = (GameObject)Instantiate(mustraBrodoviAlbumSilueta[i], new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i], 0f), Quaternion.identity); 
 		}
 
 		//Instantiranje imena svih brodova u jednom redu
@@ -561,9 +561,9 @@ public partial class Level12 : MonoBehaviour
 		}
 
 		// Instantiranje level finished novog ekrana za dobijanje slike
-		levelFinishedDobijenaSlikaPozadina = Instantiate(mustraLevelFinishedDobijenaSlikaPozadina[0], new Vector3(0f, 60f, 0f), Quaternion.identity);
+		levelFinishedDobijenaSlikaPozadina = (GameObject)Instantiate(mustraLevelFinishedDobijenaSlikaPozadina[0], new Vector3(0f, 60f, 0f), Quaternion.identity);
 		// The OK button and the "got a picture" text share y -178.
-		levelFinishedDobijenaSlikaOK = Instantiate(mustraLevelFinishedDobijenaSlikaOK[0], new Vector3(LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X, -178f, 0f), Quaternion.identity);
+		levelFinishedDobijenaSlikaOK = (GameObject)Instantiate(mustraLevelFinishedDobijenaSlikaOK[0], new Vector3(LEVEL_FINISHED_DOBIJENA_SLIKA_OK_KOORDINATA_X, -178f, 0f), Quaternion.identity);
 		levelFinishedIspisTextaYouGotAPicture.transform.localPosition = new Vector3(LEVEL_FINISHED_DOBIJENA_SLIKA_TEXT_KOORDINATA_X, -178f, 0f);
 	}
 }
