@@ -196,7 +196,7 @@ public partial class Level15 : MonoBehaviour
 				// Over 0.5 s the factor rises from 1 to 1.5 at 0.25 s and falls back to about 1,
 				// making the score text pulse once.
 				float sinusFunkcija = 1.0f + 0.5f * Mathf.Sin((3.14f * timeOfAnimationScore) / 0.5f);
-				textScore.fontSize = (int)(sinusFunkcija * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+				textScore.fontSize = (int)(sinusFunkcija * 40);
 
 			}
 
@@ -222,18 +222,18 @@ public partial class Level15 : MonoBehaviour
 				currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme;
 
 				// ovde radimo konverziju, da bi preostali minuti i sekunde prikazivali u formatu MM:SS
-				int kolikoSekundi = currentPlayerPreostaloVreme / 60;
+				int brojMinuta = currentPlayerPreostaloVreme / 60;
 				int brojOstatakSekundi = currentPlayerPreostaloVreme % 60;
-				int brojX; int brojY; int brojMinutaX1; int brojMinutaX10;
+				int brojSekundiX1; int brojSekundiX10; int brojMinutaX1; int brojMinutaX10;
 
-				brojX = brojOstatakSekundi % 10;
-				brojY = brojOstatakSekundi / 10;
-				brojMinutaX10 = kolikoSekundi / 10;
-				brojMinutaX1 = kolikoSekundi % 10;
+				brojSekundiX1 = brojOstatakSekundi % 10;
+				brojSekundiX10 = brojOstatakSekundi / 10;
+				brojMinutaX10 = brojMinuta / 10;
+				brojMinutaX1 = brojMinuta % 10;
 
 				textTime.text = stringTimeDveTacke + Convert.ToString(brojMinutaX10)
-				   + Convert.ToString(brojMinutaX1) + ":" + Convert.ToString(brojY)
-				   + Convert.ToString(brojX);
+				   + Convert.ToString(brojMinutaX1) + ":" + Convert.ToString(brojSekundiX10)
+				   + Convert.ToString(brojSekundiX1);
 
 			}
 		}

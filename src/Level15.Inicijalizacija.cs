@@ -502,14 +502,12 @@ public partial class Level15 : MonoBehaviour
             alphaZvezdiceZaHint[i] = 1 - t;
         }
 
-        // The scales shrink along the trail from 0.9 to 0.3. Index 4 takes
-        // MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, so changing that constant also changes the hint
-        // trail.
+        // The scales shrink along the trail from 0.9 to 0.3.
         sizeZvezdiceZaHint[0] = 1 * 0.9f;
         sizeZvezdiceZaHint[1] = 1 * 0.7f;
         sizeZvezdiceZaHint[2] = 1 * 0.5f;
         sizeZvezdiceZaHint[3] = 0.4f;
-        sizeZvezdiceZaHint[4] = MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE;
+        sizeZvezdiceZaHint[4] = 0.35f;
         sizeZvezdiceZaHint[5] = 0.3f;
         sizeZvezdiceZaHint[6] = 0.3f;
         sizeZvezdiceZaHint[7] = 0.3f;

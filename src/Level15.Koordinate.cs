@@ -89,13 +89,11 @@ public partial class Level15 : MonoBehaviour {
 		PREDMET_KOORDINATA_X[14] = -191f;
 		PREDMET_KOORDINATA_Y[14] = -91.5f;
 		gdeSeNalaziPredmet[14] = 0;
-		// The named constant used as the index fills the slot between 14 and 16. Its value decides
-		// which entry this data lands in.
-		imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Rabbit";
-		brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
-		PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -424f;
-		PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -148f;
-		gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+		imenaSvihPredmeta[15] = "Rabbit";
+		brojPoenaPredmeta[15] = 150;
+		PREDMET_KOORDINATA_X[15] = -424f;
+		PREDMET_KOORDINATA_Y[15] = -148f;
+		gdeSeNalaziPredmet[15] = 0;
 		imenaSvihPredmeta[16] = "Dragonfly";
 		brojPoenaPredmeta[16] = 150;
 		PREDMET_KOORDINATA_X[16] = -667f;
@@ -106,13 +104,11 @@ public partial class Level15 : MonoBehaviour {
 		PREDMET_KOORDINATA_X[17] = 380f;
 		PREDMET_KOORDINATA_Y[17] = -303.5f;
 		gdeSeNalaziPredmet[17] = 0;
-		// The named constant used as the index fills the slot between 17 and 19. Its value decides
-		// which entry this data lands in.
-		imenaSvihPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = "A Slice Of Bread";
-		brojPoenaPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = 150;
-		PREDMET_KOORDINATA_X[BROJ_ZIVOTINJA_PO_STRANICI] = 97f;
-		PREDMET_KOORDINATA_Y[BROJ_ZIVOTINJA_PO_STRANICI] = 32f;
-		gdeSeNalaziPredmet[BROJ_ZIVOTINJA_PO_STRANICI] = 0;
+		imenaSvihPredmeta[18] = "A Slice Of Bread";
+		brojPoenaPredmeta[18] = 150;
+		PREDMET_KOORDINATA_X[18] = 97f;
+		PREDMET_KOORDINATA_Y[18] = 32f;
+		gdeSeNalaziPredmet[18] = 0;
 		imenaSvihPredmeta[19] = "Compass";
 		brojPoenaPredmeta[19] = 150;
 		PREDMET_KOORDINATA_X[19] = 193f;
@@ -126,9 +122,7 @@ public partial class Level15 : MonoBehaviour {
 		imenaSvihPredmeta[21] = "Jet Ski";
 		brojPoenaPredmeta[21] = 150;
 		PREDMET_KOORDINATA_X[21] = -923f;
-		// The Y value comes from a shared constant rather than a literal, so changing that
-		// constant moves this object.
-		PREDMET_KOORDINATA_Y[21] = PROSECNA_SIRINA_SLOVA;
+		PREDMET_KOORDINATA_Y[21] = 22f;
 		gdeSeNalaziPredmet[21] = 0;
 		imenaSvihPredmeta[22] = "DNA";
 		brojPoenaPredmeta[22] = 150;
@@ -355,16 +349,14 @@ public partial class Level15 : MonoBehaviour {
 		}
 
 		// Flight time grows with the straight-line distance from the popup to the point (-887,
-		// BROD_KOORDINATA_X - 244): time = 0.15 * (6.5 + distance / 1200). At distance 0 this
+		// 491): time = 0.15 * (6.5 + distance / 1200). At distance 0 this
 		// gives 0.975 s, and at 600 it gives 0.15 * 7.0 = 1.05 s. The 6.5 base keeps even nearby
 		// popups near one second.
 		for (int i = 0; i < 40; ++i) {
 			// The target X is written inline, so if the score display moves, it must be changed in
 			// all three loops.
 			float x_razdaljina = POEN_KOORDINATA_X[i] - (-887f);
-			// The target Y is derived from an X constant minus 244. It must be kept identical in
-			// all three loops.
-			float y_razdaljina = POEN_KOORDINATA_Y[i] - (BROD_KOORDINATA_X - 244f);
+			float y_razdaljina = POEN_KOORDINATA_Y[i] - 491f;
 			float razdaljina = Mathf.Sqrt(x_razdaljina * x_razdaljina + y_razdaljina * y_razdaljina);
 			vremeAnimiranjaPoena[i] = razdaljina / 1200f;
 			vremeAnimiranjaPoena[i] = .15f * (6.5f + vremeAnimiranjaPoena[i]);
@@ -374,7 +366,7 @@ public partial class Level15 : MonoBehaviour {
 		// pace.
 		for (int i = 0; i < 3; ++i) {
 			float x_razdaljina = POEN_SRCE_KOORDINATA_X[i] - (-887f);
-			float y_razdaljina = POEN_SRCE_KOORDINATA_Y[i] - (BROD_KOORDINATA_X - 244f);
+			float y_razdaljina = POEN_SRCE_KOORDINATA_Y[i] - 491f;
 			float razdaljina = Mathf.Sqrt(x_razdaljina * x_razdaljina + y_razdaljina * y_razdaljina);
 			vremeAnimiranjaPoenaSrce[i] = razdaljina / 1200f;
 			vremeAnimiranjaPoenaSrce[i] = .15f * (6.5f + vremeAnimiranjaPoenaSrce[i]);
@@ -384,7 +376,7 @@ public partial class Level15 : MonoBehaviour {
 		// pace.
 		for (int i = 0; i < 3; ++i) {
 			float x_razdaljina = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
-			float y_razdaljina = POEN_SIDRO_KOORDINATA_Y[i] - (BROD_KOORDINATA_X - 244f);
+			float y_razdaljina = POEN_SIDRO_KOORDINATA_Y[i] - 491f;
 			float razdaljina = Mathf.Sqrt(x_razdaljina * x_razdaljina + y_razdaljina * y_razdaljina);
 			vremeAnimiranjaPoenaSidro[i] = razdaljina / 1200f;
 			vremeAnimiranjaPoenaSidro[i] = .15f * (6.5f + vremeAnimiranjaPoenaSidro[i]);

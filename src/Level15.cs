@@ -196,7 +196,6 @@ public partial class Level15 : MonoBehaviour
 
     // Konstanta za ispis imena predmeta
     private const float SIRINA_ZA_ISPIS_IMENA_PREDMETA = 420;
-    // ID_18 - 438    420 -> 500 
     private const float PROSECNA_SIRINA_SLOVA = 22;
     /// <summary>
     /// Scale 1 is the normal letter size that the widths above are measured at.
