@@ -45,73 +45,73 @@ public partial class Level15 : MonoBehaviour
 
 		// Thirty port stars and ten more from the same prefab all start on the port. Both arrays
 		// must hold at least that many entries.
-		for (int a = 0; a < 30; a++)
+		for (int i = 0; i < 30; i++)
 		{  
-			zvezdiceZaPortDoSkrivenePozadine[a] = Instantiate (mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3 (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity) as GameObject;
+			zvezdiceZaPortDoSkrivenePozadine[i] = Instantiate (mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3 (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int b = 0; b < 10; b++)
+		for (int i = 0; i < 10; i++)
 		{  
-			ppZvezdiceZaPortDoSkrivenePozadine[b] = Instantiate (mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3 (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity) as GameObject;
+			ppZvezdiceZaPortDoSkrivenePozadine[i] = Instantiate (mustraZvezdiceZaPortDoSkrivenePozadine, new Vector3 (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 0f), Quaternion.identity) as GameObject;
 		}
 
 		// Items 0-29 belong to the main scene and are placed at their stored coordinates.
-		for (int c = 0; c < 30; c++) 
+		for (int i = 0; i < 30; i++) 
 		{
-			predmeti [c] = Instantiate (mustraPredmeti [c], new Vector3 (PREDMET_KOORDINATA_X [c], PREDMET_KOORDINATA_Y [c], 0f), Quaternion.identity) as GameObject;
-			predmetiCeli [c] = Instantiate (mustraPredmetiCeli [c], new Vector3 (PREDMET_KOORDINATA_X [c], PREDMET_KOORDINATA_Y [c], 0f), Quaternion.identity) as GameObject;
+			predmeti [i] = Instantiate (mustraPredmeti [i], new Vector3 (PREDMET_KOORDINATA_X [i], PREDMET_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
+			predmetiCeli [i] = Instantiate (mustraPredmetiCeli [i], new Vector3 (PREDMET_KOORDINATA_X [i], PREDMET_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
 		// Items 30-39 belong to the hidden area. Their stored X is relative, so
 		// POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU is added. predmeti, predmetiCeli and their prefab
 		// arrays need 40 entries.
-		for (int d = 30; d < 40; d++) 
+		for (int i = 30; i < 40; i++) 
 		{
-			predmeti [d] = Instantiate (mustraPredmeti [d], new Vector3 (PREDMET_KOORDINATA_X [d] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y [d], 0f), Quaternion.identity) as GameObject;
-			predmetiCeli [d] = Instantiate (mustraPredmetiCeli [d], new Vector3 (PREDMET_KOORDINATA_X [d] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y [d], 0f), Quaternion.identity) as GameObject;
+			predmeti [i] = Instantiate (mustraPredmeti [i], new Vector3 (PREDMET_KOORDINATA_X [i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
+			predmetiCeli [i] = Instantiate (mustraPredmetiCeli [i], new Vector3 (PREDMET_KOORDINATA_X [i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
 		// Hit circles for main-scene items always end up on "New Layer 2".
-		for (int e = 0; e < 30; e++) 
+		for (int i = 0; i < 30; i++) 
 		{
-			krugZaVaranje [e] = Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X [e], PREDMET_KOORDINATA_Y [e], 0f), Quaternion.identity) as GameObject;
+			krugZaVaranje [i] = Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X [i], PREDMET_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 
-			if (e >= 30) 
+			if (i >= 30) 
 			{
-				krugZaVaranje [e].GetComponent <Renderer> ().sortingLayerName = "New Layer 4";
+				krugZaVaranje [i].GetComponent <Renderer> ().sortingLayerName = "New Layer 4";
 			} 
 			else 
 			{
-				krugZaVaranje [e].GetComponent <Renderer> ().sortingLayerName = "New Layer 2";
+				krugZaVaranje [i].GetComponent <Renderer> ().sortingLayerName = "New Layer 2";
 			}
 		}
 
 		// Hit circles for hidden-area items 30-39 get the same X shift as the items and always end
 		// up on "New Layer 4".
-		for (int f = 30; f < 40; f++) 
+		for (int i = 30; i < 40; i++) 
 		{
-			krugZaVaranje [f] = Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X [f] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y [f], 0f), Quaternion.identity) as GameObject;
+			krugZaVaranje [i] = Instantiate (mustraKrugZaVaranje, new Vector3 (PREDMET_KOORDINATA_X [i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 
-			if (f >= 30) 
+			if (i >= 30) 
 			{
-				krugZaVaranje [f].GetComponent <Renderer> ().sortingLayerName = "New Layer 4";
+				krugZaVaranje [i].GetComponent <Renderer> ().sortingLayerName = "New Layer 4";
 			} 
 			else 
 			{
-				krugZaVaranje [f].GetComponent <Renderer> ().sortingLayerName = "New Layer 2";
+				krugZaVaranje [i].GetComponent <Renderer> ().sortingLayerName = "New Layer 2";
 			}
 		}
 
 		// Heart and anchor hit circles use the same coordinates as the hearts and anchors created
 		// later.
-		for (int g = 0; g < 3; g++)  
+		for (int i = 0; i < 3; i++)  
 		{
-			krugZaVaranjeSrce[g] = Instantiate (mustraKrugZaVaranjeSrce, new Vector3 (SRCE_KOORDINATA_X [g], SRCE_KOORDINATA_Y [g], 0f), Quaternion.identity) as GameObject;
+			krugZaVaranjeSrce[i] = Instantiate (mustraKrugZaVaranjeSrce, new Vector3 (SRCE_KOORDINATA_X [i], SRCE_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int h = 0; h < 3; h++)  
+		for (int i = 0; i < 3; i++)  
 		{
-			krugZaVaranjeSidro [h] = Instantiate (mustraKrugZaVaranjeSidro, new Vector3 (SIDRO_KOORDINATA_X [h], SIDRO_KOORDINATA_Y [h], 0f), Quaternion.identity) as GameObject;
+			krugZaVaranjeSidro [i] = Instantiate (mustraKrugZaVaranjeSidro, new Vector3 (SIDRO_KOORDINATA_X [i], SIDRO_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
 		// Six plaques for the item list. Each is shifted by POMERAJ_Y_TABLE_ZA_PRIKAZ_PREDMETA
@@ -121,13 +121,13 @@ public partial class Level15 : MonoBehaviour
 			podlogaZaPrikazPredmeta [i] = Instantiate (mustraPodlogaZaPrikazPredmeta, new Vector3 (TEXT_PREDMETA_KOORDINATA_X [i], TEXT_PREDMETA_KOORDINATA_Y [i] + POMERAJ_Y_TABLE_ZA_PRIKAZ_PREDMETA, 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int j = 0; j < 6; j++) 
+		for (int i = 0; i < 6; i++) 
 		{
 			// Only the first six names are shown at the start. Each line is squeezed horizontally
 			// by its scaleIspisaPredmeta entry.
-			ispisPredmeta [j].text = imenaSvihPredmeta[j];
-			ispisPredmeta [j].transform.localPosition = new Vector3 (TEXT_PREDMETA_KOORDINATA_X [j], TEXT_PREDMETA_KOORDINATA_Y [j], 0f);
-			ispisPredmeta [j].transform.localScale = new Vector3 (scaleIspisaPredmeta [j], 1f, 1f);
+			ispisPredmeta [i].text = imenaSvihPredmeta[i];
+			ispisPredmeta [i].transform.localPosition = new Vector3 (TEXT_PREDMETA_KOORDINATA_X [i], TEXT_PREDMETA_KOORDINATA_Y [i], 0f);
+			ispisPredmeta [i].transform.localScale = new Vector3 (scaleIspisaPredmeta [i], 1f, 1f);
 		}
 
 		// Counters start at zero against their total. With a "/" separator, entries 0 and 3 read
@@ -154,107 +154,107 @@ public partial class Level15 : MonoBehaviour
 		//SLIKAMO HINT NA POCETNU POZICIJU
 		slikaZaHint.transform.localPosition = new Vector3 (-923f, -486f, 0f);
 
-		for (int k = 0; k < 8; k++) 
+		for (int i = 0; i < 8; i++) 
 		{
 			// Sparkle size is the zoom factor times the per-sparkle size. With zoom 1.5 and size
 			// 0.4, the scale is 0.6.
-			zvezdicaZaHint[k] = Instantiate (mustraZvezdicaZaHint, new Vector3 (-923f, -486f, 0f), Quaternion.identity) as GameObject;
-			zvezdicaZaHint[k].transform.localScale = new Vector3 (vrednostZumiranja * sizeZvezdiceZaHint [k], vrednostZumiranja * sizeZvezdiceZaHint [k], 0f);
+			zvezdicaZaHint[i] = Instantiate (mustraZvezdicaZaHint, new Vector3 (-923f, -486f, 0f), Quaternion.identity) as GameObject;
+			zvezdicaZaHint[i].transform.localScale = new Vector3 (vrednostZumiranja * sizeZvezdiceZaHint [i], vrednostZumiranja * sizeZvezdiceZaHint [i], 0f);
 
 			// Hidden-area sparkles use the hidden-area zoom factor, and their Y is shifted down by
 			// KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE.
-			zvezdicaZaHintSkriveneLokacije[k] = Instantiate (mustraZvezdicaZaHint, new Vector3 (9077f, -486f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity) as GameObject;
-			zvezdicaZaHintSkriveneLokacije[k].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [k], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [k], 0f);
+			zvezdicaZaHintSkriveneLokacije[i] = Instantiate (mustraZvezdicaZaHint, new Vector3 (9077f, -486f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity) as GameObject;
+			zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], 0f);
 		}
 
 		// Every item gets two point pop-ups, one in the main scene and one shifted into the hidden
 		// area. The prefab is chosen by point value: 100 gives 0, 150 gives 1 and 250 gives 2. Any
 		// other value falls back to prefab 0.
-		for (int l = 0; l < 40; l++) 
+		for (int i = 0; i < 40; i++) 
 		{
 			int cifra = 0;
 
-			if (brojPoenaPredmeta [l] == 100) 
+			if (brojPoenaPredmeta [i] == 100) 
 				cifra = 0;
-			if (brojPoenaPredmeta [l] == 150) 
+			if (brojPoenaPredmeta [i] == 150) 
 				cifra = 1;
-			if (brojPoenaPredmeta [l] == 250) 
+			if (brojPoenaPredmeta [i] == 250) 
 				cifra = 2;
 
-			prikazPoena [l] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_KOORDINATA_X [l], POEN_KOORDINATA_Y [l], 0f), Quaternion.identity) as GameObject;
-			prikazPoenaSkrivenaLokacija[l] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_KOORDINATA_X [l] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y [l] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity) as GameObject;
+			prikazPoena [i] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_KOORDINATA_X [i], POEN_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
+			prikazPoenaSkrivenaLokacija[i] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_KOORDINATA_X [i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y [i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0f), Quaternion.identity) as GameObject;
 		}
 
 		// The number of pooled stars equals BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU, and each
 		// array must be at least that long.
-		for (int n = 0; n < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; n++) 
+		for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++) 
 		{
-			prikazZvezdicaPoen [n] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
-			prikazZvezdicaPoenSkrivenaLokacija[n] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
+			prikazZvezdicaPoen [i] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
+			prikazZvezdicaPoenSkrivenaLokacija[i] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
 		}
 
-		for (int o = 0; o < 3; o++) 
+		for (int i = 0; i < 3; i++) 
 		{
-			srce [o] = Instantiate (mustraSrce [o], new Vector3 (SRCE_KOORDINATA_X [o], SRCE_KOORDINATA_Y [o], 0f), Quaternion.identity) as GameObject;
-			srceCelo [o] = Instantiate (mustraSrceCelo [o], new Vector3 (SRCE_KOORDINATA_X [o], SRCE_KOORDINATA_Y [o], 0f), Quaternion.identity) as GameObject;
+			srce [i] = Instantiate (mustraSrce [i], new Vector3 (SRCE_KOORDINATA_X [i], SRCE_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
+			srceCelo [i] = Instantiate (mustraSrceCelo [i], new Vector3 (SRCE_KOORDINATA_X [i], SRCE_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int p = 0; p < 3; p++) 
+		for (int i = 0; i < 3; i++) 
 		{
-			sidro [p] = Instantiate (mustraSidro [p], new Vector3 (SIDRO_KOORDINATA_X [p], SIDRO_KOORDINATA_Y [p], 0f), Quaternion.identity) as GameObject;
-			sidroCelo [p] = Instantiate (mustraSidroCelo [p], new Vector3 (SIDRO_KOORDINATA_X [p], SIDRO_KOORDINATA_Y [p], 0f), Quaternion.identity) as GameObject;
-			prikazSidraZaBrodove [p] = Instantiate (mustraPrikazSidraZaBrodove [p], new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [p], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [p], 0f), Quaternion.identity) as GameObject;
+			sidro [i] = Instantiate (mustraSidro [i], new Vector3 (SIDRO_KOORDINATA_X [i], SIDRO_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
+			sidroCelo [i] = Instantiate (mustraSidroCelo [i], new Vector3 (SIDRO_KOORDINATA_X [i], SIDRO_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
+			prikazSidraZaBrodove [i] = Instantiate (mustraPrikazSidraZaBrodove [i], new Vector3 (PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X [i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int q = 0; q < 9; q++) 
+		for (int i = 0; i < 9; i++) 
 		{
 			// All nine animals start at one point, at the same X as the animal album button.
-			zivotinje [q] = Instantiate (mustraZivotinje [q], new Vector3 (-735f, -500f, 0f), Quaternion.identity) as GameObject;
+			zivotinje [i] = Instantiate (mustraZivotinje [i], new Vector3 (-735f, -500f, 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int r = 0; r < 3; r++) 
+		for (int i = 0; i < 3; i++) 
 		{
-			brodovi [r] = Instantiate (mustraBrodovi [r], new Vector3 (BROD_KOORDINATA_X, -500f, 0f), Quaternion.identity) as GameObject;
+			brodovi [i] = Instantiate (mustraBrodovi [i], new Vector3 (BROD_KOORDINATA_X, -500f, 0f), Quaternion.identity) as GameObject;
 		}
 
 		// Heart point pop-ups use the same value-to-prefab mapping as the items.
-		for (int s = 0; s < 3; s++) 
+		for (int i = 0; i < 3; i++) 
 		{
 			int cifra = 0;
 
-			if (brojPoenaPredmetaSrce [s] == 100) 
+			if (brojPoenaPredmetaSrce [i] == 100) 
 				cifra = 0;
-			if (brojPoenaPredmetaSrce [s] == 150) 
+			if (brojPoenaPredmetaSrce [i] == 150) 
 				cifra = 1;
-			if (brojPoenaPredmetaSrce [s] == 250) 
+			if (brojPoenaPredmetaSrce [i] == 250) 
 				cifra = 2;
 
-			prikazPoenaSrce [s] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_SRCE_KOORDINATA_X [s], POEN_SRCE_KOORDINATA_Y [s], 0f), Quaternion.identity) as GameObject;
+			prikazPoenaSrce [i] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_SRCE_KOORDINATA_X [i], POEN_SRCE_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
 		// 600 pooled stars each for hearts and anchors. The arrays must hold at least 600.
-		for (int u = 0; u < 600; u++) 
+		for (int i = 0; i < 600; i++) 
 		{
-			prikazZvezdicaPoenSrce [u] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
+			prikazZvezdicaPoenSrce [i] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
 		}
 
-		for (int v = 0; v < 3; v++) 
+		for (int i = 0; i < 3; i++) 
 		{
 			int cifra = 0;
 
-			if (brojPoenaPredmetaSidro [v] == 100) 
+			if (brojPoenaPredmetaSidro [i] == 100) 
 				cifra = 0;
-			if (brojPoenaPredmetaSidro [v] == 150) 
+			if (brojPoenaPredmetaSidro [i] == 150) 
 				cifra = 1;
-			if (brojPoenaPredmetaSidro [v] == 250) 
+			if (brojPoenaPredmetaSidro [i] == 250) 
 				cifra = 2;
 
-			prikazPoenaSidro [v] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_SIDRO_KOORDINATA_X [v], POEN_SIDRO_KOORDINATA_Y [v], 0f), Quaternion.identity) as GameObject;
+			prikazPoenaSidro [i] = Instantiate (mustraPrikazPoena[cifra], new Vector3 (POEN_SIDRO_KOORDINATA_X [i], POEN_SIDRO_KOORDINATA_Y [i], 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int x = 0; x < 600; x++) 
+		for (int i = 0; i < 600; i++) 
 		{
-			prikazZvezdicaPoenSidro [x] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
+			prikazZvezdicaPoenSidro [i] = Instantiate (mustraZvezdicaPoen, new Vector3 (0f, 0f, 1f), Quaternion.identity) as GameObject;
 		}
 
 		// The hidden-area copies of each dialog are shifted by the hidden camera's X and by
@@ -316,14 +316,14 @@ public partial class Level15 : MonoBehaviour
 
 		// Score stars start on the score display and time stars on the time display (697, 544),
 		// matching the positions above.
-		for (int y = 0; y < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; y++) 
+		for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++) 
 		{
-			zvezdicaScore[y] = Instantiate (mustraZvezdicaScore, new Vector3 (POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, 544f, 0f), Quaternion.identity) as GameObject;
+			zvezdicaScore[i] = Instantiate (mustraZvezdicaScore, new Vector3 (POCETNA_POZICIJA_ZVEZDICE_IZ_SCORE_KOORDINATA_X, 544f, 0f), Quaternion.identity) as GameObject;
 		}
 
-		for (int z = 0; z < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; z++) 
+		for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; i++) 
 		{
-			zvezdicaTime[z] = Instantiate (mustraZvezdicaTime, new Vector3 (697f, 544f, 0f), Quaternion.identity) as GameObject;
+			zvezdicaTime[i] = Instantiate (mustraZvezdicaTime, new Vector3 (697f, 544f, 0f), Quaternion.identity) as GameObject;
 		}
 
 		textLevelCompletedPoints.transform.localPosition = new Vector3 (TEXT_LEVEL_COMPLETED_POINTS_KOORDINATA_X, 125f, 0f);
@@ -343,23 +343,23 @@ public partial class Level15 : MonoBehaviour
 
 		// Every animal gets a picture and a silhouette at the same spot, so showing one hides the
 		// other.
-		for (int aa = 0; aa < UKUPAN_BROJ_SVIH_ZIVOTINJA; aa++) 
+		for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++) 
 		{
-			zivotinjeAlbum [aa] = Instantiate (mustraZivotinjeAlbum [aa], new Vector3 ((float)pozicijaZivotinjeX[aa], (float)pozicijaZivotinjeY[aa], 0f), Quaternion.identity) as GameObject;
-			zivotinjeAlbumSilueta [aa] = Instantiate (mustraZivotinjeAlbumSilueta [aa], new Vector3 ((float)pozicijaZivotinjeX[aa], (float)pozicijaZivotinjeY[aa], 0f), Quaternion.identity) as GameObject;
+			zivotinjeAlbum [i] = Instantiate (mustraZivotinjeAlbum [i], new Vector3 ((float)pozicijaZivotinjeX[i], (float)pozicijaZivotinjeY[i], 0f), Quaternion.identity) as GameObject;
+			zivotinjeAlbumSilueta [i] = Instantiate (mustraZivotinjeAlbumSilueta [i], new Vector3 ((float)pozicijaZivotinjeX[i], (float)pozicijaZivotinjeY[i], 0f), Quaternion.identity) as GameObject;
 		}
 
 		// Only one page of labels exists. Each sits 140 units below its picture.
-		for (int ab = 0; ab < BROJ_ZIVOTINJA_PO_STRANICI; ab++) 
+		for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++) 
 		{
-			ispisImenaZivotinja [ab].transform.localPosition = new Vector3 ((float)pozicijaZivotinjeX[ab], (float)(pozicijaZivotinjeY[ab] + -140), 0f);
+			ispisImenaZivotinja [i].transform.localPosition = new Vector3 ((float)pozicijaZivotinjeX[i], (float)(pozicijaZivotinjeY[i] + -140), 0f);
 		}
 
-		for (int ac = 0; ac < UKUPAN_BROJ_SVIH_ZIVOTINJA; ac++) 
+		for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++) 
 		{
 			// Scale is forced to 1 regardless of how the prefab was saved.
-			zivotinjeAlbum [ac].transform.localScale = new Vector3 (1f, 1f, 1f);
-			zivotinjeAlbumSilueta [ac].transform.localScale = new Vector3 (1f, 1f, 1f);
+			zivotinjeAlbum [i].transform.localScale = new Vector3 (1f, 1f, 1f);
+			zivotinjeAlbumSilueta [i].transform.localScale = new Vector3 (1f, 1f, 1f);
 		}
 
 		podlogaZaPrikazBrodova = Instantiate (mustraPodlogaZaPrikazBrodova, new Vector3 (15f, 0f, 0f), Quaternion.identity) as GameObject;
@@ -368,23 +368,23 @@ public partial class Level15 : MonoBehaviour
 		brodoviBack = Instantiate (mustraBrodoviBack [0], new Vector3 (-5f, -500f, 0f), Quaternion.identity) as GameObject;
 
 		// The ship album is fixed at 60 entries. It needs 60 prefabs, silhouettes and positions.
-		for (int ad = 0; ad < 60; ad++) 
+		for (int i = 0; i < 60; i++) 
 		{
-			brodoviAlbum [ad] = Instantiate (mustraBrodoviAlbum [ad], new Vector3 ((float)pozicijaBrodaX[ad], (float)pozicijaBrodaY[ad], 0f), Quaternion.identity) as GameObject;
-			brodoviAlbumSilueta [ad] = Instantiate (mustraBrodoviAlbumSilueta [ad], new Vector3 ((float)pozicijaBrodaX[ad], (float)pozicijaBrodaY[ad], 0f), Quaternion.identity) as GameObject;
+			brodoviAlbum [i] = Instantiate (mustraBrodoviAlbum [i], new Vector3 ((float)pozicijaBrodaX[i], (float)pozicijaBrodaY[i], 0f), Quaternion.identity) as GameObject;
+			brodoviAlbumSilueta [i] = Instantiate (mustraBrodoviAlbumSilueta [i], new Vector3 ((float)pozicijaBrodaX[i], (float)pozicijaBrodaY[i], 0f), Quaternion.identity) as GameObject;
 		}
 
 		// Twelve name labels are reused for each page of ships and placed 140 below their
 		// pictures.
-		for (int ae = 0; ae < 12; ae++) 
+		for (int i = 0; i < 12; i++) 
 		{
-			ispisImenaBrodova [ae].transform.localPosition = new Vector3 ((float)pozicijaBrodaX[ae], (float)(pozicijaBrodaY[ae] + -140), 0f);
+			ispisImenaBrodova [i].transform.localPosition = new Vector3 ((float)pozicijaBrodaX[i], (float)(pozicijaBrodaY[i] + -140), 0f);
 		}
 
-		for (int af = 0; af < 60; af++) 
+		for (int i = 0; i < 60; i++) 
 		{
-			brodoviAlbum [af].transform.localScale = new Vector3 (1f, 1f, 1f);
-			brodoviAlbumSilueta [af].transform.localScale = new Vector3 (1f, 1f, 1f);
+			brodoviAlbum [i].transform.localScale = new Vector3 (1f, 1f, 1f);
+			brodoviAlbumSilueta [i].transform.localScale = new Vector3 (1f, 1f, 1f);
 		}
 
 		levelFinishedDobijenaSlikaPozadina = Instantiate (mustraLevelFinishedDobijenaSlikaPozadina [0], new Vector3 (0f, 60f, 0f), Quaternion.identity) as GameObject;
