@@ -24,7 +24,7 @@ public partial class Level15 : MonoBehaviour {
 		//izbrojati koliko je tekst dug
 		float ukupnaSirina = 0f;
 		foreach(char slovo in ime) {
-			ukupnaSirina += 20f;
+			ukupnaSirina += PROSECNA_SIRINA_SLOVA_BRODOVA;
 		}
 
 		if(ukupnaSirina > SIRINA_ZA_ISPIS_IMENA_BRODOVA) {

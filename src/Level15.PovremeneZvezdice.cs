@@ -180,10 +180,9 @@ public partial class Level15 : MonoBehaviour
                         ppAlphaZvezdiceSkrivenePozadine[kojaZvezdicaSkrivenePozadine] = 0f;
                         ppScaleZvezdiceSkrivenePozadine[kojaZvezdicaSkrivenePozadine] = 0f;
 
-                        // After this, the start delay holds
-                        // LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X. Whether the sparkle
-                        // starts again before the next burst depends on the sign of that value.
-                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[kojaZvezdicaSkrivenePozadine] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+                        // The start delay is parked at -100, far below 0, so the sparkle does not
+                        // start again before the next burst.
+                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[kojaZvezdicaSkrivenePozadine] = -100;
 
                         ppAnimiranjeUTokuZvezdiceSkrivenePozadine[kojaZvezdicaSkrivenePozadine] = false;
                         ppZvezdiceZaPortDoSkrivenePozadine[kojaZvezdicaSkrivenePozadine].SetActive(false);
@@ -259,11 +258,11 @@ public partial class Level15 : MonoBehaviour
     {
         if (brojPoena > 999)
         {
-            int trenutnaCifra = brojPoena / 1000;
+            int brojHiljada = brojPoena / 1000;
             // The remainder keeps the last three digits, which are then split into hundreds, tens
             // and units so that leading zeros survive.
             brojPoena %= 1000;
-            int ispisCifre = brojPoena / 100;
+            int brojStotina = brojPoena / 100;
             brojPoena %= 100;
 
             int brojDesetica = brojPoena / 10;
@@ -271,7 +270,7 @@ public partial class Level15 : MonoBehaviour
 
             int brojJedinica = brojPoena;
 
-            textScore.text = Convert.ToString(trenutnaCifra) + stringZaLokalizacijuHiljada + Convert.ToString(ispisCifre) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
+            textScore.text = Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada + Convert.ToString(brojStotina) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 
         }  // if (brojPoena > 999)
     }  // void LokalizujPrikazTextScore
@@ -288,9 +287,9 @@ public partial class Level15 : MonoBehaviour
     {
         if (brojPoena > 999)
         {
-            int trenutnaCifra = brojPoena / 1000;
+            int brojHiljada = brojPoena / 1000;
             brojPoena %= 1000;
-            int ispisCifre = brojPoena / 100;
+            int brojStotina = brojPoena / 100;
             brojPoena %= 100;
 
             int brojDesetica = brojPoena / 10;
@@ -298,7 +297,7 @@ public partial class Level15 : MonoBehaviour
 
             int brojJedinica = brojPoena;
 
-            textLevelCompletedPoints.text = Convert.ToString(trenutnaCifra) + stringZaLokalizacijuHiljada + Convert.ToString(ispisCifre) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
+            textLevelCompletedPoints.text = Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada + Convert.ToString(brojStotina) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 
         }  // if (brojPoena > 999)
     }  // void LokalizujPrikazTextLevelCompleted
@@ -325,67 +324,67 @@ public partial class Level15 : MonoBehaviour
     /// </summary>
     public void UzmiPozicijeZivotinja()
     {
-        for (int levelNumber = 0; levelNumber < 10; levelNumber ++)
+        for (int stranica = 0; stranica < 10; stranica ++)
         {
             // Slots 0-8 form a 3 by 3 grid on the left. The columns are at x = -700, -450 and -200
             // (250 apart), and the rows at y = 340, 40 and -260 (300 apart).
-            pozicijaZivotinjeX[0 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-            pozicijaZivotinjeY[0 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+            pozicijaZivotinjeX[0 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+            pozicijaZivotinjeY[0 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-            pozicijaZivotinjeX[1 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-            pozicijaZivotinjeY[1 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+            pozicijaZivotinjeX[1 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+            pozicijaZivotinjeY[1 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-            pozicijaZivotinjeX[2 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-            pozicijaZivotinjeY[2 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+            pozicijaZivotinjeX[2 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+            pozicijaZivotinjeY[2 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-            pozicijaZivotinjeX[3 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-            pozicijaZivotinjeY[3 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+            pozicijaZivotinjeX[3 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+            pozicijaZivotinjeY[3 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-            pozicijaZivotinjeX[4 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-            pozicijaZivotinjeY[4 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+            pozicijaZivotinjeX[4 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+            pozicijaZivotinjeY[4 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-            pozicijaZivotinjeX[5 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-            pozicijaZivotinjeY[5 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+            pozicijaZivotinjeX[5 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+            pozicijaZivotinjeY[5 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-            pozicijaZivotinjeX[6 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-            pozicijaZivotinjeY[6 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+            pozicijaZivotinjeX[6 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+            pozicijaZivotinjeY[6 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-            pozicijaZivotinjeX[7 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-            pozicijaZivotinjeY[7 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+            pozicijaZivotinjeX[7 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+            pozicijaZivotinjeY[7 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-            pozicijaZivotinjeX[8 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-            pozicijaZivotinjeY[8 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+            pozicijaZivotinjeX[8 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+            pozicijaZivotinjeY[8 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
 
             // Slots 9-17 form the mirror grid on the right, with columns at x = 190, 440 and 690
             // and the same rows.
-            pozicijaZivotinjeX[9 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-            pozicijaZivotinjeY[9 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+            pozicijaZivotinjeX[9 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY[9 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-            pozicijaZivotinjeX[10 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-            pozicijaZivotinjeY[10 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+            pozicijaZivotinjeX[10 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+            pozicijaZivotinjeY[10 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-            pozicijaZivotinjeX[11 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-            pozicijaZivotinjeY[11 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+            pozicijaZivotinjeX[11 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+            pozicijaZivotinjeY[11 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-            pozicijaZivotinjeX[12 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-            pozicijaZivotinjeY[12 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+            pozicijaZivotinjeX[12 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY[12 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-            pozicijaZivotinjeX[13 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-            pozicijaZivotinjeY[13 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+            pozicijaZivotinjeX[13 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+            pozicijaZivotinjeY[13 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-            pozicijaZivotinjeX[14 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-            pozicijaZivotinjeY[14 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+            pozicijaZivotinjeX[14 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+            pozicijaZivotinjeY[14 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-            pozicijaZivotinjeX[15 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-            pozicijaZivotinjeY[15 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+            pozicijaZivotinjeX[15 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY[15 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-            pozicijaZivotinjeX[16 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-            pozicijaZivotinjeY[16 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+            pozicijaZivotinjeX[16 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+            pozicijaZivotinjeY[16 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-            pozicijaZivotinjeX[17 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-            pozicijaZivotinjeY[17 + levelNumber * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
-        }        // for (int levelNumber; levelNumber < 10; levelNumber ++)
+            pozicijaZivotinjeX[17 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+            pozicijaZivotinjeY[17 + stranica * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+        }        // for (int stranica; stranica < 10; stranica ++)
 
     }   // void UzmiPozicijeZivotinja
 

@@ -363,7 +363,7 @@ public partial class Level15 : MonoBehaviour
 
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100;
 		}
 	}
 
@@ -519,18 +519,18 @@ public partial class Level15 : MonoBehaviour
 					}
 					else
 					{
-						float cstPomeraj = 30.0f * deltaTime;
+						float korigovanaBrzinaAnimacijeZvezdiceSkrivenePozadine = 30.0f * deltaTime;
 
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] += cstPomeraj * pomerajXZvezdiceSkrivenePozadine[j];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] += cstPomeraj * pomerajYZvezdiceSkrivenePozadine[j];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j] += korigovanaBrzinaAnimacijeZvezdiceSkrivenePozadine * pomerajXZvezdiceSkrivenePozadine[j];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j] += korigovanaBrzinaAnimacijeZvezdiceSkrivenePozadine * pomerajYZvezdiceSkrivenePozadine[j];
 
 						// Enlarged coordinates move twice as far each frame to keep the 1:2 ratio
 						// with the base coordinates.
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] += 2 * cstPomeraj * pomerajXZvezdiceSkrivenePozadine[j];
-						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] += 2 * cstPomeraj * pomerajYZvezdiceSkrivenePozadine[j];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j] += 2 * korigovanaBrzinaAnimacijeZvezdiceSkrivenePozadine * pomerajXZvezdiceSkrivenePozadine[j];
+						ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j] += 2 * korigovanaBrzinaAnimacijeZvezdiceSkrivenePozadine * pomerajYZvezdiceSkrivenePozadine[j];
 
-						trenutnaPozicijaXZvezdiceSkrivenePozadine[j] += cstPomeraj * pomerajXZvezdiceSkrivenePozadine[j];
-						trenutnaPozicijaYZvezdiceSkrivenePozadine[j] += cstPomeraj * pomerajYZvezdiceSkrivenePozadine[j];
+						trenutnaPozicijaXZvezdiceSkrivenePozadine[j] += korigovanaBrzinaAnimacijeZvezdiceSkrivenePozadine * pomerajXZvezdiceSkrivenePozadine[j];
+						trenutnaPozicijaYZvezdiceSkrivenePozadine[j] += korigovanaBrzinaAnimacijeZvezdiceSkrivenePozadine * pomerajYZvezdiceSkrivenePozadine[j];
 
 						// Alpha stays at 1 for the first second, then fades linearly over 0.5 s;
 						// at 1.25 s it is 0.5.
