@@ -121,8 +121,8 @@ public partial class Level15 : MonoBehaviour {
 	
 	public void LevelAktiviraj(bool cheatOn, int cheatOnSwitch) {
 		
-		((Transform) (textScore.transform)).localPosition = new Vector3(-887,491,0);
-		((Transform) (textTime.transform)).localPosition = new Vector3(587,491,0);
+		textScore.transform.localPosition = new Vector3(-887,491,0);
+		textTime.transform.localPosition = new Vector3(587,491,0);
 		
 		pozadina.SetActive(true);
 		// The entrance to the hidden location appears only while it still holds an item to find.
@@ -344,17 +344,17 @@ public partial class Level15 : MonoBehaviour {
 		for (i=0;i<40;i++) {
 			prikazPoena[i].SetActive(false);
 			prikazPoenaSkrivenaLokacija[i].SetActive(false);
-			prikazPoena[i].GetComponent<Renderer>().sortingOrder = (int) 1;
-			prikazPoenaSkrivenaLokacija[i].GetComponent<Renderer>().sortingOrder = (int) 1;
+			prikazPoena[i].GetComponent<Renderer>().sortingOrder = 1;
+			prikazPoenaSkrivenaLokacija[i].GetComponent<Renderer>().sortingOrder = 1;
 		}
 		for (i=0;i<3;i++) {
 			prikazPoenaSrce[i].SetActive(false);
-			prikazPoenaSrce[i].GetComponent<Renderer>().sortingOrder = (int) 1;
+			prikazPoenaSrce[i].GetComponent<Renderer>().sortingOrder = 1;
 
 		}
 		for (i=0;i<3;i++) {
 			prikazPoenaSidro[i].SetActive(false);
-			prikazPoenaSidro[i].GetComponent<Renderer>().sortingOrder = (int) 1;
+			prikazPoenaSidro[i].GetComponent<Renderer>().sortingOrder = 1;
 		}
 		// Point-star popups use BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU as their count, while the
 		// heart and anchor stars use 600 each. These arrays must be at least that long.

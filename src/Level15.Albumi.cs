@@ -132,10 +132,10 @@ public partial class Level15 : MonoBehaviour {
         if (rgb > 1.0f) rgb = 1.0f;
 		
     	float alpha = rgb;
-        float gmin = 1f - 1.0f*(timeOfAnimationPrikazZivotinja/0.25f);
-        if (gmin < 0f) gmin = 0f;
+        float alphaGlavnogEkrana = 1f - 1.0f*(timeOfAnimationPrikazZivotinja/0.25f);
+        if (alphaGlavnogEkrana < 0f) alphaGlavnogEkrana = 0f;
         
-		float minColor = gmin;
+		float bojaGlavnogEkrana = alphaGlavnogEkrana;
          
 		// Returns true only on the first frame after 0.25 s. That frame still applies the clamped
 		// end colours, so the caller can stop right after it.
@@ -176,7 +176,7 @@ public partial class Level15 : MonoBehaviour {
 			ispisImenaZivotinja[j].color = new Color(RedBoja, GreenBoja, BlueBoja, AlphaBoja);
 		}
 		
-		ZatamniStaTrebaUGlavnomEkranu (minColor, gmin);
+		ZatamniStaTrebaUGlavnomEkranu (bojaGlavnogEkrana, alphaGlavnogEkrana);
 		
 		return vratiVrednost;
 	}
@@ -193,10 +193,10 @@ public partial class Level15 : MonoBehaviour {
         if (rgb < 0f) rgb = 0f;
 		
     	float alpha = rgb;
-        float gmin = 1.0f*(timeOfAnimationPrikazZivotinja/0.25f);
-        if (gmin > 1.0f) gmin = 1.0f;
+        float alphaGlavnogEkrana = 1.0f*(timeOfAnimationPrikazZivotinja/0.25f);
+        if (alphaGlavnogEkrana > 1.0f) alphaGlavnogEkrana = 1.0f;
         
-		float minColor = gmin;
+		float bojaGlavnogEkrana = alphaGlavnogEkrana;
          
 		if (timeOfAnimationPrikazZivotinja > 0.25f)
 		{			
@@ -232,7 +232,7 @@ public partial class Level15 : MonoBehaviour {
 			ispisImenaZivotinja[j].color = new Color(RedBoja, GreenBoja, BlueBoja, AlphaBoja);
 		}
 		
-		ZatamniStaTrebaUGlavnomEkranu (minColor, gmin);
+		ZatamniStaTrebaUGlavnomEkranu (bojaGlavnogEkrana, alphaGlavnogEkrana);
 
 		return vratiVrednost;
 	}
@@ -334,32 +334,32 @@ public partial class Level15 : MonoBehaviour {
 			// Only even levels are read, one character per zone, at offset 202 + 3*i. Subtracting
 			// 48 turns the ASCII digit into 0..3. For example, i = 4 gives zone 2 and reads
 			// s[214]; a '2' there marks animals 6 and 7 found and animal 8 missing.
-			int trenutnaZivotinjaKojaJeNadjena = (s[202 + 3*i]) - 48;
+			int brojNadjenihZivotinja = (s[202 + 3*i]) - 48;
 			
 			// The digit counts how many of the zone's three animals are found, always in order.
 			// Any other value leaves that zone's three flags as an earlier call left them.
-			if (trenutnaZivotinjaKojaJeNadjena == 0)
+			if (brojNadjenihZivotinja == 0)
 			{
 				zivotinjaJeNadjena[3*trenutnaZona] = false;
 				zivotinjaJeNadjena[3*trenutnaZona + 1] = false;
 				zivotinjaJeNadjena[3*trenutnaZona + 2] = false;
 			}
 			
-			if (trenutnaZivotinjaKojaJeNadjena == 1)
+			if (brojNadjenihZivotinja == 1)
 			{
 				zivotinjaJeNadjena[3*trenutnaZona] = true;
 				zivotinjaJeNadjena[3*trenutnaZona + 1] = false;
 				zivotinjaJeNadjena[3*trenutnaZona + 2] = false;
 			}
 			
-			if (trenutnaZivotinjaKojaJeNadjena == 2)
+			if (brojNadjenihZivotinja == 2)
 			{
 				zivotinjaJeNadjena[3*trenutnaZona] = true;
 				zivotinjaJeNadjena[3*trenutnaZona + 1] = true;
 				zivotinjaJeNadjena[3*trenutnaZona + 2] = false;
 			}
 			
-			if (trenutnaZivotinjaKojaJeNadjena == 3)
+			if (brojNadjenihZivotinja == 3)
 			{
 				zivotinjaJeNadjena[3*trenutnaZona] = true;
 				zivotinjaJeNadjena[3*trenutnaZona + 1] = true;
@@ -533,63 +533,63 @@ public partial class Level15 : MonoBehaviour {
 	public void ZatamniStaTrebaUGlavnomEkranu (float color, float alpha)
 	{
 		float rgb = color;
-		float g = alpha;
+		float providnost = alpha;
 		
-		zoomIn.GetComponent<Renderer>().material.color = new Color(rgb, rgb, rgb, g);
-		zoomInSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(rgb, rgb, rgb, g);
-		backToMainMenu.GetComponent<Renderer>().material.color = new Color(rgb, rgb, rgb, g);			
+		zoomIn.GetComponent<Renderer>().material.color = new Color(rgb, rgb, rgb, providnost);
+		zoomInSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(rgb, rgb, rgb, providnost);
+		backToMainMenu.GetComponent<Renderer>().material.color = new Color(rgb, rgb, rgb, providnost);			
 	}
 	
 	public void UzmiPozicijeBrodova ()
 	{
-		// Fills 5 pages of 12 ship slots with the same grid. Slot k on page cont is stored at k +
-		// cont*12. The grid is two 2×3 blocks: x of -650/-250 on the left and 240/640 on the
+		// Fills 5 pages of 12 ship slots with the same grid. Slot k on page stranica is stored at k +
+		// stranica*12. The grid is two 2×3 blocks: x of -650/-250 on the left and 240/640 on the
 		// right, with rows at y 330, 30 and -270.
-		for (int cont = 0; cont < 5; cont++)
+		for (int stranica = 0; stranica < 5; stranica++)
 		{
-			pozicijaBrodaX[0 + cont*12] = -650; 
-			pozicijaBrodaY[0 + cont*12] = 330; 
+			pozicijaBrodaX[0 + stranica*12] = -650; 
+			pozicijaBrodaY[0 + stranica*12] = 330; 
 	
-			pozicijaBrodaX[1 + cont*12] = -250; 
-			pozicijaBrodaY[1 + cont*12] = 330; 
+			pozicijaBrodaX[1 + stranica*12] = -250; 
+			pozicijaBrodaY[1 + stranica*12] = 330; 
 
-			pozicijaBrodaX[2 + cont*12] = -650; 
-			pozicijaBrodaY[2 + cont*12] = 30; 
+			pozicijaBrodaX[2 + stranica*12] = -650; 
+			pozicijaBrodaY[2 + stranica*12] = 30; 
 
-			pozicijaBrodaX[3 + cont*12] = -250; 
-			pozicijaBrodaY[3 + cont*12] = 30; 
+			pozicijaBrodaX[3 + stranica*12] = -250; 
+			pozicijaBrodaY[3 + stranica*12] = 30; 
 
-			pozicijaBrodaX[4 + cont*12] = -650; 
-			pozicijaBrodaY[4 + cont*12] = -270; 
+			pozicijaBrodaX[4 + stranica*12] = -650; 
+			pozicijaBrodaY[4 + stranica*12] = -270; 
 
-			pozicijaBrodaX[5 + cont*12] = -250; 
-			pozicijaBrodaY[5 + cont*12] = -270; 
+			pozicijaBrodaX[5 + stranica*12] = -250; 
+			pozicijaBrodaY[5 + stranica*12] = -270; 
 
-			pozicijaBrodaX[6 + cont*12] = 240; 
-			pozicijaBrodaY[6 + cont*12] = 330; 
+			pozicijaBrodaX[6 + stranica*12] = 240; 
+			pozicijaBrodaY[6 + stranica*12] = 330; 
 
-			pozicijaBrodaX[7 + cont*12] = 640; 
-			pozicijaBrodaY[7 + cont*12] = 330; 
+			pozicijaBrodaX[7 + stranica*12] = 640; 
+			pozicijaBrodaY[7 + stranica*12] = 330; 
 
-			pozicijaBrodaX[8 + cont*12] = 240; 
-			pozicijaBrodaY[8 + cont*12] = 30; 
+			pozicijaBrodaX[8 + stranica*12] = 240; 
+			pozicijaBrodaY[8 + stranica*12] = 30; 
 
-			pozicijaBrodaX[9 + cont*12] = 640; 
-			pozicijaBrodaY[9 + cont*12] = 30; 
+			pozicijaBrodaX[9 + stranica*12] = 640; 
+			pozicijaBrodaY[9 + stranica*12] = 30; 
 
-			pozicijaBrodaX[10 + cont*12] = 240; 
-			pozicijaBrodaY[10 + cont*12] = -270; 
+			pozicijaBrodaX[10 + stranica*12] = 240; 
+			pozicijaBrodaY[10 + stranica*12] = -270; 
 
-			pozicijaBrodaX[11 + cont*12] = 640; 
-			pozicijaBrodaY[11 + cont*12] = -270; 
+			pozicijaBrodaX[11 + stranica*12] = 640; 
+			pozicijaBrodaY[11 + stranica*12] = -270; 
 		}
 	}
 	
 	public void UzmiImenaBrodova ()
 	{
-		for (int cont = 0; cont < 60; cont++)
+		for (int i = 0; i < 60; i++)
 		{
-			imenaBrodova[cont] = " ";
+			imenaBrodova[i] = " ";
 		}
 	}
 	
@@ -707,10 +707,10 @@ public partial class Level15 : MonoBehaviour {
         if (rgb > 1.0f) rgb = 1.0f;
 		
     	float alpha = rgb;
-        float gmin = 1f - 1.0f*(timeOfAnimationPrikazBrodova/0.25f);
-        if (gmin < 0f) gmin = 0f;
+        float alphaGlavnogEkrana = 1f - 1.0f*(timeOfAnimationPrikazBrodova/0.25f);
+        if (alphaGlavnogEkrana < 0f) alphaGlavnogEkrana = 0f;
         
-		float minColor = gmin;
+		float bojaGlavnogEkrana = alphaGlavnogEkrana;
          
 		if (timeOfAnimationPrikazBrodova > 0.25f)
 		{			
@@ -746,7 +746,7 @@ public partial class Level15 : MonoBehaviour {
 			ispisImenaBrodova[j].color = new Color(RedBoja, GreenBoja, BlueBoja, AlphaBoja);
 		}
 		
-		ZatamniStaTrebaUGlavnomEkranu (minColor, gmin);
+		ZatamniStaTrebaUGlavnomEkranu (bojaGlavnogEkrana, alphaGlavnogEkrana);
 		
 		return vratiVrednost;
 	}
@@ -761,10 +761,10 @@ public partial class Level15 : MonoBehaviour {
         if (rgb < 0f) rgb = 0f;
 		
     	float alpha = rgb;
-        float gmin = 1.0f*(timeOfAnimationPrikazBrodova/0.25f);
-        if (gmin > 1.0f) gmin = 1.0f;
+        float alphaGlavnogEkrana = 1.0f*(timeOfAnimationPrikazBrodova/0.25f);
+        if (alphaGlavnogEkrana > 1.0f) alphaGlavnogEkrana = 1.0f;
         
-		float minColor = gmin;
+		float bojaGlavnogEkrana = alphaGlavnogEkrana;
          
 		if (timeOfAnimationPrikazBrodova > 0.25f)
 		{			
@@ -800,7 +800,7 @@ public partial class Level15 : MonoBehaviour {
 			ispisImenaBrodova[j].color = new Color(RedBoja, GreenBoja, BlueBoja, AlphaBoja);
 		}
 		
-		ZatamniStaTrebaUGlavnomEkranu (minColor, gmin);
+		ZatamniStaTrebaUGlavnomEkranu (bojaGlavnogEkrana, alphaGlavnogEkrana);
 
 		return vratiVrednost;
 	}

@@ -22,8 +22,8 @@ public partial class Level15 : MonoBehaviour {
 		zumiranjeUkljucenoSkrivenaLokacija = false;
 
 		// Index 0 of mustraZoomIn is the sprite used when zoom is off, on both scenes.
-		int SLICICA_ISKLJUCI_ZOOM = 0;
-		int SLICICA_ISKLJUCI_ZOOM_SKRIVENA = 0;
+		int slicicaIskljuciZoom = 0;
+		int slicicaIskljuciZoomSkrivena = 0;
 
 		InicijalizujPromenljiveZaAnimaciju ();
 		InicijalizujPromenljiveZaPoene ();
@@ -44,8 +44,8 @@ public partial class Level15 : MonoBehaviour {
 		skrivenaPozadina.transform.localPosition = new Vector3 (skrivenaPozadinaCentarXOsa + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, skrivenaPozadinaCentarYOsa, 1f);
 		skrivenaPozadina.transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
 
-		zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn [SLICICA_ISKLJUCI_ZOOM].GetComponent<SpriteRenderer> ().sprite;
-		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn [SLICICA_ISKLJUCI_ZOOM_SKRIVENA].GetComponent<SpriteRenderer> ().sprite;
+		zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn [slicicaIskljuciZoom].GetComponent<SpriteRenderer> ().sprite;
+		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn [slicicaIskljuciZoomSkrivena].GetComponent<SpriteRenderer> ().sprite;
 
 		// Entries 0 to 29 belong to the main scene and use the stored coordinates as they are.
 		for (int rb = 0; rb < 30; rb++) {
