@@ -227,10 +227,9 @@ public partial class Level17 : MonoBehaviour
 			{
 				// A 0.5 s pulse: the scale is 1 + 0.5*sin(pi*t/0.5). It peaks at 1.5 at t = 0.25 s
 				// and returns near 1 at 0.5 s.
-				float NIZASISTENT_VREDNOST_U_NIZ1 = 1 + 0.5f * Mathf.Sin (3.14f * timeOfAnimationScore / 0.5f);
-				// The font size is this scale times WATCH_OUT_TRECI_RED_KOORDINATA_Y, truncated to
-				// int.
-				textScore.fontSize = (int)(NIZASISTENT_VREDNOST_U_NIZ1 * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+				float sinusFunkcija = 1 + 0.5f * Mathf.Sin (3.14f * timeOfAnimationScore / 0.5f);
+				// The font size is this scale times the resting size 40, truncated to int.
+				textScore.fontSize = (int)(sinusFunkcija * 40);
 
 			}
 		}
@@ -251,14 +250,14 @@ public partial class Level17 : MonoBehaviour
 				// The float is truncated to whole seconds and split into two-digit minutes and
 				// seconds. For example, 125.7 s gives 125, shown as 02:05.
 				currentPlayerPreostaloVreme = (int)currentPlayerFloatPreostaloVreme;
-				int MINUTI = currentPlayerPreostaloVreme / 60;
-				int SEKUNDE = currentPlayerPreostaloVreme % 60;
-                int NIZASISTENT_VREDNOST_OD_SEKUNDE_U_NIZ1 = SEKUNDE % 10;
-                int NIZASISTENT_VREDNOST_OD_SEKUNDE_U_NIZ2 = SEKUNDE / 10;
-				int NIZASISTENT_VREDNOST_OD_MINUTI_U_NIZ1 = MINUTI % 10;
-				int NIZASISTENT_VREDNOST_OD_MINUTI_U_NIZ2 = MINUTI / 10;
-				textTime.text = stringTimeDveTacke + Convert.ToString (NIZASISTENT_VREDNOST_OD_MINUTI_U_NIZ2) + Convert.ToString (NIZASISTENT_VREDNOST_OD_MINUTI_U_NIZ1) + ":" + Convert.ToString (NIZASISTENT_VREDNOST_OD_SEKUNDE_U_NIZ2)
-					+ Convert.ToString (NIZASISTENT_VREDNOST_OD_SEKUNDE_U_NIZ1);
+				int brojMinuta = currentPlayerPreostaloVreme / 60;
+				int brojSekundi = currentPlayerPreostaloVreme % 60;
+                int brojSekundiX1 = brojSekundi % 10;
+                int brojSekundiX10 = brojSekundi / 10;
+				int brojMinutaX1 = brojMinuta % 10;
+				int brojMinutaX10 = brojMinuta / 10;
+				textTime.text = stringTimeDveTacke + Convert.ToString (brojMinutaX10) + Convert.ToString (brojMinutaX1) + ":" + Convert.ToString (brojSekundiX10)
+					+ Convert.ToString (brojSekundiX1);
 			}
 		}
 	}
@@ -285,9 +284,9 @@ public partial class Level17 : MonoBehaviour
 			trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
 		}
 			
-		float NIZASISTENT_VREDNOST_AMOUNT = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
+		float procenatPunjenosti = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
 
-		buttonZaHint.image.fillAmount = NIZASISTENT_VREDNOST_AMOUNT;
+		buttonZaHint.image.fillAmount = procenatPunjenosti;
 	}
 
 
@@ -332,7 +331,7 @@ public partial class Level17 : MonoBehaviour
 						trenutnaPozicijaYZvezdiceZaHint [i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50f) * ((timeOfAnimationHint1 [i] - i * KASNJENJE_ZVEZDICE) / 2) + vrednostZumiranja * 50f * Mathf.Sin (18.849552f * (timeOfAnimationHint1 [i] - i * KASNJENJE_ZVEZDICE) / 2);
 						// The alpha pulses between 0.7 and 1.0 times the star's base alpha. With a
 						// base of 0.8 that is 0.56 to 0.8.
-						float NIZASISTENT_VREDNOST_ALFA1 = (alphaZvezdiceZaHint [i]) * (0.7f + Mathf.Abs (0.3f * Mathf.Cos (5 * timeOfAnimationHint1 [i] + i * KASNJENJE_ZVEZDICE)));
+						float alpha = (alphaZvezdiceZaHint [i]) * (0.7f + Mathf.Abs (0.3f * Mathf.Cos (5 * timeOfAnimationHint1 [i] + i * KASNJENJE_ZVEZDICE)));
 
 						zvezdicaZaHint [i].SetActive(true);
 						zvezdicaZaHint [i].transform.localPosition = new Vector3 (trenutnaPozicijaXZvezdiceZaHint [i], trenutnaPozicijaYZvezdiceZaHint [i], 0);
@@ -340,7 +339,7 @@ public partial class Level17 : MonoBehaviour
 						// Rotation uses the shared total time, so all stars spin in step whatever
 						// their phase.
 						zvezdicaZaHint [i].transform.localEulerAngles = new Vector3 (0f, 0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-						zvezdicaZaHint [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, NIZASISTENT_VREDNOST_ALFA1);
+						zvezdicaZaHint [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, alpha);
 
                         zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                         // The copy of the star in the hidden-location view is shifted by that
@@ -348,7 +347,7 @@ public partial class Level17 : MonoBehaviour
                         zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
 						zvezdicaZaHintSkriveneLokacije [i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], 0);
 						zvezdicaZaHintSkriveneLokacije [i].transform.localEulerAngles = new Vector3 (0f, 0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-						zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, NIZASISTENT_VREDNOST_ALFA1);
+						zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, alpha);
 					}
 					timeOfAnimationHint1 [i] = timeOfAnimationHint1 [i] + Time.deltaTime;
 
@@ -374,19 +373,19 @@ public partial class Level17 : MonoBehaviour
 					// The angle is 2t/VREME_OKRETANJA_ZVEZDICE_HINT2 radians.
 					trenutnaPozicijaXZvezdiceZaHint [i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * Mathf.Sin (2 * timeOfAnimationHint2 [i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint [i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * Mathf.Cos (2 * timeOfAnimationHint2 [i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float NIZASISTENT_VREDNOST_ALFA2 = (alphaZvezdiceZaHint[i]) * (0.7f + Mathf.Abs (0.3f * Mathf.Cos (5 * timeOfAnimationHint1 [i] + i * KASNJENJE_ZVEZDICE)));
+					float alpha = (alphaZvezdiceZaHint[i]) * (0.7f + Mathf.Abs (0.3f * Mathf.Cos (5 * timeOfAnimationHint1 [i] + i * KASNJENJE_ZVEZDICE)));
 
 					zvezdicaZaHint [i].SetActive(true);
 					zvezdicaZaHint [i].transform.localPosition = new Vector3 (trenutnaPozicijaXZvezdiceZaHint [i], trenutnaPozicijaYZvezdiceZaHint [i], 0);
 					zvezdicaZaHint [i].transform.localScale = new Vector3 (vrednostZumiranja * sizeZvezdiceZaHint [i], vrednostZumiranja * sizeZvezdiceZaHint [i], 0);
 					zvezdicaZaHint [i].transform.localEulerAngles = new Vector3 (0f, 0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-					zvezdicaZaHint [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, NIZASISTENT_VREDNOST_ALFA2);
+					zvezdicaZaHint [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, alpha);
 
                     zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
 					zvezdicaZaHintSkriveneLokacije [i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], 0);
 					zvezdicaZaHintSkriveneLokacije [i].transform.localEulerAngles = new Vector3 (0f, 0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-					zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, NIZASISTENT_VREDNOST_ALFA2);
+					zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, alpha);
 
                     timeOfAnimationHint2[i] = timeOfAnimationHint2[i] + Time.deltaTime;
 
@@ -404,23 +403,23 @@ public partial class Level17 : MonoBehaviour
 				{
 					trenutnaPozicijaXZvezdiceZaHint [i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * Mathf.Sin (2 * timeOfAnimationHint3 [i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
 					trenutnaPozicijaYZvezdiceZaHint [i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * Mathf.Cos (2 * timeOfAnimationHint3 [i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-					float NIZASISTENT_VREDNOST_ALFA3 = alphaZvezdiceZaHint [i] - (timeOfAnimationHint3[i]-5f)/2f;
+					float alpha = alphaZvezdiceZaHint [i] - (timeOfAnimationHint3[i]-5f)/2f;
 
 					// Clamp so the material alpha never goes below zero once the fade has run out.
-					if(NIZASISTENT_VREDNOST_ALFA3 <= 0)
+					if(alpha <= 0)
 					{
-						NIZASISTENT_VREDNOST_ALFA3 = 0;
+						alpha = 0;
 					}
 
 					zvezdicaZaHint [i].transform.localPosition = new Vector3 (trenutnaPozicijaXZvezdiceZaHint [i], trenutnaPozicijaYZvezdiceZaHint [i], 0);
 					zvezdicaZaHint [i].transform.localScale = new Vector3 (vrednostZumiranja * sizeZvezdiceZaHint [i], vrednostZumiranja * sizeZvezdiceZaHint [i], 0);
 					zvezdicaZaHint [i].transform.localEulerAngles = new Vector3 (0f, 0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-					zvezdicaZaHint [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, NIZASISTENT_VREDNOST_ALFA3);
+					zvezdicaZaHint [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, alpha);
 
                     zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
 					zvezdicaZaHintSkriveneLokacije [i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint [i], 0);
 					zvezdicaZaHintSkriveneLokacije [i].transform.localEulerAngles = new Vector3 (0f, 0f, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-					zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, NIZASISTENT_VREDNOST_ALFA3);
+					zvezdicaZaHintSkriveneLokacije [i].GetComponent<Renderer> ().material.color = new Color (1.0f, 1.0f, 1.0f, alpha);
 
                     timeOfAnimationHint3[i] = timeOfAnimationHint3[i] + Time.deltaTime;
 
@@ -444,43 +443,43 @@ public partial class Level17 : MonoBehaviour
 
 	public bool DaLiPostojiHintUProstoriji ()
 	{
-		bool returnBool = false;
-		int nizAssistant = 0;
+		bool daLiPostoji = false;
+		int brojTrazenih = 0;
         // True when any of the six sought slots holds an item, that is, not the 999 empty marker.
         for (int i = 0; i < 6; i++)
         {
             if (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)
             {
-                nizAssistant = nizAssistant + 1;
+                brojTrazenih = brojTrazenih + 1;
             }
         }
-		if (nizAssistant > 0) {
-			returnBool = true;
+		if (brojTrazenih > 0) {
+			daLiPostoji = true;
 		}
-		return returnBool;
+		return daLiPostoji;
 	}
 
 	public bool DaLiPostojiSkriveniPredmetUSkrivenojPozadini ()
 	{
-		bool returnBool = false;
-		int nizAssistant = 0;
+		bool daLiPostoji = false;
+		int brojTrazenih = 0;
         for (int i = 0; i < 6; i++)
         {
             // True when any sought slot holds a hidden-background item (index 30 or above).
             if (nizIndexaDaLiSeTraziDatiPredmet[i] >= 30 && (nizIndexaDaLiSeTraziDatiPredmet[i] != 999))
             {
-                nizAssistant = nizAssistant + 1;
+                brojTrazenih = brojTrazenih + 1;
             }
         }
-		if (nizAssistant > 0) {
-			returnBool = true;
+		if (brojTrazenih > 0) {
+			daLiPostoji = true;
 		}
-		return returnBool;
+		return daLiPostoji;
 	}
 
 	public void PostaviPocenteVrednostiZaHint(int brojPozadine)
 	{
-		int NIZASISTENT_BROJ_POZADINE = brojPozadine;
+		int indexPozadine = brojPozadine;
 		if (DaLiPostojiHintUProstoriji () == true) 
 		{
 		for (int i = 0; i < 8; i++) {
@@ -498,34 +497,34 @@ public partial class Level17 : MonoBehaviour
 		pocetnaPozicijaXHint = -923f;
 		pocetnaPozicijaYHint = -486f;
 
-		if (NIZASISTENT_BROJ_POZADINE == 0) {
+		if (indexPozadine == 0) {
 			
-				int NIZASISTENT_INT1 = 0;
-				int NIZASISTENT_INT2 = 0;
+				int brojKojiJosPostoje = 0;
+				int indexKojiJosPostoje = 0;
 				// Up to six non-999 entries are copied here, so UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE
 				// must be at least that many.
-				int[] NIZOVA1 = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
-				int NIZASISTENT_JOS_INT1;
-				for (NIZASISTENT_JOS_INT1 = 0; NIZASISTENT_JOS_INT1 < 6; NIZASISTENT_JOS_INT1++) {
+				int[] indexiKojiJosPostoje = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
+				int i;
+				for (i = 0; i < 6; i++) {
                     // 999 marks an empty slot. The sought indices are packed to the front of
-                    // NIZOVA1 so a random pick lands only on real items.
-                    if (nizIndexaDaLiSeTraziDatiPredmet[NIZASISTENT_JOS_INT1] != 999)
+                    // indexiKojiJosPostoje so a random pick lands only on real items.
+                    if (nizIndexaDaLiSeTraziDatiPredmet[i] != 999)
                     {
-                        NIZOVA1[NIZASISTENT_INT2] = nizIndexaDaLiSeTraziDatiPredmet[NIZASISTENT_JOS_INT1];
-                        NIZASISTENT_INT2 = NIZASISTENT_INT2 + 1;
-                        NIZASISTENT_INT1 = NIZASISTENT_INT1 + 1;
+                        indexiKojiJosPostoje[indexKojiJosPostoje] = nizIndexaDaLiSeTraziDatiPredmet[i];
+                        indexKojiJosPostoje = indexKojiJosPostoje + 1;
+                        brojKojiJosPostoje = brojKojiJosPostoje + 1;
                     }
                 }
                 //POSTAVLJA SE REDNI BROJ PREDMETA NA KOJI POKAZUJE HINT
-                int NIZASISTENT_INT3 = UnityEngine.Random.Range(0, NIZASISTENT_INT1);
+                int randomIndex = UnityEngine.Random.Range(0, brojKojiJosPostoje);
 
 				// From the main background, an item in the hidden background (30 or above) can't
 				// be pointed at directly, so the hint targets the entrance and stores 100.
-				if(NIZOVA1[NIZASISTENT_INT3] < 30)
+				if(indexiKojiJosPostoje[randomIndex] < 30)
 				{
-				krajnjaPozicijaXHint = aktuelnaPozicijaXPredmeta [NIZOVA1 [NIZASISTENT_INT3]];
-				krajnjaPozicijaYHint = aktuelnaPozicijaYPredmeta [NIZOVA1 [NIZASISTENT_INT3]];
-				redniBrojPredmetaNaKojiPokazujeHint = NIZOVA1[NIZASISTENT_INT3];
+				krajnjaPozicijaXHint = aktuelnaPozicijaXPredmeta [indexiKojiJosPostoje [randomIndex]];
+				krajnjaPozicijaYHint = aktuelnaPozicijaYPredmeta [indexiKojiJosPostoje [randomIndex]];
+				redniBrojPredmetaNaKojiPokazujeHint = indexiKojiJosPostoje[randomIndex];
 				}
 				else
 				{
@@ -536,25 +535,25 @@ public partial class Level17 : MonoBehaviour
 
 		} 
 		else {
-				int NIZASISTENT_INT1 = 0;
-				int NIZASISTENT_INT2 = 0;
-				int[] NIZOVA1 = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
-				int NIZASISTENT_JOS_INT1;
-				for (NIZASISTENT_JOS_INT1 = 0; NIZASISTENT_JOS_INT1 < 6; NIZASISTENT_JOS_INT1++) {
+				int brojKojiJosPostoje = 0;
+				int indexKojiJosPostoje = 0;
+				int[] indexiKojiJosPostoje = new int[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE];
+				int i;
+				for (i = 0; i < 6; i++) {
                     // Inside the hidden background only items numbered 30 and up are candidates.
                     // Their position is offset by the hidden background's position.
-                    if (nizIndexaDaLiSeTraziDatiPredmet[NIZASISTENT_JOS_INT1] >= 30 && nizIndexaDaLiSeTraziDatiPredmet[NIZASISTENT_JOS_INT1] != 999)
+                    if (nizIndexaDaLiSeTraziDatiPredmet[i] >= 30 && nizIndexaDaLiSeTraziDatiPredmet[i] != 999)
                     {
-                        NIZOVA1[NIZASISTENT_INT2] = nizIndexaDaLiSeTraziDatiPredmet[NIZASISTENT_JOS_INT1];
-                        NIZASISTENT_INT2 = NIZASISTENT_INT2 + 1;
-                        NIZASISTENT_INT1 = NIZASISTENT_INT1 + 1;
+                        indexiKojiJosPostoje[indexKojiJosPostoje] = nizIndexaDaLiSeTraziDatiPredmet[i];
+                        indexKojiJosPostoje = indexKojiJosPostoje + 1;
+                        brojKojiJosPostoje = brojKojiJosPostoje + 1;
                     }
                 }
                 //POSTAVLJA SE REDNI BROJ PREDMETA NA KOJI POKAZUJE HINT
-                int NIZASISTENT_INT3 = UnityEngine.Random.Range(0, NIZASISTENT_INT1);
-				krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine + aktuelnaPozicijaXPredmeta [NIZOVA1 [NIZASISTENT_INT3]];
-				krajnjaPozicijaYHint = aktuelnaPozicijaYSkrivenePozadine + aktuelnaPozicijaYPredmeta [NIZOVA1 [NIZASISTENT_INT3]];
-			redniBrojPredmetaNaKojiPokazujeHint = NIZOVA1[NIZASISTENT_INT3];
+                int randomIndex = UnityEngine.Random.Range(0, brojKojiJosPostoje);
+				krajnjaPozicijaXHint = aktuelnaPozicijaXSkrivenePozadine + aktuelnaPozicijaXPredmeta [indexiKojiJosPostoje [randomIndex]];
+				krajnjaPozicijaYHint = aktuelnaPozicijaYSkrivenePozadine + aktuelnaPozicijaYPredmeta [indexiKojiJosPostoje [randomIndex]];
+			redniBrojPredmetaNaKojiPokazujeHint = indexiKojiJosPostoje[randomIndex];
 			}
 
 		for(int i = 0; i < 8; i++)
@@ -646,16 +645,16 @@ public partial class Level17 : MonoBehaviour
 
 	public bool LevelCompleted ()
 	{
-	    bool returnBool = true;
+	    bool levelCompleted = true;
 		for (int i = 0; i < 40; i++) {
             // The level is complete when every sought slot (flag 1) is marked found. With no
             // sought slots it returns true.
             if (currentPlayerDaLiSeTraziDatiPredmet[i] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[i] == 0)
             {
-                returnBool = false;
+                levelCompleted = false;
             }
 		}
-		return returnBool;
+		return levelCompleted;
 	}
 
 	
