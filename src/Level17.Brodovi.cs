@@ -36,7 +36,7 @@ public partial class Level17 : MonoBehaviour {
         float sirina   = 0.0f;
 
         foreach( char c in ime )
-            sirina += 20.0f;
+            sirina += PROSECNA_SIRINA_SLOVA_BRODOVA;
 
         if( sirina > SIRINA_ZA_ISPIS_IMENA_BRODOVA )
             rezultat = SIRINA_ZA_ISPIS_IMENA_BRODOVA / sirina;

@@ -14,9 +14,7 @@ public partial class Level17 : MonoBehaviour
 		imenaSvihPredmeta[0] = "Golf Clubs";
 		brojPoenaPredmeta[0] = 150;
 
-		// The X value comes from a shared constant, so it follows any change to that constant's
-		// -30.
-		PREDMET_KOORDINATA_X[0] = LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y;
+		PREDMET_KOORDINATA_X[0] = -30f;
 		PREDMET_KOORDINATA_Y[0] = -154.5f;
 
 		gdeSeNalaziPredmet[0] = 0;//ovde = '0' pokazuje da se pretrazuje u hotelu
@@ -148,15 +146,13 @@ public partial class Level17 : MonoBehaviour
 
 		gdeSeNalaziPredmet[14] = 0;//ovde = '0' pokazuje da se pretrazuje u hotelu
 
-		// The constant equals 15 here, so this entry fills slot 15. Changing the constant would
-		// move this item to another slot and leave slot 15 empty.
-		imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "A Slice Of Watermelon";
-		brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
+		imenaSvihPredmeta[15] = "A Slice Of Watermelon";
+		brojPoenaPredmeta[15] = 150;
 
-		PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 170f;
-		PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -99f;
+		PREDMET_KOORDINATA_X[15] = 170f;
+		PREDMET_KOORDINATA_Y[15] = -99f;
 
-		gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;//ovde = '0' pokazuje da se pretrazuje u hotelu
+		gdeSeNalaziPredmet[15] = 0;//ovde = '0' pokazuje da se pretrazuje u hotelu
 
 
 		imenaSvihPredmeta[16] = "Snail";
@@ -445,8 +441,6 @@ public partial class Level17 : MonoBehaviour
 			aktuelnaPozicijaYPredmeta[indeksPredmeta] = PREDMET_KOORDINATA_Y[indeksPredmeta];
 		}
 
-		// Only indices 0 to 2 are filled. Index 3 of the heart and anchor arrays of size 3 + 1
-		// stays 0.
 		for (int indeksPredmeta = 0; indeksPredmeta < 3; indeksPredmeta++)
 		{
 			SRCE_UVECAN_KOORDINATA_X[indeksPredmeta] = 2f * SRCE_KOORDINATA_X[indeksPredmeta];
@@ -610,15 +604,15 @@ public partial class Level17 : MonoBehaviour
 		{
 			// Subtracting -887f moves the origin to x = -887, so dx grows as the point lies
 			// farther right of that corner.
-			float medjuVrednostJedan = POEN_KOORDINATA_X[indeksPredmeta] -  -887f;
-			float medjuVrednostDva = POEN_KOORDINATA_Y[indeksPredmeta] -  491f;
+			float razdaljinaX = POEN_KOORDINATA_X[indeksPredmeta] -  -887f;
+			float razdaljinaY = POEN_KOORDINATA_Y[indeksPredmeta] -  491f;
 
-			float razlikaHipotenuza = Mathf.Sqrt( medjuVrednostJedan * medjuVrednostJedan + medjuVrednostDva * medjuVrednostDva );
+			float razdaljina = Mathf.Sqrt( razdaljinaX * razdaljinaX + razdaljinaY * razdaljinaY );
 
 			// Each timing starts from the straight-line distance between the point's start and
 			// (-887, 491), divided by 1200. For item 0 at (-30, -154.5): dx = 857, dy = -645.5,
 			// distance is about 1072.9, giving about 0.894.
-			vremeAnimiranjaPoena[indeksPredmeta] = razlikaHipotenuza / 1200f;
+			vremeAnimiranjaPoena[indeksPredmeta] = razdaljina / 1200f;
 
 			// The raw value is then shifted by 6.5 and scaled by 0.15, so every timing is at least
 			// 0.975. Item 0 gets 0.15 * (6.5 + 0.894), about 1.109. A point farther from (-887,
@@ -629,14 +623,14 @@ public partial class Level17 : MonoBehaviour
 		//.............
 		for (int indeksPredmeta = 0; indeksPredmeta < 3; indeksPredmeta++)
 		{
-			float medjuVrednostJedan = POEN_SRCE_KOORDINATA_X[indeksPredmeta] - -887f;
-			float medjuVrednostDva = POEN_SRCE_KOORDINATA_Y[indeksPredmeta] - 491f;
+			float razdaljinaX = POEN_SRCE_KOORDINATA_X[indeksPredmeta] - -887f;
+			float razdaljinaY = POEN_SRCE_KOORDINATA_Y[indeksPredmeta] - 491f;
 
-			float razlikaHipotenuza = Mathf.Sqrt(medjuVrednostJedan * medjuVrednostJedan + medjuVrednostDva * medjuVrednostDva);
+			float razdaljina = Mathf.Sqrt(razdaljinaX * razdaljinaX + razdaljinaY * razdaljinaY);
 
 			// Heart timings use the same formula as item timings, so a heart and an item at the
 			// same start position animate for the same time.
-			vremeAnimiranjaPoenaSrce[indeksPredmeta] = razlikaHipotenuza / 1200f;
+			vremeAnimiranjaPoenaSrce[indeksPredmeta] = razdaljina / 1200f;
 
 			vremeAnimiranjaPoenaSrce[indeksPredmeta] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[indeksPredmeta]);
 		}//............
@@ -644,13 +638,13 @@ public partial class Level17 : MonoBehaviour
 		//.............
 		for (int indeksPredmeta = 0; indeksPredmeta < 3; indeksPredmeta++)
 		{
-			float medjuVrednostJedan = POEN_SIDRO_KOORDINATA_X[indeksPredmeta] - -887f;
-			float medjuVrednostDva = POEN_SIDRO_KOORDINATA_Y[indeksPredmeta] - 491f;
+			float razdaljinaX = POEN_SIDRO_KOORDINATA_X[indeksPredmeta] - -887f;
+			float razdaljinaY = POEN_SIDRO_KOORDINATA_Y[indeksPredmeta] - 491f;
 
-			float razlikaHipotenuza = Mathf.Sqrt(medjuVrednostJedan * medjuVrednostJedan + medjuVrednostDva * medjuVrednostDva);
+			float razdaljina = Mathf.Sqrt(razdaljinaX * razdaljinaX + razdaljinaY * razdaljinaY);
 
 			// Anchor timings use the same formula as item and heart timings.
-			vremeAnimiranjaPoenaSidro[indeksPredmeta] = razlikaHipotenuza / 1200f;
+			vremeAnimiranjaPoenaSidro[indeksPredmeta] = razdaljina / 1200f;
 
 			vremeAnimiranjaPoenaSidro[indeksPredmeta] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[indeksPredmeta]);
 		}//............
@@ -694,7 +688,7 @@ public partial class Level17 : MonoBehaviour
 			for (int brojac = 0; brojac < 200; brojac++)
 			{
 				// Hearts use 200 stars each in slot 200 * heart + counter. Three hearts fill slots
-				// 0 to 599, and slots 600 to 799 keep their default of 0.
+				// 0 to 599.
 				ZVEZDICA_POEN_SRCE_KOORDINATA_X[200 * indeksPredmeta + brojac] = POEN_SRCE_KOORDINATA_X[indeksPredmeta];
 
 				ZVEZDICA_POEN_SRCE_KOORDINATA_Y[200 * indeksPredmeta + brojac] = POEN_SRCE_KOORDINATA_Y[indeksPredmeta];
@@ -718,8 +712,7 @@ public partial class Level17 : MonoBehaviour
 		{
 			for (int brojac = 0; brojac < 200; brojac++)
 			{
-				// Anchor stars use the same 200-per-anchor layout as hearts, so slots 600 to 799
-				// also stay 0.
+				// Anchor stars use the same 200-per-anchor layout as hearts.
 				ZVEZDICA_POEN_SIDRO_KOORDINATA_X[200 * indeksPredmeta + brojac] = POEN_SIDRO_KOORDINATA_X[indeksPredmeta];
 
 				ZVEZDICA_POEN_SIDRO_KOORDINATA_Y[200 * indeksPredmeta + brojac] = POEN_SIDRO_KOORDINATA_Y[indeksPredmeta];

@@ -132,11 +132,9 @@ public partial class Level17 : MonoBehaviour {
                         ppVremeAnimiranjaZvezdiceSkrivenePozadine [i] = 0f;
                         ppAlphaZvezdiceSkrivenePozadine [i] = 0f;
                         ppScaleZvezdiceSkrivenePozadine [i] = 0f;
-                        // The finished star's delay is set to
-                        // LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X. Whether it fires again
-                        // before the next burst depends on that value staying at or below zero
-                        // while frame time keeps adding to it.
-                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+                        // The finished star's delay is parked at -100, far below zero, so it does
+                        // not fire again before the next burst.
+                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine [i] = -100f;
                         ppAnimiranjeUTokuZvezdiceSkrivenePozadine [i] = false;
                         ppZvezdiceZaPortDoSkrivenePozadine [i].SetActive (false);
                     }
@@ -144,13 +142,13 @@ public partial class Level17 : MonoBehaviour {
                         // Drift speed is 30 times the random step from -2 to 2, per second of
                         // frame time, so at most 60 units per second. The zoomed coordinates move
                         // twice as far to match their doubled scale.
-                        float lokalPom = Time.deltaTime * 30f;
-                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] + lokalPom * ppPomerajXZvezdiceSkrivenePozadine [i];
-                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] + lokalPom * ppPomerajYZvezdiceSkrivenePozadine [i];
-                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] + 2f * lokalPom * ppPomerajXZvezdiceSkrivenePozadine [i];
-                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] + 2f * lokalPom * ppPomerajYZvezdiceSkrivenePozadine [i];
-                        ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] + lokalPom * ppPomerajXZvezdiceSkrivenePozadine [i];
-                        ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] + lokalPom * ppPomerajYZvezdiceSkrivenePozadine [i];
+                        float koeficijentKretanja = Time.deltaTime * 30f;
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X [i] + koeficijentKretanja * ppPomerajXZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y [i] + koeficijentKretanja * ppPomerajYZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X [i] + 2f * koeficijentKretanja * ppPomerajXZvezdiceSkrivenePozadine [i];
+                        PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] = PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y [i] + 2f * koeficijentKretanja * ppPomerajYZvezdiceSkrivenePozadine [i];
+                        ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine [i] + koeficijentKretanja * ppPomerajXZvezdiceSkrivenePozadine [i];
+                        ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine [i] + koeficijentKretanja * ppPomerajYZvezdiceSkrivenePozadine [i];
                         // Alpha rises at 5 per second and is clamped at 1, so it reaches full
                         // after 0.2 s and holds until 1 s. It then falls linearly to 0 at 1.5 s;
                         // for example, at 1.25 s alpha is 0.5.
@@ -182,15 +180,13 @@ public partial class Level17 : MonoBehaviour {
         // Scores of 999 or less leave textScore.text untouched, so whatever text it already holds
         // stays on screen.
         if (brojPoena > 999) {
-            // Splits the score into a leading group and three trailing digits, then inserts
-            // stringZaLokalizacijuHiljada between them. The divisor is
-            // MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED cast to int, so the split lands at the
-            // thousands only when that constant is 1000; with 1000, 12345 gives 12, then 345 split
-            // into 3, 4 and 5.
-            int brojHiljada = brojPoena / (int)MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-            brojPoena = brojPoena % (int)MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            // Splits the score into the thousands and three trailing digits, then inserts
+            // stringZaLokalizacijuHiljada between them: 12345 gives 12, then 345 split into 3, 4
+            // and 5.
+            int brojHiljada = brojPoena / 1000;
+            brojPoena = brojPoena % 1000;
             // The hundreds, tens and units are each printed as one digit, so zeros inside the
-            // number survive: with a divisor of 1000, 1005 becomes "1" + separator + "005".
+            // number survive: 1005 becomes "1" + separator + "005".
             int brojStotina = brojPoena / 100;
             brojPoena = brojPoena % 100;
             int brojDesetica = brojPoena / 10;
@@ -206,8 +202,8 @@ public partial class Level17 : MonoBehaviour {
             // Same digit split as LokalizujPrikazTextScore, but written to
             // textLevelCompletedPoints; both methods must be changed together to keep the two
             // displays in the same format.
-            int brojHiljada = brojPoena / (int)MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-            brojPoena = brojPoena % (int)MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            int brojHiljada = brojPoena / 1000;
+            brojPoena = brojPoena % 1000;
             int brojStotina = brojPoena / 100;
             brojPoena = brojPoena % 100;
             int brojDesetica = brojPoena / 10;
@@ -258,11 +254,8 @@ public partial class Level17 : MonoBehaviour {
             pozicijaZivotinjeY [13 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
             pozicijaZivotinjeX [14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
             pozicijaZivotinjeY [14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-            // This slot index is UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE, not a literal. It fills the
-            // bottom-left cell of the right grid only when that constant equals 15, which is the
-            // value that sits between slots 14 and 16.
-            pozicijaZivotinjeX [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-            pozicijaZivotinjeY [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+            pozicijaZivotinjeX [15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+            pozicijaZivotinjeY [15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
             pozicijaZivotinjeX [16 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
             pozicijaZivotinjeY [16 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
             pozicijaZivotinjeX [17 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;

@@ -32,12 +32,12 @@ public partial class Level17 : MonoBehaviour
 		kameraZaSkrivenuPozadinu.transform.localPosition = new UnityEngine.Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, -10f);
 		
 		
-		float xPocetna = trenutnaVrednostKojaSeMnozi * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
-		float yPocetna = trenutnaVrednostKojaSeMnozi * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
-		float xPocetnaTacka = -0.5f * xPocetna + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-		float yPocetnaTacka = -0.5f * yPocetna + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
+		float novaSirinaSkrivenePozadine = trenutnaVrednostKojaSeMnozi * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
+		float novaVisinaSkrivenePozadine = trenutnaVrednostKojaSeMnozi * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
+		float xPocetnaTacka = -0.5f * novaSirinaSkrivenePozadine + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+		float yPocetnaTacka = -0.5f * novaVisinaSkrivenePozadine + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
 		
-		kameraZaSkrivenuPozadinu.rect = new Rect(xPocetnaTacka, yPocetnaTacka, xPocetna, yPocetna);
+		kameraZaSkrivenuPozadinu.rect = new Rect(xPocetnaTacka, yPocetnaTacka, novaSirinaSkrivenePozadine, novaVisinaSkrivenePozadine);
 		
 		return vratiDaJeTransformacijaSkrivenePozadinePoslednjiKadr;
 	}
@@ -67,12 +67,12 @@ public partial class Level17 : MonoBehaviour
 		kameraZaSkrivenuPozadinu.transform.localPosition = new UnityEngine.Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, -10f);
 		
 		
-		float xPocetna = trenutnaVrednostKojaSeMnozi * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
-		float yPocetna = trenutnaVrednostKojaSeMnozi * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
-		float xPocetnaTacka = -0.5f * xPocetna + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
-		float yPocetnaTacka = -0.5f * yPocetna + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
+		float novaSirinaSkrivenePozadine = trenutnaVrednostKojaSeMnozi * SIRINA_SKRIVENE_POZADINE / SIRINA_EKRANA;
+		float novaVisinaSkrivenePozadine = trenutnaVrednostKojaSeMnozi * VISINA_SKRIVENE_POZADINE / VISINA_EKRANA;
+		float xPocetnaTacka = -0.5f * novaSirinaSkrivenePozadine + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+		float yPocetnaTacka = -0.5f * novaVisinaSkrivenePozadine + (aktuelnaPozicijaYSkrivenePozadine + 576f) / VISINA_EKRANA;
 		
-		kameraZaSkrivenuPozadinu.rect = new Rect(xPocetnaTacka, yPocetnaTacka, xPocetna, yPocetna);
+		kameraZaSkrivenuPozadinu.rect = new Rect(xPocetnaTacka, yPocetnaTacka, novaSirinaSkrivenePozadine, novaVisinaSkrivenePozadine);
 		
 		
 		return vratiDaJeTransformacijaSkrivenePozadinePoslednjiKadr;
@@ -81,11 +81,11 @@ public partial class Level17 : MonoBehaviour
 	
 	public bool MouseOverSkrivenaPozadina(GameObject xxx)
 	{
-		int nacinCaptureButtona = 0;
+		int nizIndexaIndikatoraScaleZumInZumOut = 0;
 		
 		if(zumiranjeUkljucenoSkrivenaLokacija == true)
 		{
-			nacinCaptureButtona = 2;
+			nizIndexaIndikatoraScaleZumInZumOut = 2;
 		}
 		
 		bool vratiDaLiJeMisIznadNekogNDugmeta = false;
@@ -109,7 +109,7 @@ public partial class Level17 : MonoBehaviour
 			
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 			
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nacinCaptureButtona].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 			
 			for(int i = 0; i < 3; i++)
 			{
@@ -133,7 +133,7 @@ public partial class Level17 : MonoBehaviour
 			{
 				prikazSidraZaBrodove[i].transform.localPosition = new UnityEngine.Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0);
 			}
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nacinCaptureButtona].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 			
 			vratiDaLiJeMisIznadNekogNDugmeta = true;
 		}
@@ -148,7 +148,7 @@ public partial class Level17 : MonoBehaviour
 			
 			hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 			
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nacinCaptureButtona].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 			
 			for(int i = 0; i < 3; i++)
 			{
@@ -160,7 +160,7 @@ public partial class Level17 : MonoBehaviour
 		
 		if (zoomInSkrivenaLokacija == xxx)
 		{
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nacinCaptureButtona + 1].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut + 1].GetComponent<SpriteRenderer>().sprite;
 			
 			backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
@@ -188,7 +188,7 @@ public partial class Level17 : MonoBehaviour
 			albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 			albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 			
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nacinCaptureButtona].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 			
 			for(int i = 0; i < 3; i++)
 			{
@@ -203,18 +203,18 @@ public partial class Level17 : MonoBehaviour
 	
 	public void MouseNotOverSkrivenaPozadina()
 	{
-		int nacinCaptureButtona = 0;
+		int nizIndexaIndikatoraScaleZumInZumOut = 0;
 		
 		if(zumiranjeUkljucenoSkrivenaLokacija == true)
 		{
-			nacinCaptureButtona = 2;
+			nizIndexaIndikatoraScaleZumInZumOut = 2;
 		}
 		
 		
 		backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 		albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nacinCaptureButtona].GetComponent<SpriteRenderer>().sprite;
+		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 		
 		hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 		
@@ -343,7 +343,7 @@ public partial class Level17 : MonoBehaviour
 			ppScaleZvezdiceSkrivenePozadine[i] = 0f;
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 			
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
 		}
 	}
 	
@@ -422,14 +422,14 @@ public partial class Level17 : MonoBehaviour
 				}
 				else
 				{
-					float xPointer = pozadinaCentarXOsa;
-					float yPointer = pozadinaCentarYOsa;
+					float xCentar = pozadinaCentarXOsa;
+					float yCentar = pozadinaCentarYOsa;
 					
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[redniBrojZvezdiceZaUkljuciti] = trenutnaPozicijaXZvezdiceSkrivenePozadine[redniBrojZvezdiceZaUkljuciti];
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[redniBrojZvezdiceZaUkljuciti] = trenutnaPozicijaYZvezdiceSkrivenePozadine[redniBrojZvezdiceZaUkljuciti];
 					
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[redniBrojZvezdiceZaUkljuciti] = 0.5f * (trenutnaPozicijaXZvezdiceSkrivenePozadine[redniBrojZvezdiceZaUkljuciti] - xPointer);
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[redniBrojZvezdiceZaUkljuciti] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[redniBrojZvezdiceZaUkljuciti] - yPointer);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[redniBrojZvezdiceZaUkljuciti] = 0.5f * (trenutnaPozicijaXZvezdiceSkrivenePozadine[redniBrojZvezdiceZaUkljuciti] - xCentar);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[redniBrojZvezdiceZaUkljuciti] = 0.5f * (trenutnaPozicijaYZvezdiceSkrivenePozadine[redniBrojZvezdiceZaUkljuciti] - yCentar);
 				}
 				
 				pomerajXZvezdiceSkrivenePozadine[redniBrojZvezdiceZaUkljuciti] = UnityEngine.Random.Range(-2f, 2f);
