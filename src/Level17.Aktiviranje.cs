@@ -100,13 +100,13 @@ public partial class Level17 : MonoBehaviour {
         }
 
         // Srca
-        for (int redniBrojNadjenogSrca = 0; redniBrojNadjenogSrca < UKUPAN_BROJ_SRCA_KOJI_SE_TRAZE_U_LEVELU; redniBrojNadjenogSrca = redniBrojNadjenogSrca + 1)
+        for (int i = 0; i < UKUPAN_BROJ_SRCA_KOJI_SE_TRAZE_U_LEVELU; i = i + 1)
         {
             // Srca
-            SRCE_UVECAN_KOORDINATA_X[redniBrojNadjenogSrca] = aktuelnaPozicijaXSrca[redniBrojNadjenogSrca];
-            SRCE_UVECAN_KOORDINATA_Y[redniBrojNadjenogSrca] = aktuelnaPozicijaYSrca[redniBrojNadjenogSrca];
-            POEN_SRCE_UVECAN_KOORDINATA_X[redniBrojNadjenogSrca] = aktuelnaPozicijaXPoenSrce[redniBrojNadjenogSrca];
-            POEN_SRCE_UVECAN_KOORDINATA_Y[redniBrojNadjenogSrca] = aktuelnaPozicijaYPoenSrce[redniBrojNadjenogSrca];
+            SRCE_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXSrca[i];
+            SRCE_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYSrca[i];
+            POEN_SRCE_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXPoenSrce[i];
+            POEN_SRCE_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYPoenSrce[i];
         }
 
         // Fixed at 600, so both arrays need at least 600 entries. LevelDeaktiviraj hides the same
@@ -118,13 +118,13 @@ public partial class Level17 : MonoBehaviour {
         }
 
         // Sidra
-        for (int redniBrojNadjenogSidra = 0; redniBrojNadjenogSidra < UKUPAN_BROJ_SIDRA_KOJI_SE_TRAZE_U_LEVELU; redniBrojNadjenogSidra = redniBrojNadjenogSidra + 1)
+        for (int i = 0; i < UKUPAN_BROJ_SIDRA_KOJI_SE_TRAZE_U_LEVELU; i = i + 1)
         {
             // Sidra
-            SIDRO_UVECAN_KOORDINATA_X[redniBrojNadjenogSidra] = aktuelnaPozicijaXSidra[redniBrojNadjenogSidra];
-            SIDRO_UVECAN_KOORDINATA_Y[redniBrojNadjenogSidra] = aktuelnaPozicijaYSidra[redniBrojNadjenogSidra];
-            POEN_SIDRO_UVECAN_KOORDINATA_X[redniBrojNadjenogSidra] = aktuelnaPozicijaXPoenSidro[redniBrojNadjenogSidra];
-            POEN_SIDRO_UVECAN_KOORDINATA_Y[redniBrojNadjenogSidra] = aktuelnaPozicijaYPoenSidro[redniBrojNadjenogSidra];
+            SIDRO_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXSidra[i];
+            SIDRO_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYSidra[i];
+            POEN_SIDRO_UVECAN_KOORDINATA_X[i] = aktuelnaPozicijaXPoenSidro[i];
+            POEN_SIDRO_UVECAN_KOORDINATA_Y[i] = aktuelnaPozicijaYPoenSidro[i];
         }
 
         // Fixed at 600 like the heart stars, and matching the 600 anchor point stars hidden in
@@ -371,10 +371,10 @@ public partial class Level17 : MonoBehaviour {
         int brojNadjenihPredmeta_u_ovomLevelu_privremena_promeljiva = 0;
         // Counts over all items, hidden location included. It is then shown against
         // UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE, not against UKUPAN_BROJ_SVIH_PREDMETA.
-        for (int k1=0; k1<UKUPAN_BROJ_SVIH_PREDMETA; k1=k1+1)
+        for (int i=0; i<UKUPAN_BROJ_SVIH_PREDMETA; i=i+1)
         {            
             {
-                if ((currentPlayerDaLiJeNadjenDatiPredmet[k1] == 1) ) // Brojimo koliko ima predmeta koji je nadjen
+                if ((currentPlayerDaLiJeNadjenDatiPredmet[i] == 1) ) // Brojimo koliko ima predmeta koji je nadjen
                 {
                     brojNadjenihPredmeta_u_ovomLevelu_privremena_promeljiva = brojNadjenihPredmeta_u_ovomLevelu_privremena_promeljiva + 1;
                 }
@@ -390,10 +390,10 @@ public partial class Level17 : MonoBehaviour {
 
         // Inicijalizovanje broja nadjenih srca u ovom momentu u ovom level-u
         int brojNadjenihSrca_u_ovomLevelu_privremena_promeljiva = 0;
-        for (int k2 = 0; k2<UKUPAN_BROJ_SRCA_KOJI_SE_TRAZE_U_LEVELU; k2=k2+1)
+        for (int i = 0; i<UKUPAN_BROJ_SRCA_KOJI_SE_TRAZE_U_LEVELU; i=i+1)
         {            
             {
-                if ((currentPlayerDaLiJeNadjenoDatoSrce[k2] == 1) ) // Brojimo koliko ima srca koja su nadjena
+                if ((currentPlayerDaLiJeNadjenoDatoSrce[i] == 1) ) // Brojimo koliko ima srca koja su nadjena
                 {
                     brojNadjenihSrca_u_ovomLevelu_privremena_promeljiva = brojNadjenihSrca_u_ovomLevelu_privremena_promeljiva + 1;
                 }
@@ -410,10 +410,10 @@ public partial class Level17 : MonoBehaviour {
 
         // Inicijalizovanje broja nadjenih sidra u ovom momentu u ovom level-u
         int brojNadjenihSidra_u_ovomLevelu_privremena_promeljiva = 0;
-        for (int k3 = 0; k3<UKUPAN_BROJ_SIDRA_KOJI_SE_TRAZE_U_LEVELU; k3=k3+1)
+        for (int i = 0; i<UKUPAN_BROJ_SIDRA_KOJI_SE_TRAZE_U_LEVELU; i=i+1)
         {            
             {
-                if ((currentPlayerDaLiJeNadjenoDatoSidro[k3] == 1) ) // Brojimo koliko ima sidra koja su nadjena
+                if ((currentPlayerDaLiJeNadjenoDatoSidro[i] == 1) ) // Brojimo koliko ima sidra koja su nadjena
                 {
                     brojNadjenihSidra_u_ovomLevelu_privremena_promeljiva = brojNadjenihSidra_u_ovomLevelu_privremena_promeljiva + 1;
                 }

@@ -853,12 +853,12 @@ public partial class Level17 : MonoBehaviour {
         {
             // The ship flag sits one character before the animal digit of the same level pair, at
             // 201 + 3*i. The ship index is i / 2, so i = 6 reads character 219 and sets ship 3.
-            int zivZaNivo = ((int)mydata[201 + 3 * i] - 48);
+            int brodZaNivo = ((int)mydata[201 + 3 * i] - 48);
             int brodOdNivo = (i / 2);
 
             // Only the character '0' means not found. Every other character, digit or not, marks
             // the ship found.
-            if (zivZaNivo == 0)
+            if (brodZaNivo == 0)
             {
                 brodJeNadjen[brodOdNivo] = false;
             }

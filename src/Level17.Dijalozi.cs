@@ -238,19 +238,19 @@ public partial class Level17 : MonoBehaviour
     /// </summary>
     public int PritisnutoDugmeLeaveCurrentLevel(GameObject xxx)
     {
-        int pritisnutDoNextLevel = 0;
+        int pritisnutoDugme = 0;
 
         if (leaveCurrentLevelYes == xxx || leaveCurrentLevelYesSkrivenaLokacija == xxx)
         {
-            pritisnutDoNextLevel = 1;
+            pritisnutoDugme = 1;
         }
 
         if (leaveCurrentLevelNo == xxx || leaveCurrentLevelNoSkrivenaLokacija == xxx)
         {
-            pritisnutDoNextLevel = 2;
+            pritisnutoDugme = 2;
         }
 
-        return pritisnutDoNextLevel;
+        return pritisnutoDugme;
     }
 
     public void SetTimeOfAnimationLeaveCurrentLevelToZero()
@@ -298,23 +298,23 @@ public partial class Level17 : MonoBehaviour
 
 
 
-        float radii = zavrsniColorNaslov.r * odnos;
-        float grii = zavrsniColorNaslov.g * odnos;
-        float biii = zavrsniColorNaslov.b * odnos;
-        float alfaaa = zavrsniColorNaslov.a * alfaOdnos;
+        float crvenaBoja = zavrsniColorNaslov.r * odnos;
+        float zelenaBoja = zavrsniColorNaslov.g * odnos;
+        float plavaBoja = zavrsniColorNaslov.b * odnos;
+        float alpha = zavrsniColorNaslov.a * alfaOdnos;
 
-        textUMeniju[0].color = new Color(radii, grii, biii, alfaaa);
-        textUMenijuSkrivenaLokacija[0].color = new Color(radii, grii, biii, alfaaa);
+        textUMeniju[0].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
+        textUMenijuSkrivenaLokacija[0].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
 
         for (int i = 1; i < 10; i++)
         {
-            radii = zavrsniKolorText.r * odnos;
-            grii = zavrsniKolorText.g * odnos;
-            biii = zavrsniKolorText.b * odnos;
-            alfaaa = zavrsniKolorText.a * alfaOdnos;
+            crvenaBoja = zavrsniKolorText.r * odnos;
+            zelenaBoja = zavrsniKolorText.g * odnos;
+            plavaBoja = zavrsniKolorText.b * odnos;
+            alpha = zavrsniKolorText.a * alfaOdnos;
 
-            textUMeniju[i].color = new Color(radii, grii, biii, alfaaa);
-            textUMenijuSkrivenaLokacija[i].color = new Color(radii, grii, biii, alfaaa);
+            textUMeniju[i].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
+            textUMenijuSkrivenaLokacija[i].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
         }
 
         return animacijaGotova;
@@ -353,23 +353,23 @@ public partial class Level17 : MonoBehaviour
 
 
 
-        float radii =   zavrsniColorNaslov.r * odnos;
-        float grii =    zavrsniColorNaslov.g * odnos;
-        float biii =    zavrsniColorNaslov.b * odnos;
-        float alfaaa =  zavrsniColorNaslov.a * odnos;
+        float crvenaBoja =   zavrsniColorNaslov.r * odnos;
+        float zelenaBoja =    zavrsniColorNaslov.g * odnos;
+        float plavaBoja =    zavrsniColorNaslov.b * odnos;
+        float alpha =  zavrsniColorNaslov.a * odnos;
 
-        textUMeniju[0].color = new Color(radii, grii, biii, alfaaa);
-        textUMenijuSkrivenaLokacija[0].color = new Color(radii, grii, biii, alfaaa);
+        textUMeniju[0].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
+        textUMenijuSkrivenaLokacija[0].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
 
         for (int i = 1; i < 10; i++)
         {
-            radii = zavrsniKolorText.r * odnos;
-            grii = zavrsniKolorText.g * odnos;
-            biii = zavrsniKolorText.b * odnos;
-            alfaaa = zavrsniKolorText.a * odnos;
+            crvenaBoja = zavrsniKolorText.r * odnos;
+            zelenaBoja = zavrsniKolorText.g * odnos;
+            plavaBoja = zavrsniKolorText.b * odnos;
+            alpha = zavrsniKolorText.a * odnos;
 
-            textUMeniju[i].color = new Color(radii, grii, biii, alfaaa);
-            textUMenijuSkrivenaLokacija[i].color = new Color(radii, grii, biii, alfaaa);
+            textUMeniju[i].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
+            textUMenijuSkrivenaLokacija[i].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
         }
 
         return animacijaGotova;
@@ -509,14 +509,14 @@ public partial class Level17 : MonoBehaviour
     /// </summary>
     public int PritisnutoDugmeTimesUp(GameObject xxx)
     {
-        int pritisnutDoNextLevel = 0;
+        int pritisnutoDugme = 0;
 
         if (timesUpTryAgain == xxx || timesUpTryAgainSkrivenaLokacija == xxx)
         {
-            pritisnutDoNextLevel = 1;
+            pritisnutoDugme = 1;
         }
 
-        return pritisnutDoNextLevel;
+        return pritisnutoDugme;
     }
 
     /// <summary>
@@ -558,25 +558,25 @@ public partial class Level17 : MonoBehaviour
         timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer>().material.color = new Color(odnos, odnos, odnos, alfaOdnos);
 
 
-        float radii = zavrsniColorNaslov.r * odnos;
-        float grii = zavrsniColorNaslov.g * odnos;
-        float biii = zavrsniColorNaslov.b * odnos;
-        float alfaaa = zavrsniColorNaslov.a * odnos;
+        float crvenaBoja = zavrsniColorNaslov.r * odnos;
+        float zelenaBoja = zavrsniColorNaslov.g * odnos;
+        float plavaBoja = zavrsniColorNaslov.b * odnos;
+        float alpha = zavrsniColorNaslov.a * odnos;
 
         // The times-up dialog writes to the same textUMeniju arrays as the leave dialog, so only
         // one of the two dialogs can own the text at a time.
-        textUMeniju[0].color = new Color(radii, grii, biii, alfaaa);
-        textUMenijuSkrivenaLokacija[0].color = new Color(radii, grii, biii, alfaaa);
+        textUMeniju[0].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
+        textUMenijuSkrivenaLokacija[0].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
 
         for (int i = 1; i < 10; i++)
         {
-            radii = zavrsniKolorText.r * odnos;
-            grii = zavrsniKolorText.g * odnos;
-            biii = zavrsniKolorText.b * odnos;
-            alfaaa = zavrsniKolorText.a * odnos;
+            crvenaBoja = zavrsniKolorText.r * odnos;
+            zelenaBoja = zavrsniKolorText.g * odnos;
+            plavaBoja = zavrsniKolorText.b * odnos;
+            alpha = zavrsniKolorText.a * odnos;
 
-            textUMeniju[i].color = new Color(radii, grii, biii, alfaaa);
-            textUMenijuSkrivenaLokacija[i].color = new Color(radii, grii, biii, alfaaa);
+            textUMeniju[i].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
+            textUMenijuSkrivenaLokacija[i].color = new Color(crvenaBoja, zelenaBoja, plavaBoja, alpha);
         }
 
         return animacijaGotova;
