@@ -508,21 +508,21 @@ public partial class Level17 : MonoBehaviour
         kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
         // The left edge of the viewport is (port X + hidden area width) / screen width. For
         // example, port X 200, width 312 and screen width 1024 give 0.5.
-        float cameraSkrivenaPozadinaRectX = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE) / (float)SIRINA_EKRANA;
+        float cameraSkrivenaPozadinaRectX = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
         // The bottom edge works the same way with 576 added to port Y. For example, port Y 0 and
         // screen height 1152 give 0.5.
-        float cameraSkrivenaPozadinaRectY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + (float)576) / (float)VISINA_EKRANA;
+        float cameraSkrivenaPozadinaRectY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + (float)576) / VISINA_EKRANA;
         // Camera.rect is in normalized screen units. Width and height are 0, so the camera starts
         // with no screen area and only its corner is placed.
         kameraZaSkrivenuPozadinu.rect = new Rect(cameraSkrivenaPozadinaRectX, cameraSkrivenaPozadinaRectY, 0, 0);
         // The matrix is read back first so that every entry except m00 keeps the values Unity
         // built from orthographicSize 384.
-        Matrix4x4 matrixZaKameruBojeSkrivenePozadine = kameraZaSkrivenuPozadinu.projectionMatrix;
+        Matrix4x4 projekcija = kameraZaSkrivenuPozadinu.projectionMatrix;
         // For an orthographic camera m00 holds 1 divided by half the view width, so 1/512 makes
         // the view exactly 1024 units wide. With orthographicSize 384 it is 768 units tall, and
         // the width no longer follows the viewport's aspect ratio.
-        matrixZaKameruBojeSkrivenePozadine.m00 = 1.0f / 512.0f;
-        kameraZaSkrivenuPozadinu.projectionMatrix = matrixZaKameruBojeSkrivenePozadine;
+        projekcija.m00 = 1.0f / 512.0f;
+        kameraZaSkrivenuPozadinu.projectionMatrix = projekcija;
     }
 
     /// <summary>
@@ -536,8 +536,8 @@ public partial class Level17 : MonoBehaviour
         // not assigned here.
         kameraZaSkrivenuPozadinu.orthographicSize = 384;
         kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
-        float cameraSkrivenaPozadinaRectX = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE) / (float)SIRINA_EKRANA;
-        float cameraSkrivenaPozadinaRectY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + (float)576) / (float)VISINA_EKRANA;
+        float cameraSkrivenaPozadinaRectX = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE) / SIRINA_EKRANA;
+        float cameraSkrivenaPozadinaRectY = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + (float)576) / VISINA_EKRANA;
         kameraZaSkrivenuPozadinu.rect = new Rect(cameraSkrivenaPozadinaRectX, cameraSkrivenaPozadinaRectY, 0, 0);
         skrivenaPozadinaAktivna = false;
         skrivenaPozadinaCentarXOsa = 0;
