@@ -216,8 +216,8 @@ public partial class Level18 : MonoBehaviour {
 			else {
 				// The scale is 1 + 0.5*sin(pi*t/0.5). It is 1 at t=0, peaks at 1.5 at t=0.25 and
 				// is back to 1 at t=0.5, so the score pulses once and grows at most 50%.
-				float zumiranjeScore=1.0f+0.5f*Mathf.Sin(3.14f*timeOfAnimationScore/0.5f);
-				textScore.fontSize=(int)(zumiranjeScore*WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+				float sinusFunkcija=1.0f+0.5f*Mathf.Sin(3.14f*timeOfAnimationScore/0.5f);
+				textScore.fontSize=(int)(sinusFunkcija*40);
 			}
 		}
 	}
@@ -277,7 +277,7 @@ public partial class Level18 : MonoBehaviour {
 		// Once 99% of the refill time has passed the timer snaps to full. The fill then reads
 		// exactly 1.0 and the timer stops growing. The ready indicator turns on the following
 		// frame.
-		if(trenutnoVremePunjenjaHint>0.99f*(float)UKUPNO_VREME_PUNJENJA_HINT) {
+		if(trenutnoVremePunjenjaHint>0.99f*UKUPNO_VREME_PUNJENJA_HINT) {
 			trenutnoVremePunjenjaHint=UKUPNO_VREME_PUNJENJA_HINT;
 		}
 		
@@ -504,7 +504,7 @@ public partial class Level18 : MonoBehaviour {
 
 
 	public void PostaviPocenteVrednostiZaHint(int brojPozadine) {
-		int brojPozadineVoidLevel=brojPozadine;
+		int indexPozadine=brojPozadine;
 		
 		if(DaLiPostojiHintUProstoriji()) {
 		
@@ -527,7 +527,7 @@ public partial class Level18 : MonoBehaviour {
 			
 			// In the main room (0), a sought item from the hidden room cannot be pointed at
 			// directly, so the stars go to the door (marker 100) instead.
-			if(brojPozadineVoidLevel==0) {
+			if(indexPozadine==0) {
 				
 				//Prvo trazimo koliko ima trazenih predmeta u trenutnoj prostoiji
 				

@@ -159,7 +159,7 @@ public partial class Level18 : MonoBehaviour
 						ppVremeAnimiranjaZvezdiceSkrivenePozadine[BrojZvezdice] = 0.0f;
 						ppAlphaZvezdiceSkrivenePozadine[BrojZvezdice] = 0.0f;
 						ppScaleZvezdiceSkrivenePozadine[BrojZvezdice] = 0.0f;
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[BrojZvezdice] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[BrojZvezdice] = -100;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[BrojZvezdice] = false;
 						ppZvezdiceZaPortDoSkrivenePozadine[BrojZvezdice].SetActive(false);
 					}
@@ -224,15 +224,15 @@ public partial class Level18 : MonoBehaviour
 		{
 			// The lower digits are printed one at a time, each as a single digit. Zeros inside the
 			// number are kept, so the part after the separator always has three characters.
-			int CetriCifre = ((int) brojPoena) / ((int) MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED);
-			brojPoena = brojPoena % ((int) MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED);
-			int TriCifre = ((int) brojPoena) / ((int) 100);
-			brojPoena = brojPoena % ((int) 100);
-			int DveCifre = ((int) brojPoena) / ((int) 10);
-			brojPoena = brojPoena % ((int) 10);
-			int JednaCifra = (int) brojPoena;
+			int brojHiljada = brojPoena / 1000;
+			brojPoena = brojPoena % 1000;
+			int brojStotina = brojPoena / 100;
+			brojPoena = brojPoena % 100;
+			int brojDesetica = brojPoena / 10;
+			brojPoena = brojPoena % 10;
+			int brojJedinica = brojPoena;
 			
-			textScore.text = Convert.ToString(CetriCifre) + stringZaLokalizacijuHiljada + Convert.ToString(TriCifre) + Convert.ToString(DveCifre) + Convert.ToString(JednaCifra);
+			textScore.text = Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada + Convert.ToString(brojStotina) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 		}
 	}
 	
@@ -244,15 +244,15 @@ public partial class Level18 : MonoBehaviour
 	{
 		if (brojPoena > 999)
 		{
-			int CetriCifre = ((int) brojPoena) / ((int) MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED);
-			brojPoena = brojPoena % ((int) MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED);
-			int TriCifre = ((int) brojPoena) / ((int) 100);
-			brojPoena = brojPoena % ((int) 100);
-			int DveCifre = ((int) brojPoena) / ((int) 10);
-			brojPoena = brojPoena % ((int) 10);
-			int JednaCifra = (int) brojPoena;
+			int brojHiljada = brojPoena / 1000;
+			brojPoena = brojPoena % 1000;
+			int brojStotina = brojPoena / 100;
+			brojPoena = brojPoena % 100;
+			int brojDesetica = brojPoena / 10;
+			brojPoena = brojPoena % 10;
+			int brojJedinica = brojPoena;
 			
-			textLevelCompletedPoints.text = Convert.ToString(CetriCifre) + stringZaLokalizacijuHiljada + Convert.ToString(TriCifre) + Convert.ToString(DveCifre) + Convert.ToString(JednaCifra);
+			textLevelCompletedPoints.text = Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada + Convert.ToString(brojStotina) + Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 		}
 	}
 
@@ -267,47 +267,47 @@ public partial class Level18 : MonoBehaviour
 	/// </summary>
 	public void UzmiPozicijeZivotinja()
 	{
-		// The same layout is written for each of 10 scenes, with a stride of
+		// The same layout is written for each of 10 pages, with a stride of
 		// BROJ_ZIVOTINJA_PO_STRANICI between them. The position arrays must hold at least 17 + 9 *
 		// BROJ_ZIVOTINJA_PO_STRANICI + 1 entries.
-		for(int BrojScene=0;BrojScene<10;BrojScene++)
+		for(int stranica=0;stranica<10;stranica++)
 		{
-			pozicijaZivotinjeX[0+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-			pozicijaZivotinjeY[0+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
-			pozicijaZivotinjeX[1+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-			pozicijaZivotinjeY[1+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
-			pozicijaZivotinjeX[2+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-			pozicijaZivotinjeY[2+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
-			pozicijaZivotinjeX[3+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-			pozicijaZivotinjeY[3+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-			pozicijaZivotinjeX[4+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-			pozicijaZivotinjeY[4+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-			pozicijaZivotinjeX[5+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-			pozicijaZivotinjeY[5+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-			pozicijaZivotinjeX[6+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-			pozicijaZivotinjeY[6+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
-			pozicijaZivotinjeX[7+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-			pozicijaZivotinjeY[7+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
-			pozicijaZivotinjeX[8+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-			pozicijaZivotinjeY[8+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
-			pozicijaZivotinjeX[9+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[9+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
-			pozicijaZivotinjeX[10+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-			pozicijaZivotinjeY[10+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
-			pozicijaZivotinjeX[11+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-			pozicijaZivotinjeY[11+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
-			pozicijaZivotinjeX[12+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[12+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-			pozicijaZivotinjeX[13+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-			pozicijaZivotinjeY[13+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-			pozicijaZivotinjeX[14+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-			pozicijaZivotinjeY[14+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
-			pozicijaZivotinjeX[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
-			pozicijaZivotinjeX[16+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-			pozicijaZivotinjeY[16+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
-			pozicijaZivotinjeX[17+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-			pozicijaZivotinjeY[17+BrojScene*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[0+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+			pozicijaZivotinjeY[0+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[1+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+			pozicijaZivotinjeY[1+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[2+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+			pozicijaZivotinjeY[2+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[3+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+			pozicijaZivotinjeY[3+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[4+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+			pozicijaZivotinjeY[4+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[5+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+			pozicijaZivotinjeY[5+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[6+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+			pozicijaZivotinjeY[6+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[7+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+			pozicijaZivotinjeY[7+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[8+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+			pozicijaZivotinjeY[8+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[9+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[9+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[10+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+			pozicijaZivotinjeY[10+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[11+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+			pozicijaZivotinjeY[11+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[12+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[12+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[13+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+			pozicijaZivotinjeY[13+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[14+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+			pozicijaZivotinjeY[14+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[15+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[15+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[16+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+			pozicijaZivotinjeY[16+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[17+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+			pozicijaZivotinjeY[17+stranica*BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 		}
 	}
 	
