@@ -90,11 +90,11 @@ public partial class Level18 : MonoBehaviour
         PREDMET_KOORDINATA_X[14] = (float)194;
         PREDMET_KOORDINATA_Y[14] = (float)-70;
         gdeSeNalaziPredmet[14] = 0;
-        imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Globe";
-        brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
-        PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = (float)612;
-        PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = (float)-247.5;
-        gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+        imenaSvihPredmeta[15] = "Globe";
+        brojPoenaPredmeta[15] = 150;
+        PREDMET_KOORDINATA_X[15] = (float)612;
+        PREDMET_KOORDINATA_Y[15] = (float)-247.5;
+        gdeSeNalaziPredmet[15] = 0;
         imenaSvihPredmeta[16] = "Shoeprints";
         brojPoenaPredmeta[16] = 150;
         PREDMET_KOORDINATA_X[16] = (float)-877;
@@ -226,7 +226,7 @@ public partial class Level18 : MonoBehaviour
         SRCE_KOORDINATA_X[1] = (float)-696.5;
         SRCE_KOORDINATA_Y[1] = (float)-343.5;
         brojPoenaPredmetaSrce[2] = 150;
-        SRCE_KOORDINATA_X[2] = (float)PROSECNA_SIRINA_SLOVA;
+        SRCE_KOORDINATA_X[2] = (float)22;
         SRCE_KOORDINATA_Y[2] = (float)-38;
         brojPoenaPredmetaSidro[0] = 150;
         SIDRO_KOORDINATA_X[0] = (float)660;
@@ -239,21 +239,21 @@ public partial class Level18 : MonoBehaviour
         SIDRO_KOORDINATA_Y[2] = (float)358;
         // The three anchor indicators share one X and stack upward in 28-unit steps, giving Y
         // values of -531, -503 and -475.
-        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[0] = (float)ALBUM_BROD_KOORDINATA_X;
+        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[0] = ALBUM_BROD_KOORDINATA_X;
         PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[0] = (float)-531;
-        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[1] = (float)ALBUM_BROD_KOORDINATA_X;
+        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[1] = ALBUM_BROD_KOORDINATA_X;
         // This is derived from slot 0, so slot 0 must be assigned first.
-        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[1] = (float)(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[0] + 28);
-        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[2] = (float)ALBUM_BROD_KOORDINATA_X;
-        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[2] = (float)(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[0] + 56);
+        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[1] = PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[0] + 28;
+        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[2] = ALBUM_BROD_KOORDINATA_X;
+        PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[2] = PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[0] + 56;
         PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X = (float)852;
         PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y = (float)268.5;
         // The zoomed position is the base position doubled, and the current position starts at the
         // base. For example, (-967, -236) zooms to (-1934, -472).
         for (int i = 0; i < 30; i++)
         {
-            PREDMET_UVECAN_KOORDINATA_X[i] = (float)(2 * PREDMET_KOORDINATA_X[i]);
-            PREDMET_UVECAN_KOORDINATA_Y[i] = (float)(2 * PREDMET_KOORDINATA_Y[i]);
+            PREDMET_UVECAN_KOORDINATA_X[i] = 2 * PREDMET_KOORDINATA_X[i];
+            PREDMET_UVECAN_KOORDINATA_Y[i] = 2 * PREDMET_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXPredmeta[i] = PREDMET_KOORDINATA_X[i];
             aktuelnaPozicijaYPredmeta[i] = PREDMET_KOORDINATA_Y[i];
@@ -262,24 +262,24 @@ public partial class Level18 : MonoBehaviour
         // differ from the first 30.
         for (int i = 30; i < 40; i++)
         {
-            PREDMET_UVECAN_KOORDINATA_X[i] = (float)(2 * PREDMET_KOORDINATA_X[i]);
-            PREDMET_UVECAN_KOORDINATA_Y[i] = (float)(2 * PREDMET_KOORDINATA_Y[i]);
+            PREDMET_UVECAN_KOORDINATA_X[i] = 2 * PREDMET_KOORDINATA_X[i];
+            PREDMET_UVECAN_KOORDINATA_Y[i] = 2 * PREDMET_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXPredmeta[i] = PREDMET_KOORDINATA_X[i];
             aktuelnaPozicijaYPredmeta[i] = PREDMET_KOORDINATA_Y[i];
         }
         for (int i = 0; i < 3; i++)
         {
-            SRCE_UVECAN_KOORDINATA_X[i] = (float)(2 * SRCE_KOORDINATA_X[i]);
-            SRCE_UVECAN_KOORDINATA_Y[i] = (float)(2 * SRCE_KOORDINATA_Y[i]);
+            SRCE_UVECAN_KOORDINATA_X[i] = 2 * SRCE_KOORDINATA_X[i];
+            SRCE_UVECAN_KOORDINATA_Y[i] = 2 * SRCE_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXSrca[i] = SRCE_KOORDINATA_X[i];
             aktuelnaPozicijaYSrca[i] = SRCE_KOORDINATA_Y[i];
         }
         for (int i = 0; i < 3; i++)
         {
-            SIDRO_UVECAN_KOORDINATA_X[i] = (float)(2 * SIDRO_KOORDINATA_X[i]);
-            SIDRO_UVECAN_KOORDINATA_Y[i] = (float)(2 * SIDRO_KOORDINATA_Y[i]);
+            SIDRO_UVECAN_KOORDINATA_X[i] = 2 * SIDRO_KOORDINATA_X[i];
+            SIDRO_UVECAN_KOORDINATA_Y[i] = 2 * SIDRO_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXSidra[i] = SIDRO_KOORDINATA_X[i];
             aktuelnaPozicijaYSidra[i] = SIDRO_KOORDINATA_Y[i];
@@ -314,16 +314,16 @@ public partial class Level18 : MonoBehaviour
         TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[1] = (float)(-424);
         TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[2] = (float)(105);
         TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[2] = (float)(-424);
-        TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[3] = (float)(BROD_KOORDINATA_X);
+        TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_X[3] = BROD_KOORDINATA_X;
         TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y[3] = (float)(-424);
         // For items 0 to 29, the score pop-up starts at the item itself, and its zoomed position
         // is doubled like the item's.
         for (int i = 0; i < 30; i++)
         {
-            POEN_KOORDINATA_X[i] = (float)(PREDMET_KOORDINATA_X[i]);
-            POEN_KOORDINATA_Y[i] = (float)(PREDMET_KOORDINATA_Y[i]);
-            POEN_UVECAN_KOORDINATA_X[i] = (float)(2 * POEN_KOORDINATA_X[i]);
-            POEN_UVECAN_KOORDINATA_Y[i] = (float)(2 * POEN_KOORDINATA_Y[i]);
+            POEN_KOORDINATA_X[i] = PREDMET_KOORDINATA_X[i];
+            POEN_KOORDINATA_Y[i] = PREDMET_KOORDINATA_Y[i];
+            POEN_UVECAN_KOORDINATA_X[i] = 2 * POEN_KOORDINATA_X[i];
+            POEN_UVECAN_KOORDINATA_Y[i] = 2 * POEN_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXPoen[i] = POEN_KOORDINATA_X[i];
             aktuelnaPozicijaYPoen[i] = POEN_KOORDINATA_Y[i];
@@ -334,30 +334,30 @@ public partial class Level18 : MonoBehaviour
         {
             // This reads KRAJNJA_POZICIJA_*_SKRIVENE_POZADINE, so those values must already be set
             // when this method runs.
-            POEN_KOORDINATA_X[i] = (float)(PREDMET_KOORDINATA_X[i]+KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE);
-            POEN_KOORDINATA_Y[i] = (float)(PREDMET_KOORDINATA_Y[i]+KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE);
-            POEN_UVECAN_KOORDINATA_X[i] = (float)(1 * POEN_KOORDINATA_X[i]);
-            POEN_UVECAN_KOORDINATA_Y[i] = (float)(1 * POEN_KOORDINATA_Y[i]);
+            POEN_KOORDINATA_X[i] = PREDMET_KOORDINATA_X[i]+KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+            POEN_KOORDINATA_Y[i] = PREDMET_KOORDINATA_Y[i]+KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
+            POEN_UVECAN_KOORDINATA_X[i] = 1 * POEN_KOORDINATA_X[i];
+            POEN_UVECAN_KOORDINATA_Y[i] = 1 * POEN_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXPoen[i] = POEN_KOORDINATA_X[i];
             aktuelnaPozicijaYPoen[i] = POEN_KOORDINATA_Y[i];
         }
         for (int i = 0; i < 3; i++)
         {
-            POEN_SRCE_KOORDINATA_X[i] = (float)(SRCE_KOORDINATA_X[i]);
-            POEN_SRCE_KOORDINATA_Y[i] = (float)(SRCE_KOORDINATA_Y[i]);
-            POEN_SRCE_UVECAN_KOORDINATA_X[i] = (float)(2 * POEN_SRCE_KOORDINATA_X[i]);
-            POEN_SRCE_UVECAN_KOORDINATA_Y[i] = (float)(2 * POEN_SRCE_KOORDINATA_Y[i]);
+            POEN_SRCE_KOORDINATA_X[i] = SRCE_KOORDINATA_X[i];
+            POEN_SRCE_KOORDINATA_Y[i] = SRCE_KOORDINATA_Y[i];
+            POEN_SRCE_UVECAN_KOORDINATA_X[i] = 2 * POEN_SRCE_KOORDINATA_X[i];
+            POEN_SRCE_UVECAN_KOORDINATA_Y[i] = 2 * POEN_SRCE_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXPoenSrce[i] = POEN_SRCE_KOORDINATA_X[i];
             aktuelnaPozicijaYPoenSrce[i] = POEN_SRCE_KOORDINATA_Y[i];
         }
         for (int i = 0; i < 3; i++)
         {
-            POEN_SIDRO_KOORDINATA_X[i] = (float)(SIDRO_KOORDINATA_X[i]);
-            POEN_SIDRO_KOORDINATA_Y[i] = (float)(SIDRO_KOORDINATA_Y[i]);
-            POEN_SIDRO_UVECAN_KOORDINATA_X[i] = (float)(2 * POEN_SIDRO_KOORDINATA_X[i]);
-            POEN_SIDRO_UVECAN_KOORDINATA_Y[i] = (float)(2 * POEN_SIDRO_KOORDINATA_Y[i]);
+            POEN_SIDRO_KOORDINATA_X[i] = SIDRO_KOORDINATA_X[i];
+            POEN_SIDRO_KOORDINATA_Y[i] = SIDRO_KOORDINATA_Y[i];
+            POEN_SIDRO_UVECAN_KOORDINATA_X[i] = 2 * POEN_SIDRO_KOORDINATA_X[i];
+            POEN_SIDRO_UVECAN_KOORDINATA_Y[i] = 2 * POEN_SIDRO_KOORDINATA_Y[i];
 
             aktuelnaPozicijaXPoenSidro[i] = POEN_SIDRO_KOORDINATA_X[i];
             aktuelnaPozicijaYPoenSidro[i] = POEN_SIDRO_KOORDINATA_Y[i];
@@ -370,28 +370,28 @@ public partial class Level18 : MonoBehaviour
         {
             // This must run after the POEN loops above, because it reads POEN_KOORDINATA_X and
             // POEN_KOORDINATA_Y for all 40 items.
-            float hipotenuza_x = (float)((float)POEN_KOORDINATA_X[i] - (float)-887);
-            float hipotenuza_y = (float)((float)POEN_KOORDINATA_Y[i] - (float)491);
-            float duzina_hipotenuze = (float)Mathf.Sqrt(hipotenuza_x * hipotenuza_x + hipotenuza_y * hipotenuza_y);
-            vremeAnimiranjaPoena[i] = (float)((float)duzina_hipotenuze / (float)1200);
-            vremeAnimiranjaPoena[i] = (float)(0.15f * (6.5f + vremeAnimiranjaPoena[i]));
+            float hipotenuza_x = POEN_KOORDINATA_X[i] - (float)-887;
+            float hipotenuza_y = POEN_KOORDINATA_Y[i] - (float)491;
+            float duzina_hipotenuze = Mathf.Sqrt(hipotenuza_x * hipotenuza_x + hipotenuza_y * hipotenuza_y);
+            vremeAnimiranjaPoena[i] = duzina_hipotenuze / (float)1200;
+            vremeAnimiranjaPoena[i] = 0.15f * (6.5f + vremeAnimiranjaPoena[i]);
         }
         // Hearts and anchors use the same target point and the same time formula as the items.
         for (int i = 0; i < 3; i++)
         {
-            float hipotenuza_x = (float)((float)POEN_SRCE_KOORDINATA_X[i] - (float)-887);
-            float hipotenuza_y = (float)((float)POEN_SRCE_KOORDINATA_Y[i] - (float)491);
-            float duzina_hipotenuze = (float)Mathf.Sqrt(hipotenuza_x * hipotenuza_x + hipotenuza_y * hipotenuza_y);
-            vremeAnimiranjaPoenaSrce[i] = (float)((float)duzina_hipotenuze / (float)1200);
-            vremeAnimiranjaPoenaSrce[i] = (float)(0.15f * (6.5f + vremeAnimiranjaPoenaSrce[i]));
+            float hipotenuza_x = POEN_SRCE_KOORDINATA_X[i] - (float)-887;
+            float hipotenuza_y = POEN_SRCE_KOORDINATA_Y[i] - (float)491;
+            float duzina_hipotenuze = Mathf.Sqrt(hipotenuza_x * hipotenuza_x + hipotenuza_y * hipotenuza_y);
+            vremeAnimiranjaPoenaSrce[i] = duzina_hipotenuze / (float)1200;
+            vremeAnimiranjaPoenaSrce[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[i]);
         }
         for (int i = 0; i < 3; i++)
         {
-            float hipotenuza_x = (float)((float)POEN_SIDRO_KOORDINATA_X[i] - (float)-887);
-            float hipotenuza_y = (float)((float)POEN_SIDRO_KOORDINATA_Y[i] - (float)491);
-            float duzina_hipotenuze = (float)Mathf.Sqrt(hipotenuza_x * hipotenuza_x + hipotenuza_y * hipotenuza_y);
-            vremeAnimiranjaPoenaSidro[i] = (float)((float)duzina_hipotenuze / (float)1200);
-            vremeAnimiranjaPoenaSidro[i] = (float)(0.15f * (6.5f + vremeAnimiranjaPoenaSidro[i]));
+            float hipotenuza_x = POEN_SIDRO_KOORDINATA_X[i] - (float)-887;
+            float hipotenuza_y = POEN_SIDRO_KOORDINATA_Y[i] - (float)491;
+            float duzina_hipotenuze = Mathf.Sqrt(hipotenuza_x * hipotenuza_x + hipotenuza_y * hipotenuza_y);
+            vremeAnimiranjaPoenaSidro[i] = duzina_hipotenuze / (float)1200;
+            vremeAnimiranjaPoenaSidro[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[i]);
         }
         // Each item owns a block of 100 star slots, starting at 100 * i. The star arrays therefore
         // need at least 4000 entries. Every star in a block starts at its item's pop-up position.
@@ -399,10 +399,10 @@ public partial class Level18 : MonoBehaviour
         {
             for (int j = 0; j < 100; j++)
             {
-                ZVEZDICA_POEN_KOORDINATA_X[(100 * i) + j] = (float)(POEN_KOORDINATA_X[i]);
-                ZVEZDICA_POEN_KOORDINATA_Y[(100 * i) + j] = (float)(POEN_KOORDINATA_Y[i]);
-                ZVEZDICA_POEN_UVECAN_KOORDINATA_X[(100 * i) + j] = (float)(POEN_UVECAN_KOORDINATA_X[i]);
-                ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[(100 * i) + j] = (float)(POEN_UVECAN_KOORDINATA_Y[i]);
+                ZVEZDICA_POEN_KOORDINATA_X[(100 * i) + j] = POEN_KOORDINATA_X[i];
+                ZVEZDICA_POEN_KOORDINATA_Y[(100 * i) + j] = POEN_KOORDINATA_Y[i];
+                ZVEZDICA_POEN_UVECAN_KOORDINATA_X[(100 * i) + j] = POEN_UVECAN_KOORDINATA_X[i];
+                ZVEZDICA_POEN_UVECAN_KOORDINATA_Y[(100 * i) + j] = POEN_UVECAN_KOORDINATA_Y[i];
 
                 // Stars copy the current pop-up position, not the base one, so this loop must
                 // follow the loops that set aktuelnaPozicijaXPoen and aktuelnaPozicijaYPoen.
@@ -416,10 +416,10 @@ public partial class Level18 : MonoBehaviour
         {
             for (int j = 0; j < 200; j++)
             {
-                ZVEZDICA_POEN_SRCE_KOORDINATA_X[(200 * i) + j] = (float)(POEN_SRCE_KOORDINATA_X[i]);
-                ZVEZDICA_POEN_SRCE_KOORDINATA_Y[(200 * i) + j] = (float)(POEN_SRCE_KOORDINATA_Y[i]);
-                ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X[(200 * i) + j] = (float)(POEN_SRCE_UVECAN_KOORDINATA_X[i]);
-                ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y[(200 * i) + j] = (float)(POEN_SRCE_UVECAN_KOORDINATA_Y[i]);
+                ZVEZDICA_POEN_SRCE_KOORDINATA_X[(200 * i) + j] = POEN_SRCE_KOORDINATA_X[i];
+                ZVEZDICA_POEN_SRCE_KOORDINATA_Y[(200 * i) + j] = POEN_SRCE_KOORDINATA_Y[i];
+                ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X[(200 * i) + j] = POEN_SRCE_UVECAN_KOORDINATA_X[i];
+                ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y[(200 * i) + j] = POEN_SRCE_UVECAN_KOORDINATA_Y[i];
 
                 aktuelnaPozicijaXZvezdicaPoenSrce[(200 * i) + j] = aktuelnaPozicijaXPoenSrce[i];
                 aktuelnaPozicijaYZvezdicaPoenSrce[(200 * i) + j] = aktuelnaPozicijaYPoenSrce[i];
@@ -431,10 +431,10 @@ public partial class Level18 : MonoBehaviour
         {
             for (int j = 0; j < 200; j++)
             {
-                ZVEZDICA_POEN_SIDRO_KOORDINATA_X[(200 * i) + j] = (float)(POEN_SIDRO_KOORDINATA_X[i]);
-                ZVEZDICA_POEN_SIDRO_KOORDINATA_Y[(200 * i) + j] = (float)(POEN_SIDRO_KOORDINATA_Y[i]);
-                ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X[(200 * i) + j] = (float)(POEN_SIDRO_UVECAN_KOORDINATA_X[i]);
-                ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y[(200 * i) + j] = (float)(POEN_SIDRO_UVECAN_KOORDINATA_Y[i]);
+                ZVEZDICA_POEN_SIDRO_KOORDINATA_X[(200 * i) + j] = POEN_SIDRO_KOORDINATA_X[i];
+                ZVEZDICA_POEN_SIDRO_KOORDINATA_Y[(200 * i) + j] = POEN_SIDRO_KOORDINATA_Y[i];
+                ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X[(200 * i) + j] = POEN_SIDRO_UVECAN_KOORDINATA_X[i];
+                ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y[(200 * i) + j] = POEN_SIDRO_UVECAN_KOORDINATA_Y[i];
 
                 aktuelnaPozicijaXZvezdicaPoenSidro[(200 * i) + j] = aktuelnaPozicijaXPoenSidro[i];
                 aktuelnaPozicijaYZvezdicaPoenSidro[(200 * i) + j] = aktuelnaPozicijaYPoenSidro[i];
