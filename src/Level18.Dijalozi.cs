@@ -18,10 +18,10 @@ public partial class Level18 : MonoBehaviour
 		zumiranjeUkljuceno = false;
 		zumiranjeUkljucenoSkrivenaLokacija = false;
 
-		// i and j are both 0, so the zoom button on each screen shows the first mustraZoomIn
-		// sprite.
-		int i = 0;
-		int j = 0;
+		// redniBrojZoomInSlike and redniBrojZoomInSlikeSkrivenaLokacija are both 0, so the zoom
+		// button on each screen shows the first mustraZoomIn sprite.
+		int redniBrojZoomInSlike = 0;
+		int redniBrojZoomInSlikeSkrivenaLokacija = 0;
 		
 		InicijalizujPromenljiveZaAnimaciju();
 
@@ -48,56 +48,56 @@ public partial class Level18 : MonoBehaviour
         SpriteRenderer slikaZoomIn = zoomIn.GetComponent<SpriteRenderer>();
         SpriteRenderer slikaZoomInSkrivenaLokacija = zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>();
 
-        slikaZoomIn.sprite = mustraZoomIn[i].GetComponent<SpriteRenderer>().sprite;
-        slikaZoomInSkrivenaLokacija.sprite = mustraZoomIn[j].GetComponent<SpriteRenderer>().sprite;
+        slikaZoomIn.sprite = mustraZoomIn[redniBrojZoomInSlike].GetComponent<SpriteRenderer>().sprite;
+        slikaZoomInSkrivenaLokacija.sprite = mustraZoomIn[redniBrojZoomInSlikeSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
 
 
         // Items 0-29 belong to the main screen and items 30-39 to the hidden one. predmeti,
         // predmetiCeli and krugZaVaranje must each hold at least 40 entries.
         // PREDMET_KOORDINATA_X/Y must cover the same 40 indices.
-        for (int ist = 0; ist < 30; ist++)
+        for (int i = 0; i < 30; i++)
 		{
-			predmeti[ist].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[ist] , PREDMET_KOORDINATA_Y[ist], 1f);
+			predmeti[i].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[i] , PREDMET_KOORDINATA_Y[i], 1f);
 			
-			predmeti[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			predmeti[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 			
 
-            predmetiCeli[ist].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[ist], PREDMET_KOORDINATA_Y[ist], 1f);
+            predmetiCeli[i].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 1f);
 			
-			predmetiCeli[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			predmetiCeli[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 		}
 		
-		for (int ist = 30; ist < 40; ist++)
+		for (int i = 30; i < 40; i++)
 		{
-			predmeti[ist].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[ist] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[ist], 1f);
+			predmeti[i].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 1f);
 			
-			predmeti[ist].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
+			predmeti[i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
 			
 			
-			predmetiCeli[ist].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[ist] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[ist], 1f);
+			predmetiCeli[i].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 1f);
 			
-			predmetiCeli[ist].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
+			predmetiCeli[i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
         }
 
 
 
-        for (int k = 0; k < 3; k++)
+        for (int i = 0; i < 3; i++)
         {
-            srce[k].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[k], SRCE_KOORDINATA_Y[k], 1f);
-            srce[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
+            srce[i].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 1f);
+            srce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
 
-            srceCelo[k].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[k], SRCE_KOORDINATA_Y[k], 1f);
-            srceCelo[k].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
+            srceCelo[i].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 1f);
+            srceCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
         }
 
 
-        for (int b = 0; b < 3; b++)
+        for (int i = 0; i < 3; i++)
         {
-            sidro[b].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[b], SIDRO_KOORDINATA_Y[b], 1f);
-            sidro[b].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
+            sidro[i].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 1f);
+            sidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
 
-            sidroCelo[b].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[b], SIDRO_KOORDINATA_Y[b], 1f);
-            sidroCelo[b].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
+            sidroCelo[i].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 1f);
+            sidroCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
         }
 
 
@@ -111,98 +111,98 @@ public partial class Level18 : MonoBehaviour
 		
 		krugZaVaranjePortaSkrivenePozadine.transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 		
-		for (int ist = 0; ist < 30; ist++)
+		for (int i = 0; i < 30; i++)
 		{
-			krugZaVaranje[ist].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[ist], PREDMET_KOORDINATA_Y[ist], 1f);
+			krugZaVaranje[i].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 1f);
 			
-			krugZaVaranje[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			krugZaVaranje[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 		}
 		
 		// Both zoom factors are 1 at this point, so these circles get scale 1 whichever factor is
 		// used.
-		for (int ist = 30; ist < 40; ist++)
+		for (int i = 30; i < 40; i++)
 		{
-			krugZaVaranje[ist].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[ist] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[ist], 1f);
+			krugZaVaranje[i].transform.localPosition = new Vector3 (PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 1f);
 			
-			krugZaVaranje[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			krugZaVaranje[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 		}
 
-		for (int ist = 0; ist < 8; ist++)
+		for (int i = 0; i < 8; i++)
 		{
-			zvezdicaZaHint[ist].transform.localPosition = new Vector3 (-923f , -486f, 1f);
+			zvezdicaZaHint[i].transform.localPosition = new Vector3 (-923f , -486f, 1f);
 			
-			zvezdicaZaHint[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			zvezdicaZaHint[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 			
 
             // The hidden-screen hint stars are parked at x 9077. That is 10000 to the right of the
             // -923 used for the main-screen stars. They are also lowered by the hidden screen's y
             // offset.
-            zvezdicaZaHintSkriveneLokacije[ist].transform.localPosition = new Vector3(9077f, -486f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1f);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(9077f, -486f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1f);
 			
-			zvezdicaZaHintSkriveneLokacije[ist].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
+			zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
 		}
 		
-		for (int ist = 0; ist < 40; ist++)
+		for (int i = 0; i < 40; i++)
 		{
-			prikazPoena[ist].transform.localPosition = new Vector3 (POEN_KOORDINATA_X[ist] , POEN_KOORDINATA_Y[ist], 1f);
+			prikazPoena[i].transform.localPosition = new Vector3 (POEN_KOORDINATA_X[i] , POEN_KOORDINATA_Y[i], 1f);
 			
-			prikazPoena[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			prikazPoena[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 
-            prikazPoenaSkrivenaLokacija[ist].transform.localPosition = new Vector3(POEN_KOORDINATA_X[ist] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[ist] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1f);
+            prikazPoenaSkrivenaLokacija[i].transform.localPosition = new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1f);
 			
-			prikazPoenaSkrivenaLokacija[ist].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
+			prikazPoenaSkrivenaLokacija[i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
 		}
 		
-		for (int ist = 0; ist < 3; ist++)
+		for (int i = 0; i < 3; i++)
 		{
-			prikazPoenaSrce[ist].transform.localPosition = new Vector3 (POEN_SRCE_KOORDINATA_X[ist] , POEN_SRCE_KOORDINATA_Y[ist], 1f);
+			prikazPoenaSrce[i].transform.localPosition = new Vector3 (POEN_SRCE_KOORDINATA_X[i] , POEN_SRCE_KOORDINATA_Y[i], 1f);
 			
-			prikazPoenaSrce[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			prikazPoenaSrce[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 
 
             // The cheat circles for hearts and anchors are only moved here. Their scale is left as
             // it was.
-            krugZaVaranjeSrce[ist].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[ist], SRCE_KOORDINATA_Y[ist], 1f);
+            krugZaVaranjeSrce[i].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 1f);
         }
 
-        for (int ist = 0; ist < 3; ist++)
+        for (int i = 0; i < 3; i++)
         {
-            prikazPoenaSidro[ist].transform.localPosition = new Vector3(POEN_SIDRO_KOORDINATA_X[ist], POEN_SIDRO_KOORDINATA_Y[ist], 1f);
+            prikazPoenaSidro[i].transform.localPosition = new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 1f);
 
-            prikazPoenaSidro[ist].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
+            prikazPoenaSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
 
 
-            krugZaVaranjeSidro[ist].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[ist], SIDRO_KOORDINATA_Y[ist], 1f);
+            krugZaVaranjeSidro[i].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 1f);
         }
 
         
         // Only the first BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU stars are reset. Both star
         // arrays must be at least that long.
-        for (int ist = 0; ist < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; ist++)
+        for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
 		{
-			prikazZvezdicaPoen[ist].transform.localPosition = new Vector3 (0f , 0f, 1f);
+			prikazZvezdicaPoen[i].transform.localPosition = new Vector3 (0f , 0f, 1f);
 			
-			prikazZvezdicaPoen[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			prikazZvezdicaPoen[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 			
 			
-			prikazZvezdicaPoenSkrivenaLokacija[ist].transform.localPosition = new Vector3 (POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1f);
+			prikazZvezdicaPoenSkrivenaLokacija[i].transform.localPosition = new Vector3 (POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1f);
 			
-			prikazZvezdicaPoenSkrivenaLokacija[ist].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
+			prikazZvezdicaPoenSkrivenaLokacija[i].transform.localScale = new Vector3 (vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1f);
 		}
 		
 		// The heart and anchor star arrays must hold at least 600 entries each.
-		for (int ist = 0; ist < 600; ist++)
+		for (int i = 0; i < 600; i++)
 		{
-			prikazZvezdicaPoenSrce[ist].transform.localPosition = new Vector3 (0f , 0f, 1f);
+			prikazZvezdicaPoenSrce[i].transform.localPosition = new Vector3 (0f , 0f, 1f);
 			
-			prikazZvezdicaPoenSrce[ist].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
+			prikazZvezdicaPoenSrce[i].transform.localScale = new Vector3 (vrednostZumiranja, vrednostZumiranja, 1f);
 		}
 
-        for (int ist = 0; ist < 600; ist++)
+        for (int i = 0; i < 600; i++)
         {
-            prikazZvezdicaPoenSidro[ist].transform.localPosition = new Vector3(0f, 0f, 1f);
+            prikazZvezdicaPoenSidro[i].transform.localPosition = new Vector3(0f, 0f, 1f);
 
-            prikazZvezdicaPoenSidro[ist].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
+            prikazZvezdicaPoenSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1f);
         }
 		
 		// Switching the hidden camera off comes last, after everything on the hidden screen has
@@ -218,9 +218,9 @@ public partial class Level18 : MonoBehaviour
 	/// </summary>
 	public bool MouseOverLeaveCurrentLevel(GameObject xxx)
 	{
-		bool aaa;
+		bool misIznadDugmeta;
 		
-		aaa = false;
+		misIznadDugmeta = false;
 		
 		if (leaveCurrentLevelYes == xxx || leaveCurrentLevelYesSkrivenaLokacija == xxx)
 		{
@@ -244,7 +244,7 @@ public partial class Level18 : MonoBehaviour
 			slikaNoSkrivenaLokacija.sprite = mustraLeaveCurrentLevelNo[0].GetComponent<SpriteRenderer>().sprite;
 			
 			
-			aaa = true;
+			misIznadDugmeta = true;
 		}
 		
 		if (leaveCurrentLevelNo == xxx || leaveCurrentLevelNoSkrivenaLokacija == xxx)
@@ -269,10 +269,10 @@ public partial class Level18 : MonoBehaviour
 			slikaYesSkrivenaLokacija.sprite = mustraLeaveCurrentLevelYes[0].GetComponent<SpriteRenderer>().sprite;
 			
 			
-			aaa = true;
+			misIznadDugmeta = true;
 		}
 		
-		return aaa;
+		return misIznadDugmeta;
 	}
 	
 	/// <summary>
@@ -336,7 +336,7 @@ public partial class Level18 : MonoBehaviour
 	/// <summary>
 	/// Fades the leave dialog in linearly over 0.25 s. RGB and alpha all rise together, so the
 	/// sprites go from transparent black to their untinted colours. For example, with 0.1 s frames
-	/// the timer reads 0.1, 0.2, 0.3, giving rrr = 0.4, 0.8, then 1 (clamped). Returns true only
+	/// the timer reads 0.1, 0.2, 0.3, giving intenzitet = 0.4, 0.8, then 1 (clamped). Returns true only
 	/// once the timer is past 0.25.
 	/// </summary>
 	public bool LevelFadeInLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
@@ -350,22 +350,22 @@ public partial class Level18 : MonoBehaviour
 		timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
 		
 		
-		float rrr;
+		float intenzitet;
 		
-		rrr = timeOfAnimationLeaveCurrentLevel / 0.25f;
+		intenzitet = timeOfAnimationLeaveCurrentLevel / 0.25f;
 		
 		
-		if (rrr > 1f)
+		if (intenzitet > 1f)
 		{
 			
-			rrr = 1f;
+			intenzitet = 1f;
 		}
 		
-		float ggg;
+		float providnost;
 		
-		ggg = rrr;
+		providnost = intenzitet;
 		
-		// This tests the raw timer, not the clamped rrr. A frame that lands exactly on 0.25 draws
+		// This tests the raw timer, not the clamped intenzitet. A frame that lands exactly on 0.25 draws
 		// at full strength but still returns false, so completion is reported one frame later.
 		if (timeOfAnimationLeaveCurrentLevel > 0.25f)
 		{
@@ -375,59 +375,59 @@ public partial class Level18 : MonoBehaviour
 		
 		// Reading .material gives each renderer its own material instance. Tinting one dialog
 		// sprite therefore never changes another sprite that shares the same material.
-		leaveCurrentLevelPozadina.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
+		leaveCurrentLevelPozadina.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
 		
-		leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		
-		
-		leaveCurrentLevelYes.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		
-		leaveCurrentLevelNo.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
+		leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
 		
 		
-		float xxx;
-		float yyy;
-		float zzz;
-		float www;
+		leaveCurrentLevelYes.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
-		// Text keeps its own target colour and only scales it by the fade factor. With rrr = 0.5,
+		leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
+		
+		
+		leaveCurrentLevelNo.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
+		
+		leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
+		
+		
+		
+		float crvenaBoja;
+		float zelenaBoja;
+		float plavaBoja;
+		float alpha;
+		
+		// Text keeps its own target colour and only scales it by the fade factor. With intenzitet = 0.5,
 		// a title colour of (1, 0.8, 0, 1) becomes (0.5, 0.4, 0, 0.5).
-		xxx = zavrsniColorNaslov.r * rrr;
-		yyy = zavrsniColorNaslov.g * rrr;
-		zzz = zavrsniColorNaslov.b * rrr;
-		www = zavrsniColorNaslov.a * ggg;
+		crvenaBoja = zavrsniColorNaslov.r * intenzitet;
+		zelenaBoja = zavrsniColorNaslov.g * intenzitet;
+		plavaBoja = zavrsniColorNaslov.b * intenzitet;
+		alpha = zavrsniColorNaslov.a * providnost;
 		
 		
 		
-		textUMeniju [0].color = new Color(	xxx, yyy,	zzz, www);
+		textUMeniju [0].color = new Color(	crvenaBoja, zelenaBoja,	plavaBoja, alpha);
 		
-		textUMenijuSkrivenaLokacija [0].color = new Color(	xxx, yyy,	zzz, www);
+		textUMenijuSkrivenaLokacija [0].color = new Color(	crvenaBoja, zelenaBoja,	plavaBoja, alpha);
 		
 		
 		
 		// Rows 1-9 use the body colour and row 0 uses the title colour. textUMeniju and its hidden
 		// copy must each hold at least 10 entries.
-		for (int ist = 1; ist < 10; ist ++)
+		for (int i = 1; i < 10; i ++)
 		{
 			
-			xxx = zavrsniKolorText.r * rrr;
-			yyy = zavrsniKolorText.g * rrr;
-			zzz = zavrsniKolorText.b * rrr;
-			www = zavrsniKolorText.a * ggg;
+			crvenaBoja = zavrsniKolorText.r * intenzitet;
+			zelenaBoja = zavrsniKolorText.g * intenzitet;
+			plavaBoja = zavrsniKolorText.b * intenzitet;
+			alpha = zavrsniKolorText.a * providnost;
 			
 			
 			
-			textUMeniju [ist].color = new Color(	xxx,	yyy,	zzz,	www);
+			textUMeniju [i].color = new Color(	crvenaBoja,	zelenaBoja,	plavaBoja,	alpha);
 			
-			textUMenijuSkrivenaLokacija [ist].color = new Color(	xxx,	yyy,	zzz,	www);
+			textUMenijuSkrivenaLokacija [i].color = new Color(	crvenaBoja,	zelenaBoja,	plavaBoja,	alpha);
 			
 		}
 		return retval;
@@ -436,7 +436,7 @@ public partial class Level18 : MonoBehaviour
 	
 	
 	/// <summary>
-	/// The mirror of the fade-in: rrr = 1 - t/0.25, clamped at 0. For example, t = 0.1 gives 0.6
+	/// The mirror of the fade-in: intenzitet = 1 - t/0.25, clamped at 0. For example, t = 0.1 gives 0.6
 	/// and t = 0.3 gives 0. It returns true under the same test on the timer past 0.25.
 	/// </summary>
 	public bool LevelFadeOutLeaveCurrentLevel(Color zavrsniColorNaslov, Color zavrsniKolorText)
@@ -450,22 +450,22 @@ public partial class Level18 : MonoBehaviour
 		timeOfAnimationLeaveCurrentLevel += Time.deltaTime;
 		
 		
-		float rrr;
+		float intenzitet;
 		
 		// Relies on the timer having been reset to 0 beforehand. A leftover value from the fade-in
 		// would start this fade already dark.
-		rrr = 1f - timeOfAnimationLeaveCurrentLevel / 0.25f;
+		intenzitet = 1f - timeOfAnimationLeaveCurrentLevel / 0.25f;
 		
 		
-		if (rrr < 0f)
+		if (intenzitet < 0f)
 		{
 			
-			rrr = 0f;
+			intenzitet = 0f;
 		}
 		
-		float ggg;
+		float providnost;
 		
-		ggg = rrr;
+		providnost = intenzitet;
 		
 		if (timeOfAnimationLeaveCurrentLevel > 0.25f)
 		{
@@ -474,54 +474,54 @@ public partial class Level18 : MonoBehaviour
 		}
 		
 		
-		leaveCurrentLevelPozadina.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
+		leaveCurrentLevelPozadina.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
 		
-		leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		
-		
-		leaveCurrentLevelYes.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		
-		leaveCurrentLevelNo.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	rrr,	rrr,	rrr,	ggg);
-		
-		
-		float xxx;
-		float yyy;
-		float zzz;
-		float www;
-		
-		xxx = zavrsniColorNaslov.r * rrr;
-		yyy = zavrsniColorNaslov.g * rrr;
-		zzz = zavrsniColorNaslov.b * rrr;
-		www = zavrsniColorNaslov.a * rrr;
+		leaveCurrentLevelPozadinaSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
 		
 		
-		textUMeniju [0].color = new Color(	xxx, yyy,	zzz, www);
+		leaveCurrentLevelYes.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
-		textUMenijuSkrivenaLokacija [0].color = new Color(	xxx, yyy,	zzz, www);
+		leaveCurrentLevelYesSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
+		
+		
+		leaveCurrentLevelNo.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
+		
+		leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
+		
+		
+		float crvenaBoja;
+		float zelenaBoja;
+		float plavaBoja;
+		float alpha;
+		
+		crvenaBoja = zavrsniColorNaslov.r * intenzitet;
+		zelenaBoja = zavrsniColorNaslov.g * intenzitet;
+		plavaBoja = zavrsniColorNaslov.b * intenzitet;
+		alpha = zavrsniColorNaslov.a * intenzitet;
 		
 		
 		
-		for (int ist = 1; ist < 10; ist ++)
+		textUMeniju [0].color = new Color(	crvenaBoja, zelenaBoja,	plavaBoja, alpha);
+		
+		textUMenijuSkrivenaLokacija [0].color = new Color(	crvenaBoja, zelenaBoja,	plavaBoja, alpha);
+		
+		
+		
+		for (int i = 1; i < 10; i ++)
 		{
 			
-			xxx = zavrsniKolorText.r * rrr;
-			yyy = zavrsniKolorText.g * rrr;
-			zzz = zavrsniKolorText.b * rrr;
-			www = zavrsniKolorText.a * rrr;
+			crvenaBoja = zavrsniKolorText.r * intenzitet;
+			zelenaBoja = zavrsniKolorText.g * intenzitet;
+			plavaBoja = zavrsniKolorText.b * intenzitet;
+			alpha = zavrsniKolorText.a * intenzitet;
 			
 			
 			
-			textUMeniju [ist].color = new Color(	xxx,	yyy,	zzz,	www);
+			textUMeniju [i].color = new Color(	crvenaBoja,	zelenaBoja,	plavaBoja,	alpha);
 			
-			textUMenijuSkrivenaLokacija [ist].color = new Color(	xxx,	yyy,	zzz,	www);
+			textUMenijuSkrivenaLokacija [i].color = new Color(	crvenaBoja,	zelenaBoja,	plavaBoja,	alpha);
 			
 		}
 		return retval;
@@ -557,26 +557,26 @@ public partial class Level18 : MonoBehaviour
 		
 		
 		
-		for (int ist = 0; ist < 10; ist ++)
+		for (int i = 0; i < 10; i ++)
 		{
-			textUMeniju [ist].text = stringoviZaLeaveCurrentLevel [ist];
+			textUMeniju [i].text = stringoviZaLeaveCurrentLevel [i];
 			
-			textUMenijuSkrivenaLokacija [ist].text = stringoviZaLeaveCurrentLevel [ist];
+			textUMenijuSkrivenaLokacija [i].text = stringoviZaLeaveCurrentLevel [i];
 			
 
-			if (ist == 0)
+			if (i == 0)
 			{
 				
-				textUMeniju [ist].fontSize = fontSizeNaslov;
+				textUMeniju [i].fontSize = fontSizeNaslov;
 				
-				textUMenijuSkrivenaLokacija [ist].fontSize = fontSizeNaslov;
+				textUMenijuSkrivenaLokacija [i].fontSize = fontSizeNaslov;
 			}
 			else
 			{
 				
-				textUMeniju [ist].fontSize = fontSizeText;
+				textUMeniju [i].fontSize = fontSizeText;
 				
-				textUMenijuSkrivenaLokacija [ist].fontSize = fontSizeText;
+				textUMenijuSkrivenaLokacija [i].fontSize = fontSizeText;
 			}
 		}
 		
@@ -679,11 +679,11 @@ public partial class Level18 : MonoBehaviour
 		
 		leaveCurrentLevelNoSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	0f,	0f,	0f,	0f);
 
-		for (int ist = 0; ist < 10; ist ++)
+		for (int i = 0; i < 10; i ++)
 		{
-			textUMeniju [ist].color = new Color(	0f,	0f,	0f,	0f);
+			textUMeniju [i].color = new Color(	0f,	0f,	0f,	0f);
 			
-			textUMenijuSkrivenaLokacija [ist].color = new Color(	0f,	0f,	0f,	0f);
+			textUMenijuSkrivenaLokacija [i].color = new Color(	0f,	0f,	0f,	0f);
 			
 		}
 		
@@ -698,9 +698,9 @@ public partial class Level18 : MonoBehaviour
 	/// </summary>
 	public bool MouseOverTimesUp(GameObject xxx)
 	{
-		bool aaa;
+		bool misIznadDugmeta;
 		
-		aaa = false;
+		misIznadDugmeta = false;
 		
 
 		if (timesUpTryAgain == xxx || timesUpTryAgainSkrivenaLokacija == xxx)
@@ -718,11 +718,11 @@ public partial class Level18 : MonoBehaviour
 			slikaTimesUpTryAgainSkrivenaLokacija.sprite = mustraTimesUpTryAgain[1].GetComponent<SpriteRenderer>().sprite;
 			
 			
-			aaa = true;
+			misIznadDugmeta = true;
 		}
 
 		
-		return aaa;
+		return misIznadDugmeta;
 	}
 	
 	public void MouseNotOverTimesUp()
@@ -779,20 +779,20 @@ public partial class Level18 : MonoBehaviour
 		timeOfAnimationTimesUp += Time.deltaTime;
 		
 		
-		float aaa;
+		float intenzitet;
 		
-		aaa = timeOfAnimationTimesUp / 0.25f;
+		intenzitet = timeOfAnimationTimesUp / 0.25f;
 		
 		
-		if (aaa > 1f)
+		if (intenzitet > 1f)
 		{
 			
-			aaa = 1f;
+			intenzitet = 1f;
 		}
 		
-		float yyy;
+		float providnost;
 		
-		yyy = aaa;
+		providnost = intenzitet;
 		
 		if (timeOfAnimationTimesUp > 0.25f)
 		{
@@ -801,54 +801,54 @@ public partial class Level18 : MonoBehaviour
 		}
 		
 		
-		timesUpPozadina.GetComponent<Renderer> ().material.color = new Color(	aaa,	aaa,	aaa,	yyy);
+		timesUpPozadina.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
 		
-		timesUpPozadinaSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	aaa,	aaa,	aaa,	yyy);
-		
-		
-		
-		timesUpTryAgain.GetComponent<Renderer> ().material.color = new Color(	aaa,	aaa,	aaa,	yyy);
-		
-		timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	aaa,	aaa,	aaa,	yyy);
+		timesUpPozadinaSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
 		
 		
+		timesUpTryAgain.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
+		
+		timesUpTryAgainSkrivenaLokacija.GetComponent<Renderer> ().material.color = new Color(	intenzitet,	intenzitet,	intenzitet,	providnost);
 		
 		
 		
 		
-		float xxx;
-		float ggg;
-		float zzz;
-		float www;
-		
-		xxx = zavrsniColorNaslov.r * aaa;
-		ggg = zavrsniColorNaslov.g * aaa;
-		zzz = zavrsniColorNaslov.b * aaa;
-		www = zavrsniColorNaslov.a * yyy;
 		
 		
 		
-		textUMeniju [0].color = new Color(	xxx, ggg,	zzz, www);
+		float crvenaBoja;
+		float zelenaBoja;
+		float plavaBoja;
+		float alpha;
 		
-		textUMenijuSkrivenaLokacija [0].color = new Color(	xxx, ggg,	zzz, www);
+		crvenaBoja = zavrsniColorNaslov.r * intenzitet;
+		zelenaBoja = zavrsniColorNaslov.g * intenzitet;
+		plavaBoja = zavrsniColorNaslov.b * intenzitet;
+		alpha = zavrsniColorNaslov.a * providnost;
 		
 		
 		
-		for (int ist = 1; ist < 10; ist ++)
+		textUMeniju [0].color = new Color(	crvenaBoja, zelenaBoja,	plavaBoja, alpha);
+		
+		textUMenijuSkrivenaLokacija [0].color = new Color(	crvenaBoja, zelenaBoja,	plavaBoja, alpha);
+		
+		
+		
+		for (int i = 1; i < 10; i ++)
 		{
 			
-			xxx = zavrsniKolorText.r * aaa;
-			ggg = zavrsniKolorText.g * aaa;
-			zzz = zavrsniKolorText.b * aaa;
-			www = zavrsniKolorText.a * yyy;
+			crvenaBoja = zavrsniKolorText.r * intenzitet;
+			zelenaBoja = zavrsniKolorText.g * intenzitet;
+			plavaBoja = zavrsniKolorText.b * intenzitet;
+			alpha = zavrsniKolorText.a * providnost;
 			
 			
 			
-			textUMeniju [ist].color = new Color(	xxx,	ggg,	zzz,	www);
+			textUMeniju [i].color = new Color(	crvenaBoja,	zelenaBoja,	plavaBoja,	alpha);
 			
-			textUMenijuSkrivenaLokacija [ist].color = new Color(	xxx,	ggg,	zzz,	www);
+			textUMenijuSkrivenaLokacija [i].color = new Color(	crvenaBoja,	zelenaBoja,	plavaBoja,	alpha);
 			
 		}
 		return retval;
