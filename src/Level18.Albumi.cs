@@ -172,8 +172,7 @@ public partial class Level18 : MonoBehaviour
 			var r = 0.3f;
 			var g = 0.3f;
 			var b = 0.3f;
-			var aktivnost = alpha;
-			ispisImenaZivotinja[i].color = new Color(r, g, b, aktivnost);
+			ispisImenaZivotinja[i].color = new Color(r, g, b, alpha);
 		}
 
 		// The main screen gets the opposite ramp, with fadeOut used for both brightness and alpha,
@@ -239,8 +238,7 @@ public partial class Level18 : MonoBehaviour
 			var r = 0.3f;
 			var g = 0.3f;
 			var b = 0.3f;
-			var aktivnost = alpha;
-			ispisImenaZivotinja[i].color = new Color(r, g, b, aktivnost);
+			ispisImenaZivotinja[i].color = new Color(r, g, b, alpha);
 		}
 
 		ZatamniStaTrebaUGlavnomEkranu(fadeOut, color);
@@ -334,7 +332,7 @@ public partial class Level18 : MonoBehaviour
 			docpath = Application.persistentDataPath;
 			// Player indexes start at 0 but file names at 1, so index 0 reads Player1.text.
 			// File.ReadAllText throws if the file does not exist.
-			string reader = File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex + 1) + ".text");
+			string sadrzajFajla = File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex + 1) + ".text");
 
 			for (int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
 			{
@@ -343,7 +341,7 @@ public partial class Level18 : MonoBehaviour
 				// the character into its digit value. As i steps by 2, the index goes 202, 208,
 				// 214, and so on, six characters apart. A file too short for an index throws
 				// IndexOutOfRangeException.
-				int brojac = (int)(reader[202 + 3 * i]) - 48;
+				int brojac = (int)(sadrzajFajla[202 + 3 * i]) - 48;
 				// The digit says how many of this group's three album slots are found, filled in
 				// order. For example, 2 at kojaJeZivotinja 4 marks slots 12 and 13 found and slot
 				// 14 not. A value outside 0 to 3 leaves all three slots as they were.
@@ -717,8 +715,7 @@ public partial class Level18 : MonoBehaviour
 			var r = 0.3f;
 			var g = 0.3f;
 			var b = 0.3f;
-			var aktivnost = alpha;
-			ispisImenaBrodova[i].color = new Color(r, g, b, aktivnost);
+			ispisImenaBrodova[i].color = new Color(r, g, b, alpha);
 		}
 
 		ZatamniStaTrebaUGlavnomEkranu(fadeOut, color);
@@ -777,8 +774,7 @@ public partial class Level18 : MonoBehaviour
 			var r = 0.3f;
 			var g = 0.3f;
 			var b = 0.3f;
-			var aktivnost = alpha;
-			ispisImenaBrodova[i].color = new Color(r, g, b, aktivnost);
+			ispisImenaBrodova[i].color = new Color(r, g, b, alpha);
 		}
 
 		ZatamniStaTrebaUGlavnomEkranu(fadeOut, color);
@@ -862,23 +858,23 @@ public partial class Level18 : MonoBehaviour
 
 		{
 			docpath = Application.persistentDataPath;
-			string reader = File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex + 1) + ".text");
+			string sadrzajFajla = File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex + 1) + ".text");
 
 			for (int i = 0; i < UKUPAN_BROJ_NIVOA; i = i + 2)
 			{
 				// The ship digit is the character just before the matching animal digit (201
 				// versus 202 for i = 0). Each level pair maps to one ship slot, i / 2.
-				int brojac = (int)(reader[201 + 3 * i]) - 48;
-				int kojaJeZivotinja = i / 2;
+				int brojac = (int)(sadrzajFajla[201 + 3 * i]) - 48;
+				int kojiJeBrod = i / 2;
 				// Only the digit 0 means not found. Any other character, even a non-digit, marks
 				// the ship as found.
 				if (brojac == 0)
 				{
-					brodJeNadjen[kojaJeZivotinja] = false;
+					brodJeNadjen[kojiJeBrod] = false;
 				}
 				else
 				{
-					brodJeNadjen[kojaJeZivotinja] = true;
+					brodJeNadjen[kojiJeBrod] = true;
 				}
 			}
 		}

@@ -27,12 +27,12 @@ public partial class Level18 : MonoBehaviour
 
     public float VratiSirinuSlovaBrodova(string ime)
     {
-        float x = 1;
+        float sirinaSlova = 1;
         float sum = 0;
 
         foreach(char w in ime)
         {
-            sum+=20;
+            sum+=PROSECNA_SIRINA_SLOVA_BRODOVA;
         }
 
         // Each character counts as 20 units. A name wider than SIRINA_ZA_ISPIS_IMENA_BRODOVA is
@@ -40,14 +40,14 @@ public partial class Level18 : MonoBehaviour
         // SIRINA_ZA_ISPIS_IMENA_BRODOVA/300. Shorter names all get 0.9.
         if(sum > SIRINA_ZA_ISPIS_IMENA_BRODOVA)
         {
-            x = SIRINA_ZA_ISPIS_IMENA_BRODOVA/sum;
+            sirinaSlova = SIRINA_ZA_ISPIS_IMENA_BRODOVA/sum;
         }
         else
         {
-            x=0.9f;
+            sirinaSlova=0.9f;
         }
 
-        return x;
+        return sirinaSlova;
     }
 
     public void PrikazBrodovaPrevious()

@@ -518,13 +518,13 @@ public partial class Level18 : MonoBehaviour {
 		
 		// The matrix is read only after orthographicSize is set, so its vertical scale already
 		// comes from VISINA_EKRANA/3. Only the horizontal scale is replaced.
-		UnityEngine.Matrix4x4 myMatrix = kameraZaSkrivenuPozadinu.projectionMatrix;
+		UnityEngine.Matrix4x4 projekcija = kameraZaSkrivenuPozadinu.projectionMatrix;
 		// m00 is the horizontal scale of the projection. For an orthographic matrix it equals 2
 		// divided by the view width, so 0.001953125 (1/512) gives a view 1024 world units wide
 		// whatever the rect's aspect. Unity keeps a matrix assigned this way instead of rebuilding
 		// it from orthographicSize.
-		myMatrix.m00 = 0.001953125f;
-		kameraZaSkrivenuPozadinu.projectionMatrix = myMatrix;
+		projekcija.m00 = 0.001953125f;
+		kameraZaSkrivenuPozadinu.projectionMatrix = projekcija;
 	}
 	
 	/// <summary>
@@ -583,10 +583,10 @@ public partial class Level18 : MonoBehaviour {
 		for (int i = 0; i < 8; i++) {
 			// Each star after the first starts 0.08 more transparent: star 0 has alpha 1.0 and
 			// star 7 has 1.0 - 0.56 = 0.44. All eight start from the same point.
-			float pomeramPocetnuPoziciju = i * 0.08f;
+			float razlikaAlpha = i * 0.08f;
 			trenutnaPozicijaXZvezdiceZaHint[i] = -923.0f;
 			trenutnaPozicijaYZvezdiceZaHint[i] = -486.0f;
-			alphaZvezdiceZaHint[i] = 1.0f - pomeramPocetnuPoziciju;
+			alphaZvezdiceZaHint[i] = 1.0f - razlikaAlpha;
 		}
 		
 		// Sizes shrink from the first star to the fifth, and the last three share 0.3.

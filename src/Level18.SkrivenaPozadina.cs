@@ -35,14 +35,14 @@ public partial class Level18 : MonoBehaviour
 		kameraZaSkrivenuPozadinu.transform.localPosition=new Vector3( POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10.0f);
 		
 		//Za perspektivnu kameruKojaZauzimaEkran
-		float xss=TimeFraction*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
+		float novaSirinaSkrivenePozadine=TimeFraction*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
 		// The viewport grows in proportion to the fraction. For example, at 0.125 s the fraction
 		// is 0.5, so the rect is half the background's share of the screen on each axis.
-		float yss=TimeFraction*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
+		float novaVisinaSkrivenePozadine=TimeFraction*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
 		// Subtracting half the size keeps the rect centred on the same point while it grows.
-		float xi=-0.5f*xss + (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
-		float yi=-0.5f*yss + (aktuelnaPozicijaYSkrivenePozadine+576)/VISINA_EKRANA;
-		kameraZaSkrivenuPozadinu.rect=new Rect(xi,yi,xss,yss);		
+		float novaXCoord=-0.5f*novaSirinaSkrivenePozadine + (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
+		float novaYCoord=-0.5f*novaVisinaSkrivenePozadine + (aktuelnaPozicijaYSkrivenePozadine+576)/VISINA_EKRANA;
+		kameraZaSkrivenuPozadinu.rect=new Rect(novaXCoord,novaYCoord,novaSirinaSkrivenePozadine,novaVisinaSkrivenePozadine);		
 		return FlagDaLiJeMaximalnoViceno;
 	}
 	
@@ -79,11 +79,11 @@ public partial class Level18 : MonoBehaviour
 		kameraZaSkrivenuPozadinu.transform.localPosition=new Vector3( POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10.0f);
 		
 		//Za perspektivnu kameruKojaZauzimaEkran
-		float xss=TimeFraction*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
-		float yss=TimeFraction*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
-		float xi=-0.5f*xss + (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
-		float yi=-0.5f*yss + (aktuelnaPozicijaYSkrivenePozadine+576)/VISINA_EKRANA;
-		kameraZaSkrivenuPozadinu.rect=new Rect(xi,yi,xss,yss);		
+		float novaSirinaSkrivenePozadine=TimeFraction*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
+		float novaVisinaSkrivenePozadine=TimeFraction*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
+		float novaXCoord=-0.5f*novaSirinaSkrivenePozadine + (aktuelnaPozicijaXSkrivenePozadine+SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
+		float novaYCoord=-0.5f*novaVisinaSkrivenePozadine + (aktuelnaPozicijaYSkrivenePozadine+576)/VISINA_EKRANA;
+		kameraZaSkrivenuPozadinu.rect=new Rect(novaXCoord,novaYCoord,novaSirinaSkrivenePozadine,novaVisinaSkrivenePozadine);		
 		return FlagDaLiJeMaximalnoViceno;
 	}
 	
@@ -94,11 +94,11 @@ public partial class Level18 : MonoBehaviour
  	/// </summary>
  	public bool MouseOverSkrivenaPozadina(GameObject xxx)  
     { 
-		int DaLiJeZumiranoSkrivenaLokacija;
-		DaLiJeZumiranoSkrivenaLokacija=0;
+		int nizIndexaIndikatoraScaleZumInZumOut;
+		nizIndexaIndikatoraScaleZumInZumOut=0;
 		// Index 0 or 2 picks the zoom button's normal sprite for the unzoomed or zoomed state, and
 		// +1 gives its hover sprite, so mustraZoomIn needs four entries.
-		if(zumiranjeUkljucenoSkrivenaLokacija==true) DaLiJeZumiranoSkrivenaLokacija=2;
+		if(zumiranjeUkljucenoSkrivenaLokacija==true) nizIndexaIndikatoraScaleZumInZumOut=2;
 		
 		bool FlagDaLiJeMouseOverLegalna;
 		FlagDaLiJeMouseOverLegalna=false;
@@ -117,7 +117,7 @@ public partial class Level18 : MonoBehaviour
 		    albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		    albumBrodova.GetComponent<SpriteRenderer>().sprite=mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
 		    hintHint.GetComponent<SpriteRenderer>().sprite=mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[DaLiJeZumiranoSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 			for(int i=0;i<3;i++)
 			{
 				prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i],PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i],0);
@@ -136,7 +136,7 @@ public partial class Level18 : MonoBehaviour
 			{
 				prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i],PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i],0);
 			}
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[DaLiJeZumiranoSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 		}
 		
 		//dugme==albumBrodova
@@ -147,7 +147,7 @@ public partial class Level18 : MonoBehaviour
 		    backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 		    albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		    hintHint.GetComponent<SpriteRenderer>().sprite=mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[DaLiJeZumiranoSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 			for(int i=0;i<3;i++)
 			{
 				// Hovering the ship album lifts the three anchor markers by 6 units. Every other
@@ -160,7 +160,7 @@ public partial class Level18 : MonoBehaviour
 		if(zoomInSkrivenaLokacija==xxx)
 		{
 			FlagDaLiJeMouseOverLegalna=true;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[DaLiJeZumiranoSkrivenaLokacija+1].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut+1].GetComponent<SpriteRenderer>().sprite;
 		    backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 		    albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		    albumBrodova.GetComponent<SpriteRenderer>().sprite=mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
@@ -184,7 +184,7 @@ public partial class Level18 : MonoBehaviour
 		    backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 		    albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 		    albumBrodova.GetComponent<SpriteRenderer>().sprite=mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[DaLiJeZumiranoSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+			zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 			for(int i=0;i<3;i++)
 			{
 				prikazSidraZaBrodove[i].transform.localPosition=new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i],PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i],0);
@@ -200,14 +200,14 @@ public partial class Level18 : MonoBehaviour
 	/// </summary>
 	public void MouseNotOverSkrivenaPozadina()  
     { 
-		int DaLiJeZumiranoSkrivenaLokacija;
-		DaLiJeZumiranoSkrivenaLokacija=0;
-		if(zumiranjeUkljucenoSkrivenaLokacija==true) DaLiJeZumiranoSkrivenaLokacija=2;
+		int nizIndexaIndikatoraScaleZumInZumOut;
+		nizIndexaIndikatoraScaleZumInZumOut=0;
+		if(zumiranjeUkljucenoSkrivenaLokacija==true) nizIndexaIndikatoraScaleZumInZumOut=2;
 		
 	    backToMainMenu.GetComponent<SpriteRenderer>().sprite=mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
 	    albumZivotinja.GetComponent<SpriteRenderer>().sprite=mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
 	    albumBrodova.GetComponent<SpriteRenderer>().sprite=mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[DaLiJeZumiranoSkrivenaLokacija].GetComponent<SpriteRenderer>().sprite;
+		zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite=mustraZoomIn[nizIndexaIndikatoraScaleZumInZumOut].GetComponent<SpriteRenderer>().sprite;
 	    hintHint.GetComponent<SpriteRenderer>().sprite=mustraHint[0].GetComponent<SpriteRenderer>().sprite;
 		
 		for(int i=0;i<3;i++)
@@ -319,7 +319,7 @@ public partial class Level18 : MonoBehaviour
 			ppAlphaZvezdiceSkrivenePozadine[i]=0;
 			ppScaleZvezdiceSkrivenePozadine[i]=0;
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]=false;
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]=LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]=-100;
 		}
 	}
 		
@@ -393,14 +393,14 @@ public partial class Level18 : MonoBehaviour
 				}
 				else
 				{
-					float cnx=pozadinaCentarXOsa;
-					float cny=pozadinaCentarYOsa;
+					float xCentar=pozadinaCentarXOsa;
+					float yCentar=pozadinaCentarYOsa;
 				
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[j]=trenutnaPozicijaXZvezdiceSkrivenePozadine[j]; 
 					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[j]=trenutnaPozicijaYZvezdiceSkrivenePozadine[j];
 				
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j]=0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[j]-cnx);
-					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j]=0.5f*(trenutnaPozicijaYZvezdiceSkrivenePozadine[j]-cny);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[j]=0.5f*(trenutnaPozicijaXZvezdiceSkrivenePozadine[j]-xCentar);
+					ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[j]=0.5f*(trenutnaPozicijaYZvezdiceSkrivenePozadine[j]-yCentar);
 				}
 				
 				pomerajXZvezdiceSkrivenePozadine[j]=Random.Range(-2.0f,2.0f); 
@@ -424,16 +424,16 @@ public partial class Level18 : MonoBehaviour
 	/// </summary>
 	public void AnimirajZvezdiceSkrivenePozadine()
 	{
-		float ff;
+		float protekloVreme;
 		
-		ff=Time.deltaTime;
+		protekloVreme=Time.deltaTime;
 		if(animacijaUTokuBarJedneZvezdiceSkrivenePozadine==true)
 		{
 			for(int i=0;i<30;i++)
 			{
 				if(animiranjeUTokuZvezdiceSkrivenePozadine[i]==true)
 				{
-					vremeAnimiranjaZvezdiceSkrivenePozadine[i]+=ff;
+					vremeAnimiranjaZvezdiceSkrivenePozadine[i]+=protekloVreme;
 					
 					if(vremeAnimiranjaZvezdiceSkrivenePozadine[i]>1.5f) 
 					{

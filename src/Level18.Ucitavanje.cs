@@ -173,22 +173,22 @@ public partial class Level18 : MonoBehaviour
 	  // main-scene and a hidden-scene badge.
 	  for(int i=0; i<40; i++)
 	  {
-	   int tampon = 0;
+	   int indexPrikazaPoena = 0;
 	   if(brojPoenaPredmeta[i] == 100)
 	   {
-	    tampon = 0;
+	    indexPrikazaPoena = 0;
 	   }
 	   if(brojPoenaPredmeta[i] == 150)
 	   {
-	    tampon = 1;
+	    indexPrikazaPoena = 1;
 	   }
 	   if(brojPoenaPredmeta[i] == 250)
 	   {
-	    tampon = 2;
+	    indexPrikazaPoena = 2;
 	   }
 	   
-	   prikazPoena[i] = Instantiate(mustraPrikazPoena[tampon], new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0), Quaternion.identity);
-	   prikazPoenaSkrivenaLokacija[i] = Instantiate(mustraPrikazPoena[tampon], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity);
+	   prikazPoena[i] = Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0), Quaternion.identity);
+	   prikazPoenaSkrivenaLokacija[i] = Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity);
 	  }
 	  
 	  // The pool size is BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU, so both arrays must hold at
@@ -227,20 +227,20 @@ public partial class Level18 : MonoBehaviour
 	  // Same points-to-badge mapping as for items, with the same fallback to slot 0.
 	  for(int i=0;i<3;i++)
 	  {
-	   int pt = 0;
+	   int indexPrikazaPoena = 0;
 	   if(brojPoenaPredmetaSrce[i] == 100)
 	   {
-	    pt = 0;
+	    indexPrikazaPoena = 0;
 	   }
 	   if(brojPoenaPredmetaSrce[i] == 150)
 	   {
-	    pt = 1;
+	    indexPrikazaPoena = 1;
 	   }
 	   if(brojPoenaPredmetaSrce[i] == 250)
 	   {
-	    pt = 2;
+	    indexPrikazaPoena = 2;
 	   }
-	   prikazPoenaSrce[i] = Instantiate(mustraPrikazPoena[pt], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity);
+	   prikazPoenaSrce[i] = Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity);
 	  }
 	  
 	  // Fixed pool of 600 stars for heart points. The array must be at least this long.
@@ -252,20 +252,20 @@ public partial class Level18 : MonoBehaviour
 	  // Same points-to-badge mapping as for items, with the same fallback to slot 0.
 	  for(int i=0;i<3;i++)
 	  {
-	   int pt = 0;
+	   int indexPrikazaPoena = 0;
 	   if(brojPoenaPredmetaSidro[i] == 100)
 	   {
-	    pt = 0;
+	    indexPrikazaPoena = 0;
 	   }
 	   if(brojPoenaPredmetaSidro[i] == 150)
 	   {
-	    pt = 1;
+	    indexPrikazaPoena = 1;
 	   }
 	   if(brojPoenaPredmetaSidro[i] == 250)
 	   {
-	    pt = 2;
+	    indexPrikazaPoena = 2;
 	   }
-	   prikazPoenaSidro[i] = Instantiate(mustraPrikazPoena[pt], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity);
+	   prikazPoenaSidro[i] = Instantiate(mustraPrikazPoena[indexPrikazaPoena], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity);
 	  }
 	  // Fixed pool of 600 stars for anchor points. The array must be at least this long.
 	  for(int i=0; i<600; i++)
