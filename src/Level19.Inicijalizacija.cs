@@ -420,7 +420,7 @@ public partial class Level19 : MonoBehaviour {
 		// orthographicSize or rect do not rebuild it until ResetProjectionMatrix is called. Only
 		// the horizontal scale is forced, so one world unit maps to the same width whatever the
 		// viewport's aspect.
-		tempMatrica.m00 = 0.001953125f; //2/SIRINA_EKRANA = 2/2048 = 0.001953125
+		tempMatrica.m00 = 0.001953125f; //2/SIRINA_SKRIVENE_POZADINE = 2/1024 = 0.001953125
 
 
 
