@@ -92,8 +92,7 @@ public partial class Level19 : MonoBehaviour
         }
         animiranjeZvezdicaPoen = false;
         // These arrays must be at least BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU long. The heart
-        // and anchor arrays below must be at least MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED
-        // long.
+        // and anchor arrays below must be at least 300 long.
         for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
         {
             timeOfAnimationZvezdicaPoen[i] = 0.0f;
@@ -103,14 +102,14 @@ public partial class Level19 : MonoBehaviour
             prikazZvezdicaPoenSkrivenaLokacija[i].SetActive(true);
             prikazZvezdicaPoenSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
         }
-        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++)
+        for (int i = 0; i < 300; i++)
         {
             timeOfAnimationZvezdicaPoenSrce[i] = 0.0f;
             animacijaUTokuZvezdicaPoenSrce[i] = false;
             prikazZvezdicaPoenSrce[i].SetActive(true);
             prikazZvezdicaPoenSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
-        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++)
+        for (int i = 0; i < 300; i++)
         {
             timeOfAnimationZvezdicaPoenSidro[i] = 0.0f;
             animacijaUTokuZvezdicaPoenSidro[i] = false;
@@ -165,7 +164,7 @@ public partial class Level19 : MonoBehaviour
                 // The font pulses over 0.5 s. The factor rises from 1 to 1.5 at 0.25 s, then falls
                 // back, and the size returns to 40 at the end.
                 float temp3 = 1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(temp3 * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(temp3 * 40);
             }
         }
     }

@@ -22,8 +22,7 @@ public partial class Level19 : MonoBehaviour {
         imenaSvihPredmeta[1] = "Hawk";
         brojPoenaPredmeta[1] = 100;
         PREDMET_KOORDINATA_X[1] = 707;
-        // This Y is taken from a UI layout constant, so moving that control also moves this item.
-        PREDMET_KOORDINATA_Y[1] = RELAXED_MODE_TOGLE_KOORDINATA_Y;
+        PREDMET_KOORDINATA_Y[1] = -120f;
         gdeSeNalaziPredmet[1] = 0;
 
         imenaSvihPredmeta[2] = "Mask";
@@ -106,14 +105,11 @@ public partial class Level19 : MonoBehaviour {
 
 
 
-		// The slot filled here is whatever UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE holds, not a fixed
-		// index, so changing that constant moves this item into another slot and leaves its slot
-		// unset.
-		imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Hot Air Balloon";
-		brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 100;
-		PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 971;
-		PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 477;
-		gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+		imenaSvihPredmeta[15] = "Hot Air Balloon";
+		brojPoenaPredmeta[15] = 100;
+		PREDMET_KOORDINATA_X[15] = 971;
+		PREDMET_KOORDINATA_Y[15] = 477;
+		gdeSeNalaziPredmet[15] = 0;
 		
 		imenaSvihPredmeta[16] = "Straw-hat";
 		brojPoenaPredmeta[16] = 150;
@@ -127,13 +123,11 @@ public partial class Level19 : MonoBehaviour {
 		PREDMET_KOORDINATA_Y[17] = -237;
 		gdeSeNalaziPredmet[17]= 0;
 		
-		// As with the item above, the index is the value of BROJ_ZIVOTINJA_PO_STRANICI, so
-		// changing that constant moves this item into another slot.
-		imenaSvihPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = "Dolphins";
-		brojPoenaPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = 150;
-		PREDMET_KOORDINATA_X[BROJ_ZIVOTINJA_PO_STRANICI] = -92;
-		PREDMET_KOORDINATA_Y[BROJ_ZIVOTINJA_PO_STRANICI] = 31;
-		gdeSeNalaziPredmet[BROJ_ZIVOTINJA_PO_STRANICI] = 0;
+		imenaSvihPredmeta[18] = "Dolphins";
+		brojPoenaPredmeta[18] = 150;
+		PREDMET_KOORDINATA_X[18] = -92;
+		PREDMET_KOORDINATA_Y[18] = 31;
+		gdeSeNalaziPredmet[18] = 0;
 		
 		imenaSvihPredmeta[19] = "Shoeprints";
 		brojPoenaPredmeta[19] = 150;
@@ -174,8 +168,7 @@ public partial class Level19 : MonoBehaviour {
 		imenaSvihPredmeta[25] = "Frog";
 		brojPoenaPredmeta[25] = 150;
 		PREDMET_KOORDINATA_X[25] = -951f;
-		// This Y follows WATCH_OUT_OK_KOORDINATA_Y, so it changes whenever that constant changes.
-		PREDMET_KOORDINATA_Y[25] = WATCH_OUT_OK_KOORDINATA_Y;
+		PREDMET_KOORDINATA_Y[25] = -140f;
 		gdeSeNalaziPredmet[25]= 0;
 		
 		imenaSvihPredmeta[26] = "Turtle";
@@ -231,8 +224,7 @@ public partial class Level19 : MonoBehaviour {
 		imenaSvihPredmeta[34] = "Treasure Chest";
 		brojPoenaPredmeta[34] = 150;
 		PREDMET_KOORDINATA_X[34] = -215;
-		// Shares its Y with the second row of the leave-level menu, like the second heart below.
-		PREDMET_KOORDINATA_Y[34] = LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y;
+		PREDMET_KOORDINATA_Y[34] = -30f;
 		gdeSeNalaziPredmet[34]= 1;
 		
 		imenaSvihPredmeta[35] = "Moon";
@@ -272,7 +264,7 @@ public partial class Level19 : MonoBehaviour {
 		
 		brojPoenaPredmetaSrce[1] = 100;
 		SRCE_KOORDINATA_X[1] = 375;
-		SRCE_KOORDINATA_Y[1] = LEAVE_CURRENT_LEVEL_MENI_DRUGI_RED_KOORDINATA_Y;
+		SRCE_KOORDINATA_Y[1] = -30f;
 		
 		brojPoenaPredmetaSrce[2] = 150;
 		SRCE_KOORDINATA_X[2] = -502;

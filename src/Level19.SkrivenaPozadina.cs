@@ -289,7 +289,7 @@ public partial class Level19 : MonoBehaviour
             ppAlphaZvezdiceSkrivenePozadine[it] = 0;
             ppScaleZvezdiceSkrivenePozadine[it] = 0;
             ppAnimiranjeUTokuZvezdiceSkrivenePozadine[it] = false;
-            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[it] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+            ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[it] = -100f;
         }
     }
     public void InicijalizujPromenljiveZaTabluSaNatipsom()

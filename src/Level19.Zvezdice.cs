@@ -134,7 +134,7 @@ public partial class Level19 : MonoBehaviour
                         ppScaleZvezdiceSkrivenePozadine[i] = 0.0f;
                         // The countdown is reset to this value so the star stays idle until the
                         // next burst sets new start offsets.
-                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+                        ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100f;
                         ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
                         ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
                     }
@@ -197,8 +197,8 @@ public partial class Level19 : MonoBehaviour
         {
             // The part above the last three digits comes first, followed by the locale's thousands
             // separator.
-            int brojac = (int)(brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED);
-            brojPoena -= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED * brojac;
+            int brojac = (int)(brojPoena / 1000);
+            brojPoena -= 1000 * brojac;
             // Hundreds, tens and ones are always written as single digits, so inner zeros are
             // kept. For example, 1005 is shown as 1, the separator, then 005.
             int srednjiBrojac = (int)(brojPoena / 100);
@@ -217,10 +217,10 @@ public partial class Level19 : MonoBehaviour
         // Scores of 999 and below are left as they are.
         if (brojPoena > 999)
         {
-            // The leading part comes from dividing by the same constant as the in-game score, so
-            // both displays stay the same.
-            int hiljade = (int)(brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED);
-            brojPoena -= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED * hiljade;
+            // The leading part is the thousands, as in the in-game score, so both displays stay
+            // the same.
+            int hiljade = (int)(brojPoena / 1000);
+            brojPoena -= 1000 * hiljade;
             int stotine = (int)(brojPoena / 100);
             brojPoena -= 100 * stotine;
             int desetice = (int)(brojPoena / 10);
