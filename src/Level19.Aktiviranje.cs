@@ -24,10 +24,10 @@ public partial class Level19 : MonoBehaviour
             // with scale 420/600 = 0.7. An estimate of 300 keeps width 300 with scale 1. The
             // division only runs when the estimate is above 420, so an empty name (estimate 0)
             // never divides by zero and gets scale 1.
-            if(sirinaStringaTrenutnogTraznogPredmeta > 420f)
+            if(sirinaStringaTrenutnogTraznogPredmeta > SIRINA_ZA_ISPIS_IMENA_PREDMETA)
             {
-                sirinaIspisaPredmetaUPixelima[i] = 420f;
-                scaleIspisaPredmeta[i] = 420.0f / sirinaStringaTrenutnogTraznogPredmeta;
+                sirinaIspisaPredmetaUPixelima[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA;
+                scaleIspisaPredmeta[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA / sirinaStringaTrenutnogTraznogPredmeta;
             }
             else
             {

@@ -30,7 +30,7 @@ public partial class Level19 : MonoBehaviour
 
 		foreach (var slovo in ime)
 		{
-			ukupnaSirinaSlova += 20f;   
+			ukupnaSirinaSlova += PROSECNA_SIRINA_SLOVA_BRODOVA;   
 		}
 
 		// Every character counts as 20 units whatever its glyph. Long names shrink to fit: 15

@@ -345,7 +345,7 @@ public partial class Level19 : MonoBehaviour
             {
                 animacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
                 protekloVremeOdPrethodneIspusteneZvezdice = 0f;
-                vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, 0.1f);
+                vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE);
                 // The sparkle spawns within 5 world units of the cursor on each axis.
                 trenutnaPozicijaXZvezdiceSkrivenePozadine[iterator] = x + UnityEngine.Random.Range(-5.0f, 5.0f);
                 trenutnaPozicijaYZvezdiceSkrivenePozadine[iterator] = y + UnityEngine.Random.Range(-5.0f, 5.0f);

@@ -340,7 +340,7 @@ public partial class Level19 : MonoBehaviour
         // Only one page of name labels exists, placed 140 below the first
         // BROJ_ZIVOTINJA_PO_STRANICI picture positions.
         for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++) {
-            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i] + -140, 0.0f);
+            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0.0f);
         }//klonira specificnu muster(kao mustra drveta)
 
         // Album pictures are forced to unit scale after creation, whatever scale the prefabs
@@ -364,7 +364,7 @@ public partial class Level19 : MonoBehaviour
 
         // Twelve ship labels, each 140 below the matching picture position.
         for (int i = 0; i < 12; i++) {
-            ispisImenaBrodova[i].transform.localPosition = new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i] + -140, 0.0f);
+            ispisImenaBrodova[i].transform.localPosition = new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i] + POMERAJ_IMENA_BRODOVA_Y, 0.0f);
         }//klonira specificnu muster(kao mustra drveta)
 
         for (int i = 0; i < 60; i++) {
