@@ -698,9 +698,9 @@ public partial class Level19 : MonoBehaviour
         // GetComponentsInChildren with no argument skips inactive children, so an Image that is
         // inactive at this moment is not darkened.
         images = slikaZaHint.GetComponentsInChildren<Image>();
-        foreach (var i in images)
+        foreach (var image in images)
         {
-            i.color = new Color(0f, 0f, 0f, 0f);
+            image.color = new Color(0f, 0f, 0f, 0f);
         }
         //predmeti i poeni
         for(int i = 0; i < 30; i++)

@@ -5,20 +5,20 @@ public partial class Level19 : MonoBehaviour
 {
 	public void PostaviImenaBrodova()
 	{
-		for(int b = 0; b < 12; b++)
+		for(int i = 0; i < 12; i++)
 		{
-			// Slot b on page p shows ship p*12+b, so page 4 reaches index 59 and the name and
+			// Slot i on page p shows ship p*12+i, so page 4 reaches index 59 and the name and
 			// found arrays need 60 entries.
-			float sirinaSlova = VratiSirinuSlovaBrodova(imenaBrodova[(aktivnaStranicaBrodova * 12) + b]);
-			if(brodJeNadjen[(aktivnaStranicaBrodova *12) + b])
+			float scaleX = VratiSirinuSlovaBrodova(imenaBrodova[(aktivnaStranicaBrodova * 12) + i]);
+			if(brodJeNadjen[(aktivnaStranicaBrodova *12) + i])
 			{
-				ispisImenaBrodova[b].text = imenaBrodova[(aktivnaStranicaBrodova * 12) + b];
-				ispisImenaBrodova[b].transform.localScale = new Vector3(sirinaSlova, 1, 1);
+				ispisImenaBrodova[i].text = imenaBrodova[(aktivnaStranicaBrodova * 12) + i];
+				ispisImenaBrodova[i].transform.localScale = new Vector3(scaleX, 1, 1);
 			}
 			else
 			{
-				ispisImenaBrodova[b].text = string.Empty;
-				ispisImenaBrodova[b].transform.localScale = new Vector3(sirinaSlova, 1, 1);
+				ispisImenaBrodova[i].text = string.Empty;
+				ispisImenaBrodova[i].transform.localScale = new Vector3(scaleX, 1, 1);
 			}
 		}
 	}

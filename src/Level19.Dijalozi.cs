@@ -11,8 +11,6 @@ public partial class Level19 : MonoBehaviour
         vrednostZumiranjaSkrivenaLokacija = 1f;
         zumiranjeUkljuceno = false;
         zumiranjeUkljucenoSkrivenaLokacija = false;
-        int i = 0;
-        int j = 0;
 
         //inicijalizacija promenljivih koje se nalaze u razlicitim scriptovima
         InicijalizujPromenljiveZaAnimaciju();
@@ -34,48 +32,48 @@ public partial class Level19 : MonoBehaviour
         skrivenaPozadina.transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
 
         //pocetni sprite glavnog Zoom In/Out dugmeta
-        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[i].GetComponent<SpriteRenderer>().sprite;
+        zoomIn.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[0].GetComponent<SpriteRenderer>().sprite;
 
         //i za skrivenu lokaciju
-        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[j].GetComponent<SpriteRenderer>().sprite;
+        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[0].GetComponent<SpriteRenderer>().sprite;
 
         //postavljanje koordinata svih predmeta i zvezdica
-        for (int i0 = 0; i0 < 30; i0++)
+        for (int i = 0; i < 30; i++)
         {
             // Indices 0 to 29 belong to the main scene and use their stored coordinates as they
             // are. The arrays need at least 40 entries for the loop below.
-            predmeti[i0].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i0], PREDMET_KOORDINATA_Y[i0], 1);
-            predmeti[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            predmetiCeli[i0].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i0], PREDMET_KOORDINATA_Y[i0], 1);
-            predmetiCeli[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            predmeti[i].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 1);
+            predmeti[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            predmetiCeli[i].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 1);
+            predmetiCeli[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
 
-        for (int i0 = 30; i0 < 40; i0++)
+        for (int i = 30; i < 40; i++)
         {
             // Indices 30 to 39 sit on the hidden scene. They are shifted right by
             // POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU and scaled by the hidden-location zoom.
-            predmeti[i0].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i0] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i0], 1);
-            predmeti[i0].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
-            predmetiCeli[i0].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i0] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i0], 1);
-            predmetiCeli[i0].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
+            predmeti[i].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 1);
+            predmeti[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
+            predmetiCeli[i].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 1);
+            predmetiCeli[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
         }
 
         // Hearts and their whole copies share one coordinate table, so both always start at the
         // same spot.
-        for (int i0 = 0; i0 < 3; i0++)
+        for (int i = 0; i < 3; i++)
         {
-            srce[i0].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i0], SRCE_KOORDINATA_Y[i0], 1);
-            srce[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            srceCelo[i0].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i0], SRCE_KOORDINATA_Y[i0], 1);
-            srceCelo[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            srce[i].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 1);
+            srce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            srceCelo[i].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 1);
+            srceCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
 
-        for (int i0 = 0; i0 < 3; i0++)
+        for (int i = 0; i < 3; i++)
         {
-            sidro[i0].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i0], SIDRO_KOORDINATA_Y[i0], 1);
-            sidro[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            sidroCelo[i0].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i0], SIDRO_KOORDINATA_Y[i0], 1);
-            sidroCelo[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            sidro[i].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 1);
+            sidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            sidroCelo[i].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 1);
+            sidroCelo[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
 
 
@@ -86,78 +84,78 @@ public partial class Level19 : MonoBehaviour
         krugZaVaranjePortaSkrivenePozadine.transform.localPosition = new Vector3(PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X, PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y, 1);
         krugZaVaranjePortaSkrivenePozadine.transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
 
-        for (int i0 = 0; i0 < 30; i0++)
+        for (int i = 0; i < 30; i++)
         {
             //glavna pozadina
-            krugZaVaranje[i0].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i0], PREDMET_KOORDINATA_Y[i0], 1);
-            krugZaVaranje[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            krugZaVaranje[i].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i], PREDMET_KOORDINATA_Y[i], 1);
+            krugZaVaranje[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
-        for (int i0 = 30; i0 < 40; i0++)
+        for (int i = 30; i < 40; i++)
         {
-            krugZaVaranje[i0].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i0] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i0], 1);
-            krugZaVaranje[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            krugZaVaranje[i].transform.localPosition = new Vector3(PREDMET_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, PREDMET_KOORDINATA_Y[i], 1);
+            krugZaVaranje[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
 
         //zvezdica za hint koji su nevidljive u pocetku
-        for (int i0 = 0; i0 < 8; i0++)
+        for (int i = 0; i < 8; i++)
         {
             // All 8 hint stars of each scene are parked at one fixed point. The hidden-scene star
             // uses its own X and is lowered by KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE.
-            zvezdicaZaHint[i0].transform.localPosition = new Vector3(-923, -486, 1);
-            zvezdicaZaHint[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            zvezdicaZaHintSkriveneLokacije[i0].transform.localPosition = new Vector3(9077, -486 - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1);
-            zvezdicaZaHintSkriveneLokacije[i0].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
+            zvezdicaZaHint[i].transform.localPosition = new Vector3(-923, -486, 1);
+            zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(9077, -486 - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1);
+            zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
         }
 
         //pocetne vrednosti za prikaz globalnih poena
-        for (int i0 = 0; i0 < 40; i0++)
+        for (int i = 0; i < 40; i++)
         {
             // The two point markers at the same index share coordinates. The hidden copy is offset
             // by the hidden camera X and Y values, so each array needs 40 entries.
-            prikazPoena[i0].transform.localPosition = new Vector3(POEN_KOORDINATA_X[i0], POEN_KOORDINATA_Y[i0], 1);
-            prikazPoena[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            prikazPoenaSkrivenaLokacija[i0].transform.localPosition = new Vector3(POEN_KOORDINATA_X[i0] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i0] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1);
-            prikazPoenaSkrivenaLokacija[i0].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
+            prikazPoena[i].transform.localPosition = new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 1);
+            prikazPoena[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            prikazPoenaSkrivenaLokacija[i].transform.localPosition = new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1);
+            prikazPoenaSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
         }
 
 
         //srca i sidra - pocetne vrednosti kruzica za varanje i prikaza poena
-        for (int i0 = 0; i0 < 3; i0++)
+        for (int i = 0; i < 3; i++)
         {
             // Only the point marker is rescaled here. The krug for each heart is just moved.
-            prikazPoenaSrce[i0].transform.localPosition = new Vector3(POEN_SRCE_KOORDINATA_X[i0], POEN_SRCE_KOORDINATA_Y[i0], 1);
-            prikazPoenaSrce[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            krugZaVaranjeSrce[i0].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i0], SRCE_KOORDINATA_Y[i0], 1);
+            prikazPoenaSrce[i].transform.localPosition = new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 1);
+            prikazPoenaSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            krugZaVaranjeSrce[i].transform.localPosition = new Vector3(SRCE_KOORDINATA_X[i], SRCE_KOORDINATA_Y[i], 1);
         }
 
-        for (int i0 = 0; i0 < 3; i0++)
+        for (int i = 0; i < 3; i++)
         {
-            prikazPoenaSidro[i0].transform.localPosition = new Vector3(POEN_SIDRO_KOORDINATA_X[i0], POEN_SIDRO_KOORDINATA_Y[i0], 1);
-            prikazPoenaSidro[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            krugZaVaranjeSidro[i0].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i0], SIDRO_KOORDINATA_Y[i0], 1);
+            prikazPoenaSidro[i].transform.localPosition = new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 1);
+            prikazPoenaSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            krugZaVaranjeSidro[i].transform.localPosition = new Vector3(SIDRO_KOORDINATA_X[i], SIDRO_KOORDINATA_Y[i], 1);
         }
 
         //pozadinske zvezdice za animaciju poena - glavna pozadina i skrivena lokacija
-        for (int i0 = 0; i0 < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i0++)
+        for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
         {
-            prikazZvezdicaPoen[i0].transform.localPosition = new Vector3(0, 0, 1);
-            prikazZvezdicaPoen[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
-            prikazZvezdicaPoenSkrivenaLokacija[i0].transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0 - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1);
-            prikazZvezdicaPoenSkrivenaLokacija[i0].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
+            prikazZvezdicaPoen[i].transform.localPosition = new Vector3(0, 0, 1);
+            prikazZvezdicaPoen[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            prikazZvezdicaPoenSkrivenaLokacija[i].transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0 - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 1);
+            prikazZvezdicaPoenSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
         }
 
         // Both heart and anchor star pools are reset in full, so each must hold at least 600
         // objects.
-        for (int i0 = 0; i0 < 600; i0++)
+        for (int i = 0; i < 600; i++)
         {
-            prikazZvezdicaPoenSrce[i0].transform.localPosition = new Vector3(0, 0, 1);
-            prikazZvezdicaPoenSrce[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            prikazZvezdicaPoenSrce[i].transform.localPosition = new Vector3(0, 0, 1);
+            prikazZvezdicaPoenSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
 
-        for (int i0 = 0; i0 < 600; i0++)
+        for (int i = 0; i < 600; i++)
         {
-            prikazZvezdicaPoenSidro[i0].transform.localPosition = new Vector3(0, 0, 1);
-            prikazZvezdicaPoenSidro[i0].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
+            prikazZvezdicaPoenSidro[i].transform.localPosition = new Vector3(0, 0, 1);
+            prikazZvezdicaPoenSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
 
         // This runs last, after every object is back in place.

@@ -163,8 +163,8 @@ public partial class Level19 : MonoBehaviour
             {
                 // The font pulses over 0.5 s. The factor rises from 1 to 1.5 at 0.25 s, then falls
                 // back, and the size returns to 40 at the end.
-                float temp3 = 1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
-                textScore.fontSize = (int)(temp3 * 40);
+                float skala = 1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
+                textScore.fontSize = (int)(skala * 40);
             }
         }
     }
@@ -214,8 +214,7 @@ public partial class Level19 : MonoBehaviour
         {
             trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
         }
-        float temp = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
-        buttonZaHint.image.fillAmount = temp;
+        buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
     }
     public void AnimirajHint()
     {
@@ -261,12 +260,12 @@ public partial class Level19 : MonoBehaviour
                         // not jump between phases.
                         trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + (krajnjaPozicijaYHint - pocetnaPozicijaYHint - 50) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2) + vrednostZumiranja * 50 * Mathf.Sin(6 * Mathf.PI * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2);
                         // Twinkle: the base alpha is scaled by a factor between 0.7 and 1.0.
-                        float temp = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+                        float alpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
                         zvezdicaZaHint[i].SetActive(true);
                         zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
                         zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
                         zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                        zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, temp);
+                        zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
 
                         zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                         // The twin star for the hidden-location view copies the main star, shifted
@@ -275,7 +274,7 @@ public partial class Level19 : MonoBehaviour
                         zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                         zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
                         zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                        zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, temp);
+                        zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
                     }
                     timeOfAnimationHint1[i] = timeOfAnimationHint1[i] + Time.deltaTime;
 
@@ -299,18 +298,18 @@ public partial class Level19 : MonoBehaviour
                     // grows as 2 * t / VREME_OKRETANJA_ZVEZDICE_HINT2 radians.
                     trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50 * Mathf.Sin(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    float temp = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
+                    float alpha = alphaZvezdiceZaHint[i] * (0.7f + Mathf.Abs(0.3f * Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
                     zvezdicaZaHint[i].SetActive(true);
                     zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
                     zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
                     zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, temp);
+                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
 
                     zvezdicaZaHintSkriveneLokacije[i].SetActive(true);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, temp);
+                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
 
                     timeOfAnimationHint2[i] = timeOfAnimationHint2[i] + Time.deltaTime;
                     // The orbit lasts 5 seconds. Phase 3 takes over the timer as it stands, so its
@@ -329,21 +328,21 @@ public partial class Level19 : MonoBehaviour
                     trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50 * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     // The fade runs from the 5-second mark to the 7-second end, losing 0.5 alpha
                     // per second. A base alpha of 1 reaches 0 exactly at the end.
-                    float temp = (alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5) / 2);
-                    if(temp <= 0)
+                    float alpha = (alphaZvezdiceZaHint[i] - (timeOfAnimationHint3[i] - 5) / 2);
+                    if(alpha <= 0)
                     {
-                        temp = 0;
+                        alpha = 0;
                     }
                     zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
                     zvezdicaZaHint[i].transform.localScale = new Vector3(vrednostZumiranja * sizeZvezdiceZaHint[i], vrednostZumiranja * sizeZvezdiceZaHint[i], 0);
                     zvezdicaZaHint[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, temp); ;
+                    zvezdicaZaHint[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha); ;
 
 
                     zvezdicaZaHintSkriveneLokacije[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, trenutnaPozicijaYZvezdiceZaHint[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], vrednostZumiranjaSkrivenaLokacija * sizeZvezdiceZaHint[i], 0);
                     zvezdicaZaHintSkriveneLokacije[i].transform.localEulerAngles = new Vector3(0, 0, -BRZINA_OKRETANJA_ZVEZDICE * timeOfAnimationHintTotal);
-                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, temp);
+                    zvezdicaZaHintSkriveneLokacije[i].GetComponent<Renderer>().material.color = new Color(1, 1, 1, alpha);
 
                     timeOfAnimationHint3[i] = timeOfAnimationHint3[i] + Time.deltaTime;
                     if (timeOfAnimationHint3[i] >= 7f)
@@ -407,7 +406,6 @@ public partial class Level19 : MonoBehaviour
     /// </summary>
     public void PostaviPocenteVrednostiZaHint(int brojPozadine)
     {
-        int temp = brojPozadine;
         if (DaLiPostojiHintUProstoriji() == true)
         {
             for (int i = 0; i < 8; i++)
@@ -426,7 +424,7 @@ public partial class Level19 : MonoBehaviour
             // Start corner of the trail; NasilnoOkoncajHint uses the same values.
             pocetnaPozicijaXHint = -923f;
             pocetnaPozicijaYHint = -486f;
-            if (temp == 0)
+            if (brojPozadine == 0)
             {
                 int count = 0;
                 int index = 0;

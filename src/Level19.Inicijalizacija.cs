@@ -405,16 +405,16 @@ public partial class Level19 : MonoBehaviour {
 		kameraZaSkrivenuPozadinu.orthographicSize = VISINA_EKRANA/3;
 		// z -10 keeps the camera in front of the hidden background, which is placed at z 0.
 		kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
-		float temp1 = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
+		float x = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
 		// Adding half the screen height turns a center-origin Y into the 0..1 viewport range, so a
 		// port Y of 0 gives 0.5.
-		float temp2 = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + VISINA_EKRANA/2)/VISINA_EKRANA;
+		float y = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + VISINA_EKRANA/2)/VISINA_EKRANA;
 
 		// A rect of zero width and height gives the camera no viewport, so nothing is drawn until
 		// the rect is enlarged. Its corner sits at the right edge of the port, in 0..1 viewport
 		// units. For example, with a 2048-wide screen, a port X of 1000 and a background width of
-		// 500, temp1 is 1500/2048, about 0.73.
-		kameraZaSkrivenuPozadinu.rect = new Rect (temp1, temp2, 0, 0);
+		// 500, x is 1500/2048, about 0.73.
+		kameraZaSkrivenuPozadinu.rect = new Rect (x, y, 0, 0);
 		Matrix4x4 tempMatrica = kameraZaSkrivenuPozadinu.projectionMatrix;
 		// Assigning projectionMatrix makes the camera keep this matrix. Later changes to
 		// orthographicSize or rect do not rebuild it until ResetProjectionMatrix is called. Only
@@ -434,9 +434,9 @@ public partial class Level19 : MonoBehaviour {
 	public void UgasiSkrivenuKameru () {                       
 		kameraZaSkrivenuPozadinu.orthographicSize = VISINA_EKRANA/3;
 		kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0, -10);
-		float temp1 = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
-		float temp2 = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + VISINA_EKRANA/2)/VISINA_EKRANA;
-		kameraZaSkrivenuPozadinu.rect = new Rect (temp1, temp2, 0, 0);
+		float x = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
+		float y = (PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + VISINA_EKRANA/2)/VISINA_EKRANA;
+		kameraZaSkrivenuPozadinu.rect = new Rect (x, y, 0, 0);
 
 		skrivenaPozadinaAktivna = false;
 		skrivenaPozadinaCentarXOsa = 0;

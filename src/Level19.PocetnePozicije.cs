@@ -439,9 +439,9 @@ public partial class Level19 : MonoBehaviour {
 			// The target (-887, 491), the speed 1200 and the factors 0.15 and 6.5 are repeated in
 			// the heart and anchor loops below; change all three loops together or the animations
 			// fall out of step.
-			float xxx = POEN_KOORDINATA_X[i] - (-887f);
-			float yyy = POEN_KOORDINATA_Y[i] - 491f;
-			float rastojanje = Mathf.Sqrt(xxx * xxx + yyy * yyy);
+			float razlikaX = POEN_KOORDINATA_X[i] - (-887f);
+			float razlikaY = POEN_KOORDINATA_Y[i] - 491f;
+			float rastojanje = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
 			
 			vremeAnimiranjaPoena[i] = rastojanje / 1200f;
 			vremeAnimiranjaPoena[i] = 0.15f * (6.5f + vremeAnimiranjaPoena[i]);
@@ -449,9 +449,9 @@ public partial class Level19 : MonoBehaviour {
 		
 		for(int i = 0; i < 3; i ++)
 		{
-			float xxx = POEN_SRCE_KOORDINATA_X[i] - (-887f);
-			float yyy = POEN_SRCE_KOORDINATA_Y[i] - 491f;
-			float rastojanje = Mathf.Sqrt(xxx * xxx + yyy * yyy);
+			float razlikaX = POEN_SRCE_KOORDINATA_X[i] - (-887f);
+			float razlikaY = POEN_SRCE_KOORDINATA_Y[i] - 491f;
+			float rastojanje = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
 			
 			vremeAnimiranjaPoenaSrce[i] = rastojanje / 1200f;
 			vremeAnimiranjaPoenaSrce[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce[i]);
@@ -459,9 +459,9 @@ public partial class Level19 : MonoBehaviour {
 		
 		for(int i = 0; i < 3; i ++)
 		{
-			float xxx = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
-			float yyy = POEN_SIDRO_KOORDINATA_Y[i] - 491f;
-			float rastojanje = Mathf.Sqrt(xxx * xxx + yyy * yyy);
+			float razlikaX = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
+			float razlikaY = POEN_SIDRO_KOORDINATA_Y[i] - 491f;
+			float rastojanje = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
 			
 			vremeAnimiranjaPoenaSidro[i] = rastojanje / 1200f;
 			vremeAnimiranjaPoenaSidro[i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro[i]);

@@ -74,10 +74,10 @@ public partial class Level19 : MonoBehaviour
     {
         // The zoom-button sprites come in pairs: 0/1 are idle/hover when unzoomed, and 2/3 are
         // idle/hover when zoomed. This offset picks the pair.
-        int IsZoomed = 0;
+        int indexZoomIn = 0;
         if (zumiranjeUkljucenoSkrivenaLokacija == true)
         {
-            IsZoomed = 2;
+            indexZoomIn = 2;
         }
         bool retVal = false;
         for (int i = 30; i <= 39; i++)
@@ -96,7 +96,7 @@ public partial class Level19 : MonoBehaviour
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
             hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[IsZoomed].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             for (int i = 0; i <= 2; i++)
             {
                 prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f);
@@ -113,7 +113,7 @@ public partial class Level19 : MonoBehaviour
             {
                 prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f);
             }
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[IsZoomed].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             retVal = true;
         }
         if (albumBrodova == xxx)
@@ -122,7 +122,7 @@ public partial class Level19 : MonoBehaviour
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[IsZoomed].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             for (int i = 0; i <= 2; i++)
             {
                 // Hovering the ship album also raises the anchors by 6 units. Every other branch
@@ -133,7 +133,7 @@ public partial class Level19 : MonoBehaviour
         }
         if (zoomInSkrivenaLokacija == xxx)
         {
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[IsZoomed + 1].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn + 1].GetComponent<SpriteRenderer>().sprite;
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
@@ -157,7 +157,7 @@ public partial class Level19 : MonoBehaviour
             backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
             albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
             albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[IsZoomed].GetComponent<SpriteRenderer>().sprite;
+            zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
             for (int i = 0; i <= 2; i++)
             {
                 prikazSidraZaBrodove[i].transform.localPosition = new Vector3(PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_X[i], PRIKAZ_SIDRA_ZA_BRODOVE_KOORDINATA_Y[i], 0f);
@@ -172,15 +172,15 @@ public partial class Level19 : MonoBehaviour
     /// </summary>
     public void MouseNotOverSkrivenaPozadina()
     {
-        int IsZoomed = 0;
+        int indexZoomIn = 0;
         if (zumiranjeUkljucenoSkrivenaLokacija == true)
         {
-            IsZoomed = 2;
+            indexZoomIn = 2;
         }
         backToMainMenu.GetComponent<SpriteRenderer>().sprite = mustraBackToMainMenu[0].GetComponent<SpriteRenderer>().sprite;
         albumZivotinja.GetComponent<SpriteRenderer>().sprite = mustraAlbumZivotinja[0].GetComponent<SpriteRenderer>().sprite;
         albumBrodova.GetComponent<SpriteRenderer>().sprite = mustraAlbumBrodova[0].GetComponent<SpriteRenderer>().sprite;
-        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[IsZoomed].GetComponent<SpriteRenderer>().sprite;
+        zoomInSkrivenaLokacija.GetComponent<SpriteRenderer>().sprite = mustraZoomIn[indexZoomIn].GetComponent<SpriteRenderer>().sprite;
         hintHint.GetComponent<SpriteRenderer>().sprite = mustraHint[0].GetComponent<SpriteRenderer>().sprite;
         for (int i = 0; i <= 2; i++)
         {
@@ -316,14 +316,14 @@ public partial class Level19 : MonoBehaviour
     /// </summary>
     public void AktivirajAnimiranjeZvezdicaSkrivenePozadine()
     {
-        Vector3 xxx;
+        Vector3 pozicijaMisa;
         float x;
         float y;
         int iterator = 0;
 
-        xxx = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-        x = xxx.x;
-        y = xxx.y;
+        pozicijaMisa = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        x = pozicijaMisa.x;
+        y = pozicijaMisa.y;
         protekloVremeOdPrethodneIspusteneZvezdice += Time.deltaTime;
         if (protekloVremeOdPrethodneIspusteneZvezdice > vremeCekanjaDoNaredneZvezdice)
         {
@@ -393,14 +393,14 @@ public partial class Level19 : MonoBehaviour
     /// </summary>
     public void AnimirajZvezdiceSkrivenePozadine()
     {
-        float detaTime = Time.deltaTime;
+        float deltaVreme = Time.deltaTime;
         if (animacijaUTokuBarJedneZvezdiceSkrivenePozadine == true)
         {
             for (int it = 0; it < 30; it++)
             {
                 if (animiranjeUTokuZvezdiceSkrivenePozadine[it] == true)
                 {
-                    vremeAnimiranjaZvezdiceSkrivenePozadine[it] += detaTime;
+                    vremeAnimiranjaZvezdiceSkrivenePozadine[it] += deltaVreme;
                     // An expired slot is zeroed and hidden so that
                     // AktivirajAnimiranjeZvezdicaSkrivenePozadine can reuse it.
                     if (vremeAnimiranjaZvezdiceSkrivenePozadine[it] > 1.5f)

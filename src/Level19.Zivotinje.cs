@@ -103,10 +103,10 @@ public partial class Level19 : MonoBehaviour {
         zivotinjeStrelicaNext.GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
         zivotinjeBack.GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);   
 
-        for (int yy=0; yy< UKUPAN_BROJ_SVIH_ZIVOTINJA; yy++){            
+        for (int i=0; i< UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){            
 
-            zivotinjeAlbum[yy].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
-            zivotinjeAlbumSilueta[yy].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
+            zivotinjeAlbum[i].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
+            zivotinjeAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
         }
 
 
@@ -118,11 +118,11 @@ public partial class Level19 : MonoBehaviour {
         }
 
          
-        for (int yy=0; yy<BROJ_ZIVOTINJA_PO_STRANICI; yy++){
+        for (int i=0; i<BROJ_ZIVOTINJA_PO_STRANICI; i++){
 
             float rgbValue = 0.3f;
             float opacity = 0f;
-            ispisImenaZivotinja[yy].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
+            ispisImenaZivotinja[i].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
         }
     }
 
@@ -172,11 +172,11 @@ public partial class Level19 : MonoBehaviour {
         zivotinjeStrelicaNext.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         zivotinjeBack.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
 
-        for (int yy=0; yy< UKUPAN_BROJ_SVIH_ZIVOTINJA; yy++){
+        for (int i=0; i< UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){
 
             
-            zivotinjeAlbum[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
-            zivotinjeAlbumSilueta[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            zivotinjeAlbum[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            zivotinjeAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         }
 
 
@@ -190,12 +190,12 @@ public partial class Level19 : MonoBehaviour {
         }
 
 
-        for (int yy=0; yy<BROJ_ZIVOTINJA_PO_STRANICI; yy++){
+        for (int i=0; i<BROJ_ZIVOTINJA_PO_STRANICI; i++){
 
             // Name labels stay a fixed 0.3 grey; only their alpha follows the fade.
             float rgbValue = 0.3f;
             float opacity = fadeValue;
-            ispisImenaZivotinja[yy].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
+            ispisImenaZivotinja[i].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
         }
 
         ZatamniStaTrebaUGlavnomEkranu(fadeValueBackGroundMap, fadeValueBackGroundMap);
@@ -245,11 +245,11 @@ public partial class Level19 : MonoBehaviour {
         zivotinjeStrelicaNext.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         zivotinjeBack.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
 
-        for (int yy=0; yy< UKUPAN_BROJ_SVIH_ZIVOTINJA; yy++){
+        for (int i=0; i< UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){
 
             
-            zivotinjeAlbum[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
-            zivotinjeAlbumSilueta[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            zivotinjeAlbum[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            zivotinjeAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         }
 
 
@@ -261,11 +261,11 @@ public partial class Level19 : MonoBehaviour {
         }
 
 
-        for (int yy=0; yy<BROJ_ZIVOTINJA_PO_STRANICI; yy++){
+        for (int i=0; i<BROJ_ZIVOTINJA_PO_STRANICI; i++){
 
             float rgbValue = 0.3f;
             float opacity = fadeValue;
-            ispisImenaZivotinja[yy].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
+            ispisImenaZivotinja[i].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
         }
         
        
@@ -313,29 +313,29 @@ public partial class Level19 : MonoBehaviour {
         slikaZaIspisImenaZivotinja.SetActive(true);
 
 
-        for (int yy=0; yy< UKUPAN_BROJ_SVIH_ZIVOTINJA; yy++){
+        for (int i=0; i< UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){
 
             // The active page covers indices from page*BROJ_ZIVOTINJA_PO_STRANICI up to one less
             // than the next page's start. Found animals show the full picture and the rest the
             // silhouette, while slots of other pages hide both.
-            if (yy >= (aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) && yy < (aktivnaStranicaZivotinje+1) * BROJ_ZIVOTINJA_PO_STRANICI ){
+            if (i >= (aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) && i < (aktivnaStranicaZivotinje+1) * BROJ_ZIVOTINJA_PO_STRANICI ){
 
-                if (zivotinjaJeNadjena[yy]){
+                if (zivotinjaJeNadjena[i]){
 
-                    zivotinjeAlbum[yy].SetActive(true);
-                    zivotinjeAlbumSilueta[yy].SetActive(false);
+                    zivotinjeAlbum[i].SetActive(true);
+                    zivotinjeAlbumSilueta[i].SetActive(false);
 
 
                 }else{
 
-                    zivotinjeAlbum[yy].SetActive(false);
-                    zivotinjeAlbumSilueta[yy].SetActive(true);
+                    zivotinjeAlbum[i].SetActive(false);
+                    zivotinjeAlbumSilueta[i].SetActive(true);
                 }
 
             }else{
 
-                zivotinjeAlbum[yy].SetActive(false);
-                zivotinjeAlbumSilueta[yy].SetActive(false);
+                zivotinjeAlbum[i].SetActive(false);
+                zivotinjeAlbumSilueta[i].SetActive(false);
             }
 
         }
@@ -357,10 +357,10 @@ public partial class Level19 : MonoBehaviour {
 
         // Every slot is hidden regardless of page, so nothing from this album stays active over
         // the map.
-        for (int yy=0; yy< UKUPAN_BROJ_SVIH_ZIVOTINJA; yy++){
+        for (int i=0; i< UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){
             
-           zivotinjeAlbum[yy].SetActive(false);
-           zivotinjeAlbumSilueta[yy].SetActive(false);
+           zivotinjeAlbum[i].SetActive(false);
+           zivotinjeAlbumSilueta[i].SetActive(false);
         }
     }
 
@@ -377,16 +377,16 @@ public partial class Level19 : MonoBehaviour {
         string stringText = System.IO.File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex+1) + ".text");
 
 
-        for (int gg=0; gg<UKUPAN_BROJ_NIVOA; gg=gg+2){
+        for (int level=0; level<UKUPAN_BROJ_NIVOA; level=level+2){
 
-            int momenatSnimljenogStanjaNadjenostiZivotinja = gg/2;
+            int momenatSnimljenogStanjaNadjenostiZivotinja = level/2;
 
             
 
             // Reads one digit character from the save text; subtracting 48 turns '0'..'9' into
-            // 0..9. Each even level gg owns the character at 202 + 3*gg, so gg=4 reads offset 214
+            // 0..9. Each even level owns the character at 202 + 3*level, so level=4 reads offset 214
             // and fills animals 6, 7 and 8.
-            int stanjeZivotinje = stringText[202 + 3*gg]-48;
+            int stanjeZivotinje = stringText[202 + 3*level]-48;
           
 
             // The digit counts how many of this level pair's three animals are found, filled from
@@ -425,24 +425,24 @@ public partial class Level19 : MonoBehaviour {
 
     public void PostaviImenaZivotinja(){
 
-        for (int yy = 0; yy < BROJ_ZIVOTINJA_PO_STRANICI; yy++ ){
+        for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++ ){
 
             // The index assumes imenaZivotinja and zivotinjaJeNadjena hold ten pages' worth of
             // entries, since the arrows allow pages up to 9.
-            float scaleX = VratiSirinuSlovaZivotinja((imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + yy]));
+            float scaleX = VratiSirinuSlovaZivotinja((imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i]));
 
-            if (zivotinjaJeNadjena[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + yy]){
+            if (zivotinjaJeNadjena[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i]){
 
-                ispisImenaZivotinja[yy].text = imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + yy];
+                ispisImenaZivotinja[i].text = imenaZivotinja[aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI + i];
 
-                ispisImenaZivotinja[yy].transform.localScale = new Vector3( scaleX, 1.0f, 1.0f);
+                ispisImenaZivotinja[i].transform.localScale = new Vector3( scaleX, 1.0f, 1.0f);
 
             }else{
 
                 // An animal that has not been found gets an empty label, so its name stays hidden
                 // until it is found.
-                ispisImenaZivotinja[yy].text = string.Empty;
-                ispisImenaZivotinja[yy].transform.localScale = new Vector3( scaleX, 1.0f, 1.0f);
+                ispisImenaZivotinja[i].text = string.Empty;
+                ispisImenaZivotinja[i].transform.localScale = new Vector3( scaleX, 1.0f, 1.0f);
             }
 
         }
@@ -452,7 +452,7 @@ public partial class Level19 : MonoBehaviour {
 
     public float VratiSirinuSlovaZivotinja(string ime){
 
-        float scrine = 1.0f;       
+        float skala = 1.0f;       
 
         float procenjenaSirinaTeksta = 0;
 
@@ -469,15 +469,15 @@ public partial class Level19 : MonoBehaviour {
         // names that fit.
         if (procenjenaSirinaTeksta > SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE){
 
-            scrine = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE/procenjenaSirinaTeksta;
+            skala = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE/procenjenaSirinaTeksta;
         }
         else{
 
-            scrine = 0.90f;
+            skala = 0.90f;
         }       
 
 
-        return scrine;
+        return skala;
     }
 
 
@@ -515,26 +515,26 @@ public partial class Level19 : MonoBehaviour {
         PostaviImenaZivotinja();
 
 
-        for (int yy=0; yy< UKUPAN_BROJ_SVIH_ZIVOTINJA; yy++){
+        for (int i=0; i< UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){
 
-            if (yy >= (aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) && yy < (aktivnaStranicaZivotinje+1) * BROJ_ZIVOTINJA_PO_STRANICI ){
+            if (i >= (aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) && i < (aktivnaStranicaZivotinje+1) * BROJ_ZIVOTINJA_PO_STRANICI ){
 
-                if (zivotinjaJeNadjena[yy]){
+                if (zivotinjaJeNadjena[i]){
 
-                    zivotinjeAlbum[yy].SetActive(true);
-                    zivotinjeAlbumSilueta[yy].SetActive(false);
+                    zivotinjeAlbum[i].SetActive(true);
+                    zivotinjeAlbumSilueta[i].SetActive(false);
 
 
                 }else{
 
-                    zivotinjeAlbum[yy].SetActive(false);
-                    zivotinjeAlbumSilueta[yy].SetActive(true);
+                    zivotinjeAlbum[i].SetActive(false);
+                    zivotinjeAlbumSilueta[i].SetActive(true);
                 }
 
             }else{
 
-                zivotinjeAlbum[yy].SetActive(false);
-                zivotinjeAlbumSilueta[yy].SetActive(false);
+                zivotinjeAlbum[i].SetActive(false);
+                zivotinjeAlbumSilueta[i].SetActive(false);
             }
         }
     }
@@ -572,26 +572,26 @@ public partial class Level19 : MonoBehaviour {
 
         PostaviImenaZivotinja();
 
-        for (int yy=0; yy< UKUPAN_BROJ_SVIH_ZIVOTINJA; yy++){
+        for (int i=0; i< UKUPAN_BROJ_SVIH_ZIVOTINJA; i++){
 
-            if (yy >= (aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) && yy < (aktivnaStranicaZivotinje+1) * BROJ_ZIVOTINJA_PO_STRANICI ){
+            if (i >= (aktivnaStranicaZivotinje * BROJ_ZIVOTINJA_PO_STRANICI) && i < (aktivnaStranicaZivotinje+1) * BROJ_ZIVOTINJA_PO_STRANICI ){
 
-                if (zivotinjaJeNadjena[yy]){
+                if (zivotinjaJeNadjena[i]){
 
-                    zivotinjeAlbum[yy].SetActive(true);
-                    zivotinjeAlbumSilueta[yy].SetActive(false);
+                    zivotinjeAlbum[i].SetActive(true);
+                    zivotinjeAlbumSilueta[i].SetActive(false);
 
 
                 }else{
 
-                    zivotinjeAlbum[yy].SetActive(false);
-                    zivotinjeAlbumSilueta[yy].SetActive(true);
+                    zivotinjeAlbum[i].SetActive(false);
+                    zivotinjeAlbumSilueta[i].SetActive(true);
                 }
 
             }else{
 
-                zivotinjeAlbum[yy].SetActive(false);
-                zivotinjeAlbumSilueta[yy].SetActive(false);
+                zivotinjeAlbum[i].SetActive(false);
+                zivotinjeAlbumSilueta[i].SetActive(false);
             }
         }
     }
@@ -616,47 +616,47 @@ public partial class Level19 : MonoBehaviour {
     public void UzmiPozicijeBrodova(){
 
         // There are five ship pages of 12 slots, and every page reuses the same 12 positions, so
-        // slot i on page jj lands at index i + jj*12.
-        for (int jj=0; jj<5; jj++){
+        // slot i on page stranica lands at index i + stranica*12.
+        for (int stranica=0; stranica<5; stranica++){
 
             // Slots 0 to 5 form the left block of two columns at x -650 and -250, and slots 6 to
             // 11 the right block at x 240 and 640. Each block has rows at y 330, 30 and -270, 300
             // apart.
-            pozicijaBrodaX[0+jj*12] = -650;
-            pozicijaBrodaY[0+jj*12] = 330;
+            pozicijaBrodaX[0+stranica*12] = -650;
+            pozicijaBrodaY[0+stranica*12] = 330;
 
-            pozicijaBrodaX[1+jj*12] = -250;
-            pozicijaBrodaY[1+jj*12] = 330;
+            pozicijaBrodaX[1+stranica*12] = -250;
+            pozicijaBrodaY[1+stranica*12] = 330;
 
-            pozicijaBrodaX[2+jj*12] = -650;
-            pozicijaBrodaY[2+jj*12] = 30;
+            pozicijaBrodaX[2+stranica*12] = -650;
+            pozicijaBrodaY[2+stranica*12] = 30;
 
-            pozicijaBrodaX[3+jj*12] = -250;
-            pozicijaBrodaY[3+jj*12] = 30;
+            pozicijaBrodaX[3+stranica*12] = -250;
+            pozicijaBrodaY[3+stranica*12] = 30;
 
-            pozicijaBrodaX[4+jj*12] = -650;
-            pozicijaBrodaY[4+jj*12] = -270;
+            pozicijaBrodaX[4+stranica*12] = -650;
+            pozicijaBrodaY[4+stranica*12] = -270;
 
-            pozicijaBrodaX[5+jj*12] = -250;
-            pozicijaBrodaY[5+jj*12] = -270;
+            pozicijaBrodaX[5+stranica*12] = -250;
+            pozicijaBrodaY[5+stranica*12] = -270;
 
-            pozicijaBrodaX[6+jj*12] = 240;
-            pozicijaBrodaY[6+jj*12] = 330;
+            pozicijaBrodaX[6+stranica*12] = 240;
+            pozicijaBrodaY[6+stranica*12] = 330;
 
-            pozicijaBrodaX[7+jj*12] = 640;
-            pozicijaBrodaY[7+jj*12] = 330;
+            pozicijaBrodaX[7+stranica*12] = 640;
+            pozicijaBrodaY[7+stranica*12] = 330;
 
-            pozicijaBrodaX[8+jj*12] = 240;
-            pozicijaBrodaY[8+jj*12] = 30;
+            pozicijaBrodaX[8+stranica*12] = 240;
+            pozicijaBrodaY[8+stranica*12] = 30;
 
-            pozicijaBrodaX[9+jj*12] = 640;
-            pozicijaBrodaY[9+jj*12] = 30;
+            pozicijaBrodaX[9+stranica*12] = 640;
+            pozicijaBrodaY[9+stranica*12] = 30;
 
-            pozicijaBrodaX[10+jj*12] = 240;
-            pozicijaBrodaY[10+jj*12] = -270;
+            pozicijaBrodaX[10+stranica*12] = 240;
+            pozicijaBrodaY[10+stranica*12] = -270;
 
-            pozicijaBrodaX[11+jj*12] = 640;
-            pozicijaBrodaY[11+jj*12] = -270;
+            pozicijaBrodaX[11+stranica*12] = 640;
+            pozicijaBrodaY[11+stranica*12] = -270;
 
         }
     }
@@ -664,9 +664,9 @@ public partial class Level19 : MonoBehaviour {
 
     public void UzmiImenaBrodova(){
 
-        for (int yy=0; yy<60; yy++){
+        for (int i=0; i<60; i++){
 
-            imenaBrodova[yy] = " ";
+            imenaBrodova[i] = " ";
         }
 
     }
@@ -757,10 +757,10 @@ public partial class Level19 : MonoBehaviour {
         brodoviStrelicaNext.GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
         brodoviBack.GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);   
 
-        for (int yy=0; yy< 60; yy++){            
+        for (int i=0; i< 60; i++){            
 
-            brodoviAlbum[yy].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
-            brodoviAlbumSilueta[yy].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
+            brodoviAlbum[i].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
+            brodoviAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(0, 0, 0, 0);
         }
 
 
@@ -773,11 +773,11 @@ public partial class Level19 : MonoBehaviour {
        
 
         // These are the 12 ship name labels, one per slot on a page.
-        for (int yy=0; yy<12; yy++){
+        for (int i=0; i<12; i++){
 
             float rgbValue = 0.3f;
             float opacity = 0f;
-            ispisImenaBrodova[yy].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
+            ispisImenaBrodova[i].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
         }
     }
 
@@ -820,11 +820,11 @@ public partial class Level19 : MonoBehaviour {
         brodoviStrelicaNext.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         brodoviBack.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
 
-        for (int yy=0; yy<60; yy++){
+        for (int i=0; i<60; i++){
 
             
-            brodoviAlbum[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
-            brodoviAlbumSilueta[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            brodoviAlbum[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            brodoviAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         }
 
 
@@ -836,11 +836,11 @@ public partial class Level19 : MonoBehaviour {
         }
 
 
-        for (int yy=0; yy<12; yy++){
+        for (int i=0; i<12; i++){
 
             float rgbValue = 0.3f;
             float opacity = fadeValue;
-            ispisImenaBrodova[yy].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
+            ispisImenaBrodova[i].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
         }
 
         ZatamniStaTrebaUGlavnomEkranu(fadeValueBackGroundMap, fadeValueBackGroundMap);
@@ -887,11 +887,11 @@ public partial class Level19 : MonoBehaviour {
         brodoviStrelicaNext.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         brodoviBack.GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
 
-        for (int yy=0; yy<60; yy++){
+        for (int i=0; i<60; i++){
 
             
-            brodoviAlbum[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
-            brodoviAlbumSilueta[yy].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            brodoviAlbum[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
+            brodoviAlbumSilueta[i].GetComponent<Renderer>().material.color = new Color(valueRGB, valueRGB, valueRGB, fadeValue);
         }
 
 
@@ -903,11 +903,11 @@ public partial class Level19 : MonoBehaviour {
         }
 
 
-        for (int yy=0; yy<12; yy++){
+        for (int i=0; i<12; i++){
 
             float rgbValue = 0.3f;
             float opacity = fadeValue;
-            ispisImenaBrodova[yy].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
+            ispisImenaBrodova[i].color = new Color (rgbValue, rgbValue, rgbValue, opacity);
         }
         
        
@@ -952,26 +952,26 @@ public partial class Level19 : MonoBehaviour {
 
         // 60 ships in 5 pages of 12: page p shows indices 12*p to 12*p+11, found ones in full and
         // the rest as silhouettes.
-        for (int yy=0; yy< 60; yy++){
+        for (int i=0; i< 60; i++){
 
-            if (yy >= (aktivnaStranicaBrodova * 12) && yy < (aktivnaStranicaBrodova+1) * 12 ){ //  12 brodova po stranici
+            if (i >= (aktivnaStranicaBrodova * 12) && i < (aktivnaStranicaBrodova+1) * 12 ){ //  12 brodova po stranici
 
-                if (brodJeNadjen[yy]){
+                if (brodJeNadjen[i]){
 
-                    brodoviAlbum[yy].SetActive(true);
-                    brodoviAlbumSilueta[yy].SetActive(false);
+                    brodoviAlbum[i].SetActive(true);
+                    brodoviAlbumSilueta[i].SetActive(false);
 
 
                 }else{
 
-                    brodoviAlbum[yy].SetActive(false);
-                    brodoviAlbumSilueta[yy].SetActive(true);
+                    brodoviAlbum[i].SetActive(false);
+                    brodoviAlbumSilueta[i].SetActive(true);
                 }
 
             }else{
 
-                brodoviAlbum[yy].SetActive(false);
-                brodoviAlbumSilueta[yy].SetActive(false);
+                brodoviAlbum[i].SetActive(false);
+                brodoviAlbumSilueta[i].SetActive(false);
             }
 
         }
@@ -989,10 +989,10 @@ public partial class Level19 : MonoBehaviour {
 
         slikaZaIspisImenaBrodova.SetActive(false);     
 
-        for (int yy=0; yy< 60; yy++){
+        for (int i=0; i< 60; i++){
             
-           brodoviAlbum[yy].SetActive(false);
-           brodoviAlbumSilueta[yy].SetActive(false);
+           brodoviAlbum[i].SetActive(false);
+           brodoviAlbumSilueta[i].SetActive(false);
         }
     }
 
@@ -1005,16 +1005,16 @@ public partial class Level19 : MonoBehaviour {
         string stringText = System.IO.File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex+1) + ".text");
 
 
-        for (int gg=0; gg<UKUPAN_BROJ_NIVOA; gg=gg+2){
+        for (int level=0; level<UKUPAN_BROJ_NIVOA; level=level+2){
 
-            // The ship digit sits one character before the animal digit of the same level, so gg=4
+            // The ship digit sits one character before the animal digit of the same level, so level=4
             // reads offset 213. Only a zero digit counts as not found; any other character,
             // including a non-digit, marks the ship found.
-            int stanjeBroda = stringText[201 + 3*gg]-48;
+            int stanjeBroda = stringText[201 + 3*level]-48;
 
-            // One ship per level pair: gg=0 and gg=2 fill ships 0 and 1, so ship entries at or
+            // One ship per level pair: level=0 and level=2 fill ships 0 and 1, so ship entries at or
             // above half the level count are never written here.
-            int momenatSnimljenogStanjaNadjenostiBroda = gg/2;
+            int momenatSnimljenogStanjaNadjenostiBroda = level/2;
 
             if (stanjeBroda==0){
 

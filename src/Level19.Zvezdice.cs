@@ -197,16 +197,16 @@ public partial class Level19 : MonoBehaviour
         {
             // The part above the last three digits comes first, followed by the locale's thousands
             // separator.
-            int brojac = (int)(brojPoena / 1000);
-            brojPoena -= 1000 * brojac;
+            int hiljade = brojPoena / 1000;
+            brojPoena -= 1000 * hiljade;
             // Hundreds, tens and ones are always written as single digits, so inner zeros are
             // kept. For example, 1005 is shown as 1, the separator, then 005.
-            int srednjiBrojac = (int)(brojPoena / 100);
-            brojPoena -= 100 * srednjiBrojac;
-            int krajnjiBrojac = (int)(brojPoena / 10);
-            brojPoena -= 10 * krajnjiBrojac;
-            int krajnjeManjiBrojac = brojPoena;
-            textScore.text = System.Convert.ToString(brojac) + stringZaLokalizacijuHiljada + System.Convert.ToString(srednjiBrojac) + System.Convert.ToString(krajnjiBrojac) + System.Convert.ToString(krajnjeManjiBrojac);
+            int stotine = brojPoena / 100;
+            brojPoena -= 100 * stotine;
+            int desetice = brojPoena / 10;
+            brojPoena -= 10 * desetice;
+            int jedinice = brojPoena;
+            textScore.text = System.Convert.ToString(hiljade) + stringZaLokalizacijuHiljada + System.Convert.ToString(stotine) + System.Convert.ToString(desetice) + System.Convert.ToString(jedinice);
         }
     }
 
@@ -219,11 +219,11 @@ public partial class Level19 : MonoBehaviour
         {
             // The leading part is the thousands, as in the in-game score, so both displays stay
             // the same.
-            int hiljade = (int)(brojPoena / 1000);
+            int hiljade = brojPoena / 1000;
             brojPoena -= 1000 * hiljade;
-            int stotine = (int)(brojPoena / 100);
+            int stotine = brojPoena / 100;
             brojPoena -= 100 * stotine;
-            int desetice = (int)(brojPoena / 10);
+            int desetice = brojPoena / 10;
             brojPoena -= 10 * desetice;
             int jedinice = brojPoena;
             textLevelCompletedPoints.text = System.Convert.ToString(hiljade) + stringZaLokalizacijuHiljada + System.Convert.ToString(stotine) + System.Convert.ToString(desetice) + System.Convert.ToString(jedinice);
