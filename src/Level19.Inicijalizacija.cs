@@ -209,8 +209,8 @@ public partial class Level19 : MonoBehaviour {
 	private bool[] animacija2HintUToku = new bool[8];
 	private bool[] animacija3HintUToku = new bool[8];
 	/// <summary>
-	/// Public, so the Inspector can change it. It only takes effect when
-	/// InicijalizujPromenljiveZaHint runs.
+	/// Public, so the Inspector can change it. InicijalizujPromenljiveZaHint copies it into the
+	/// running fill time.
 	/// </summary>
 	public float UKUPNO_VREME_PUNJENJA_HINT = 30;
 	private float[] timeOfAnimationHint1 = new float[8];

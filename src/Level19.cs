@@ -469,10 +469,6 @@ public partial class Level19 : MonoBehaviour {
 	private float krajnjaPozicijaXHint;
 	private float krajnjaPozicijaYHint;
 	
-	/// <summary>
-	/// With phases of 2, 5 and 7 s, the sum reaches 2 + 5 + 7 = 14 s when all three run their full
-	/// length.
-	/// </summary>
 	private float timeOfAnimationHintTotal; // suma svih timeOfAnimationHint1, timeOfAnimationHint2 i timeOfAnimationHint3
 	
 	public bool hintUToku;
