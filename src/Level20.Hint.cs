@@ -90,7 +90,7 @@ public partial class Level20 : MonoBehaviour
             prikazPoenaSidro[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
         animiranjeZvezdicaPoen = false;
-        // These loops run to the constants' values, so the star arrays must be at least that long.
+        // These loops run to fixed bounds, so the star arrays must be at least that long.
         for (int i = 0; i < BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU; i++)
         {
             timeOfAnimationZvezdicaPoen[i] = 0;
@@ -100,14 +100,14 @@ public partial class Level20 : MonoBehaviour
             prikazZvezdicaPoenSkrivenaLokacija[i].SetActive(true);
             prikazZvezdicaPoenSkrivenaLokacija[i].transform.localScale = new Vector3(vrednostZumiranjaSkrivenaLokacija, vrednostZumiranjaSkrivenaLokacija, 1);
         }
-        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++)
+        for (int i = 0; i < 300; i++)
         {
             timeOfAnimationZvezdicaPoenSrce[i] = 0;
             animacijaUTokuZvezdicaPoenSrce[i] = false;
             prikazZvezdicaPoenSrce[i].SetActive(true);
             prikazZvezdicaPoenSrce[i].transform.localScale = new Vector3(vrednostZumiranja, vrednostZumiranja, 1);
         }
-        for (int i = 0; i < MAX_BROJ_ZVEZDICA_IZ_SCORE_LEVEL_COMPLETED; i++)
+        for (int i = 0; i < 300; i++)
         {
             timeOfAnimationZvezdicaPoenSidro[i] = 0;
             animacijaUTokuZvezdicaPoenSidro[i] = false;
@@ -169,7 +169,7 @@ public partial class Level20 : MonoBehaviour
             else
             {
                 float vel = 1 + 0.5f * (float)Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f * 1);
-                textScore.fontSize = (int)(vel * WATCH_OUT_TRECI_RED_KOORDINATA_Y);
+                textScore.fontSize = (int)(vel * 40);
             }
         }
     }

@@ -770,7 +770,7 @@ public partial class Level20 : MonoBehaviour {
 		sizeZvezdiceZaHint[0] = 0.9f;
 		sizeZvezdiceZaHint[1] = 0.7f;
 		sizeZvezdiceZaHint[2] = 0.5f;
-		sizeZvezdiceZaHint[3] = UKUPNO_VREME_ANIMACIJE_KLIK_U_PRAZNO;
+		sizeZvezdiceZaHint[3] = 0.4f;
 		sizeZvezdiceZaHint[4] = 0.35f;
 		sizeZvezdiceZaHint[5] = 0.3f;
 		sizeZvezdiceZaHint[6] = 0.3f;

@@ -103,14 +103,11 @@ public partial class Level20 : MonoBehaviour
 		PREDMET_KOORDINATA_Y [14] = -13f;
 		gdeSeNalaziPredmet [14] = 0;
 		
-		// This slot is indexed by a named constant rather than a literal, so changing that
-		// constant moves the Straw-hat entry to a different slot. It could then overwrite another
-		// item.
-		imenaSvihPredmeta [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Straw-hat";
-		brojPoenaPredmeta [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 250;
-		PREDMET_KOORDINATA_X [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = +849f;
-		PREDMET_KOORDINATA_Y [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -154f;
-		gdeSeNalaziPredmet [UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+		imenaSvihPredmeta [15] = "Straw-hat";
+		brojPoenaPredmeta [15] = 250;
+		PREDMET_KOORDINATA_X [15] = +849f;
+		PREDMET_KOORDINATA_Y [15] = -154f;
+		gdeSeNalaziPredmet [15] = 0;
 		
 		imenaSvihPredmeta [16] = "Life Buoy Ring";
 		brojPoenaPredmeta [16] = 150;
@@ -124,13 +121,11 @@ public partial class Level20 : MonoBehaviour
 		PREDMET_KOORDINATA_Y [17] = +475f;
 		gdeSeNalaziPredmet [17] = 0;
 		
-		// Same as above: the Dragon's slot depends on this constant's value, not on its place in
-		// the list.
-		imenaSvihPredmeta [BROJ_ZIVOTINJA_PO_STRANICI] = "Dragon";
-		brojPoenaPredmeta [BROJ_ZIVOTINJA_PO_STRANICI] = 150;
-		PREDMET_KOORDINATA_X [BROJ_ZIVOTINJA_PO_STRANICI] = +611f;
-		PREDMET_KOORDINATA_Y [BROJ_ZIVOTINJA_PO_STRANICI] = -250f;
-		gdeSeNalaziPredmet [BROJ_ZIVOTINJA_PO_STRANICI] = 0;
+		imenaSvihPredmeta [18] = "Dragon";
+		brojPoenaPredmeta [18] = 150;
+		PREDMET_KOORDINATA_X [18] = +611f;
+		PREDMET_KOORDINATA_Y [18] = -250f;
+		gdeSeNalaziPredmet [18] = 0;
 		 
 		imenaSvihPredmeta [19] = "Teddy Bear";
 		brojPoenaPredmeta [19] = 150;

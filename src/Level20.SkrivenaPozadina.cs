@@ -305,7 +305,7 @@ public partial class Level20 : MonoBehaviour {
 			ppScaleZvezdiceSkrivenePozadine[i] = 0f;
 			ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 			
-			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+			ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100;
 		}
 	}
 	

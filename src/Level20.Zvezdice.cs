@@ -173,7 +173,7 @@ public partial class Level20 : MonoBehaviour {
 						ppScaleZvezdiceSkrivenePozadine[i]  = 0.0f;
 						
 						
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
 						
 						// The star is deactivated rather than destroyed, because the same ten
@@ -248,8 +248,8 @@ public partial class Level20 : MonoBehaviour {
 			// The value is split into the part above the separator and three digits below it.
 			// Hundreds, tens and units are printed one by one, so zeros are kept; for example, a
 			// remainder of 5 prints as "005".
-			int brojHiljada = brojPoena/MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena = brojPoena%MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada = brojPoena/1000;
+			brojPoena = brojPoena%1000;
 			int brojStotina = brojPoena/100;
 			brojPoena = brojPoena%100;
 			int brojDesetica = brojPoena/10;
@@ -274,8 +274,8 @@ public partial class Level20 : MonoBehaviour {
 		// points text. Values of 999 or less leave it unchanged.
 		if (brojPoena>999)
 		{
-			int brojHiljada = brojPoena/MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena = brojPoena%MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada = brojPoena/1000;
+			brojPoena = brojPoena%1000;
 			int brojStotina = brojPoena/100;
 			brojPoena = brojPoena%100;
 			int brojDesetica = brojPoena/10;
@@ -400,9 +400,7 @@ public partial class Level20 : MonoBehaviour {
 		imenaZivotinja[13] = "Tropical Fish";
 		imenaZivotinja[14] = "Tropical Fish";
 		
-		// This index comes from a named constant, so the entry lands wherever that constant points
-		// rather than at a fixed slot.
-		imenaZivotinja[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Chestnut-bellied Rockthrush";
+		imenaZivotinja[15] = "Chestnut-bellied Rockthrush";
 		imenaZivotinja[16] = "Scallop Seashell";
 		imenaZivotinja[17] = "Tropical Fish";
 		imenaZivotinja[18] = "Tropical Fish";
@@ -516,9 +514,7 @@ public partial class Level20 : MonoBehaviour {
 		imenaZivotinja[108] = "French Partridge";
 		imenaZivotinja[109] = "Scallop Seashell";
 		
-		// This index also comes from a named constant instead of a literal, so changing the
-		// constant moves this name.
-		imenaZivotinja[TIME_TEXT_POMERAJ_X] = "Red Ear Slider Turtle";
+		imenaZivotinja[110] = "Red Ear Slider Turtle";
 		imenaZivotinja[111] = "Cushion Sea Star";
 		imenaZivotinja[112] = "Tropical Fish";
 		imenaZivotinja[113] = "Orange-bellied Flowerpecker";
@@ -530,9 +526,7 @@ public partial class Level20 : MonoBehaviour {
 		imenaZivotinja[118] = "Bright Crimson Northern Cardinal";
 		imenaZivotinja[119] = "Mourning Cloak";
 		
-		// The index here comes from a named constant too. The literal entries around it assume it
-		// falls between 119 and 121.
-		imenaZivotinja[UKUPAN_BROJ_NIVOA] = "Roman Snail";
+		imenaZivotinja[120] = "Roman Snail";
 		imenaZivotinja[121] = "Tropical Fish";
 		imenaZivotinja[122] = "Black-spotted Sea Star";
 		imenaZivotinja[123] = "Cockle Seashell";
