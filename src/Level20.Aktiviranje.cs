@@ -20,9 +20,9 @@ public partial class Level20 : MonoBehaviour {
 			foreach (char slovo in izraz)
 			duzinaIspisa += PROSECNA_SIRINA_SLOVA;
 			// The test is strictly greater, so an estimate of exactly 420 keeps scale 1.
-			if (duzinaIspisa > 420f) { //Maksimalna duzina string-a je 420
-				sirinaIspisaPredmetaUPixelima[i] = 420f; 
-				scaleIspisaPredmeta[i] = 420f/duzinaIspisa; }  
+			if (duzinaIspisa > SIRINA_ZA_ISPIS_IMENA_PREDMETA) { //Maksimalna duzina string-a je 420
+				sirinaIspisaPredmetaUPixelima[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA; 
+				scaleIspisaPredmeta[i] = SIRINA_ZA_ISPIS_IMENA_PREDMETA/duzinaIspisa; }  
 			else { 
 				sirinaIspisaPredmetaUPixelima[i] = duzinaIspisa; 
 				scaleIspisaPredmeta[i] = 1; }

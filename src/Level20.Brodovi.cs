@@ -54,7 +54,7 @@ public partial class Level20 : MonoBehaviour {
 		//racuna sirinu ispisa svih slova u stringu
 		foreach(char slovo in ime)
 		{
-			duzinaImenaBrodova = duzinaImenaBrodova + 20f;
+			duzinaImenaBrodova = duzinaImenaBrodova + PROSECNA_SIRINA_SLOVA_BRODOVA;
 		}
 
 		//proverava da li je uneta sirina veća od sirine za unos

@@ -352,7 +352,7 @@ public partial class Level20 : MonoBehaviour {
 				animacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
 				protekloVremeOdPrethodneIspusteneZvezdice = 0f;
 				
-				vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, 0.1f);
+				vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE);
 				
 				// Each star starts within 5 units of the pointer on both axes.
 				trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksZvezdice] = miaPosX + UnityEngine.Random.Range(-5f, 5f);

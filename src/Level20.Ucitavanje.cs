@@ -443,7 +443,7 @@ public partial class Level20 : MonoBehaviour
         // 140 below each picture.
         for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
         {
-            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i] + -140, 0);
+            ispisImenaZivotinja[i].transform.localPosition = new Vector3(pozicijaZivotinjeX[i], pozicijaZivotinjeY[i] + POMERAJ_IMENA_ZIVOTINJE_Y, 0);
         }
         for (int i = 0; i < UKUPAN_BROJ_SVIH_ZIVOTINJA; i++)
         {
@@ -470,7 +470,7 @@ public partial class Level20 : MonoBehaviour
         }
         for (int i = 0; i < 12; i++)
         {
-            ispisImenaBrodova[i].transform.localPosition = new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i] + -140, 0);
+            ispisImenaBrodova[i].transform.localPosition = new Vector3(pozicijaBrodaX[i], pozicijaBrodaY[i] + POMERAJ_IMENA_BRODOVA_Y, 0);
         }
         for (int i = 0; i < 60; i++)
         {
