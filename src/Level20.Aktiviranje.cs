@@ -132,8 +132,6 @@ public partial class Level20 : MonoBehaviour {
 		textScore.transform.localPosition = new Vector3 (-887f, 491f, 0); //postavljamo pocetnu poziciju teksta za score
 		textTime.transform.localPosition = new Vector3 (587f, 491f, 0);
 
-		bool cheatLepShared = cheatOn;
-		int cheatOnSwitchLepShared = cheatOnSwitch;
 		pozadina.SetActive (true);
 		// The port to the hidden background shows only while a hidden item remains there.
 		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini())
@@ -232,31 +230,31 @@ public partial class Level20 : MonoBehaviour {
 		}
 
 		//Ovde setuj txt 
-		int recycledVar = 0;
+		int brojac = 0;
 		// This counts all 40 items, hidden area included, while the visibility loop above covers
 		// only the first 30. Text slot 2 holds items, slot 0 hearts and slot 3 anchors. Slot 1 is
 		// not set here. For example, 5 found gives "5", then the separator string, then the total.
 		for (int j = 0; j<40; j++) {
 			if (currentPlayerDaLiJeNadjenDatiPredmet [j] == 1)
-				recycledVar += 1;
+				brojac += 1;
 		}
-		brojNadjenihPredmetaUOvomLevelu = recycledVar;
+		brojNadjenihPredmetaUOvomLevelu = brojac;
 		ispisPreostalogBrojaPredmeta [2].text = "" + brojNadjenihPredmetaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE; 
-		recycledVar = 0;
+		brojac = 0;
 		for (int j = 0; j<3; j++) {
 			if (currentPlayerDaLiJeNadjenoDatoSrce [j] == 1)
-				recycledVar += 1;
+				brojac += 1;
 		}
-		brojNadjenihSrcaUOvomLevelu = recycledVar;
+		brojNadjenihSrcaUOvomLevelu = brojac;
 		// The animated animal count always equals the number of found hearts at activation.
 		brojAnimiranihZivotinjaUOvomLevelu = brojNadjenihSrcaUOvomLevelu;
 		ispisPreostalogBrojaPredmeta [0].text = "" + brojNadjenihSrcaUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + 3;
-		recycledVar = 0;
+		brojac = 0;
 		for (int j = 0; j<3; j++) {
 			if (currentPlayerDaLiJeNadjenoDatoSidro [j] == 1)
-				recycledVar += 1;
+				brojac += 1;
 		}
-		brojNadjenihSidraUOvomLevelu = recycledVar;
+		brojNadjenihSidraUOvomLevelu = brojac;
 		ispisPreostalogBrojaPredmeta [3].text = "" + brojNadjenihSidraUOvomLevelu + stringZaLokalizacijuPrikazaKoseCrteZaBrojPredmeta + 3; 
 		//Izracunaj koja su aktivirana (samo 3 sidra)
 		for (int j = 0; j<3; j++) {
@@ -503,8 +501,8 @@ public partial class Level20 : MonoBehaviour {
 		 
 		// UI Images under slikaZaHint have no Renderer, so their Image.color is set directly.
 		images = slikaZaHint.GetComponentsInChildren<Image>();
-		foreach (Image i in images)
-			i.color = new Color(0,0,0,0);
+		foreach (Image image in images)
+			image.color = new Color(0,0,0,0);
 		for (int i = 0; i < 30; i++) { 
 			 predmeti [i].GetComponent <Renderer> ().material.color = new Color(0,0,0,0);
 			predmetiCeli [i].GetComponent <Renderer> ().material.color = new Color(0,0,0,0);

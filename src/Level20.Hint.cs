@@ -168,7 +168,7 @@ public partial class Level20 : MonoBehaviour
             }
             else
             {
-                float vel = 1 + 0.5f * (float)Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f * 1);
+                float vel = 1 + 0.5f * Mathf.Sin(3.14f * timeOfAnimationScore / 0.5f);
                 textScore.fontSize = (int)(vel * 40);
             }
         }
@@ -223,8 +223,7 @@ public partial class Level20 : MonoBehaviour
         {
             trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
         }
-        float hintUproc = ((float)trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT);
-        buttonZaHint.image.fillAmount = hintUproc;
+        buttonZaHint.image.fillAmount = trenutnoVremePunjenjaHint / UKUPNO_VREME_PUNJENJA_HINT;
     }
 
     public void AnimirajHint()
@@ -266,13 +265,13 @@ public partial class Level20 : MonoBehaviour
                         // both ends. The star therefore leaves from the start point and lands on
                         // the target line with no sideways offset.
                         trenutnaPozicijaXZvezdiceZaHint[i] = pocetnaPozicijaXHint + (krajnjaPozicijaXHint - pocetnaPozicijaXHint) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f)
-                            + vrednostZumiranja * 50f * (float)Mathf.Sin(18.849552f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f);
+                            + vrednostZumiranja * 50f * Mathf.Sin(18.849552f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f);
                         // Y aims 50 units below the target. The phase-2 circle also starts there,
                         // because its cosine term gives -50 at time 0 (scaled by
                         // vrednostZumiranja). The two phases join without a jump only when
                         // vrednostZumiranja is 1.
                         trenutnaPozicijaYZvezdiceZaHint[i] = pocetnaPozicijaYHint + ((krajnjaPozicijaYHint - pocetnaPozicijaYHint) - 50f) * ((timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f)
-                             + vrednostZumiranja * 50f * (float)Mathf.Sin(18.849552f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f);
+                             + vrednostZumiranja * 50f * Mathf.Sin(18.849552f * (timeOfAnimationHint1[i] - i * KASNJENJE_ZVEZDICE) / 2f);
                         float alpha = alphaZvezdiceZaHint[i] * (0.7f + 0.3f * Mathf.Abs(Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
                         zvezdicaZaHint[i].SetActive(true);
                         zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
@@ -306,8 +305,8 @@ public partial class Level20 : MonoBehaviour
                 }
                 else if (animacija2HintUToku[i])
                 {
-                    trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * (float)Mathf.Sin(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * (float)Mathf.Cos(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * Mathf.Sin(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * Mathf.Cos(2 * timeOfAnimationHint2[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     float alpha = alphaZvezdiceZaHint[i] * (0.7f + 0.3f * Mathf.Abs(Mathf.Cos(5 * timeOfAnimationHint1[i] + i * KASNJENJE_ZVEZDICE)));
                     zvezdicaZaHint[i].SetActive(true);
                     zvezdicaZaHint[i].transform.localPosition = new Vector3(trenutnaPozicijaXZvezdiceZaHint[i], trenutnaPozicijaYZvezdiceZaHint[i], 0);
@@ -337,8 +336,8 @@ public partial class Level20 : MonoBehaviour
                 }
                 else if (animacija3HintUToku[i])
                 {
-                    trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * (float)Mathf.Sin(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
-                    trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * (float)Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    trenutnaPozicijaXZvezdiceZaHint[i] = krajnjaPozicijaXHint - vrednostZumiranja * 50f * Mathf.Sin(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
+                    trenutnaPozicijaYZvezdiceZaHint[i] = krajnjaPozicijaYHint - vrednostZumiranja * 50f * Mathf.Cos(2 * timeOfAnimationHint3[i] / VREME_OKRETANJA_ZVEZDICE_HINT2);
                     float alpha = alphaZvezdiceZaHint[i] - ((timeOfAnimationHint3[i] - 5f) / 2);
                     if (alpha <= 0)
                     {
@@ -423,7 +422,6 @@ public partial class Level20 : MonoBehaviour
     /// </summary>
     public void PostaviPocenteVrednostiZaHint(int brojPozadine)
     {
-        int idBrojPozadine = brojPozadine;
         if (DaLiPostojiHintUProstoriji())
         {
             for (int i = 0; i < 8; i++)
@@ -435,7 +433,7 @@ public partial class Level20 : MonoBehaviour
             }
             pocetnaPozicijaXHint = -923;
             pocetnaPozicijaYHint = -486;
-            if (idBrojPozadine == 0)
+            if (brojPozadine == 0)
             {
                 int idBrojH = 0;
                 int idBrojI = 0;

@@ -670,17 +670,17 @@ public partial class Level20 : MonoBehaviour {
 		
 		// This is the portal corner in screen units: the port position plus the hidden background
 		// width on X, and the port position plus 576 on Y.
-		float v_x_4 = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE;
-		float v_y_4 = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 576.0f;
+		float ugaoPortaX = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE;
+		float ugaoPortaY = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 576.0f;
 		
 		// Dividing by the screen size gives the normalised 0..1 viewport position that Rect
 		// expects. For example, 512 on a 1024-wide screen gives 0.5.
-		float povrsinaPorta_x = v_x_4 / SIRINA_EKRANA;
-		float povrsinaPorta_y = v_y_4 / VISINA_EKRANA;
+		float pozX = ugaoPortaX / SIRINA_EKRANA;
+		float pozY = ugaoPortaY / VISINA_EKRANA;
 		
 		// A width and height of 0 give an empty viewport, so the camera draws nothing until its
 		// rect is widened.
-		kameraZaSkrivenuPozadinu.rect = new Rect(povrsinaPorta_x, povrsinaPorta_y, 0, 0);
+		kameraZaSkrivenuPozadinu.rect = new Rect(pozX, pozY, 0, 0);
 		
 		
 		// The matrix is read back after orthographicSize is set, so m11 already matches the 384
@@ -710,13 +710,13 @@ public partial class Level20 : MonoBehaviour {
 		
 		kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0.0f, -10.0f);
 		
-		float v_x_4 = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE;
-		float v_y_4 = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 576.0f;
+		float ugaoPortaX = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X + SIRINA_SKRIVENE_POZADINE;
+		float ugaoPortaY = PORT_DO_SKRIVENE_POZADINE_KOORDINATA_Y + 576.0f;
 		
-		float povrsinaPorta_x = v_x_4 / SIRINA_EKRANA;
-		float povrsinaPorta_y = v_y_4 / VISINA_EKRANA;
+		float pozX = ugaoPortaX / SIRINA_EKRANA;
+		float pozY = ugaoPortaY / VISINA_EKRANA;
 		
-		kameraZaSkrivenuPozadinu.rect = new Rect(povrsinaPorta_x, povrsinaPorta_y, 0, 0);
+		kameraZaSkrivenuPozadinu.rect = new Rect(pozX, pozY, 0, 0);
 		
 		skrivenaPozadinaAktivna = false;
 		
@@ -747,23 +747,23 @@ public partial class Level20 : MonoBehaviour {
 		
 		trenutnoVremePunjenjaHint = UKUPNO_VREME_PUNJENJA_HINT;
 		
-		for(int k = 0; k < 8; k++)
+		for(int i = 0; i < 8; i++)
 		{
-			animacija1HintUToku[k] = false;
-			animacija2HintUToku[k] = false;
-			animacija3HintUToku[k] = false;
+			animacija1HintUToku[i] = false;
+			animacija2HintUToku[i] = false;
+			animacija3HintUToku[i] = false;
 		}
 		
 		
-		for(int l = 0; l < 8; l++)
+		for(int i = 0; i < 8; i++)
 		{
 			// All stars start at one point, 101 units right of the left edge and 90 units above
 			// the bottom, with the origin at the screen centre.
-			trenutnaPozicijaXZvezdiceZaHint[l] = -1.0f * SIRINA_EKRANA/2.0f + 101.0f;
-			trenutnaPozicijaYZvezdiceZaHint[l] = -1.0f * VISINA_EKRANA/2.0f + 90.0f;
+			trenutnaPozicijaXZvezdiceZaHint[i] = -1.0f * SIRINA_EKRANA/2.0f + 101.0f;
+			trenutnaPozicijaYZvezdiceZaHint[i] = -1.0f * VISINA_EKRANA/2.0f + 90.0f;
 			// Each later star is 0.08 more transparent than the one before it, so star 0 is 1.0
 			// and star 7 is 0.44.
-			alphaZvezdiceZaHint[l] = 1.0f - l * 0.08f;
+			alphaZvezdiceZaHint[i] = 1.0f - i * 0.08f;
 		}
 		
 		

@@ -300,42 +300,42 @@ public partial class Level20 : MonoBehaviour
 		
 		// The zoomed position is always twice the base position. The current position starts at
 		// the base position, so the level opens un-zoomed.
-		for (int k = 0; k < 30; k++)
+		for (int i = 0; i < 30; i++)
 		{
-			PREDMET_UVECAN_KOORDINATA_X [k] = 2.0f * PREDMET_KOORDINATA_X [k];
-			PREDMET_UVECAN_KOORDINATA_Y [k] = 2.0f * PREDMET_KOORDINATA_Y [k];
+			PREDMET_UVECAN_KOORDINATA_X [i] = 2.0f * PREDMET_KOORDINATA_X [i];
+			PREDMET_UVECAN_KOORDINATA_Y [i] = 2.0f * PREDMET_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXPredmeta [k] = PREDMET_KOORDINATA_X [k];
-			aktuelnaPozicijaYPredmeta [k] = PREDMET_KOORDINATA_Y [k];
+			aktuelnaPozicijaXPredmeta [i] = PREDMET_KOORDINATA_X [i];
+			aktuelnaPozicijaYPredmeta [i] = PREDMET_KOORDINATA_Y [i];
 		}
 		
 		// Same rule for the hidden-background items. Their own positions are doubled as usual;
 		// only their point pop-ups differ.
-		for (int k = 30; k < 40; k++)
+		for (int i = 30; i < 40; i++)
 		{
-			PREDMET_UVECAN_KOORDINATA_X [k] = 2.0f * PREDMET_KOORDINATA_X [k];
-			PREDMET_UVECAN_KOORDINATA_Y [k] = 2.0f * PREDMET_KOORDINATA_Y [k];
+			PREDMET_UVECAN_KOORDINATA_X [i] = 2.0f * PREDMET_KOORDINATA_X [i];
+			PREDMET_UVECAN_KOORDINATA_Y [i] = 2.0f * PREDMET_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXPredmeta [k] = PREDMET_KOORDINATA_X [k];
-			aktuelnaPozicijaYPredmeta [k] = PREDMET_KOORDINATA_Y [k];
+			aktuelnaPozicijaXPredmeta [i] = PREDMET_KOORDINATA_X [i];
+			aktuelnaPozicijaYPredmeta [i] = PREDMET_KOORDINATA_Y [i];
 		}
 		
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
-			SRCE_UVECAN_KOORDINATA_X [k] = 2.0f * SRCE_KOORDINATA_X [k];
-			SRCE_UVECAN_KOORDINATA_Y [k] = 2.0f * SRCE_KOORDINATA_Y [k];
+			SRCE_UVECAN_KOORDINATA_X [i] = 2.0f * SRCE_KOORDINATA_X [i];
+			SRCE_UVECAN_KOORDINATA_Y [i] = 2.0f * SRCE_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXSrca [k] = SRCE_KOORDINATA_X [k];
-			aktuelnaPozicijaYSrca [k] = SRCE_KOORDINATA_Y [k];
+			aktuelnaPozicijaXSrca [i] = SRCE_KOORDINATA_X [i];
+			aktuelnaPozicijaYSrca [i] = SRCE_KOORDINATA_Y [i];
 		}
 		
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
-			SIDRO_UVECAN_KOORDINATA_X [k] = 2.0f * SIDRO_KOORDINATA_X [k];
-			SIDRO_UVECAN_KOORDINATA_Y [k] = 2.0f * SIDRO_KOORDINATA_Y [k];
+			SIDRO_UVECAN_KOORDINATA_X [i] = 2.0f * SIDRO_KOORDINATA_X [i];
+			SIDRO_UVECAN_KOORDINATA_Y [i] = 2.0f * SIDRO_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXSidra [k] = SIDRO_KOORDINATA_X [k];
-			aktuelnaPozicijaYSidra [k] = SIDRO_KOORDINATA_Y [k];
+			aktuelnaPozicijaXSidra [i] = SIDRO_KOORDINATA_X [i];
+			aktuelnaPozicijaYSidra [i] = SIDRO_KOORDINATA_Y [i];
 		}
 		
 		PORT_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X = 2.0f * PORT_DO_SKRIVENE_POZADINE_KOORDINATA_X;
@@ -378,149 +378,149 @@ public partial class Level20 : MonoBehaviour
 		TEXT_PREOSTALOG_BROJA_PREDMETA_KOORDINATA_Y [3] = -424f;
 		
 		// poeni predmeta
-		for (int k = 0; k < 30; k++)
+		for (int i = 0; i < 30; i++)
 		{
-			POEN_KOORDINATA_X [k] = PREDMET_KOORDINATA_X [k];
-			POEN_KOORDINATA_Y [k] = PREDMET_KOORDINATA_Y [k];
+			POEN_KOORDINATA_X [i] = PREDMET_KOORDINATA_X [i];
+			POEN_KOORDINATA_Y [i] = PREDMET_KOORDINATA_Y [i];
 			
-			POEN_UVECAN_KOORDINATA_X [k] = 2.0f * POEN_KOORDINATA_X [k];
-			POEN_UVECAN_KOORDINATA_Y [k] = 2.0f * POEN_KOORDINATA_Y [k];
+			POEN_UVECAN_KOORDINATA_X [i] = 2.0f * POEN_KOORDINATA_X [i];
+			POEN_UVECAN_KOORDINATA_Y [i] = 2.0f * POEN_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXPoen [k] = POEN_KOORDINATA_X [k];
-			aktuelnaPozicijaYPoen [k] = POEN_KOORDINATA_Y [k];
+			aktuelnaPozicijaXPoen [i] = POEN_KOORDINATA_X [i];
+			aktuelnaPozicijaYPoen [i] = POEN_KOORDINATA_Y [i];
 		}
 		
 		// poeni predmeta iz skrivene pozadine
-		for (int k = 30; k < 40; k++)
+		for (int i = 30; i < 40; i++)
 		{
 			// Points for hidden-background items are moved by the hidden background's final
 			// offset, so the pop-up appears where that background ends up rather than at the
 			// item's local position.
-			POEN_KOORDINATA_X [k] = PREDMET_KOORDINATA_X [k] + KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
-			POEN_KOORDINATA_Y [k] = PREDMET_KOORDINATA_Y [k] + KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
+			POEN_KOORDINATA_X [i] = PREDMET_KOORDINATA_X [i] + KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
+			POEN_KOORDINATA_Y [i] = PREDMET_KOORDINATA_Y [i] + KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE;
 			
 			// These zoomed positions use a factor of 1.0, not 2.0 like every other zoomed value
 			// here, so hidden-background pop-ups stay in the same place when the view zooms.
-			POEN_UVECAN_KOORDINATA_X [k] = 1.0f * POEN_KOORDINATA_X [k];
-			POEN_UVECAN_KOORDINATA_Y [k] = 1.0f * POEN_KOORDINATA_Y [k];
+			POEN_UVECAN_KOORDINATA_X [i] = 1.0f * POEN_KOORDINATA_X [i];
+			POEN_UVECAN_KOORDINATA_Y [i] = 1.0f * POEN_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXPoen [k] = POEN_KOORDINATA_X [k];
-			aktuelnaPozicijaYPoen [k] = POEN_KOORDINATA_Y [k];
+			aktuelnaPozicijaXPoen [i] = POEN_KOORDINATA_X [i];
+			aktuelnaPozicijaYPoen [i] = POEN_KOORDINATA_Y [i];
 		}
 		
 		// poeni srca
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
-			POEN_SRCE_KOORDINATA_X [k] = SRCE_KOORDINATA_X [k];
-			POEN_SRCE_KOORDINATA_Y [k] = SRCE_KOORDINATA_Y [k];
+			POEN_SRCE_KOORDINATA_X [i] = SRCE_KOORDINATA_X [i];
+			POEN_SRCE_KOORDINATA_Y [i] = SRCE_KOORDINATA_Y [i];
 			
-			POEN_SRCE_UVECAN_KOORDINATA_X [k] = 2.0f * POEN_SRCE_KOORDINATA_X [k];
-			POEN_SRCE_UVECAN_KOORDINATA_Y [k] = 2.0f * POEN_SRCE_KOORDINATA_Y [k];
+			POEN_SRCE_UVECAN_KOORDINATA_X [i] = 2.0f * POEN_SRCE_KOORDINATA_X [i];
+			POEN_SRCE_UVECAN_KOORDINATA_Y [i] = 2.0f * POEN_SRCE_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXPoenSrce [k] = POEN_SRCE_KOORDINATA_X [k];
-			aktuelnaPozicijaYPoenSrce [k] = POEN_SRCE_KOORDINATA_Y [k];
+			aktuelnaPozicijaXPoenSrce [i] = POEN_SRCE_KOORDINATA_X [i];
+			aktuelnaPozicijaYPoenSrce [i] = POEN_SRCE_KOORDINATA_Y [i];
 		}
 		
 		// poeni sidara
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
-			POEN_SIDRO_KOORDINATA_X [k] = SIDRO_KOORDINATA_X [k];
-			POEN_SIDRO_KOORDINATA_Y [k] = SIDRO_KOORDINATA_Y [k];
+			POEN_SIDRO_KOORDINATA_X [i] = SIDRO_KOORDINATA_X [i];
+			POEN_SIDRO_KOORDINATA_Y [i] = SIDRO_KOORDINATA_Y [i];
 			
-			POEN_SIDRO_UVECAN_KOORDINATA_X [k] = 2.0f * POEN_SIDRO_KOORDINATA_X [k];
-			POEN_SIDRO_UVECAN_KOORDINATA_Y [k] = 2.0f * POEN_SIDRO_KOORDINATA_Y [k];
+			POEN_SIDRO_UVECAN_KOORDINATA_X [i] = 2.0f * POEN_SIDRO_KOORDINATA_X [i];
+			POEN_SIDRO_UVECAN_KOORDINATA_Y [i] = 2.0f * POEN_SIDRO_KOORDINATA_Y [i];
 			
-			aktuelnaPozicijaXPoenSidro [k] = POEN_SIDRO_KOORDINATA_X [k];
-			aktuelnaPozicijaYPoenSidro [k] = POEN_SIDRO_KOORDINATA_Y [k];
+			aktuelnaPozicijaXPoenSidro [i] = POEN_SIDRO_KOORDINATA_X [i];
+			aktuelnaPozicijaYPoenSidro [i] = POEN_SIDRO_KOORDINATA_Y [i];
 		}
 		
 		// vreme animiranja poena zavisi od udaljenosti do gornjeg levog ugla
-		for (int k = 0; k < 40; k++)
+		for (int i = 0; i < 40; i++)
 		{
 			// Score pop-ups fly toward the point (-887, 491), so the animation time grows with the
 			// straight-line distance to it. For item 0 at (-846, -36.5) the offsets are 41 and
 			// -527.5, the distance is about 529.1, and the time is 0.15 * (6.5 + 529.1 / 1200),
 			// about 1.04. These loops read the pop-up positions, so they must run after those
 			// positions are filled.
-			float razlikaX = POEN_KOORDINATA_X [k] - (-887f);
-			float razlikaY = POEN_KOORDINATA_Y [k] - 491f;
+			float razlikaX = POEN_KOORDINATA_X [i] - (-887f);
+			float razlikaY = POEN_KOORDINATA_Y [i] - 491f;
 			float udaljenost = Mathf.Sqrt (razlikaX * razlikaX + razlikaY * razlikaY);
 			
-			vremeAnimiranjaPoena [k] = udaljenost / 1200f;
+			vremeAnimiranjaPoena [i] = udaljenost / 1200f;
 			// The 6.5 term sets a floor: a pop-up sitting right on the target still gets 0.15 *
 			// 6.5 = 0.975. Distance only adds about 0.125 per 1000 units on top of that.
-			vremeAnimiranjaPoena [k] = 0.15f * (6.5f + vremeAnimiranjaPoena [k]);
+			vremeAnimiranjaPoena [i] = 0.15f * (6.5f + vremeAnimiranjaPoena [i]);
 		}
 		
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
-			float razlikaX = POEN_SRCE_KOORDINATA_X [k] - (-887f);
-			float razlikaY = POEN_SRCE_KOORDINATA_Y [k] - 491f;
+			float razlikaX = POEN_SRCE_KOORDINATA_X [i] - (-887f);
+			float razlikaY = POEN_SRCE_KOORDINATA_Y [i] - 491f;
 			float udaljenost = Mathf.Sqrt (razlikaX * razlikaX + razlikaY * razlikaY);
 			
-			vremeAnimiranjaPoenaSrce [k] = udaljenost / 1200f;
-			vremeAnimiranjaPoenaSrce [k] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce [k]);
+			vremeAnimiranjaPoenaSrce [i] = udaljenost / 1200f;
+			vremeAnimiranjaPoenaSrce [i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSrce [i]);
 		}
 		
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
-			float razlikaX = POEN_SIDRO_KOORDINATA_X [k] - (-887f);
-			float razlikaY = POEN_SIDRO_KOORDINATA_Y [k] - 491f;
+			float razlikaX = POEN_SIDRO_KOORDINATA_X [i] - (-887f);
+			float razlikaY = POEN_SIDRO_KOORDINATA_Y [i] - 491f;
 			float udaljenost = Mathf.Sqrt (razlikaX * razlikaX + razlikaY * razlikaY);
 			
-			vremeAnimiranjaPoenaSidro [k] = udaljenost / 1200f;
-			vremeAnimiranjaPoenaSidro [k] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro [k]);
+			vremeAnimiranjaPoenaSidro [i] = udaljenost / 1200f;
+			vremeAnimiranjaPoenaSidro [i] = 0.15f * (6.5f + vremeAnimiranjaPoenaSidro [i]);
 		}
 		
 		// zvezdice:
-		for (int k = 0; k < 40; k++)
+		for (int i = 0; i < 40; i++)
 		{
-			// Each point pop-up gets 100 star particles at indices 100 * k to 100 * k + 99. The
+			// Each point pop-up gets 100 star particles at indices 100 * i to 100 * i + 99. The
 			// star arrays therefore need at least 40 * 100 = 4000 entries. The stars copy the
 			// current pop-up position, so this loop must come after that position is set.
-			for (int z = 0; z < 100; z++)
+			for (int j = 0; j < 100; j++)
 			{
-				ZVEZDICA_POEN_KOORDINATA_X [100 * k + z] = POEN_KOORDINATA_X [k];
-				ZVEZDICA_POEN_KOORDINATA_Y [100 * k + z] = POEN_KOORDINATA_Y [k];
+				ZVEZDICA_POEN_KOORDINATA_X [100 * i + j] = POEN_KOORDINATA_X [i];
+				ZVEZDICA_POEN_KOORDINATA_Y [100 * i + j] = POEN_KOORDINATA_Y [i];
 				
-				ZVEZDICA_POEN_UVECAN_KOORDINATA_X [100 * k + z] = POEN_UVECAN_KOORDINATA_X [k];
-				ZVEZDICA_POEN_UVECAN_KOORDINATA_Y [100 * k + z] = POEN_UVECAN_KOORDINATA_Y [k];
+				ZVEZDICA_POEN_UVECAN_KOORDINATA_X [100 * i + j] = POEN_UVECAN_KOORDINATA_X [i];
+				ZVEZDICA_POEN_UVECAN_KOORDINATA_Y [100 * i + j] = POEN_UVECAN_KOORDINATA_Y [i];
 				
-				aktuelnaPozicijaXZvezdicaPoen [100 * k + z] = aktuelnaPozicijaXPoen [k];
-				aktuelnaPozicijaYZvezdicaPoen [100 * k + z] = aktuelnaPozicijaYPoen [k];
+				aktuelnaPozicijaXZvezdicaPoen [100 * i + j] = aktuelnaPozicijaXPoen [i];
+				aktuelnaPozicijaYZvezdicaPoen [100 * i + j] = aktuelnaPozicijaYPoen [i];
 			}
 		}
 		
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
 			// Hearts and anchors use 200 stars each, so their star arrays need at least 3 * 200 =
 			// 600 entries. They also read the heart and anchor pop-up positions, so these loops
 			// must run after those are filled.
-			for (int z = 0; z < 200; z++)
+			for (int j = 0; j < 200; j++)
 			{
-				ZVEZDICA_POEN_SRCE_KOORDINATA_X [200 * k + z] = POEN_SRCE_KOORDINATA_X [k];
-				ZVEZDICA_POEN_SRCE_KOORDINATA_Y [200 * k + z] = POEN_SRCE_KOORDINATA_Y [k];
+				ZVEZDICA_POEN_SRCE_KOORDINATA_X [200 * i + j] = POEN_SRCE_KOORDINATA_X [i];
+				ZVEZDICA_POEN_SRCE_KOORDINATA_Y [200 * i + j] = POEN_SRCE_KOORDINATA_Y [i];
 				
-				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X [200 * k + z] = POEN_SRCE_UVECAN_KOORDINATA_X [k];
-				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y [200 * k + z] = POEN_SRCE_UVECAN_KOORDINATA_Y [k];
+				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_X [200 * i + j] = POEN_SRCE_UVECAN_KOORDINATA_X [i];
+				ZVEZDICA_POEN_SRCE_UVECAN_KOORDINATA_Y [200 * i + j] = POEN_SRCE_UVECAN_KOORDINATA_Y [i];
 				
-				aktuelnaPozicijaXZvezdicaPoenSrce [200 * k + z] = aktuelnaPozicijaXPoenSrce [k];
-				aktuelnaPozicijaYZvezdicaPoenSrce [200 * k + z] = aktuelnaPozicijaYPoenSrce [k];
+				aktuelnaPozicijaXZvezdicaPoenSrce [200 * i + j] = aktuelnaPozicijaXPoenSrce [i];
+				aktuelnaPozicijaYZvezdicaPoenSrce [200 * i + j] = aktuelnaPozicijaYPoenSrce [i];
 			}
 		}
 		
-		for (int k = 0; k < 3; k++)
+		for (int i = 0; i < 3; i++)
 		{
-			for (int z = 0; z < 200; z++)
+			for (int j = 0; j < 200; j++)
 			{
-				ZVEZDICA_POEN_SIDRO_KOORDINATA_X [200 * k + z] = POEN_SIDRO_KOORDINATA_X [k];
-				ZVEZDICA_POEN_SIDRO_KOORDINATA_Y [200 * k + z] = POEN_SIDRO_KOORDINATA_Y [k];
+				ZVEZDICA_POEN_SIDRO_KOORDINATA_X [200 * i + j] = POEN_SIDRO_KOORDINATA_X [i];
+				ZVEZDICA_POEN_SIDRO_KOORDINATA_Y [200 * i + j] = POEN_SIDRO_KOORDINATA_Y [i];
 				
-				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X [200 * k + z] = POEN_SIDRO_UVECAN_KOORDINATA_X [k];
-				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y [200 * k + z] = POEN_SIDRO_UVECAN_KOORDINATA_Y [k];
+				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_X [200 * i + j] = POEN_SIDRO_UVECAN_KOORDINATA_X [i];
+				ZVEZDICA_POEN_SIDRO_UVECAN_KOORDINATA_Y [200 * i + j] = POEN_SIDRO_UVECAN_KOORDINATA_Y [i];
 				
-				aktuelnaPozicijaXZvezdicaPoenSidro [200 * k + z] = aktuelnaPozicijaXPoenSidro [k];
-				aktuelnaPozicijaYZvezdicaPoenSidro [200 * k + z] = aktuelnaPozicijaYPoenSidro [k];
+				aktuelnaPozicijaXZvezdicaPoenSidro [200 * i + j] = aktuelnaPozicijaXPoenSidro [i];
+				aktuelnaPozicijaYZvezdicaPoenSidro [200 * i + j] = aktuelnaPozicijaYPoenSidro [i];
 			}
 		}
 	}

@@ -6,14 +6,14 @@ public partial class Level20 : MonoBehaviour {
 	
 	public bool SkrivenaPozadinaUvecavaj() {
 		bool ZavrsioSeFadeIn = false;
-		float OpacityPozadine = 0f;
+		float skala = 0f;
 		
 		// This timer is shared with SkrivenaPozadinaUmanjuj and only ever grows here, so the
 		// caller must zero it before each zoom starts or the animation ends at once.
 		timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
 		// Progress runs from 0 to 1 over 0.25 seconds; it scales the camera viewport rather than
 		// any alpha. At 0.125 s the viewport is half its full width and height.
-		OpacityPozadine = timeOfAnimationFadeInSkrivenaPozadina/0.25f;
+		skala = timeOfAnimationFadeInSkrivenaPozadina/0.25f;
 		
 		aktuelnaPozicijaXSkrivenePozadine = pocetnaPozicijaXSkrivenePozadine + (KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE - pocetnaPozicijaXSkrivenePozadine)*timeOfAnimationFadeInSkrivenaPozadina/0.25f;
 		aktuelnaPozicijaYSkrivenePozadine = pocetnaPozicijaYSkrivenePozadine + (KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE - pocetnaPozicijaYSkrivenePozadine)*timeOfAnimationFadeInSkrivenaPozadina/0.25f;
@@ -21,7 +21,7 @@ public partial class Level20 : MonoBehaviour {
 		// Once past 0.25 s the progress and position snap to their exact end values, so a long
 		// last frame cannot overshoot. True is returned only from that frame on.
 		if (timeOfAnimationFadeInSkrivenaPozadina > 0.25f) {
-			OpacityPozadine = 1f;
+			skala = 1f;
 			ZavrsioSeFadeIn = true;
 			
 			aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
@@ -31,9 +31,9 @@ public partial class Level20 : MonoBehaviour {
 		kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, -10f);
 		
 		// sirina kamere
-		float sirinaKamere = OpacityPozadine*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
+		float sirinaKamere = skala*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
 		// visina kamere
-		float visinaKamere = OpacityPozadine*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
+		float visinaKamere = skala*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
 		// pozicija po x osi
 		float pozX = (-0.5f)*sirinaKamere + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
 		// pozicija po y osi
@@ -46,12 +46,12 @@ public partial class Level20 : MonoBehaviour {
 	
 	public bool SkrivenaPozadinaUmanjuj() {
 		bool ZavrsioSeFadeIn = false;
-		float OpacityPozadine = 0f;
+		float skala = 0f;
 		
 		timeOfAnimationFadeInSkrivenaPozadina += Time.deltaTime;
 		// Mirror of the zoom-in: progress falls from 1 to 0 over the same 0.25 seconds, shrinking
 		// the viewport to zero size.
-		OpacityPozadine = 1f - timeOfAnimationFadeInSkrivenaPozadina/0.25f;
+		skala = 1f - timeOfAnimationFadeInSkrivenaPozadina/0.25f;
 		
 		aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE + (pocetnaPozicijaXSkrivenePozadine - KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE)*timeOfAnimationFadeInSkrivenaPozadina/0.25f;
 		aktuelnaPozicijaYSkrivenePozadine = KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE + (pocetnaPozicijaYSkrivenePozadine - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE)*timeOfAnimationFadeInSkrivenaPozadina/0.25f;
@@ -59,7 +59,7 @@ public partial class Level20 : MonoBehaviour {
 		if (timeOfAnimationFadeInSkrivenaPozadina > 0.25f) {
 			// At zero progress the rect has zero width and height, so the position snapped below
 			// does not move anything visible.
-			OpacityPozadine = 0f;
+			skala = 0f;
 			ZavrsioSeFadeIn = true;
 			
 			aktuelnaPozicijaXSkrivenePozadine = KRAJNJA_POZICIJA_X_SKRIVENE_POZADINE;
@@ -69,9 +69,9 @@ public partial class Level20 : MonoBehaviour {
 		kameraZaSkrivenuPozadinu.transform.localPosition = new Vector3(POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, 0f, -10f);
 		
 		// sirina kamere
-		float sirinaKamere = OpacityPozadine*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
+		float sirinaKamere = skala*SIRINA_SKRIVENE_POZADINE/SIRINA_EKRANA;
 		// visina kamere
-		float visinaKamere = OpacityPozadine*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
+		float visinaKamere = skala*VISINA_SKRIVENE_POZADINE/VISINA_EKRANA;
 		// pozicija po x osi
 		float pozX = (-0.5f)*sirinaKamere + (aktuelnaPozicijaXSkrivenePozadine + SIRINA_SKRIVENE_POZADINE)/SIRINA_EKRANA;
 		// pozicija po y osi
@@ -242,15 +242,15 @@ public partial class Level20 : MonoBehaviour {
 	/// -10.
 	/// </summary>
 	public int PritisnutoDugmeSkrivenaPozadinaIznadPredmeta(GameObject xxx) {
-		int redniBrojRecenice = -10;
+		int redniBrojPredmeta = -10;
 		
 		for (int i = 30; i < 40; i++) {
 			if (predmeti[i] == xxx && currentPlayerDaLiSeTraziDatiPredmet[i] == 1 && currentPlayerDaLiJeNadjenDatiPredmet[i] == 0) {
-				redniBrojRecenice = i;
+				redniBrojPredmeta = i;
 			}
 		}
 		
-		return redniBrojRecenice;
+		return redniBrojPredmeta;
 	}
 	
 	public void UkljuciZoomInSkrivenaLokacija() {
@@ -326,9 +326,9 @@ public partial class Level20 : MonoBehaviour {
 	}
 	
 	public void AktivirajAnimiranjeZvezdicaSkrivenePozadine() {
-		Vector3 miaPos = Camera.main.ScreenToWorldPoint(Input.mousePosition);
-		float miaPosX = miaPos.x;
-		float miaPosY = miaPos.y;
+		Vector3 pozicijaMisa = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+		float pozicijaMisaX = pozicijaMisa.x;
+		float pozicijaMisaY = pozicijaMisa.y;
 		
 		// Drops at most one star per frame, after a random wait in the range
 		// MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE to 0.1 seconds.
@@ -355,8 +355,8 @@ public partial class Level20 : MonoBehaviour {
 				vremeCekanjaDoNaredneZvezdice = UnityEngine.Random.Range(MIN_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE, MAX_CEKANJE_NA_SLEDECU_ZVEZDICU_SKRIVENE_POZADINE);
 				
 				// Each star starts within 5 units of the pointer on both axes.
-				trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksZvezdice] = miaPosX + UnityEngine.Random.Range(-5f, 5f);
-				trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksZvezdice] = miaPosY + UnityEngine.Random.Range(-5f, 5f);
+				trenutnaPozicijaXZvezdiceSkrivenePozadine[indeksZvezdice] = pozicijaMisaX + UnityEngine.Random.Range(-5f, 5f);
+				trenutnaPozicijaYZvezdiceSkrivenePozadine[indeksZvezdice] = pozicijaMisaY + UnityEngine.Random.Range(-5f, 5f);
 				
 				// Both the normal and the zoomed coordinates are kept. At zoom 1 the zoomed one is
 				// double the normal one. Otherwise the pointer is already in zoomed space, and the

@@ -183,32 +183,32 @@ public partial class Level20 : MonoBehaviour
         }
         for (int i = 0; i < 40; i++)
         {
-            int p = 0;
+            int indexMustrePrikazPoena = 0;
             // The point value picks the prefab: 100 uses mustraPrikazPoena[0], 150 uses [1] and
-            // 250 uses [2]. Any other value leaves p at 0, so an unlisted value shows the
-            // 100-point look without warning. The heart and anchor loops below use the same
-            // mapping.
+            // 250 uses [2]. Any other value leaves indexMustrePrikazPoena at 0, so an unlisted
+            // value shows the 100-point look without warning. The heart and anchor loops below use
+            // the same mapping.
             if (brojPoenaPredmeta[i] == 100)
             {
-                p = 0;
+                indexMustrePrikazPoena = 0;
             }
             if (brojPoenaPredmeta[i] == 150)
             {
-                p = 1;
+                indexMustrePrikazPoena = 1;
             }
             if (brojPoenaPredmeta[i] == 250)
             {
-                p = 2;
+                indexMustrePrikazPoena = 2;
             }
 
             // Each of the 40 point displays gets a main-side copy and a hidden-side copy. Unlike
             // the items themselves, the hidden copy is moved right by the camera offset and also
             // down by KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE.
-            prikazPoena[i] = GameObject.Instantiate(mustraPrikazPoena[p], new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
+            prikazPoena[i] = GameObject.Instantiate(mustraPrikazPoena[indexMustrePrikazPoena], new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
             prikazPoena[i].transform.localPosition = new Vector3(POEN_KOORDINATA_X[i], POEN_KOORDINATA_Y[i], 0);
 
             //SKRIVENA LOKACIJA
-            prikazPoenaSkrivenaLokacija[i] = GameObject.Instantiate(mustraPrikazPoena[p], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity) as GameObject;
+            prikazPoenaSkrivenaLokacija[i] = GameObject.Instantiate(mustraPrikazPoena[indexMustrePrikazPoena], new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0), Quaternion.identity) as GameObject;
             prikazPoenaSkrivenaLokacija[i].transform.localPosition = new Vector3(POEN_KOORDINATA_X[i] + POZICIJA_X_KAMERE_ZA_SKRIVENU_POZADINU, POEN_KOORDINATA_Y[i] - KRAJNJA_POZICIJA_Y_SKRIVENE_POZADINE, 0);
         }
         // The pool size follows BROJ_POENA_KOJE_SKIDAMO_ZA_JEDNU_SEKUNDU, and every star has a
@@ -252,20 +252,20 @@ public partial class Level20 : MonoBehaviour
 
         for (int i = 0; i < 3; i++)
         {
-            int p = 0;
+            int indexMustrePrikazPoena = 0;
             if (brojPoenaPredmetaSrce[i] == 100)
             {
-                p = 0;
+                indexMustrePrikazPoena = 0;
             }
             if (brojPoenaPredmetaSrce[i] == 150)
             {
-                p = 1;
+                indexMustrePrikazPoena = 1;
             }
             if (brojPoenaPredmetaSrce[i] == 250)
             {
-                p = 2;
+                indexMustrePrikazPoena = 2;
             }
-            prikazPoenaSrce[i] = GameObject.Instantiate(mustraPrikazPoena[p], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
+            prikazPoenaSrce[i] = GameObject.Instantiate(mustraPrikazPoena[indexMustrePrikazPoena], new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
             prikazPoenaSrce[i].transform.localPosition = new Vector3(POEN_SRCE_KOORDINATA_X[i], POEN_SRCE_KOORDINATA_Y[i], 0);
         }
         // This is a fixed pool of 600 point-stars for the hearts. The anchor pool below is the
@@ -277,20 +277,20 @@ public partial class Level20 : MonoBehaviour
 
         for (int i = 0; i < 3; i++)
         {
-            int p = 0;
+            int indexMustrePrikazPoena = 0;
             if (brojPoenaPredmetaSidro[i] == 100)
             {
-                p = 0;
+                indexMustrePrikazPoena = 0;
             }
             if (brojPoenaPredmetaSidro[i] == 150)
             {
-                p = 1;
+                indexMustrePrikazPoena = 1;
             }
             if (brojPoenaPredmetaSidro[i] == 250)
             {
-                p = 2;
+                indexMustrePrikazPoena = 2;
             }
-            prikazPoenaSidro[i] = GameObject.Instantiate(mustraPrikazPoena[p], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
+            prikazPoenaSidro[i] = GameObject.Instantiate(mustraPrikazPoena[indexMustrePrikazPoena], new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0), Quaternion.identity) as GameObject;
             prikazPoenaSidro[i].transform.localPosition = new Vector3(POEN_SIDRO_KOORDINATA_X[i], POEN_SIDRO_KOORDINATA_Y[i], 0);
         }
         for (int i = 0; i < 600; i++)

@@ -296,7 +296,7 @@ public partial class Level20 : MonoBehaviour
 		// The file name uses the one-based player number, so index 0 reads Player1.text.
 		// File.ReadAllText throws if the file is missing, and nothing here catches it.
 		string tekst = File.ReadAllText (docpath + "/" + "Player" + Convert.ToString (activePlayerIndex + 1) + ".text");
-		int s;
+		int stanjeZivotinje;
 
 		// Odd levels are skipped, so levels 0, 2, 4 map to groups 0, 1, 2.
 		for (int level = 0; level < UKUPAN_BROJ_NIVOA; level+=2) {
@@ -305,30 +305,30 @@ public partial class Level20 : MonoBehaviour
 			// animal count is its second character and the ship flag its first. For level 4, i is
 			// 2, the digit is read at index 214, and it fills animals 6, 7 and 8. A text shorter
 			// than the last offset throws IndexOutOfRangeException.
-			s = tekst [202 + 3 * level] - '0';
+			stanjeZivotinje = tekst [202 + 3 * level] - '0';
 
 			// The digit is how many of the level's three animals were found, filled from the first
 			// slot up. A digit outside 0..3 leaves the three flags as they were, possibly from a
 			// player read earlier.
-			if (s == 0) {
+			if (stanjeZivotinje == 0) {
 				zivotinjaJeNadjena [3 * i] = false;
 				zivotinjaJeNadjena [3 * i + 1] = false;
 				zivotinjaJeNadjena [3 * i + 2] = false;
 			}
 
-			if (s == 1) {
+			if (stanjeZivotinje == 1) {
 				zivotinjaJeNadjena [3 * i] = true;
 				zivotinjaJeNadjena [3 * i + 1] = false;
 				zivotinjaJeNadjena [3 * i + 2] = false;
 			}
 
-			if (s == 2) {
+			if (stanjeZivotinje == 2) {
 				zivotinjaJeNadjena [3 * i] = true;
 				zivotinjaJeNadjena [3 * i + 1] = true;
 				zivotinjaJeNadjena [3 * i + 2] = false;
 			}
 
-			if (s == 3) {
+			if (stanjeZivotinje == 3) {
 				zivotinjaJeNadjena [3 * i] = true;
 				zivotinjaJeNadjena [3 * i + 1] = true;
 				zivotinjaJeNadjena [3 * i + 2] = true;
@@ -775,16 +775,16 @@ public partial class Level20 : MonoBehaviour
 	{
 		docpath = Application.persistentDataPath;
 		string tekst = File.ReadAllText (docpath + "/" + "Player" + Convert.ToString (activePlayerIndex + 1) + ".text");
-		int s;
+		int stanjeBroda;
 
 		for (int level = 0; level < UKUPAN_BROJ_NIVOA; level+=2) {
 			// This reads the same record, one character before the animal count. Level 4 reads
 			// index 213 and sets ship 2. Any character other than '0' counts as found. Slots from
 			// UKUPAN_BROJ_NIVOA / 2 upward are never written here.
-			s = tekst [201 + 3 * level] - '0';
+			stanjeBroda = tekst [201 + 3 * level] - '0';
 			int i = level / 2;
 
-			if (s == 0) {
+			if (stanjeBroda == 0) {
 				brodJeNadjen [i] = false;
 			} else {
 				brodJeNadjen [i] = true;

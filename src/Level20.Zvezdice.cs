@@ -9,13 +9,13 @@ public partial class Level20 : MonoBehaviour {
 	/// </summary>
 	
 	public void AnimirajZvezdiceSkrivenePozadinePovremenoBezObziraGdeJeMis() {
-		float ProteklaSekunda = Time.deltaTime;
+		float deltaVreme = Time.deltaTime;
 		
 		
 		// The timer only advances while a hidden item remains in the hidden background. When there
 		// is none, no new bursts start, but stars already running still finish.
 		if (DaLiPostojiSkriveniPredmetUSkrivenojPozadini() == true)
-			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine+=ProteklaSekunda;
+			ppProtekloVremeOdPocetkaPrethodnogPrikazivanjaSkrivenePozadine+=deltaVreme;
 		
 		// A new burst of stars starts every 20 s of accumulated time. The timer restarts from
 		// zero, and any leftover over 20 is dropped.
@@ -93,7 +93,7 @@ public partial class Level20 : MonoBehaviour {
 			// which gives the staggered start.
 			for (int i = 0; i < 10; i++)
 			{
-				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] += ProteklaSekunda;
+				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] += deltaVreme;
 				
 				if (ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i]>0.0f)
 				{
@@ -152,7 +152,7 @@ public partial class Level20 : MonoBehaviour {
 			{
 				if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i]==true)
 				{
-					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i]+=ProteklaSekunda;
+					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i]+=deltaVreme;
 					// Each star lives 1.5 s. After that every value is zeroed and the object is
 					// hidden, so a later launch starts from a clean state.
 					if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i]>1.5f)
@@ -185,17 +185,17 @@ public partial class Level20 : MonoBehaviour {
 						// Drift is scaled by deltaTime*30, so a star moves by its per-axis offset
 						// thirty times a second whatever the frame rate. With an offset of 2 that
 						// is up to 60 units per second on each axis.
-						float bmi = Time.deltaTime*30.0f;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]+=bmi*ppPomerajXZvezdiceSkrivenePozadine[i];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]+=bmi*ppPomerajYZvezdiceSkrivenePozadine[i];
+						float dt = Time.deltaTime*30.0f;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i]+=dt*ppPomerajXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i]+=dt*ppPomerajYZvezdiceSkrivenePozadine[i];
 						
 						// The enlarged coordinates move twice as far as the plain ones, so that
 						// they stay at 2x the plain values.
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]+=2.0f*bmi*ppPomerajXZvezdiceSkrivenePozadine[i];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]+=2.0f*bmi*ppPomerajYZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i]+=2.0f*dt*ppPomerajXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i]+=2.0f*dt*ppPomerajYZvezdiceSkrivenePozadine[i];
 						
-						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i]+=bmi*ppPomerajXZvezdiceSkrivenePozadine[i];
-						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i]+=bmi*ppPomerajYZvezdiceSkrivenePozadine[i];
+						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i]+=dt*ppPomerajXZvezdiceSkrivenePozadine[i];
+						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i]+=dt*ppPomerajYZvezdiceSkrivenePozadine[i];
 						
 						if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] <= 1.0f)
 						{
