@@ -1091,7 +1091,8 @@ public partial class Level19 : MonoBehaviour {
     private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20f;
 
     /// <summary>
-    /// Dropping PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars at this spacing takes 10 × 0.02 = 0.2 s.
+    /// The stars of a burst start 10 × 0.02 = 0.2 s apart, so PP_BROJ_ZVEZDICA_KOJE_ISPUSTAMO stars
+    /// take 1.8 s from first to last.
     /// </summary>
     private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
     

@@ -220,7 +220,7 @@ public partial class Level20 : MonoBehaviour
 		}
 
 		float alpha;
-		// Unlike the fade-in, the main screen's alpha rises together with its colour.
+		// As in the fade-in, the main screen's alpha follows its colour; here both rise.
 		alpha = 1f * (timeOfAnimationPrikazZivotinja / 0.25f);
 
 		if (alpha > 1f) {

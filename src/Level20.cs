@@ -1044,8 +1044,8 @@ public partial class Level20 : MonoBehaviour
     // PARTICLE EFEKAT
     private bool ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine;
     /// <summary>
-    /// After 20 s the hidden-background star burst runs again: 10 stars 0.02 s apart, 0.18 s from
-    /// first to last.
+    /// After 20 s the hidden-background star burst runs again: 10 stars 10 × 0.02 = 0.2 s apart,
+    /// 1.8 s from first to last.
     /// </summary>
     private const float PP_VREME_NAKON_KOGA_POKAZUJEMO_SKRIVENU_POZADINU = 20.0f;
     private const float PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE = 0.02f;
