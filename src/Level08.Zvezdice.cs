@@ -159,9 +159,9 @@ public partial class Level08 : MonoBehaviour
 						ppVremeAnimiranjaZvezdiceSkrivenePozadine[zvezdica] = 0f;
 						ppAlphaZvezdiceSkrivenePozadine[zvezdica] = 0f;
 						ppScaleZvezdiceSkrivenePozadine[zvezdica] = 0f;
-						// The countdown is parked at a level constant instead of 0; the next burst
-						// overwrites it anyway.
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[zvezdica] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						// The countdown is parked at -100 instead of 0; the next burst overwrites it
+						// anyway.
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[zvezdica] = -100;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[zvezdica] = false;
 						// Deactivated stars stay hidden until the next burst reactivates them.
 						ppZvezdiceZaPortDoSkrivenePozadine[zvezdica].SetActive(false);
@@ -320,10 +320,8 @@ public partial class Level08 : MonoBehaviour
 			pozicijaZivotinjeX[14 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 6.9);
 			pozicijaZivotinjeY[14 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 0.4);
 
-			// This slot uses UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE in place of the number 15, so the
-			// right grid keeps its layout only while that constant is 15.
-			pozicijaZivotinjeX[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 1.9);
-			pozicijaZivotinjeY[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(-100 * 2.6);
+			pozicijaZivotinjeX[15 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 1.9);
+			pozicijaZivotinjeY[15 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(-100 * 2.6);
 
 			pozicijaZivotinjeX[16 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 4.4);
 			pozicijaZivotinjeY[16 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(-100 * 2.6);

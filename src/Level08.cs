@@ -158,20 +158,15 @@ public partial class Level08 : MonoBehaviour {
 		imenaSvihPredmeta[13] = "Boomerang"; brojPoenaPredmeta[13] = 150; gdeSeNalaziPredmet[13] = 0; PREDMET_KOORDINATA_X[13] = 69; PREDMET_KOORDINATA_Y[13] = -51;
 		imenaSvihPredmeta[14] = "Door Knock"; brojPoenaPredmeta[14] = 250; gdeSeNalaziPredmet[14] = 0; PREDMET_KOORDINATA_X[14] = 96; PREDMET_KOORDINATA_Y[14] = -149;
 
-		// This slot is addressed through a constant instead of a literal, so the table stays
-		// gapless only while that constant lands between slots 14 and 16. Otherwise slot 15 is
-		// never filled here.
-		imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Pan Flute";
-		brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 150;
-		PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -419.5f;
-		PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 312.5f;
-		gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+		imenaSvihPredmeta[15] = "Pan Flute";
+		brojPoenaPredmeta[15] = 150;
+		PREDMET_KOORDINATA_X[15] = -419.5f;
+		PREDMET_KOORDINATA_Y[15] = 312.5f;
+		gdeSeNalaziPredmet[15] = 0;
 
 		imenaSvihPredmeta[16] = "Fleur-de-lis"; brojPoenaPredmeta[16] = 150; gdeSeNalaziPredmet[16] = 0; PREDMET_KOORDINATA_X[16] = 824; PREDMET_KOORDINATA_Y[16] = 93.5f;
 		imenaSvihPredmeta[17] = "Clover Leaf"; brojPoenaPredmeta[17] = 150; gdeSeNalaziPredmet[17] = 0; PREDMET_KOORDINATA_X[17] = 929; PREDMET_KOORDINATA_Y[17] = 192.5f;
-		// Addressed through a constant like the Pan Flute slot, so it fills the gap between 17 and
-		// 19 only if that constant lands there.
-		imenaSvihPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = "Hat"; brojPoenaPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = 100; gdeSeNalaziPredmet[BROJ_ZIVOTINJA_PO_STRANICI] = 0; PREDMET_KOORDINATA_X[BROJ_ZIVOTINJA_PO_STRANICI] = -297f; PREDMET_KOORDINATA_Y[BROJ_ZIVOTINJA_PO_STRANICI] = -121f;
+		imenaSvihPredmeta[18] = "Hat"; brojPoenaPredmeta[18] = 100; gdeSeNalaziPredmet[18] = 0; PREDMET_KOORDINATA_X[18] = -297f; PREDMET_KOORDINATA_Y[18] = -121f;
 		imenaSvihPredmeta[19] = "Floppy Disc Device"; brojPoenaPredmeta[19] = 150; gdeSeNalaziPredmet[19] = 0; PREDMET_KOORDINATA_X[19] = -924f; PREDMET_KOORDINATA_Y[19] = -2.5f;
 		imenaSvihPredmeta[20] = "Chopsticks"; brojPoenaPredmeta[20] = 150; gdeSeNalaziPredmet[20] = 0; PREDMET_KOORDINATA_X[20] = -667f; PREDMET_KOORDINATA_Y[20] = -217;
 		imenaSvihPredmeta[21] = "Hot Air Balloon"; brojPoenaPredmeta[21] = 100; gdeSeNalaziPredmet[21] = 0; PREDMET_KOORDINATA_X[21] = 966; PREDMET_KOORDINATA_Y[21] = 496;
@@ -187,9 +182,7 @@ public partial class Level08 : MonoBehaviour {
 		// exactly these ten as lying in the hidden area.
 		imenaSvihPredmeta[30] = "Checkmark"; brojPoenaPredmeta[30] = 100; gdeSeNalaziPredmet[30] = 1; PREDMET_KOORDINATA_X[30] = 199.5f; PREDMET_KOORDINATA_Y[30] = 226;
 		imenaSvihPredmeta[31] = "Dodo"; brojPoenaPredmeta[31] = 150; gdeSeNalaziPredmet[31] = 1; PREDMET_KOORDINATA_X[31] = -215; PREDMET_KOORDINATA_Y[31] = 114;
-		// X is taken from a shared width constant, so changing that constant also moves this
-		// object.
-		imenaSvihPredmeta[32] = "Cupid"; brojPoenaPredmeta[32] = 150; gdeSeNalaziPredmet[32] = 1; PREDMET_KOORDINATA_X[32] = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE; PREDMET_KOORDINATA_Y[32] = -283f;
+		imenaSvihPredmeta[32] = "Cupid"; brojPoenaPredmeta[32] = 150; gdeSeNalaziPredmet[32] = 1; PREDMET_KOORDINATA_X[32] = 330; PREDMET_KOORDINATA_Y[32] = -283f;
 		imenaSvihPredmeta[33] = "Chinese Letter"; brojPoenaPredmeta[33] = 150; gdeSeNalaziPredmet[33] = 1; PREDMET_KOORDINATA_X[33] = 416; PREDMET_KOORDINATA_Y[33] = -56;
 		imenaSvihPredmeta[34] = "Dolphins"; brojPoenaPredmeta[34] = 150; gdeSeNalaziPredmet[34] = 1; PREDMET_KOORDINATA_X[34] = -228; PREDMET_KOORDINATA_Y[34] = 230;
 		imenaSvihPredmeta[35] = "Broom"; brojPoenaPredmeta[35] = 150; gdeSeNalaziPredmet[35] = 1; PREDMET_KOORDINATA_X[35] = -12.5f; PREDMET_KOORDINATA_Y[35] = 5f;
