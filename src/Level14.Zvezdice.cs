@@ -134,7 +134,7 @@ public partial class Level14 : MonoBehaviour {
 						ppVremeAnimiranjaZvezdiceSkrivenePozadine[indeks] = 0.0f;
 						ppAlphaZvezdiceSkrivenePozadine[indeks] = 0.0f;
 						ppScaleZvezdiceSkrivenePozadine[indeks] = 0.0F;
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[indeks] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[indeks] = -100;
 
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[indeks] = false;
 
@@ -195,8 +195,8 @@ public partial class Level14 : MonoBehaviour {
 	{
 		if (brojPoena > 999)
 		{
-			int brojHiljada = (int)brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada = (int)brojPoena / 1000;
+			brojPoena %= 1000;
 			// The hundreds, tens and units are converted one digit at a time, so zeros inside the
 			// lower part keep their places. For example, hundreds 0, tens 0 and units 5 give "005"
 			// after the separator.
@@ -219,8 +219,8 @@ public partial class Level14 : MonoBehaviour {
 	{
 		if (brojPoena > 999)
 		{
-			int brojHiljada = (int)brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojHiljada = (int)brojPoena / 1000;
+			brojPoena %= 1000;
 			int brojStotina = (int)brojPoena / 100;
 			brojPoena %= 100;
 			int brojDesetica = (int)brojPoena / 10;
@@ -289,8 +289,8 @@ public partial class Level14 : MonoBehaviour {
 			pozicijaZivotinjeX[14 + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
 			pozicijaZivotinjeY[14 + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 			
-			pozicijaZivotinjeX[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[15 + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[15 + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 			
 			pozicijaZivotinjeX[16 + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
 			pozicijaZivotinjeY[16 + indeks * BROJ_ZIVOTINJA_PO_STRANICI] = -260;

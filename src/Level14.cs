@@ -209,7 +209,7 @@ public partial class Level14 : MonoBehaviour
         imenaSvihPredmeta[8] = "Teakettle";
         brojPoenaPredmeta[8] = 150;
         PREDMET_KOORDINATA_X[8] = -456f;      // OK
-        PREDMET_KOORDINATA_Y[8] = WATCH_OUT_OK_KOORDINATA_Y;     //  OK
+        PREDMET_KOORDINATA_Y[8] = -140f;     //  OK
         gdeSeNalaziPredmet[8] = 0;
 
         // 10-ti predmet Microphone
@@ -257,11 +257,11 @@ public partial class Level14 : MonoBehaviour
 
 
         // 16-ti predmet Recycle Symbol
-        imenaSvihPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Recycle Symbol";
-        brojPoenaPredmeta[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 250;
-        PREDMET_KOORDINATA_X[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = -862f;        // OK
-        PREDMET_KOORDINATA_Y[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 173f;     // OK
-        gdeSeNalaziPredmet[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = 0;
+        imenaSvihPredmeta[15] = "Recycle Symbol";
+        brojPoenaPredmeta[15] = 250;
+        PREDMET_KOORDINATA_X[15] = -862f;        // OK
+        PREDMET_KOORDINATA_Y[15] = 173f;     // OK
+        gdeSeNalaziPredmet[15] = 0;
 
         // 17-ti predmet Straw-hat
         imenaSvihPredmeta[16] = "Straw-hat";
@@ -278,11 +278,11 @@ public partial class Level14 : MonoBehaviour
         gdeSeNalaziPredmet[17] = 0;
 
         // 19-ti predmet Clover Leaf
-        imenaSvihPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = "Clover Leaf";
-        brojPoenaPredmeta[BROJ_ZIVOTINJA_PO_STRANICI] = 150;
-        PREDMET_KOORDINATA_X[BROJ_ZIVOTINJA_PO_STRANICI] = 450f;        // OK
-        PREDMET_KOORDINATA_Y[BROJ_ZIVOTINJA_PO_STRANICI] = -154f;    // OK
-        gdeSeNalaziPredmet[BROJ_ZIVOTINJA_PO_STRANICI] = 0;
+        imenaSvihPredmeta[18] = "Clover Leaf";
+        brojPoenaPredmeta[18] = 150;
+        PREDMET_KOORDINATA_X[18] = 450f;        // OK
+        PREDMET_KOORDINATA_Y[18] = -154f;    // OK
+        gdeSeNalaziPredmet[18] = 0;
 
         // 20-ti predmet Ship Wheel
         imenaSvihPredmeta[19] = "Ship Wheel";
@@ -420,7 +420,7 @@ public partial class Level14 : MonoBehaviour
         imenaSvihPredmeta[37] = "Arrow";
         brojPoenaPredmeta[37] = 150;       
         PREDMET_KOORDINATA_X[37] = -424f;       // OK
-        PREDMET_KOORDINATA_Y[37] = SIRINA_ZA_ISPIS_IMENA_ZIVOTINJE;        // OK
+        PREDMET_KOORDINATA_Y[37] = 330f;        // OK
         gdeSeNalaziPredmet[37] = 1;
 
         // 39-ti predmet Apple
