@@ -173,9 +173,9 @@ public partial class Level16 : MonoBehaviour {
 						ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj] = 0;
 						ppAlphaZvezdiceSkrivenePozadine[jj] = 0.0f;
 						ppScaleZvezdiceSkrivenePozadine[jj] = 0;
-						// After its 1.5 s run, a star's delay is set to this constant. The delay
-						// is only raised again by the next 20 s burst at line 72.
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[jj] = LEVEL_FINISHED_ZVEZDICA_PREDMETI_KOORDINATA_X;
+						// After its 1.5 s run, a star's delay is set to -100. The delay is only
+						// raised again by the next 20 s burst.
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[jj] = -100;
 						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[jj] = false;
 						ppZvezdiceZaPortDoSkrivenePozadine[jj].SetActive(false);
 					} //Ako je vreme animiranja istropravljeno
@@ -234,19 +234,18 @@ public partial class Level16 : MonoBehaviour {
 
 	/// <summary>
 	/// Writes the score only for values above 999. Smaller values, including zero and negatives,
-	/// leave textScore unchanged. The part before the separator is the quotient by
-	/// MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED, and the last three digits follow it one by one.
-	/// With a divisor of 1000, 12345 gives "12", the separator, then "345".
+	/// leave textScore unchanged. The part before the separator is the quotient by 1000, and the
+	/// last three digits follow it one by one: 12345 gives "12", the separator, then "345".
 	/// </summary>
 	public void LokalizujPrikazTextScore(int brojPoena)
 	{
 		if (brojPoena > 999)
 		{
 			int efektivanBrojPoena = brojPoena;
-			int brojZvezdicaKojeTreba = efektivanBrojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			efektivanBrojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojZvezdicaKojeTreba = efektivanBrojPoena / 1000;
+			efektivanBrojPoena %= 1000;
 			// Each digit gets its own Convert.ToString, so leading zeros in the last three places
-			// are kept: 1005 gives "1", the separator, then "005" when the divisor is 1000.
+			// are kept: 1005 gives "1", the separator, then "005".
 			int brojDesetinaNaSredini = efektivanBrojPoena / 100;
 			efektivanBrojPoena %= 100;
 			int brojStotinaNaSredini = efektivanBrojPoena / 10;
@@ -268,8 +267,8 @@ public partial class Level16 : MonoBehaviour {
 		if (brojPoena > 999)
 		{
 			int efektivanBrojPoena = brojPoena;
-			int brojZvezdicaKojeTreba = efektivanBrojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			efektivanBrojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			int brojZvezdicaKojeTreba = efektivanBrojPoena / 1000;
+			efektivanBrojPoena %= 1000;
 			int brojDesetinaNaSredini = efektivanBrojPoena / 100;
 			efektivanBrojPoena %= 100;
 			int brojStotinaNaSredini = efektivanBrojPoena / 10;
@@ -344,10 +343,8 @@ public partial class Level16 : MonoBehaviour {
 			pozicijaZivotinjeX[14 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
 			pozicijaZivotinjeY[14 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-			// This slot is indexed by a named constant. It lands between offsets 14 and 16 only
-			// while that constant holds the value of that place.
-			pozicijaZivotinjeX[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[15 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[15 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
 			pozicijaZivotinjeX[16 +  jj * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
 			pozicijaZivotinjeY[16 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
@@ -360,9 +357,7 @@ public partial class Level16 : MonoBehaviour {
 	} //Funkcija UzmiPozicijeZivotinja
 
 	/// <summary>
-	/// Names by slot index across all pages. The same name may appear many times. Slots written
-	/// through named constants, here and below, keep their place in the sequence only while each
-	/// constant equals the index between its neighbors.
+	/// Names by slot index across all pages. The same name may appear many times.
 	/// </summary>
 	public void UzmiImenaZivotinja()
 	{
@@ -381,12 +376,10 @@ public partial class Level16 : MonoBehaviour {
 		imenaZivotinja[12] = "Silver-breasted Broadbill"; 
 		imenaZivotinja[13] = "Tropical Fish"; 
 		imenaZivotinja[14] = "Tropical Fish"; 
-		imenaZivotinja[UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE] = "Chestnut-bellied Rockthrush"; 
+		imenaZivotinja[15] = "Chestnut-bellied Rockthrush"; 
 		imenaZivotinja[16] = "Scallop Seashell"; 
 		imenaZivotinja[17] = "Tropical Fish"; 
-		// Indexed by the page size constant, so this is the first name of the second page only
-		// while BROJ_ZIVOTINJA_PO_STRANICI keeps that value.
-		imenaZivotinja[BROJ_ZIVOTINJA_PO_STRANICI] = "Tropical Fish"; 
+		imenaZivotinja[18] = "Tropical Fish"; 
 		imenaZivotinja[19] = "Bluethroat"; 
 		imenaZivotinja[20] = "Horned Sea Star"; 
 		imenaZivotinja[21] = "Tropical Fish"; 
@@ -478,7 +471,7 @@ public partial class Level16 : MonoBehaviour {
 		imenaZivotinja[107] = "Conch Seashell"; 
 		imenaZivotinja[108] = "French Partridge"; 
 		imenaZivotinja[109] = "Scallop Seashell"; 
-		imenaZivotinja[TIME_TEXT_POMERAJ_X] = "Red Ear Slider Turtle"; 
+		imenaZivotinja[110] = "Red Ear Slider Turtle"; 
 		imenaZivotinja[111] = "Cushion Sea Star";
 		imenaZivotinja[112] = "Tropical Fish"; 
 		imenaZivotinja[113] = "Orange-bellied Flowerpecker"; 
@@ -488,7 +481,7 @@ public partial class Level16 : MonoBehaviour {
 		imenaZivotinja[117] = "Tropical Fish"; 
 		imenaZivotinja[118] = "Bright Crimson Northern Cardinal"; 
 		imenaZivotinja[119] = "Mourning Cloak";
-		imenaZivotinja[UKUPAN_BROJ_NIVOA] = "Roman Snail"; 
+		imenaZivotinja[120] = "Roman Snail"; 
 		imenaZivotinja[121] = "Tropical Fish"; 
 		imenaZivotinja[122] = "Black-spotted Sea Star"; 
 		imenaZivotinja[123] = "Cockle Seashell"; 
