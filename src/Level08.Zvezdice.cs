@@ -60,8 +60,8 @@ public partial class Level08 : MonoBehaviour
 			ppPomerajXZvezdiceSkrivenePozadine[0] = UnityEngine.Random.Range(-2f, 2f);
 			ppPomerajYZvezdiceSkrivenePozadine[0] = UnityEngine.Random.Range(-2f, 2f);
 
-			// Star 0 starts fully transparent and fades in, unlike the later stars, which start at
-			// alpha 1 before the fade formula takes over on the next frame.
+			// Star 0 starts fully transparent here; like the later stars, it takes its alpha from the
+			// fade formula below.
 			ppAlphaZvezdiceSkrivenePozadine[0] = 0f;
 			ppScaleZvezdiceSkrivenePozadine[0] = UnityEngine.Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE);
 
@@ -79,7 +79,7 @@ public partial class Level08 : MonoBehaviour
 			// countdown goes above zero.
 			for (int zvezdica = 0; zvezdica < 10; zvezdica++)
 			{
-				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[zvezdica] = (float)(-zvezdica * 10 * PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE);
+				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[zvezdica] = -zvezdica * 10 * PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE;
 			}
 		}
 
@@ -269,65 +269,65 @@ public partial class Level08 : MonoBehaviour
 	{
 		// Ten pages, each starting at index BROJ_ZIVOTINJA_PO_STRANICI times the page number, with
 		// the same 18 slots on every page.
-		for (int nivoSlagalice = 0; nivoSlagalice < 10; nivoSlagalice++)
+		for (int stranica = 0; stranica < 10; stranica++)
 		{
 			// Slots 0 to 8 form a 3 by 3 grid on the left: X at -700, -450, -200 and Y at 340, 40,
 			// -260.
-			pozicijaZivotinjeX[BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -700;
-			pozicijaZivotinjeY[BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = 340;
+			pozicijaZivotinjeX[BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -700;
+			pozicijaZivotinjeY[BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 340;
 
-			pozicijaZivotinjeX[1 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -450;
-			pozicijaZivotinjeY[1 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = 340;
+			pozicijaZivotinjeX[1 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -450;
+			pozicijaZivotinjeY[1 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 340;
 
-			pozicijaZivotinjeX[2 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -200;
-			pozicijaZivotinjeY[2 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = 340;
+			pozicijaZivotinjeX[2 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -200;
+			pozicijaZivotinjeY[2 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 340;
 
-			pozicijaZivotinjeX[3 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -700;
-			pozicijaZivotinjeY[3 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = 40;
+			pozicijaZivotinjeX[3 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -700;
+			pozicijaZivotinjeY[3 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 40;
 
-			pozicijaZivotinjeX[4 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -450;
-			pozicijaZivotinjeY[4 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = 40;
+			pozicijaZivotinjeX[4 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -450;
+			pozicijaZivotinjeY[4 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 40;
 
-			pozicijaZivotinjeX[5 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -200;
-			pozicijaZivotinjeY[5 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = 40;
+			pozicijaZivotinjeX[5 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -200;
+			pozicijaZivotinjeY[5 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 40;
 
-			pozicijaZivotinjeX[6 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -700;
-			pozicijaZivotinjeY[6 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -260;
+			pozicijaZivotinjeX[6 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -700;
+			pozicijaZivotinjeY[6 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -260;
 
-			pozicijaZivotinjeX[7 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -450;
-			pozicijaZivotinjeY[7 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -260;
+			pozicijaZivotinjeX[7 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -450;
+			pozicijaZivotinjeY[7 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -260;
 
-			pozicijaZivotinjeX[8 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -200;
-			pozicijaZivotinjeY[8 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = -260;
+			pozicijaZivotinjeX[8 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -200;
+			pozicijaZivotinjeY[8 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -260;
 
 			// Slots 9 to 17 form the mirrored grid on the right: X at 190, 440, 690 and Y at 340,
 			// 40, -260.
-			pozicijaZivotinjeX[9 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 1.9);
-			pozicijaZivotinjeY[9 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 3.4);
+			pozicijaZivotinjeX[9 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 190;
+			pozicijaZivotinjeY[9 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 340;
 
-			pozicijaZivotinjeX[10 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 4.4);
-			pozicijaZivotinjeY[10 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 3.4);
+			pozicijaZivotinjeX[10 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 440;
+			pozicijaZivotinjeY[10 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 340;
 
-			pozicijaZivotinjeX[11 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 6.9);
-			pozicijaZivotinjeY[11 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 3.4);
+			pozicijaZivotinjeX[11 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 690;
+			pozicijaZivotinjeY[11 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 340;
 
-			pozicijaZivotinjeX[12 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 1.9);
-			pozicijaZivotinjeY[12 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 0.4);
+			pozicijaZivotinjeX[12 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 190;
+			pozicijaZivotinjeY[12 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 40;
 
-			pozicijaZivotinjeX[13 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 4.4);
-			pozicijaZivotinjeY[13 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 0.4);
+			pozicijaZivotinjeX[13 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 440;
+			pozicijaZivotinjeY[13 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 40;
 
-			pozicijaZivotinjeX[14 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 6.9);
-			pozicijaZivotinjeY[14 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 0.4);
+			pozicijaZivotinjeX[14 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 690;
+			pozicijaZivotinjeY[14 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 40;
 
-			pozicijaZivotinjeX[15 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 1.9);
-			pozicijaZivotinjeY[15 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(-100 * 2.6);
+			pozicijaZivotinjeX[15 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 190;
+			pozicijaZivotinjeY[15 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -260;
 
-			pozicijaZivotinjeX[16 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 4.4);
-			pozicijaZivotinjeY[16 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(-100 * 2.6);
+			pozicijaZivotinjeX[16 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 440;
+			pozicijaZivotinjeY[16 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -260;
 
-			pozicijaZivotinjeX[17 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(100 * 6.9);
-			pozicijaZivotinjeY[17 + BROJ_ZIVOTINJA_PO_STRANICI * nivoSlagalice] = (int)(-100 * 2.6);
+			pozicijaZivotinjeX[17 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = 690;
+			pozicijaZivotinjeY[17 + BROJ_ZIVOTINJA_PO_STRANICI * stranica] = -260;
 		}
 	}
 

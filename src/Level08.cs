@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 
 public partial class Level08 : MonoBehaviour {
-	// Fields and constants used by the item table below and the sparkle piece (Level08.2.cs).
+	// Fields and constants used by the item table below and the sparkle piece (Level08.Zvezdice.cs).
 	public Text textScore;
 	public Text textLevelCompletedPoints;
 	private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
