@@ -146,13 +146,13 @@ public partial class Level14 : MonoBehaviour {
 						// The drift is deltaTime * 30 times a per-star offset in [-2, 2], so a
 						// star moves at most 60 units per second on each axis. The zoomed
 						// coordinates move twice as far to keep their 2:1 ratio.
-						float pomerProtekleNaredneIteracijeUSekundama = Time.deltaTime * 30.0f;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[indeks] += pomerProtekleNaredneIteracijeUSekundama * ppPomerajXZvezdiceSkrivenePozadine[indeks];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[indeks] += pomerProtekleNaredneIteracijeUSekundama * ppPomerajYZvezdiceSkrivenePozadine[indeks];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[indeks] += 2.0F * pomerProtekleNaredneIteracijeUSekundama * ppPomerajXZvezdiceSkrivenePozadine[indeks];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[indeks] += 2.0F * pomerProtekleNaredneIteracijeUSekundama * ppPomerajYZvezdiceSkrivenePozadine[indeks];
-						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[indeks] += pomerProtekleNaredneIteracijeUSekundama * ppPomerajXZvezdiceSkrivenePozadine[indeks];
-						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[indeks] += pomerProtekleNaredneIteracijeUSekundama * ppPomerajYZvezdiceSkrivenePozadine[indeks];
+						float dt = Time.deltaTime * 30.0f;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[indeks] += dt * ppPomerajXZvezdiceSkrivenePozadine[indeks];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[indeks] += dt * ppPomerajYZvezdiceSkrivenePozadine[indeks];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[indeks] += 2.0F * dt * ppPomerajXZvezdiceSkrivenePozadine[indeks];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[indeks] += 2.0F * dt * ppPomerajYZvezdiceSkrivenePozadine[indeks];
+						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[indeks] += dt * ppPomerajXZvezdiceSkrivenePozadine[indeks];
+						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[indeks] += dt * ppPomerajYZvezdiceSkrivenePozadine[indeks];
 						// Alpha rises as 5t, capped at 1, so a star is fully visible after 0.2 s.
 						// It holds until t = 1.0, then falls linearly to 0 at t = 1.5. For
 						// example, t = 1.25 gives 1 - 0.25/0.5 = 0.5.
@@ -195,14 +195,14 @@ public partial class Level14 : MonoBehaviour {
 	{
 		if (brojPoena > 999)
 		{
-			int brojHiljada = (int)brojPoena / 1000;
+			int brojHiljada = brojPoena / 1000;
 			brojPoena %= 1000;
 			// The hundreds, tens and units are converted one digit at a time, so zeros inside the
 			// lower part keep their places. For example, hundreds 0, tens 0 and units 5 give "005"
 			// after the separator.
-			int brojStotina = (int)brojPoena / 100;
+			int brojStotina = brojPoena / 100;
 			brojPoena %= 100;
-			int brojDesetica = (int)brojPoena / 10;
+			int brojDesetica = brojPoena / 10;
 			int brojJedinica = brojPoena %= 10;
 
 			// stringZaLokalizacijuHiljada is placed between the leading part and the last three
@@ -219,11 +219,11 @@ public partial class Level14 : MonoBehaviour {
 	{
 		if (brojPoena > 999)
 		{
-			int brojHiljada = (int)brojPoena / 1000;
+			int brojHiljada = brojPoena / 1000;
 			brojPoena %= 1000;
-			int brojStotina = (int)brojPoena / 100;
+			int brojStotina = brojPoena / 100;
 			brojPoena %= 100;
-			int brojDesetica = (int)brojPoena / 10;
+			int brojDesetica = brojPoena / 10;
 			int brojJedinica = brojPoena %= 10;
 			
 			textLevelCompletedPoints.text = System.Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada + System.Convert.ToString(brojStotina) + System.Convert.ToString(brojDesetica) + System.Convert.ToString(brojJedinica);	

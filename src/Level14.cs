@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public partial class Level14 : MonoBehaviour
 {
-    // Fields and constants used by the item table below and the sparkle piece (Level14.2.cs).
+    // Fields and constants used by the item table below and the sparkle piece (Level14.Zvezdice.cs).
     public Text textScore;
     public Text textLevelCompletedPoints;
     private const int UKUPAN_BROJ_PREDMETA_KOJI_SE_TRAZE = 15;
@@ -658,14 +658,14 @@ public partial class Level14 : MonoBehaviour
             // Popup flight time grows with the straight-line distance from the popup's start to
             // the fixed point (-887, 491). This loop reads POEN_KOORDINATA_X/Y, so it must stay
             // after both popup position loops, otherwise it would time stale or zero positions.
-            float duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPoziciju = POEN_KOORDINATA_X[i] - (-887f);
-            float duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPoziciju = POEN_KOORDINATA_Y[i] - (491f);
+            float razlikaX = POEN_KOORDINATA_X[i] - (-887f);
+            float razlikaY = POEN_KOORDINATA_Y[i] - (491f);
 
             // For Golf Clubs the offset is dx = 66 + 887 = 953 and dy = -83.5 - 491 = -574.5,
             // giving a distance of about 1112.8.
-            float duzinaAnimiranogPoena = Mathf.Sqrt(duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPoziciju * duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPoziciju + duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPoziciju * duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPoziciju);
+            float udaljenost = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
             // The distance is scaled by 1/1200, so 1112.8 becomes about 0.927.
-            vremeAnimiranjaPoena[i] = duzinaAnimiranogPoena / 1200f;
+            vremeAnimiranjaPoena[i] = udaljenost / 1200f;
             // Adding the 6.5 base and multiplying by 0.15 gives (6.5 + 0.927) * 0.15, about 1.11
             // seconds. Even a distance of zero still takes 0.975, so no popup is instant.
             vremeAnimiranjaPoena[i] = (6.5f + vremeAnimiranjaPoena[i]) * 0.15f;            
@@ -677,11 +677,11 @@ public partial class Level14 : MonoBehaviour
         {
             // Hearts use the same target point and formula, so their times are comparable with the
             // item popups.
-            float duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPozicijuSrce = POEN_SRCE_KOORDINATA_X[i] - (-887f);
-            float duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPozicijuSrce = POEN_SRCE_KOORDINATA_Y[i] - (491f);
+            float razlikaX = POEN_SRCE_KOORDINATA_X[i] - (-887f);
+            float razlikaY = POEN_SRCE_KOORDINATA_Y[i] - (491f);
 
-            float duzinaAnimiranogPoenaSrce = Mathf.Sqrt(duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPozicijuSrce * duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPozicijuSrce + duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPozicijuSrce * duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPozicijuSrce);
-            vremeAnimiranjaPoenaSrce[i] = duzinaAnimiranogPoenaSrce / 1200f;
+            float udaljenost = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
+            vremeAnimiranjaPoenaSrce[i] = udaljenost / 1200f;
             vremeAnimiranjaPoenaSrce[i] = (6.5f + vremeAnimiranjaPoenaSrce[i]) * 0.15f;
         }
 
@@ -690,11 +690,11 @@ public partial class Level14 : MonoBehaviour
         for (int i = 0; i < 3; i++)
         {
             // Anchors use the same target point and formula as the hearts.
-            float duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPozicijuSidro = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
-            float duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPozicijuSidro = POEN_SIDRO_KOORDINATA_Y[i] - (491f);
+            float razlikaX = POEN_SIDRO_KOORDINATA_X[i] - (-887f);
+            float razlikaY = POEN_SIDRO_KOORDINATA_Y[i] - (491f);
 
-            float duzinaAnimiranogPoenaSidro = Mathf.Sqrt(duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPozicijuSidro * duzinaPreseceniceAliKoordinateXAliPogresneZaPocetnuPozicijuSidro + duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPozicijuSidro * duzinaPreseceniceAliKoordinateYAliPogresneZaPocetnuPozicijuSidro);
-            vremeAnimiranjaPoenaSidro[i] = duzinaAnimiranogPoenaSidro / 1200f;
+            float udaljenost = Mathf.Sqrt(razlikaX * razlikaX + razlikaY * razlikaY);
+            vremeAnimiranjaPoenaSidro[i] = udaljenost / 1200f;
             vremeAnimiranjaPoenaSidro[i] = (6.5f + vremeAnimiranjaPoenaSidro[i]) * 0.15f;
         }
 
