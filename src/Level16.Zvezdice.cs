@@ -77,13 +77,13 @@ public partial class Level16 : MonoBehaviour {
 				ppZvezdiceZaPortDoSkrivenePozadine[0].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[0],
 																					vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[0], 1);
 
-				for (int jj = 0; jj < 10; jj++)
+				for (int i = 0; i < 10; i++)
 				{
-					// Staggered start delays: star jj waits jj * 10 *
+					// Staggered start delays: star i waits i * 10 *
 					// PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE seconds before the check below finds
 					// its delay above zero. Star 0 gets a delay of 0, so the loop below sets it up
 					// again in this same frame, with alpha 1.
-					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[jj] = -jj * 10 * PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE;
+					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -i * 10 * PP_VREME_CEKANJA_DO_NAREDNE_ZVEZDICE;
 
 				} //for od po desetku
 
@@ -93,91 +93,91 @@ public partial class Level16 : MonoBehaviour {
 		{
 			// Every star's delay advances each frame, including stars already running. This is why
 			// a started star's delay is parked at -1000.
-			for (int jj = 0; jj < 10; jj++)
+			for (int i = 0; i < 10; i++)
 			{
-				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[jj] += vreme;
+				ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] += vreme;
 
-				if (ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[jj] > 0)
+				if (ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] > 0)
 				{
-					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[jj] = true;
-					ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj] = 0;
-					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj] = aktuelnaPozicijaXPortaDoSkrivenePozadine +
+					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true;
+					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0;
+					ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = aktuelnaPozicijaXPortaDoSkrivenePozadine +
 																UnityEngine.Random.Range(-(5.0f), 5.0f);
-					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj] = aktuelnaPozicijaYPortaDoSkrivenePozadine +
+					ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = aktuelnaPozicijaYPortaDoSkrivenePozadine +
 																UnityEngine.Random.Range(-(5.0f), 5.0f);
 
 					// Same two-way zoom split as the first setup above. Keep both copies in step
 					// if the coordinate rules change.
 					if (vrednostZumiranja == 1.0f)
 					{
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[jj] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[jj] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[jj] =
-						2 * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[jj] =
-						2 * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[jj];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] =
+						2 * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] =
+						2 * PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i];
 					}
 					else //Ako je zumiranje sa 2.0f, tada ove koordinate ipak moraju da se promene
 					{
 						float sredisteKameraXOsa = pozadinaCentarXOsa; //Ovo je sredina ekrana i od ovih koordinata se racuna i koordinata portala koji uzima predmete kroz cevi
 						float sredisteKameraYOsa = pozadinaCentarYOsa;
 
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[jj] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[jj] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[jj] = 0.5f *
-										(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj] - sredisteKameraXOsa);
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[jj] = 0.5f *
-										(ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj] - sredisteKameraYOsa);
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0.5f *
+										(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] - sredisteKameraXOsa);
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0.5f *
+										(ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] - sredisteKameraYOsa);
 					}
 
-					ppPomerajXZvezdiceSkrivenePozadine[jj] = UnityEngine.Random.Range(-2.0f, 2.0f);
-					ppPomerajYZvezdiceSkrivenePozadine[jj] = UnityEngine.Random.Range(-2.0f, 2.0f);
-					ppAlphaZvezdiceSkrivenePozadine[jj] = 1.0f;
-					ppScaleZvezdiceSkrivenePozadine[jj] = UnityEngine.Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE) ;
-					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[jj] = true;
-					ppZvezdiceZaPortDoSkrivenePozadine[jj].SetActive(true);
+					ppPomerajXZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(-2.0f, 2.0f);
+					ppPomerajYZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(-2.0f, 2.0f);
+					ppAlphaZvezdiceSkrivenePozadine[i] = 1.0f;
+					ppScaleZvezdiceSkrivenePozadine[i] = UnityEngine.Random.Range(MIN_SCALE_ZVEZDICE_SKRIVENE_POZADINE, MAX_SCALE_ZVEZDICE_SKRIVENE_POZADINE) ;
+					ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = true;
+					ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(true);
 
-					ppZvezdiceZaPortDoSkrivenePozadine[jj].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj],
-						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj], 0.0f);
-					ppZvezdiceZaPortDoSkrivenePozadine[jj].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[jj]);
-					ppZvezdiceZaPortDoSkrivenePozadine[jj].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[jj],
-																						vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[jj], 1);
+					ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i],
+						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 0.0f);
+					ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[i]);
+					ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i],
+																						vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i], 1);
 
 					// Parks the delay far below zero so this star is not set up again while the
 					// burst runs. The delay keeps growing each frame, and a star is only set up
 					// when its delay passes zero.
-					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[jj] = -1000;
+					ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -1000;
 
 				} //If za vreme ispunjeno
 
 			} //for od 10
 
-			for (int jj = 0; jj < 10; jj++)
+			for (int i = 0; i < 10; i++)
 			{
-				if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[jj] == true)
+				if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] == true)
 				{
-					ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj] += vreme;
+					ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] += vreme;
 
 					// A star lives 1.5 s. After that all of its state is zeroed and its object is
 					// deactivated, ready for the next burst.
-					if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj] > 1.5f)
+					if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] > 1.5f)
 					{
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[jj] = 0;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[jj] = 0;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[jj] = 0;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[jj] = 0;
-						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj] = 0;
-						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj] = 0;
-						ppPomerajXZvezdiceSkrivenePozadine[jj] = 0;
-						ppPomerajYZvezdiceSkrivenePozadine[jj] = 0;
-						ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj] = 0;
-						ppAlphaZvezdiceSkrivenePozadine[jj] = 0.0f;
-						ppScaleZvezdiceSkrivenePozadine[jj] = 0;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] = 0;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] = 0;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] = 0;
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] = 0;
+						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] = 0;
+						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] = 0;
+						ppPomerajXZvezdiceSkrivenePozadine[i] = 0;
+						ppPomerajYZvezdiceSkrivenePozadine[i] = 0;
+						ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] = 0;
+						ppAlphaZvezdiceSkrivenePozadine[i] = 0.0f;
+						ppScaleZvezdiceSkrivenePozadine[i] = 0;
 						// After its 1.5 s run, a star's delay is set to -100. The delay is only
 						// raised again by the next 20 s burst.
-						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[jj] = -100;
-						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[jj] = false;
-						ppZvezdiceZaPortDoSkrivenePozadine[jj].SetActive(false);
+						ppVremeDoPocetkaAnimiranjaZvezdiceSkrivenePozadine[i] = -100;
+						ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] = false;
+						ppZvezdiceZaPortDoSkrivenePozadine[i].SetActive(false);
 					} //Ako je vreme animiranja istropravljeno
 					else
 					{
@@ -185,32 +185,32 @@ public partial class Level16 : MonoBehaviour {
 						// up to 60 units per second on each axis. Zoomed coordinates move twice as
 						// far, keeping them at double the plain ones.
 						float brzina = Time.deltaTime * 30.0f;
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[jj] += brzina * ppPomerajXZvezdiceSkrivenePozadine[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[jj] += brzina * ppPomerajYZvezdiceSkrivenePozadine[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[jj] += 2 * brzina * ppPomerajXZvezdiceSkrivenePozadine[jj];
-						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[jj] += 2 * brzina * ppPomerajYZvezdiceSkrivenePozadine[jj];
-						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj] += brzina * ppPomerajXZvezdiceSkrivenePozadine[jj];
-						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj] += brzina * ppPomerajYZvezdiceSkrivenePozadine[jj];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_X[i] += brzina * ppPomerajXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_KOORDINATA_Y[i] += brzina * ppPomerajYZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_X[i] += 2 * brzina * ppPomerajXZvezdiceSkrivenePozadine[i];
+						PP_ZVEZDICA_PORTA_DO_SKRIVENE_POZADINE_UVECAN_KOORDINATA_Y[i] += 2 * brzina * ppPomerajYZvezdiceSkrivenePozadine[i];
+						ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i] += brzina * ppPomerajXZvezdiceSkrivenePozadine[i];
+						ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i] += brzina * ppPomerajYZvezdiceSkrivenePozadine[i];
 						// Fade in at 5 alpha per second, clamped so it is fully opaque from 0.2 s
 						// until 1 s.
-						if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj] <= 1.0f)
+						if (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] <= 1.0f)
 						{
-							ppAlphaZvezdiceSkrivenePozadine[jj] = 5.0f * ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj];
-							if (ppAlphaZvezdiceSkrivenePozadine[jj] > 1.0f) ppAlphaZvezdiceSkrivenePozadine[jj] = 1.0f;
+							ppAlphaZvezdiceSkrivenePozadine[i] = 5.0f * ppVremeAnimiranjaZvezdiceSkrivenePozadine[i];
+							if (ppAlphaZvezdiceSkrivenePozadine[i] > 1.0f) ppAlphaZvezdiceSkrivenePozadine[i] = 1.0f;
 						}
 						else
 						{
 							// Linear fade out over the last 0.5 s. At 1.25 s alpha is 1 - 0.25 /
 							// 0.5 = 0.5, and it reaches 0 at 1.5 s, where the branch above hides
 							// the star.
-							ppAlphaZvezdiceSkrivenePozadine[jj] = 1.0f - (ppVremeAnimiranjaZvezdiceSkrivenePozadine[jj] - 1.0f) / 0.5f;
+							ppAlphaZvezdiceSkrivenePozadine[i] = 1.0f - (ppVremeAnimiranjaZvezdiceSkrivenePozadine[i] - 1.0f) / 0.5f;
 						}
 						
-						ppZvezdiceZaPortDoSkrivenePozadine[jj].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[jj],
-							ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[jj], 0.0f);
-						ppZvezdiceZaPortDoSkrivenePozadine[jj].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[jj]);
-						ppZvezdiceZaPortDoSkrivenePozadine[jj].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[jj],
-																							vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[jj], 1);
+						ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localPosition = new Vector3(ppTrenutnaPozicijaXZvezdiceSkrivenePozadine[i],
+							ppTrenutnaPozicijaYZvezdiceSkrivenePozadine[i], 0.0f);
+						ppZvezdiceZaPortDoSkrivenePozadine[i].GetComponent<Renderer>().material.color = new Color(1.0f, 1.0f, 1.0f, ppAlphaZvezdiceSkrivenePozadine[i]);
+						ppZvezdiceZaPortDoSkrivenePozadine[i].transform.localScale = new Vector3(vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i],
+																							vrednostZumiranja * ppScaleZvezdiceSkrivenePozadine[i], 1);
 
 					} //Else od Ako je vreme animiranja istropravljeno
 
@@ -225,9 +225,9 @@ public partial class Level16 : MonoBehaviour {
 		// again.
 		ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = false;
 
-		for (int jj = 0; jj < 10; jj++)
+		for (int i = 0; i < 10; i++)
 		{
-			if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[jj] == true) ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
+			if (ppAnimiranjeUTokuZvezdiceSkrivenePozadine[i] == true) ppAnimacijaUTokuBarJedneZvezdiceSkrivenePozadine = true;
 		}
 
 	} //Funkcija AnimirajZvezdiceSkrivenePozadinePovremeno
@@ -242,19 +242,19 @@ public partial class Level16 : MonoBehaviour {
 		if (brojPoena > 999)
 		{
 			int efektivanBrojPoena = brojPoena;
-			int brojZvezdicaKojeTreba = efektivanBrojPoena / 1000;
+			int brojHiljada = efektivanBrojPoena / 1000;
 			efektivanBrojPoena %= 1000;
 			// Each digit gets its own Convert.ToString, so leading zeros in the last three places
 			// are kept: 1005 gives "1", the separator, then "005".
-			int brojDesetinaNaSredini = efektivanBrojPoena / 100;
+			int brojStotina = efektivanBrojPoena / 100;
 			efektivanBrojPoena %= 100;
-			int brojStotinaNaSredini = efektivanBrojPoena / 10;
+			int brojDesetica = efektivanBrojPoena / 10;
 			efektivanBrojPoena %= 10;
-			int brojJedinicaNaSredini = efektivanBrojPoena;
+			int brojJedinica = efektivanBrojPoena;
 
-			textScore.text = Convert.ToString(brojZvezdicaKojeTreba) + stringZaLokalizacijuHiljada +
-				Convert.ToString(brojDesetinaNaSredini) +
-				Convert.ToString(brojStotinaNaSredini) + Convert.ToString(brojJedinicaNaSredini);
+			textScore.text = Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada +
+				Convert.ToString(brojStotina) +
+				Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 		} //If za brojPoena veci od 999 da vidimo da li imamo trocifren broj najednom
 	}
 
@@ -267,17 +267,17 @@ public partial class Level16 : MonoBehaviour {
 		if (brojPoena > 999)
 		{
 			int efektivanBrojPoena = brojPoena;
-			int brojZvezdicaKojeTreba = efektivanBrojPoena / 1000;
+			int brojHiljada = efektivanBrojPoena / 1000;
 			efektivanBrojPoena %= 1000;
-			int brojDesetinaNaSredini = efektivanBrojPoena / 100;
+			int brojStotina = efektivanBrojPoena / 100;
 			efektivanBrojPoena %= 100;
-			int brojStotinaNaSredini = efektivanBrojPoena / 10;
+			int brojDesetica = efektivanBrojPoena / 10;
 			efektivanBrojPoena %= 10;
-			int brojJedinicaNaSredini = efektivanBrojPoena;
+			int brojJedinica = efektivanBrojPoena;
 
-			textLevelCompletedPoints.text = Convert.ToString(brojZvezdicaKojeTreba) + stringZaLokalizacijuHiljada +
-				Convert.ToString(brojDesetinaNaSredini) +
-				Convert.ToString(brojStotinaNaSredini) + Convert.ToString(brojJedinicaNaSredini);
+			textLevelCompletedPoints.text = Convert.ToString(brojHiljada) + stringZaLokalizacijuHiljada +
+				Convert.ToString(brojStotina) +
+				Convert.ToString(brojDesetica) + Convert.ToString(brojJedinica);
 		} //If za brojPoena veci od 999 da vidimo da li imamo trocifren broj najednom
 	} //Funkcija LokalizujPrikazTextLevelCompleted
 
@@ -286,71 +286,71 @@ public partial class Level16 : MonoBehaviour {
 	} //Funkcija InicijalizujPodatkePomocneKamere
 
 	/// <summary>
-	/// Fills ten pages of animal slots. Each page starts at jj * BROJ_ZIVOTINJA_PO_STRANICI and
+	/// Fills ten pages of animal slots. Each page starts at i * BROJ_ZIVOTINJA_PO_STRANICI and
 	/// uses offsets 0 to 17. The arrays must hold at least 9 * BROJ_ZIVOTINJA_PO_STRANICI + 18
 	/// entries, or the last page throws.
 	/// </summary>
 	public void UzmiPozicijeZivotinja()
 	{
-		for (int jj = 0; jj < 10; jj++)
+		for (int i = 0; i < 10; i++)
 		{
 			// Offsets 0 to 8 form a 3 by 3 grid on the left half: columns -700, -450, -200 and
 			// rows 340, 40, -260.
-			pozicijaZivotinjeX[jj * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-			pozicijaZivotinjeY[jj * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[i * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+			pozicijaZivotinjeY[i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-			pozicijaZivotinjeX[1 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-			pozicijaZivotinjeY[1 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[1 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+			pozicijaZivotinjeY[1 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-			pozicijaZivotinjeX[2 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-			pozicijaZivotinjeY[2 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[2 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+			pozicijaZivotinjeY[2 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-			pozicijaZivotinjeX[3 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-			pozicijaZivotinjeY[3 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[3 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+			pozicijaZivotinjeY[3 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-			pozicijaZivotinjeX[4 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-			pozicijaZivotinjeY[4 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[4 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+			pozicijaZivotinjeY[4 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-			pozicijaZivotinjeX[5 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-			pozicijaZivotinjeY[5 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[5 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+			pozicijaZivotinjeY[5 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-			pozicijaZivotinjeX[6 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
-			pozicijaZivotinjeY[6 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[6 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -700;
+			pozicijaZivotinjeY[6 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-			pozicijaZivotinjeX[7 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
-			pozicijaZivotinjeY[7 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[7 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -450;
+			pozicijaZivotinjeY[7 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-			pozicijaZivotinjeX[8 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
-			pozicijaZivotinjeY[8 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[8 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -200;
+			pozicijaZivotinjeY[8 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
 			// Offsets 9 to 17 form the matching 3 by 3 grid on the right half: columns 190, 440,
 			// 690 and the same rows.
-			pozicijaZivotinjeX[9 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[9 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[9 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[9 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-			pozicijaZivotinjeX[10 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-			pozicijaZivotinjeY[10 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[10 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+			pozicijaZivotinjeY[10 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-			pozicijaZivotinjeX[11 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-			pozicijaZivotinjeY[11 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
+			pozicijaZivotinjeX[11 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+			pozicijaZivotinjeY[11 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 340;
 
-			pozicijaZivotinjeX[12 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[12 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[12 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[12 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-			pozicijaZivotinjeX[13 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-			pozicijaZivotinjeY[13 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[13 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+			pozicijaZivotinjeY[13 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-			pozicijaZivotinjeX[14 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-			pozicijaZivotinjeY[14 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
+			pozicijaZivotinjeX[14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+			pozicijaZivotinjeY[14 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 40;
 
-			pozicijaZivotinjeX[15 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
-			pozicijaZivotinjeY[15 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 190;
+			pozicijaZivotinjeY[15 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-			pozicijaZivotinjeX[16 +  jj * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
-			pozicijaZivotinjeY[16 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[16 +  i * BROJ_ZIVOTINJA_PO_STRANICI] = 440;
+			pozicijaZivotinjeY[16 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 
-			pozicijaZivotinjeX[17 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
-			pozicijaZivotinjeY[17 + jj * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
+			pozicijaZivotinjeX[17 + i * BROJ_ZIVOTINJA_PO_STRANICI] = 690;
+			pozicijaZivotinjeY[17 + i * BROJ_ZIVOTINJA_PO_STRANICI] = -260;
 		} //for petlja za strane 
 		//Namenjeni su svakoj stranici u ovom slucaju za 18 originala u svakom od nivoa
 	

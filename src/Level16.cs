@@ -4,7 +4,7 @@ using UnityEngine.UI;
 #pragma warning disable 618
 
 public partial class Level16 : MonoBehaviour {
-	// Fields and constants used by the item table below and the sparkle piece (Level16.2.cs).
+	// Fields and constants used by the item table below and the sparkle piece (Level16.Zvezdice.cs).
 	public Text textScore;
 	public Text textLevelCompletedPoints;
 	private const int UKUPAN_BROJ_NIVOA = 120;
