@@ -175,7 +175,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		stringTemp = "A2";
 		// The next field is read from index 20, so this copy has to end exactly there for the
 		// output offsets to match the input.
-		for (int i=2; i < BROJ_REDOVA; i++) {
+		for (int i=2; i < 20; i++) {
 			stringTemp += wordSavedInFile[i];
 		}
 
@@ -412,9 +412,8 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		}
 
-		// The per-level ten-character records start at MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED +
-		// 10*i.
-		for (int i=560; i< MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; i++) {
+		// The per-level ten-character records start at 1000 + 10*i.
+		for (int i=560; i< 1000; i++) {
 			stringTemp += wordSavedInFile[i];
 		}
 
@@ -423,9 +422,9 @@ public partial class MiniGame07 : MonoBehaviour {
 			if (i == brojLevela-1 && ax == 1  ) {
 
 				//prvo se izvlace podaci za trenutno stanje poena u timeModu
-				temp = 1000000 * (wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i] - 48) + 100000 * (wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 1] - 48) 
-					+ 10000 * (wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 2] - 48) + MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED * (wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 3] - 48) 
-					+ MAX_BROJ_ZVEZDICA_PO_POENU * (wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 4] - 48) + 10 * (wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 5] - 48) + (wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 6] - 48);
+				temp = 1000000 * (wordSavedInFile[1000 + 10*i] - 48) + 100000 * (wordSavedInFile[1000 + 10*i + 1] - 48) 
+					+ 10000 * (wordSavedInFile[1000 + 10*i + 2] - 48) + 1000 * (wordSavedInFile[1000 + 10*i + 3] - 48) 
+					+ 100 * (wordSavedInFile[1000 + 10*i + 4] - 48) + 10 * (wordSavedInFile[1000 + 10*i + 5] - 48) + (wordSavedInFile[1000 + 10*i + 6] - 48);
 
 				// i onda se iz km uzimaju trenutni poeni
 				// ako je trenutno stanje poena u timeModu bilo vece od stanja u fajlu
@@ -467,31 +466,31 @@ public partial class MiniGame07 : MonoBehaviour {
 
 				} else {//nema novog rekord u time modu, pa se restuju zvezdice 
 
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 1];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 2];
+					stringTemp += wordSavedInFile[1000 + 10*i];
+					stringTemp += wordSavedInFile[1000 + 10*i + 1];
+					stringTemp += wordSavedInFile[1000 + 10*i + 2];
 
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 3];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 4];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 5];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 6];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 7];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 8];
-					stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 9];
+					stringTemp += wordSavedInFile[1000 + 10*i + 3];
+					stringTemp += wordSavedInFile[1000 + 10*i + 4];
+					stringTemp += wordSavedInFile[1000 + 10*i + 5];
+					stringTemp += wordSavedInFile[1000 + 10*i + 6];
+					stringTemp += wordSavedInFile[1000 + 10*i + 7];
+					stringTemp += wordSavedInFile[1000 + 10*i + 8];
+					stringTemp += wordSavedInFile[1000 + 10*i + 9];
 				}	
 			} else {//ovde je i=!=brojLevela		
 
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 1];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 2];
+				stringTemp += wordSavedInFile[1000 + 10*i];
+				stringTemp += wordSavedInFile[1000 + 10*i + 1];
+				stringTemp += wordSavedInFile[1000 + 10*i + 2];
 
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 3];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 4];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 5];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 6];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 7];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 8];
-				stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 9];
+				stringTemp += wordSavedInFile[1000 + 10*i + 3];
+				stringTemp += wordSavedInFile[1000 + 10*i + 4];
+				stringTemp += wordSavedInFile[1000 + 10*i + 5];
+				stringTemp += wordSavedInFile[1000 + 10*i + 6];
+				stringTemp += wordSavedInFile[1000 + 10*i + 7];
+				stringTemp += wordSavedInFile[1000 + 10*i + 8];
+				stringTemp += wordSavedInFile[1000 + 10*i + 9];
 
 			}
 
@@ -591,7 +590,7 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		// stringTemp sluzi za sve podatke koji ostaju isti iz fajla za snimanje progresa igraca
 		stringTemp = "A2";
-		for (int i=2; i < BROJ_REDOVA; i++) {
+		for (int i=2; i < 20; i++) {
 			stringTemp += wordSavedInFile[i];
 		}
 
@@ -698,23 +697,23 @@ public partial class MiniGame07 : MonoBehaviour {
 			stringTemp += wordSavedInFile[200 + i];
 		}
 
-		for (int i=560; i< MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED; i++) {
+		for (int i=560; i< 1000; i++) {
 			stringTemp += wordSavedInFile[i];
 		}
 
 		for (int i=0; i<UKUPAN_BROJ_NIVOA; i++) {
 
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 1];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 2];
+			stringTemp += wordSavedInFile[1000 + 10*i];
+			stringTemp += wordSavedInFile[1000 + 10*i + 1];
+			stringTemp += wordSavedInFile[1000 + 10*i + 2];
 
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 3];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 4];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 5];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 6];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 7];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 8];
-			stringTemp += wordSavedInFile[MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED + 10*i + 9];
+			stringTemp += wordSavedInFile[1000 + 10*i + 3];
+			stringTemp += wordSavedInFile[1000 + 10*i + 4];
+			stringTemp += wordSavedInFile[1000 + 10*i + 5];
+			stringTemp += wordSavedInFile[1000 + 10*i + 6];
+			stringTemp += wordSavedInFile[1000 + 10*i + 7];
+			stringTemp += wordSavedInFile[1000 + 10*i + 8];
+			stringTemp += wordSavedInFile[1000 + 10*i + 9];
 
 		}//for
 

@@ -67,9 +67,8 @@ public partial class MiniGame07 : MonoBehaviour
 							alphaZvezdiceHint1[i] = 0.0f;
 							scaleZvezdiceHint1[i] = 0.0f;
 							// This overwrites the 0 set just above, so the elapsed time of a
-							// finished star keeps the value of SKIP_SKIP_KOORDINATA_Y until it
-							// spawns again.
-							vremeAnimiranjaZvezdiceHint1[i] = SKIP_SKIP_KOORDINATA_Y;
+							// finished star stays -100 until it spawns again.
+							vremeAnimiranjaZvezdiceHint1[i] = -100f;
 							animiranjeUTokuZvezdiceHint1[i] = false;
 							zvezdiceHint1[i].SetActive(false);
 						}
@@ -176,7 +175,7 @@ public partial class MiniGame07 : MonoBehaviour
 							vremeAnimiranjaZvezdiceHint2[i] = 0.0f;
 							alphaZvezdiceHint2[i] = 0.0f;
 							scaleZvezdiceHint2[i] = 0.0f;
-							vremeAnimiranjaZvezdiceHint2[i] = SKIP_SKIP_KOORDINATA_Y;
+							vremeAnimiranjaZvezdiceHint2[i] = -100f;
 							animiranjeUTokuZvezdiceHint2[i] = false;
 							zvezdiceHint2[i].SetActive(false);
 						}						
@@ -227,13 +226,13 @@ public partial class MiniGame07 : MonoBehaviour
 		{
 			
 			// Two slots per pair: slot 2k holds the first tile of pair k and slot 2k+1 the second.
-			int[] mogucaResenja = new int[2*MAX_BROJ_ZVEZDICA_PO_POENU];
+			int[] mogucaResenja = new int[2*100];
 			int brojacMogucihResenja = 0;
-			int randomMogucaResenja = (-1) * MAX_BROJ_ZVEZDICA_PO_POENU;
+			int randomMogucaResenja = (-1) * 100;
 			
-			for (int i = 0; i < 2 * MAX_BROJ_ZVEZDICA_PO_POENU; i++)
+			for (int i = 0; i < 2 * 100; i++)
 			{
-				mogucaResenja[i] = (-1) * MAX_BROJ_ZVEZDICA_PO_POENU;
+				mogucaResenja[i] = (-1) * 100;
 			}
 			
 			for (int i = 0; i < UKUPAN_BROJ_ELEMENATA; i++)
@@ -251,10 +250,10 @@ public partial class MiniGame07 : MonoBehaviour
 							// sviPodaci[16].
 							if (sviPodaci[5 * i + 1] == sviPodaci[5 * j + 1]) // index
 							{
-								// Pairs beyond MAX_BROJ_ZVEZDICA_PO_POENU are dropped, so the hint
+								// Pairs beyond the first 100 are dropped, so the hint
 								// is chosen only from the first pairs in scan order, and tiles
 								// with low indices are favoured.
-								if (brojacMogucihResenja < MAX_BROJ_ZVEZDICA_PO_POENU)
+								if (brojacMogucihResenja < 100)
 								{
 									mogucaResenja[2 * brojacMogucihResenja] = i;
 									mogucaResenja[2 * brojacMogucihResenja + 1] = j;

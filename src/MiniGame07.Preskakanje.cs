@@ -280,16 +280,13 @@ public partial class MiniGame07 : MonoBehaviour
 		// Scores up to 999 leave textScore as it is, so the caller has to set short scores itself.
 		// Negative scores are also skipped.
 		if (brojPoena > 999) {
-			// The divisor is MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED (1000), and
-			// MAX_BROJ_ZVEZDICA_PO_POENU (100) is used for hundreds. Changing either constant
-			// changes this formatting. Example: 12045 gives 12, then 0, 4, 5, shown as "12" +
-			// separator + "045".
-			int hiljade = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+			// Example: 12045 gives 12, then 0, 4, 5, shown as "12" + separator + "045".
+			int hiljade = brojPoena / 1000;
+			brojPoena %= 1000;
 			// Each lower digit is written out on its own, so leading zeros survive: 1005 becomes
 			// "1" + separator + "005".
-			int stotine = brojPoena / MAX_BROJ_ZVEZDICA_PO_POENU;
-			brojPoena %= MAX_BROJ_ZVEZDICA_PO_POENU;
+			int stotine = brojPoena / 100;
+			brojPoena %= 100;
 			int desetice = brojPoena / 10;
 			brojPoena %= 10;
 			int jedinice = brojPoena;
@@ -302,10 +299,10 @@ public partial class MiniGame07 : MonoBehaviour
 		// Same split as LokalizujPrikazTextScore but targets the level-completed label. At or
 		// below 999 the label is not touched.
 		if (brojPoena > 999) {
-			int hiljade = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-			int stotine = brojPoena / MAX_BROJ_ZVEZDICA_PO_POENU;
-			brojPoena %= MAX_BROJ_ZVEZDICA_PO_POENU;
+			int hiljade = brojPoena / 1000;
+			brojPoena %= 1000;
+			int stotine = brojPoena / 100;
+			brojPoena %= 100;
 			int desetice = brojPoena / 10;
 			brojPoena %= 10;
 			int jedinice = brojPoena;
@@ -437,8 +434,7 @@ public partial class MiniGame07 : MonoBehaviour
 		}
 
 		// sviPodaci is packed as 5 ints per slot: ii, jacinaPlocica, oblikPlocice, jj,
-		// agliloGrupa. So it needs at least 1280 elements. It is never allocated in this class, so
-		// it must be assigned before this runs.
+		// agliloGrupa. So it needs at least 1280 elements.
 		for (int i = 0; i < UKUPAN_BROJ_ELEMENATA; i++) {
 			sviPodaci [5 * i] = ii [i];
 			sviPodaci [5 * i + 1] = jacinaPlocica [i];

@@ -80,8 +80,6 @@ slike_iz_sprajta[12] = 6;
         z_niz_pozicija[12] = 8;
         visina_i_sirina[12] = 1;
 slike_iz_sprajta[13] = 6;
-        // These four tiles share z_niz_pozicija 25 and differ only in slike_iz_sprajta (9, 11, 13,
-        // 15), so they form a line across the other axis.
         z_niz_pozicija[13] = 10;
         visina_i_sirina[13] = 1;
 slike_iz_sprajta[14] = 2;
@@ -125,9 +123,6 @@ slike_iz_sprajta[25] = 6;
 slike_iz_sprajta[26] = 6;
         z_niz_pozicija[26] = 17;
         visina_i_sirina[26] = 1;
-// Start of layer 2. From here on, many places repeat a layer-1 place, so the tile is stacked on
-// the one below. For example, tile 119 at slike 3, z 3 lies between layer-1 tiles 0 and 5.
-// Changing a lower tile's place can leave a tile above it without support.
 slike_iz_sprajta[27] = 6;
         z_niz_pozicija[27] = 19;
         visina_i_sirina[27] = 1;
@@ -195,8 +190,6 @@ slike_iz_sprajta[47] = 2;
         visina_i_sirina[47] = 1;
 slike_iz_sprajta[48] = 2;
         z_niz_pozicija[48] = 44;
-        // Start of layer 3. Tiles 186 to 201 use slike_iz_sprajta 4 together with odd z values,
-        // which also appear in layers 1 and 2, so they stack directly on those tiles.
         visina_i_sirina[48] = 1;
 slike_iz_sprajta[49] = 2;
         z_niz_pozicija[49] = 46;
@@ -220,8 +213,6 @@ slike_iz_sprajta[54] = 4;
 slike_iz_sprajta[55] = 6;
         z_niz_pozicija[55] = 40;
         visina_i_sirina[55] = 1;
-// Last used slot. The index here must be the tile count minus one, matching the 210 used in the
-// loops.
 slike_iz_sprajta[56] = 6;
         z_niz_pozicija[56] = 42;
         visina_i_sirina[56] = 1;
@@ -284,6 +275,8 @@ slike_iz_sprajta[74] = 14;
 slike_iz_sprajta[75] = 15;
         z_niz_pozicija[75] = 20;
         visina_i_sirina[75] = 1;
+        // These four tiles share z_niz_pozicija 25 and differ only in slike_iz_sprajta (9, 11, 13,
+        // 15), so they form a line across the other axis.
 slike_iz_sprajta[76] = 9;
         z_niz_pozicija[76] = 25;
         visina_i_sirina[76] = 1;
@@ -419,6 +412,9 @@ slike_iz_sprajta[117] = 19;
 slike_iz_sprajta[118] = 19;
         z_niz_pozicija[118] = 44;
         visina_i_sirina[118] = 1;
+// Start of layer 2. From here on, many places repeat a layer-1 place, so the tile is stacked on
+// the one below. For example, tile 119 at slike 3, z 3 lies between layer-1 tiles 0 and 5.
+// Changing a lower tile's place can leave a tile above it without support.
 slike_iz_sprajta[119] = 3;
         z_niz_pozicija[119] = 3;
         visina_i_sirina[119] = 2;
@@ -628,6 +624,8 @@ slike_iz_sprajta[184] = 19;
 slike_iz_sprajta[185] = 19;
         z_niz_pozicija[185] = 43;
         visina_i_sirina[185] = 2;
+        // Start of layer 3. Tiles 186 to 201 use slike_iz_sprajta 4 together with odd z values,
+        // which also appear in layers 1 and 2, so they stack directly on those tiles.
 slike_iz_sprajta[186] = 4;
         z_niz_pozicija[186] = 3;
         visina_i_sirina[186] = 3;
@@ -700,6 +698,8 @@ slike_iz_sprajta[207] = 19;
 slike_iz_sprajta[208] = 19;
         z_niz_pozicija[208] = 40;
         visina_i_sirina[208] = 3;
+// Last used slot. The index here must be the tile count minus one, matching the 210 used in the
+// loops.
 slike_iz_sprajta[209] = 19;
         z_niz_pozicija[209] = 42;
         visina_i_sirina[209] = 3;

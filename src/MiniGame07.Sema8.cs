@@ -59,10 +59,7 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		Region[18] = 07; Z[18] = 14; Tezina[18] = 1;
 		Region[19] = 09; Z[19] = 14; Tezina[19] = 1;
-		// The slot index is a named constant here. It has to equal the next index in sequence
-		// (20), or one slot stays unset and another is overwritten. The same holds wherever a
-		// named constant appears as an index or Z value below.
-		Region[BROJ_REDOVA] = 11; Z[BROJ_REDOVA] = 14; Tezina[BROJ_REDOVA] = 1;
+		Region[20] = 11; Z[20] = 14; Tezina[20] = 1;
 
 		Region[21] = 02; Z[21] = 17; Tezina[21] = 1;
 		Region[22] = 02; Z[22] = 19; Tezina[22] = 1;
@@ -76,9 +73,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		
 		Region[30] = 04; Z[30] = 16; Tezina[30] = 1;
 		Region[31] = 04; Z[31] = 18; Tezina[31] = 1;
-		// The Z value comes from a named constant. The surrounding Z steps of 2 assume it
-		// evaluates to the next column in that run.
-		Region[32] = 04; Z[32] = BROJ_REDOVA; Tezina[32] = 1;
+		Region[32] = 04; Z[32] = 20; Tezina[32] = 1;
 		Region[33] = 04; Z[33] = 30; Tezina[33] = 1;
 		Region[34] = 04; Z[34] = 32; Tezina[34] = 1;
 		Region[35] = 04; Z[35] = 34; Tezina[35] = 1;
@@ -91,20 +86,20 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[41] = 06; Z[41] = 33; Tezina[41] = 1;
 
 		Region[42] = 08; Z[42] = 18; Tezina[42] = 1;
-		Region[43] = 08; Z[43] = BROJ_REDOVA; Tezina[43] = 1;
+		Region[43] = 08; Z[43] = 20; Tezina[43] = 1;
 		Region[44] = 08; Z[44] = 22; Tezina[44] = 1;
 		Region[45] = 08; Z[45] = 28; Tezina[45] = 1;
 		Region[46] = 08; Z[46] = 30; Tezina[46] = 1;
 		Region[47] = 08; Z[47] = 32; Tezina[47] = 1;
 
-		Region[MAX_BROJ_RAZLICITIH_ELEMENATA] = 10; Z[MAX_BROJ_RAZLICITIH_ELEMENATA] = 19; Tezina[MAX_BROJ_RAZLICITIH_ELEMENATA] = 1;
+		Region[48] = 10; Z[48] = 19; Tezina[48] = 1;
 		Region[49] = 10; Z[49] = 21; Tezina[49] = 1;
 		Region[50] = 10; Z[50] = 23; Tezina[50] = 1;
 		Region[51] = 10; Z[51] = 27; Tezina[51] = 1;
 		Region[52] = 10; Z[52] = 29; Tezina[52] = 1;
 		Region[53] = 10; Z[53] = 31; Tezina[53] = 1;
 
-		Region[54] = 12; Z[54] = BROJ_REDOVA; Tezina[54] = 1;
+		Region[54] = 12; Z[54] = 20; Tezina[54] = 1;
 		Region[55] = 12; Z[55] = 22; Tezina[55] = 1;
 		Region[56] = 12; Z[56] = 24; Tezina[56] = 1;
 		Region[57] = 12; Z[57] = 26; Tezina[57] = 1;
@@ -120,7 +115,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[65] = 10; Z[65] = 38; Tezina[65] = 1;
 
 		Region[66] = 07; Z[66] = 40; Tezina[66] = 1;
-		Region[SIRINA_ELEMENTA] = 09; Z[SIRINA_ELEMENTA] = 40; Tezina[SIRINA_ELEMENTA] = 1;
+		Region[67] = 09; Z[67] = 40; Tezina[67] = 1;
 		Region[68] = 11; Z[68] = 40; Tezina[68] = 1;
 
 		Region[69] = 04; Z[69] = 43; Tezina[69] = 1;
@@ -152,8 +147,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[288-200] = 16; Z[288-200] = 09; Tezina[288-200] = 1;
 		Region[289-200] = 16; Z[289-200] = 11; Tezina[289-200] = 1;
 		Region[290-200] = 16; Z[290-200] = 13; Tezina[290-200] = 1;
-		// The named index has to resolve to 91, between 290-200 = 90 and 292-200 = 92.
-		Region[VISINA_ELEMENTA] = 16; Z[VISINA_ELEMENTA] = 15; Tezina[VISINA_ELEMENTA] = 1;
+		Region[291-200] = 16; Z[291-200] = 15; Tezina[291-200] = 1;
 
 		Region[292-200] = 18; Z[292-200] = 10; Tezina[292-200] = 1;
 		Region[293-200] = 18; Z[293-200] = 12; Tezina[293-200] = 1;
@@ -171,7 +165,7 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		Region[99] = 18; Z[99] =25; Tezina[99] = 1;
 
-		Region[MAX_BROJ_ZVEZDICA_PO_POENU] = 17; Z[MAX_BROJ_ZVEZDICA_PO_POENU] = 27; Tezina[MAX_BROJ_ZVEZDICA_PO_POENU] = 1;
+		Region[100] = 17; Z[100] = 27; Tezina[100] = 1;
 
 		Region[101] = 16; Z[101] = 29; Tezina[101] = 1;
 
@@ -185,7 +179,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[107] = 16; Z[107] = 35; Tezina[107] = 1;
 		Region[108] = 16; Z[108] = 37; Tezina[108] = 1;
 		Region[109] = 16; Z[109] = 39; Tezina[109] = 1;
-		Region[TIME_TEXT_POMERAJ_X] = 16; Z[TIME_TEXT_POMERAJ_X] = 41; Tezina[TIME_TEXT_POMERAJ_X] = 1;
+		Region[110] = 16; Z[110] = 41; Tezina[110] = 1;
 
 		Region[111] = 18; Z[111] = 34; Tezina[111] = 1;
 		Region[112] = 18; Z[112] = 36; Tezina[112] = 1;
@@ -200,8 +194,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		// one straddles two layer-1 tiles beneath it.
 		Region[118] = 04; Z[118] = 04; Tezina[118] = 2;
 		Region[119] = 04; Z[119] = 06; Tezina[119] = 2;
-		// The named index has to resolve to 120.
-		Region[UKUPAN_BROJ_NIVOA] = 06; Z[UKUPAN_BROJ_NIVOA] = 04; Tezina[UKUPAN_BROJ_NIVOA] = 2;
+		Region[120] = 06; Z[120] = 04; Tezina[120] = 2;
 		Region[121] = 06; Z[121] = 06; Tezina[121] = 2;
 		Region[122] = 08; Z[122] = 04; Tezina[122] = 2;
 		Region[123] = 08; Z[123] = 06; Tezina[123] = 2;
@@ -223,7 +216,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		// This run sits on layer-1 row 2 with Z shifted by one. It holds 8 tiles where layer 1 has
 		// 9, so the stack narrows toward the top.
 		Region[135] = 02; Z[135] = 18; Tezina[135] = 2;
-		Region[136] = 02; Z[136] = BROJ_REDOVA; Tezina[136] = 2;
+		Region[136] = 02; Z[136] = 20; Tezina[136] = 2;
 		Region[137] = 02; Z[137] = 22; Tezina[137] = 2;
 		Region[138] = 02; Z[138] = 24; Tezina[138] = 2;
 		Region[139] = 02; Z[139] = 26; Tezina[139] = 2;
@@ -237,7 +230,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[146] = 04; Z[146] = 33; Tezina[146] = 2;
 
 		Region[147] = 06; Z[147] = 18; Tezina[147] = 2;
-		Region[148] = 06; Z[148] = BROJ_REDOVA; Tezina[148] = 2;
+		Region[148] = 06; Z[148] = 20; Tezina[148] = 2;
 		Region[149] = 06; Z[149] = 30; Tezina[149] = 2;
 		Region[150] = 06; Z[150] = 32; Tezina[150] = 2;
 
@@ -246,7 +239,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[153] = 08; Z[153] = 29; Tezina[153] = 2;
 		Region[154] = 08; Z[154] = 31; Tezina[154] = 2;
 
-		Region[155] = 10; Z[155] = BROJ_REDOVA; Tezina[155] = 2;
+		Region[155] = 10; Z[155] = 20; Tezina[155] = 2;
 		Region[156] = 10; Z[156] = 22; Tezina[156] = 2;
 		Region[157] = 10; Z[157] = 28; Tezina[157] = 2;
 		Region[158] = 10; Z[158] = 30; Tezina[158] = 2;
@@ -265,8 +258,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[168] = 08; Z[168] = 38; Tezina[168] = 2;
 		Region[169] = 10; Z[169] = 38; Tezina[169] = 2;
 
-		// The named index has to resolve to 170.
-		Region[TEKST_TILES_REMAINING_KOORDINATA_X] = 07; Z[TEKST_TILES_REMAINING_KOORDINATA_X] = 40; Tezina[TEKST_TILES_REMAINING_KOORDINATA_X] = 2;
+		Region[170] = 07; Z[170] = 40; Tezina[170] = 2;
 		Region[171] = 09; Z[171] = 40; Tezina[171] = 2;
 		Region[172] = 11; Z[172] = 40; Tezina[172] = 2;
 
@@ -295,8 +287,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[188] = 17; Z[188] = 13; Tezina[188] = 2;
 		Region[189] = 17; Z[189] = 15; Tezina[189] = 2;
 
-		// The named index has to resolve to 190.
-		Region[SCORE_TEXT_POMERAJ_X] = 15; Z[SCORE_TEXT_POMERAJ_X] = 19; Tezina[SCORE_TEXT_POMERAJ_X] = 2;
+		Region[190] = 15; Z[190] = 19; Tezina[190] = 2;
 
 		Region[191] = 16; Z[191] = 21; Tezina[191] = 2;
 
@@ -341,7 +332,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		Region[219] = 06; Z[219] = 19; Tezina[219] = 3;
 		Region[220] = 06; Z[220] = 31; Tezina[220] = 3;
 
-		Region[221] = 08; Z[221] = BROJ_REDOVA; Tezina[221] = 3;
+		Region[221] = 08; Z[221] = 20; Tezina[221] = 3;
 		Region[222] = 08; Z[222] = 30; Tezina[222] = 3;
 
 		Region[223] = 10; Z[223] = 21; Tezina[223] = 3;

@@ -861,9 +861,9 @@ public partial class MiniGame07 : MonoBehaviour {
 			animiranjeUTokuZvezdiceHint1[i] = false;
 			
 			
-			// Every star's start delay is reset to this constant, not to zero. AktivirajStartHint1
+			// Every star's start delay is reset to -100, not to zero. AktivirajStartHint1
 			// overwrites these values when a hint starts.
-			vremeDoPocetkaAnimiranjaZvezdiceHint1[i]  = SKIP_SKIP_KOORDINATA_Y;
+			vremeDoPocetkaAnimiranjaZvezdiceHint1[i]  = -100f;
 		}
 		
 	}
@@ -901,7 +901,7 @@ public partial class MiniGame07 : MonoBehaviour {
 			animiranjeUTokuZvezdiceHint2[i] = false;
 			
 			
-			vremeDoPocetkaAnimiranjaZvezdiceHint2[i]  = SKIP_SKIP_KOORDINATA_Y;
+			vremeDoPocetkaAnimiranjaZvezdiceHint2[i]  = -100f;
 		}
 		
 	}

@@ -68,8 +68,6 @@ public partial class MiniGame07 : MonoBehaviour
         odLeva[7] = 16;
         odGore[7] = 1;
 
-        // Layer 2 starts here. Indices 60 to 119 copy indices 0 to 59 with odGore set to 2, so a
-        // change to one layer-1 tile needs the same change 60 indices on.
         TipElementa[8] = 7;
         odLeva[8] = 18;
         odGore[8] = 1;
@@ -102,8 +100,6 @@ public partial class MiniGame07 : MonoBehaviour
         odLeva[15] = 27;
         odGore[15] = 1;
 
-        // Layer 2 starts here and covers indices 92 to 131. These are laid out on their own and do
-        // not copy layer-1 entries.
         TipElementa[16] = 9;
         odLeva[16] = 27;
         odGore[16] = 1;
@@ -289,6 +285,8 @@ public partial class MiniGame07 : MonoBehaviour
 
 
 
+        // Layer 2 starts here. Indices 60 to 119 copy indices 0 to 59 with odGore set to 2, so a
+        // change to one layer-1 tile needs the same change 60 indices on.
         TipElementa[60] = 3;
         odLeva[60] = 14;
         odGore[60] = 2;
@@ -535,11 +533,8 @@ public partial class MiniGame07 : MonoBehaviour
 
 
 
-        // This loop starts at UKUPAN_BROJ_NIVOA, not at 120, so only slots from that index up are
-        // cleared; if UKUPAN_BROJ_NIVOA is above 120, the tail entries between 120 and it keep the
-        // zeros they got from array creation, and if it is below 120, placed tiles from that index
-        // onward are wiped. UcitajSemu4 uses a literal 132 here instead.
-        for (int i = UKUPAN_BROJ_NIVOA; i < UKUPAN_BROJ_ELEMENATA; ++i)  //  svi koji nisu deo postojece scene/zavrseni nivo
+        // Starts at 120 so that it matches the visible count above.
+        for (int i = 120; i < UKUPAN_BROJ_ELEMENATA; ++i)  //  svi koji nisu deo postojece scene/zavrseni nivo
         {
             TipElementa[i] = 0;
             odLeva[i] = 0;
@@ -967,6 +962,8 @@ public partial class MiniGame07 : MonoBehaviour
 
 
 
+        // Layer 2 starts here and covers indices 92 to 131. These are laid out on their own and do
+        // not copy layer-1 entries.
         TipElementa[92] = 5;
         odLeva[92] = 3;
         odGore[92] = 2;
