@@ -663,21 +663,21 @@ public int VratiBrojPreostalihMogucihPoteza()
                 currentPlayerPreostaloVreme = (int)(currentPlayerFloatPreostaloVreme);
                 string xxxTimeMinuti;
                 string xxxTimeSekundi;
-                int delinikSekundi;
-                int desetinikSekundi;
-                int delinikMinuti;
-                int desetinikMinuti;
+                int sekundiJedinice;
+                int sekundiDesetice;
+                int minutiJedinice;
+                int minutiDesetice;
                 // The seconds are split into two digits each for minutes and seconds, so 125 s
                 // shows 02:05. Minutes of 100 or more would show a third digit because of the tens
                 // division.
                 int sekundi = currentPlayerPreostaloVreme % 60;
                 int minuti = currentPlayerPreostaloVreme / 60;
-                delinikSekundi = sekundi % 10;
-                desetinikSekundi = sekundi / 10;
-                delinikMinuti = minuti % 10;
-                desetinikMinuti = minuti / 10;
-                xxxTimeMinuti = Convert.ToString(desetinikMinuti) + Convert.ToString(delinikMinuti);
-                xxxTimeSekundi = Convert.ToString(desetinikSekundi) + Convert.ToString(delinikSekundi);
+                sekundiJedinice = sekundi % 10;
+                sekundiDesetice = sekundi / 10;
+                minutiJedinice = minuti % 10;
+                minutiDesetice = minuti / 10;
+                xxxTimeMinuti = Convert.ToString(minutiDesetice) + Convert.ToString(minutiJedinice);
+                xxxTimeSekundi = Convert.ToString(sekundiDesetice) + Convert.ToString(sekundiJedinice);
                 textTime.text = stringTimeDveTacke + xxxTimeMinuti + ":" + xxxTimeSekundi;
             }
         }

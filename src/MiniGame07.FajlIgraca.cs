@@ -160,7 +160,7 @@ public partial class MiniGame07 : MonoBehaviour {
 			levelZavrsen == 1 :: Timed mode
 		*/
 
-		int ax = levelZavrsen;
+		int levelJeZavrsen = levelZavrsen;
 
 
 		string stringTemp;
@@ -201,7 +201,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		c = len; //broj jedinica
 
 
-		if (ax == 1) {//za TimedMode
+		if (levelJeZavrsen == 1) {//za TimedMode
 
 			// Indexes 20..22 hold a three-digit level number. The larger of the stored value and
 			// brojLevela is kept.
@@ -238,7 +238,7 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		c = len; //broj jedinica
 
-		if (ax == 1) {//za TimedMode
+		if (levelJeZavrsen == 1) {//za TimedMode
 
 			// In timed mode this three-digit field and the seven-digit score at 26..32 are written
 			// as zeros.
@@ -256,15 +256,15 @@ public partial class MiniGame07 : MonoBehaviour {
 
 
 		//za glavnu temu iz fajla se vraca i brojPoena
-		int brojElemenataKojimaJeOStreloSplasnulo = 0;
+		int brojPreostalihTilesaUStanjuFalse = 0;
 		for (int i = 0; i < brojRazlicitihElemenataPoNivou*brojPojavljivanjaSvakogElementaPoNivou; i++) {
 			if (sviPodaci[5*i + 0] == 0) {
-				brojElemenataKojimaJeOStreloSplasnulo = brojElemenataKojimaJeOStreloSplasnulo + 1;
+				brojPreostalihTilesaUStanjuFalse = brojPreostalihTilesaUStanjuFalse + 1;
 			}
 		}
 		// Each element whose first data value is 0 counts 25 points. For example, 3 such elements
 		// give 75, written as "0000075".
-		currentPlayerBrojPoena = brojElemenataKojimaJeOStreloSplasnulo * 25;
+		currentPlayerBrojPoena = brojPreostalihTilesaUStanjuFalse * 25;
 
 
 		//sada se upisuju isti poeni iz fajla ukoliko nije unesen novi rekord
@@ -293,7 +293,7 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		g = len; //1
 
-		if (ax==1) {//za TimedMode
+		if (levelJeZavrsen==1) {//za TimedMode
 
 			stringTemp += "0000000";
 
@@ -310,7 +310,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		}
 
 		//da bi SKIP THIS LEVEL mogao da radi,sacuvan je trenutniPreostaloVremeTimedMode
-		if (ax==1) {
+		if (levelJeZavrsen==1) {
 
 			len = UKUPNO_VREME_IGRANJA_TIMED_MODE;
 
@@ -386,7 +386,7 @@ public partial class MiniGame07 : MonoBehaviour {
 
 			} else if ( i == brojLevela-1) {
 
-				if (ax == 1) {//TimedMode
+				if (levelJeZavrsen == 1) {//TimedMode
 
 					stringTemp += ("1");//stotine
 					stringTemp += ("0");//desetice
@@ -419,7 +419,7 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		for (int i=0; i<UKUPAN_BROJ_NIVOA; i++) {
 
-			if (i == brojLevela-1 && ax == 1  ) {
+			if (i == brojLevela-1 && levelJeZavrsen == 1  ) {
 
 				//prvo se izvlace podaci za trenutno stanje poena u timeModu
 				temp = 1000000 * (wordSavedInFile[1000 + 10*i] - 48) + 100000 * (wordSavedInFile[1000 + 10*i + 1] - 48) 
@@ -508,7 +508,7 @@ public partial class MiniGame07 : MonoBehaviour {
 		// later offset change. In timed mode all 8 are written as '0'.
 		for (int i = 0; i < UKUPAN_BROJ_ELEMENATA; i++) {
 
-			if (ax==1) {
+			if (levelJeZavrsen==1) {
 
 				stringTemp += "00000000";
 
@@ -806,21 +806,21 @@ public partial class MiniGame07 : MonoBehaviour {
 
 		// Highlights the hovered Yes or No button with sprite [1] and resets the other to sprite
 		// [0]. It returns true only when xxx is one of the two buttons.
-		bool flegCylBool = false;
+		bool mouseOver = false;
 
 		if (leaveCurrentLevelYes == xxx) {
 			leaveCurrentLevelYes.GetComponent<SpriteRenderer> ().sprite = mustraLeaveCurrentLevelYes [1].GetComponent<SpriteRenderer> ().sprite;
 			leaveCurrentLevelNo.GetComponent<SpriteRenderer> ().sprite = mustraLeaveCurrentLevelNo [0].GetComponent<SpriteRenderer> ().sprite;
-			flegCylBool = true;
+			mouseOver = true;
 		}
 
 		if (leaveCurrentLevelNo == xxx) {
 			leaveCurrentLevelNo.GetComponent<SpriteRenderer> ().sprite = mustraLeaveCurrentLevelNo [1].GetComponent<SpriteRenderer> ().sprite;
 			leaveCurrentLevelYes.GetComponent<SpriteRenderer> ().sprite = mustraLeaveCurrentLevelYes [0].GetComponent<SpriteRenderer> ().sprite;
-			flegCylBool = true;
+			mouseOver = true;
 		}
 
-		return flegCylBool;
+		return mouseOver;
 	}
 
 	public void MouseNotOverLeaveCurrentLevel()

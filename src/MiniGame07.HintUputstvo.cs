@@ -303,12 +303,12 @@ public partial class MiniGame07 : MonoBehaviour
 			
 			// The file name uses a 1-based number, so player index 0 reads "Player1.text" in the
 			// persistent data folder.
-			string xml1 = File.ReadAllText(docpath+"/Player"+System.Convert.ToString(activePlayerIndex + 1)+".text");
+			string content = File.ReadAllText(docpath+"/Player"+System.Convert.ToString(activePlayerIndex + 1)+".text");
 			
 			// Only character 12 of the save file is read: '0' means the tutorial has not been
 			// seen, and any other character counts as seen. A file shorter than 13 characters
 			// throws, and a missing file makes ReadAllText throw.
-			if (xml1[12]== '0')
+			if (content[12]== '0')
 				jeLiObjasnjen = false;
 			else
 				jeLiObjasnjen = true;
@@ -336,15 +336,15 @@ public partial class MiniGame07 : MonoBehaviour
 	
 	public int PritisnutoDugmeObjasnjenjePrviNivo(GameObject xxx)
 		{
-			int index = 0;
+			int brojPritisnuoDugme = 0;
 			
 				// Returns 1 only when the OK button was pressed, and 0 for any other object,
 				// including null.
 				if (objasnjenjePrviNivoOK == xxx)
 				{
-				index = 1;
+				brojPritisnuoDugme = 1;
 				}	
-			return index;
+			return brojPritisnuoDugme;
 		}
 	
 	public void SetTimeOfAnimationObjasnjenjePrviNivoToZero()
@@ -360,7 +360,7 @@ public partial class MiniGame07 : MonoBehaviour
 			
 			// boja goes linearly from 0 to 1 over 0.25 s (0.125 s gives 0.5), and it sets both
 			// brightness and alpha, so the panel fades in from black.
-			float boja = (float)timeOfAnimationObjasnjenjePrviNivo / 0.25f;		
+			float boja = timeOfAnimationObjasnjenjePrviNivo / 0.25f;		
 			if (boja > 1.0f)
 			boja = 1.0f;
 			
@@ -374,22 +374,22 @@ public partial class MiniGame07 : MonoBehaviour
 			objasnjenjePrviNivoPozadina.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alpha);
 			objasnjenjePrviNivoOK.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alpha);
 			
-			float colorz_1 = (float)zavrsniColorNaslov.r * boja;
-			float colorz_2 = (float)zavrsniColorNaslov.g * boja;
-			float colorz_3 = (float)zavrsniColorNaslov.b * boja;
-			float colorz_4 = zavrsniColorNaslov.a * alpha;
+			float colorR = zavrsniColorNaslov.r * boja;
+			float colorG = zavrsniColorNaslov.g * boja;
+			float colorB = zavrsniColorNaslov.b * boja;
+			float colorAlpha = zavrsniColorNaslov.a * alpha;
 			
-			textUMeniju[0].color = new Color(colorz_1, colorz_2, colorz_3, colorz_4);
+			textUMeniju[0].color = new Color(colorR, colorG, colorB, colorAlpha);
 			
 			// Texts 1 to 9 share the body colour and text 0 takes the title colour, so textUMeniju
 			// needs at least ten entries.
 			for (int i = 1; i < 10; i++)
 			{
-				colorz_1 = (float)zavrsniKolorText.r * boja;
-				colorz_2 = (float)zavrsniKolorText.g * boja;
-				colorz_3 = (float)zavrsniKolorText.b * boja;
-				colorz_4 = zavrsniKolorText.a * alpha;
-				textUMeniju[i].color = new Color(colorz_1, colorz_2, colorz_3, colorz_4);
+				colorR = zavrsniKolorText.r * boja;
+				colorG = zavrsniKolorText.g * boja;
+				colorB = zavrsniKolorText.b * boja;
+				colorAlpha = zavrsniKolorText.a * alpha;
+				textUMeniju[i].color = new Color(colorR, colorG, colorB, colorAlpha);
 				
 			}		
 			return kraj;
@@ -403,7 +403,7 @@ public partial class MiniGame07 : MonoBehaviour
 			
 			// Mirror of the fade-in: it reaches 0 after 0.25 s and is clamped there so the colours
 			// never go negative.
-			float boja = 1.0f - (float)timeOfAnimationObjasnjenjePrviNivo / 0.25f;		
+			float boja = 1.0f - timeOfAnimationObjasnjenjePrviNivo / 0.25f;		
 			if (boja < 0.0f)
 				boja = 0.0f;
 			
@@ -417,20 +417,20 @@ public partial class MiniGame07 : MonoBehaviour
 			objasnjenjePrviNivoPozadina.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alpha);
 			objasnjenjePrviNivoOK.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alpha);
 			
-			float colorz_1 = (float)zavrsniColorNaslov.r * boja;
-			float colorz_2 = (float)zavrsniColorNaslov.g * boja;
-			float colorz_3 = (float)zavrsniColorNaslov.b * boja;
-			float colorz_4 = zavrsniColorNaslov.a * alpha;
+			float colorR = zavrsniColorNaslov.r * boja;
+			float colorG = zavrsniColorNaslov.g * boja;
+			float colorB = zavrsniColorNaslov.b * boja;
+			float colorAlpha = zavrsniColorNaslov.a * alpha;
 			
-			textUMeniju[0].color = new Color(colorz_1, colorz_2, colorz_3, colorz_4);
+			textUMeniju[0].color = new Color(colorR, colorG, colorB, colorAlpha);
 			
 			for (int i = 1; i < 10; i++)
 			{
-				colorz_1 = (float)zavrsniKolorText.r * boja;
-				colorz_2 = (float)zavrsniKolorText.g * boja;
-				colorz_3 = (float)zavrsniKolorText.b * boja;
-				colorz_4 = zavrsniKolorText.a * alpha;
-				textUMeniju[i].color = new Color(colorz_1, colorz_2, colorz_3, colorz_4);								
+				colorR = zavrsniKolorText.r * boja;
+				colorG = zavrsniKolorText.g * boja;
+				colorB = zavrsniKolorText.b * boja;
+				colorAlpha = zavrsniKolorText.a * alpha;
+				textUMeniju[i].color = new Color(colorR, colorG, colorB, colorAlpha);								
 			}
 			return kraj;
 		}
@@ -501,18 +501,18 @@ public partial class MiniGame07 : MonoBehaviour
 			activePlayerIndex = index;			
 			docpath = Application.persistentDataPath;			
 			
-			string xml1 = File.ReadAllText(docpath+"/Player"+System.Convert.ToString(activePlayerIndex + 1)+".text");			
+			string linija = File.ReadAllText(docpath+"/Player"+System.Convert.ToString(activePlayerIndex + 1)+".text");			
 			
-			string toFile1 = string.Empty;			
+			string result = string.Empty;			
 			// Rebuilds the save file with character 12 forced to '1' and every other character
 			// copied unchanged, so the file must hold at least 13 characters or the indexing
 			// throws. For example "abcdefghijkl0xyz" becomes "abcdefghijkl1xyz".
-			toFile1 = toFile1+xml1[0]+xml1[1]+xml1[2]+xml1[3]+xml1[4]+xml1[5]+xml1[6]+xml1[7]+xml1[8]+xml1[9]+xml1[10]+xml1[11]+"1";
-			for (int i = 13; i < xml1.Length; i++)
+			result = result+linija[0]+linija[1]+linija[2]+linija[3]+linija[4]+linija[5]+linija[6]+linija[7]+linija[8]+linija[9]+linija[10]+linija[11]+"1";
+			for (int i = 13; i < linija.Length; i++)
 			{
-				toFile1 = toFile1+xml1[i];
+				result = result+linija[i];
 			}		
-			File.WriteAllText(docpath+"/Player"+System.Convert.ToString(activePlayerIndex + 1)+".text", toFile1);
+			File.WriteAllText(docpath+"/Player"+System.Convert.ToString(activePlayerIndex + 1)+".text", result);
 			
 		}
 }

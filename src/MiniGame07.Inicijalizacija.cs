@@ -321,12 +321,11 @@ public partial class MiniGame07 : MonoBehaviour {
         textScore.transform.localPosition = new Vector3(-1079.0f, 491.0f, 0.0f);
         textTime.transform.localPosition = new Vector3(779.0f, 491.0f, 0.0f);
 
-        bool tempNastavljamPostojecuIgru = nastavljamPostojecuIgru;
         // The timed/relaxed mode has to be read before the time label is built below, because
         // currentPlayerTimedRelaxedMode picks which text is shown.
         UzmiPodatkeOTimedRelaxedMode(activePlayerIndex);
 
-        if (tempNastavljamPostojecuIgru) //resumed the level
+        if (nastavljamPostojecuIgru) //resumed the level
         {
             // When resuming, the saved progress is loaded after the layout pass above, so the
             // saved state replaces what was generated. The free-tile check and placement that
@@ -405,19 +404,19 @@ public partial class MiniGame07 : MonoBehaviour {
         }
 		
 		//Provera za ispis Tiles Remaining Count
-		int preostaliTilesCounter = 0;
+		int brojPreostalihTilesaUStanjuFalse = 0;
         // Only the first count × occurrences records belong to this level. Records past that are
         // unused.
         for (int p = 0; p < brojRazlicitihElemenataPoNivou * brojPojavljivanjaSvakogElementaPoNivou; p++)
         {
             if (sviPodaci[5 * p] == 0)
             {
-                preostaliTilesCounter++;
+                brojPreostalihTilesaUStanjuFalse++;
             }
         }
 
         // The table counts as empty only when every tile of the level has been removed.
-        if (brojRazlicitihElemenataPoNivou * brojPojavljivanjaSvakogElementaPoNivou - preostaliTilesCounter > 0)
+        if (brojRazlicitihElemenataPoNivou * brojPojavljivanjaSvakogElementaPoNivou - brojPreostalihTilesaUStanjuFalse > 0)
         {
             imaElemenataNaStolu = true;
         }
@@ -426,7 +425,7 @@ public partial class MiniGame07 : MonoBehaviour {
             imaElemenataNaStolu = false;
         }
 		
-        textBrojTilesRemaining.text = System.Convert.ToString(brojRazlicitihElemenataPoNivou * brojPojavljivanjaSvakogElementaPoNivou - preostaliTilesCounter);
+        textBrojTilesRemaining.text = System.Convert.ToString(brojRazlicitihElemenataPoNivou * brojPojavljivanjaSvakogElementaPoNivou - brojPreostalihTilesaUStanjuFalse);
         //Provera za ispis Broja Mogucih Poteza
         int preostaliPotezi = VratiBrojPreostalihMogucihPoteza();
         // With zero available matches, imaMogucihPoteza becomes false while tiles may still be on

@@ -119,28 +119,28 @@ public partial class MiniGame07 : MonoBehaviour
 		skipSkip.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alfa);
 		skipResume.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alfa);
 
-		float a0;
-		float a1;
-		float a2;
-		float a3;
+		float colorR;
+		float colorG;
+		float colorB;
+		float colorAlpha;
 
 		// The final colours are scaled by alpha on every channel, including alpha itself. Halfway
 		// through, the title is half as bright and half as opaque.
-		a0 = zavrsniColorNaslov[0] * alfa;
-		a1 = zavrsniColorNaslov[1] * alfa;
-		a2 = zavrsniColorNaslov[2] * alfa;
-		a3 = zavrsniColorNaslov[3] * alfa;
-		textUMeniju[0].color = new Color(a0, a1, a2, a3);
+		colorR = zavrsniColorNaslov[0] * alfa;
+		colorG = zavrsniColorNaslov[1] * alfa;
+		colorB = zavrsniColorNaslov[2] * alfa;
+		colorAlpha = zavrsniColorNaslov[3] * alfa;
+		textUMeniju[0].color = new Color(colorR, colorG, colorB, colorAlpha);
 
 		// Entries 1..9 all share the body colour; entry 0 is the title. textUMeniju must hold at
 		// least 10 elements.
 		for(int i=1; i<10; i++)
 		{
-			a0 = zavrsniKolorText[0] * alfa;
-			a1 = zavrsniKolorText[1] * alfa;
-			a2 = zavrsniKolorText[2] * alfa;
-			a3 = zavrsniKolorText[3] * alfa;
-			textUMeniju[i].color = new Color(a0, a1, a2, a3);
+			colorR = zavrsniKolorText[0] * alfa;
+			colorG = zavrsniKolorText[1] * alfa;
+			colorB = zavrsniKolorText[2] * alfa;
+			colorAlpha = zavrsniKolorText[3] * alfa;
+			textUMeniju[i].color = new Color(colorR, colorG, colorB, colorAlpha);
 		}
 		return rezultat;
 	} 
@@ -166,24 +166,24 @@ public partial class MiniGame07 : MonoBehaviour
 		skipSkip.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alfa);
 		skipResume.GetComponent<Renderer>().material.color = new Color(boja, boja, boja, alfa);
 
-		float a0;
-		float a1;
-		float a2;
-		float a3;
+		float colorR;
+		float colorG;
+		float colorB;
+		float colorAlpha;
 
-		a0 = zavrsniColorNaslov[0] * alfa;
-		a1 = zavrsniColorNaslov[1] * alfa;
-		a2 = zavrsniColorNaslov[2] * alfa;
-		a3 = zavrsniColorNaslov[3] * alfa;
-		textUMeniju[0].color = new Color(a0, a1, a2, a3);
+		colorR = zavrsniColorNaslov[0] * alfa;
+		colorG = zavrsniColorNaslov[1] * alfa;
+		colorB = zavrsniColorNaslov[2] * alfa;
+		colorAlpha = zavrsniColorNaslov[3] * alfa;
+		textUMeniju[0].color = new Color(colorR, colorG, colorB, colorAlpha);
 
 		for(int i=1; i<10; i++)
 		{
-			a0 = zavrsniKolorText[0] * alfa;
-			a1 = zavrsniKolorText[1] * alfa;
-			a2 = zavrsniKolorText[2] * alfa;
-			a3 = zavrsniKolorText[3] * alfa;
-			textUMeniju[i].color = new Color(a0, a1, a2, a3);
+			colorR = zavrsniKolorText[0] * alfa;
+			colorG = zavrsniKolorText[1] * alfa;
+			colorB = zavrsniKolorText[2] * alfa;
+			colorAlpha = zavrsniKolorText[3] * alfa;
+			textUMeniju[i].color = new Color(colorR, colorG, colorB, colorAlpha);
 		}
 		return rezultat;
 	} 
