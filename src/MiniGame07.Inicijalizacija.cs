@@ -527,8 +527,8 @@ public partial class MiniGame07 : MonoBehaviour {
 			// Rows are counted in half-tile widths with 25 as the centre, and lines in half-tile
 			// heights from 10. Each higher layer moves 8 to the left and 9 up. For example, row
 			// 25, line 10, layer 1 gives (0, 22), and row 27 on layer 2 gives SIRINA_ELEMENTA - 8.
-			trenutnaPozicijaXElementa[p] =  (tempRed - 25) * SIRINA_ELEMENTA / 2 - (tempNivo - 1) * 8;
-			trenutnaPozicijaYElementa[p] = 22 + (10 - tempLinija) * VISINA_ELEMENTA / 2 + (tempNivo - 1) * 9;
+			trenutnaPozicijaXElementa[p] =  (tempRed - 25) * SIRINA_ELEMENTA / 2 - (tempNivo - 1) * POMERAJ_X_ELEMENTA_ZBOG_VISINE;
+			trenutnaPozicijaYElementa[p] = 22 + (10 - tempLinija) * VISINA_ELEMENTA / 2 + (tempNivo - 1) * POMERAJ_Y_ELEMENTA_ZBOG_VISINE;
 		}
 	}
 	
