@@ -437,9 +437,7 @@ public partial class MiniGame03 : MonoBehaviour
         watchOutPozadina = Instantiate(mustraWatchOutPozadina, new Vector3(657f, 50f, 0f), Quaternion.identity) as GameObject;
         watchOutOK = Instantiate(mustraWatchOutOK[0], new Vector3(657f, -140f, 0f), Quaternion.identity) as GameObject;
         watchOutStrelica = Instantiate(mustraWatchOutStrelica, new Vector3(889f, WATCH_OUT_STRELICA_KOORDINATA_Y, 0f), Quaternion.identity) as GameObject;
-        // The arrow's rotation is taken from a coordinate constant, so changing that constant also
-        // turns the arrow.
-        watchOutStrelica.transform.localEulerAngles = new Vector3(0f, 0f, TIMES_UP_MENI_NASLOV_KOORDINATA_Y);
+        watchOutStrelica.transform.localEulerAngles = new Vector3(0f, 0f, 180f);
 
         relaxedModePozadina = Instantiate(mustraRelaxedModePozadina, new Vector3(587f, 50f, 0f), Quaternion.identity) as GameObject;
         relaxedModeOK = Instantiate(mustraRelaxedModeOK[0], new Vector3(587f, -200f, 0f), Quaternion.identity) as GameObject;
@@ -506,16 +504,14 @@ public partial class MiniGame03 : MonoBehaviour
         textScore.transform.localPosition = new Vector3(-1079f, 491f, 0);
         textTime.transform.localPosition = new Vector3(779f, 491f, 0);
 
-        bool NastavljamPostojecuIgru = nastavljamPostojecuIgru;
-
         // The timed or relaxed setting is read first, because the time display at the end of this
         // method depends on it.
         UzmiPodatkeOTimedRelaxedMode(activePlayerIndex);
 
-        if (NastavljamPostojecuIgru)
+        if (nastavljamPostojecuIgru)
         {
-            // When an existing game is continued, time, score and board layout come from the saved
-            // progress, and positions are not recomputed here.
+            // When an existing game is continued, time and score come from the saved progress, and
+            // positions are not recomputed here.
             UzmiPodatkeOProgresuIgracaIzFajla(activePlayerIndex);
         }
         else
@@ -827,8 +823,8 @@ public partial class MiniGame03 : MonoBehaviour
     {
         if (brojPoena > 999)
         {
-            int hiljada = brojPoena / MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
-            brojPoena %= MAX_BROJ_ZVEZDICA_IZ_TIME_LEVEL_COMPLETED;
+            int hiljada = brojPoena / 1000;
+            brojPoena %= 1000;
             int stotine = brojPoena / 100;
             brojPoena %= 100;
             int desetice = brojPoena / 10;
