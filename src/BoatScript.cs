@@ -7,7 +7,7 @@ public class BoatScript : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // Throws unless an object named AudioHandler with that component exists.
+        // Throws unless an active object named AudioHandler exists.
         audioHandler = GameObject.Find("AudioHandler").GetComponent<AudioHandler>();
     }
 

@@ -8,7 +8,7 @@ public class GroundLine : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // Throws at start unless an object named Player carrying a PlayerController exists.
+        // Throws at start unless an active object named Player exists.
         playerController = GameObject.Find("Player").GetComponent<PlayerController>();
         platformCollider = gameObject.GetComponent<Collider2D>();
     }
