@@ -428,7 +428,7 @@ public partial class MenuScript : MonoBehaviour {
     /// <summary>
     /// Loads or creates the settings file and applies volume, mute and fullscreen. It then builds
     /// every menu panel and checks for an active player. It returns 1 when an active player exists,
-    /// and UKUPAN_BROJ_REDOVA_U_MENIJU (10) when name entry is opened instead.
+    /// and 10 when name entry is opened instead.
     /// </summary>
     public int InitMenu()
     {
@@ -504,9 +504,7 @@ public partial class MenuScript : MonoBehaviour {
         // is left as it is.
         if (fullscreen)
         {
-            int screenResolutionWidth = Screen.currentResolution.width;
-
-            Screen.SetResolution(screenResolutionWidth, Screen.currentResolution.height, fullscreen);
+            Screen.SetResolution(Screen.currentResolution.width, Screen.currentResolution.height, fullscreen);
         }
 
         // This needs SoundManager.instance to exist already. The volume is applied before the mute
@@ -558,7 +556,7 @@ public partial class MenuScript : MonoBehaviour {
         }
         else
         {
-            startLevel = UKUPAN_BROJ_REDOVA_U_MENIJU;
+            startLevel = 10;
 
             // With no active player, the name entry panel opens. The greeting backdrop is never
             // activated on this path.
@@ -604,9 +602,8 @@ public partial class MenuScript : MonoBehaviour {
 
         // 2: Postavljam podlogu i ispis na njihove pozicije
         slikaZaImeAktivnogIgraca.transform.localPosition = new Vector3(GLAVNI_MENI_POZICIJA_X_POZADINA_ZA_HI_PLAYER, GLAVNI_MENI_POZICIJA_Y_POZADINA_ZA_HI_PLAYER, 1);
-        // The x position is always 0 here, because it is multiplied by zero. The y of 320 matches
-        // GLAVNI_MENI_POZICIJA_Y_POZADINA_ZA_HI_PLAYER.
-        ispisTekstaImeAktivnogIgraca.transform.localPosition = new Vector3(0 * MAX_SIRINA_SLOVA_ZA_ISPIS_AKTIVNOG_IGRACA, 320, 1);
+        // The y of 320 matches GLAVNI_MENI_POZICIJA_Y_POZADINA_ZA_HI_PLAYER.
+        ispisTekstaImeAktivnogIgraca.transform.localPosition = new Vector3(0, 320, 1);
     }
 
     // Kanvasi sa tekstovima, unosom imena, klizacima i prekidacima
@@ -1421,7 +1418,7 @@ public partial class MenuScript : MonoBehaviour {
     void Start()
     {
         stanjeIgreMenu = InitMenu();
-        if (stanjeIgreMenu == UKUPAN_BROJ_REDOVA_U_MENIJU)
+        if (stanjeIgreMenu == 10)
         {
             AddPlayerAktiviraj();
         }
