@@ -89,7 +89,7 @@ public partial class Mapa : MonoBehaviour
       for(i = 0; i < 60; i++){
         // There are 60 number labels, one per even level. Label i sits 8 units above level 2 * i,
         // e.g. label 3 over level 6.
-        brojLevelaUMapi[i].transform.localPosition = new Vector3(koordinataXNivo[2 * i], koordinataYNivo[2*i] + 8 - pomerajYOsa, 0);
+        brojLevelaUMapi[i].transform.localPosition = new Vector3(koordinataXNivo[2 * i], koordinataYNivo[2*i] + POMERAJ_Y_BROJ_LEVRLA_U_MAPI - pomerajYOsa, 0);
         brojLevelaUMapi[i].SetActive(true);
      }
     //mapaNivo zvezdica
@@ -97,9 +97,9 @@ public partial class Mapa : MonoBehaviour
     for(k = 0; k < 120; k++){
         if(k < 120)
         {
-            zvezdica1[k].transform.localPosition =  new Vector3(koordinataXNivo[k] + POMERAJ_ZVEZDICA_1_X_OSA, koordinataYNivo[k] + 53 - pomerajYOsa, 0);
+            zvezdica1[k].transform.localPosition =  new Vector3(koordinataXNivo[k] + POMERAJ_ZVEZDICA_1_X_OSA, koordinataYNivo[k] + POMERAJ_ZVEZDICA_1_Y_OSA - pomerajYOsa, 0);
             zvezdica2[k].transform.localPosition =  new Vector3(koordinataXNivo[k], koordinataYNivo[k] + POMERAJ_ZVEZDICA_2_Y_OSA - pomerajYOsa, 0);
-            zvezdica3[k].transform.localPosition =  new Vector3(koordinataXNivo[k]  + 40, koordinataYNivo[k] + 53 - pomerajYOsa, 0);
+            zvezdica3[k].transform.localPosition =  new Vector3(koordinataXNivo[k]  + POMERAJ_ZVEZDICA_3_X_OSA, koordinataYNivo[k] + POMERAJ_ZVEZDICA_3_Y_OSA - pomerajYOsa, 0);
 
             checkmark[k].transform.localPosition =  new Vector3(koordinataXNivo[k], koordinataYNivo[k] + POMERAJ_CHECKMARK_Y_OSA - pomerajYOsa, 0);
 

@@ -214,7 +214,7 @@ public partial class Mapa : MonoBehaviour
  		koordinataYNivo[99] = 1984;
  		koordinataXNivo[100] = 300;
  		koordinataYNivo[100] = 1815;
- 		koordinataXNivo[101] = POZ_X_S2;
+ 		koordinataXNivo[101] = 410;
  		koordinataYNivo[101] = 1662;
  		koordinataXNivo[102] = 560;
  		koordinataYNivo[102] = 1538;
@@ -342,16 +342,16 @@ public partial class Mapa : MonoBehaviour
 			}
 			// Each level gets three star slots and a checkmark, all placed relative to its marker.
 			// Stars 1 and 3 share the +53 y offset, with star 3 at +40 on x.
-			zvezdica1[i] = (GameObject)Instantiate(mustraMapaZvezdica1, new Vector3(koordinataXNivo[i] + POMERAJ_ZVEZDICA_1_X_OSA, koordinataYNivo[i] + 53, 0.0f), Quaternion.identity);
+			zvezdica1[i] = (GameObject)Instantiate(mustraMapaZvezdica1, new Vector3(koordinataXNivo[i] + POMERAJ_ZVEZDICA_1_X_OSA, koordinataYNivo[i] + POMERAJ_ZVEZDICA_1_Y_OSA, 0.0f), Quaternion.identity);
 			zvezdica2[i] = (GameObject)Instantiate(mustraMapaZvezdica2, new Vector3(koordinataXNivo[i], koordinataYNivo[i] + POMERAJ_ZVEZDICA_2_Y_OSA, 0.0f), Quaternion.identity);
-			zvezdica3[i] = (GameObject)Instantiate(mustraMapaZvezdica3, new Vector3(koordinataXNivo[i] + 40, koordinataYNivo[i] + 53, 0.0f), Quaternion.identity);
+			zvezdica3[i] = (GameObject)Instantiate(mustraMapaZvezdica3, new Vector3(koordinataXNivo[i] + POMERAJ_ZVEZDICA_3_X_OSA, koordinataYNivo[i] + POMERAJ_ZVEZDICA_3_Y_OSA, 0.0f), Quaternion.identity);
 			checkmark[i] = (GameObject)Instantiate(mustraMapaCheckmark, new Vector3(koordinataXNivo[i], koordinataYNivo[i] + POMERAJ_CHECKMARK_Y_OSA, 0.0f), Quaternion.identity);
 		}
 		
 		// Only even levels get a number label, so 60 labels cover 120 levels. Label i sits on
 		// level i*2, 8 units above the marker. For example, label 5 goes on level 10.
 		for (var i = 0; i < 60; i++) {
-			brojLevelaUMapi[i] = (GameObject)Instantiate(mustraBrojLevelaUMapi[i], new Vector3(koordinataXNivo[i * 2], koordinataYNivo[i * 2] + 8, 0.0f), Quaternion.identity);
+			brojLevelaUMapi[i] = (GameObject)Instantiate(mustraBrojLevelaUMapi[i], new Vector3(koordinataXNivo[i * 2], koordinataYNivo[i * 2] + POMERAJ_Y_BROJ_LEVRLA_U_MAPI, 0.0f), Quaternion.identity);
 		}
 		
 		mapaAktivniNivo = (GameObject)Instantiate(mustraMapaAktivniNivo[0], new Vector3(koordinataXAktivniNivo, koordinataYAktivniNivo, 0.0f), Quaternion.identity);

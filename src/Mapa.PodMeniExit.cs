@@ -220,7 +220,7 @@ public partial class Mapa
 	{
 	    brojLevelaUMapi[i].transform.localPosition=
 	      new Vector3(koordinataXNivo[2*i],
-			  koordinataYNivo[2*i]+8-pomerajYOsa,0);
+			  koordinataYNivo[2*i]+POMERAJ_Y_BROJ_LEVRLA_U_MAPI-pomerajYOsa,0);
 	    brojLevelaUMapi[i].SetActive(true);
 	}
 
@@ -230,14 +230,14 @@ public partial class Mapa
 	  {
 	    zvezdica1[i].transform.localPosition= new Vector3
 	      (koordinataXNivo[i]+POMERAJ_ZVEZDICA_1_X_OSA,
-	       koordinataYNivo[i]+53-pomerajYOsa,0);
+	       koordinataYNivo[i]+POMERAJ_ZVEZDICA_1_Y_OSA-pomerajYOsa,0);
 	    zvezdica2[i].transform.localPosition=new Vector3
 	      (koordinataXNivo[i],
 	       koordinataYNivo[i]+POMERAJ_ZVEZDICA_2_Y_OSA-
 	       pomerajYOsa,0);
 	    zvezdica3[i].transform.localPosition=new Vector3
-	      (koordinataXNivo[i]+40,
-	       koordinataYNivo[i]+53-pomerajYOsa,0);
+	      (koordinataXNivo[i]+POMERAJ_ZVEZDICA_3_X_OSA,
+	       koordinataYNivo[i]+POMERAJ_ZVEZDICA_3_Y_OSA-pomerajYOsa,0);
 	    checkmark[i].transform.localPosition=new Vector3
 	      (koordinataXNivo[i],
 	       koordinataYNivo[i]+POMERAJ_CHECKMARK_Y_OSA-
