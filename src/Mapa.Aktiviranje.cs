@@ -224,39 +224,39 @@ public void IzracunajIPostaviBrojBodova(int index)
     }
     
     // The total is split into seven decimal digits from millions down to units, e.g. 1234567 gives
-    // 1, 2, 3, 4, 5, 6, 7. A total of ten million or more stays whole in deset_hiljada, e.g.
+    // 1, 2, 3, 4, 5, 6, 7. A total of ten million or more stays whole in milioni, e.g.
     // 12345678 gives 12 there.
     int temp_point;
     temp_point = ukupanBrojBodovaGame;
-    int deset_hiljada;
-    deset_hiljada = temp_point/1000000;
+    int milioni;
+    milioni = temp_point/1000000;
     temp_point = temp_point%1000000;
-    int hiljade;
-    hiljade = temp_point/100000;
+    int stotineHiljada;
+    stotineHiljada = temp_point/100000;
     temp_point = temp_point%100000;
-    int stotine;
-    stotine = temp_point/10000;
+    int deseticeHiljada;
+    deseticeHiljada = temp_point/10000;
     temp_point = temp_point%10000;
-    int desetice;
-    desetice = temp_point/1000;
+    int hiljade;
+    hiljade = temp_point/1000;
     temp_point = temp_point%1000;
-    int jedinice;
-    jedinice = temp_point/100;
+    int stotine;
+    stotine = temp_point/100;
     temp_point = temp_point%100;
-    int dizla;
-    dizla = temp_point/10;
+    int desetice;
+    desetice = temp_point/10;
     temp_point = temp_point%10;
-    int stizla;
-    stizla = temp_point;
+    int jedinice;
+    jedinice = temp_point;
 
     // Digits are grouped in threes with GameManager.stringZaLokalizacijuHiljada between the
     // groups, and only the leading group loses its zeros. 1234567 prints as 1, separator, 234,
     // separator, 567, and 45678 prints as 45, separator, 678.
-    if(deset_hiljada > 0){ispisScoreGame.text = Convert.ToString(deset_hiljada) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(hiljade) + Convert.ToString(stotine) + Convert.ToString(desetice) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(jedinice) + Convert.ToString(dizla) + Convert.ToString(stizla);}
-    else if(hiljade>0){ispisScoreGame.text = Convert.ToString(hiljade) + Convert.ToString(stotine) + Convert.ToString(desetice) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(jedinice) + Convert.ToString(dizla) + Convert.ToString(stizla);}
-    else if(stotine>0){ispisScoreGame.text = Convert.ToString(stotine) + Convert.ToString(desetice) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(jedinice) + Convert.ToString(dizla) + Convert.ToString(stizla);}
-    else if(desetice>0){ispisScoreGame.text = Convert.ToString(desetice) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(jedinice) + Convert.ToString(dizla) + Convert.ToString(stizla);}
-    else{ispisScoreGame.text = Convert.ToString(jedinice) + Convert.ToString(dizla) + Convert.ToString(stizla);
+    if(milioni > 0){ispisScoreGame.text = Convert.ToString(milioni) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(stotineHiljada) + Convert.ToString(deseticeHiljada) + Convert.ToString(hiljade) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(stotine) + Convert.ToString(desetice) + Convert.ToString(jedinice);}
+    else if(stotineHiljada>0){ispisScoreGame.text = Convert.ToString(stotineHiljada) + Convert.ToString(deseticeHiljada) + Convert.ToString(hiljade) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(stotine) + Convert.ToString(desetice) + Convert.ToString(jedinice);}
+    else if(deseticeHiljada>0){ispisScoreGame.text = Convert.ToString(deseticeHiljada) + Convert.ToString(hiljade) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(stotine) + Convert.ToString(desetice) + Convert.ToString(jedinice);}
+    else if(hiljade>0){ispisScoreGame.text = Convert.ToString(hiljade) + GameManager.stringZaLokalizacijuHiljada + Convert.ToString(stotine) + Convert.ToString(desetice) + Convert.ToString(jedinice);}
+    else{ispisScoreGame.text = Convert.ToString(stotine) + Convert.ToString(desetice) + Convert.ToString(jedinice);
     // Below 1000 all three digits are printed, so 42 shows as 042. A total of 0 shows a single
     // space instead of 000.
     if(ukupanBrojBodovaGame == 0){ispisScoreGame.text = " ";}
