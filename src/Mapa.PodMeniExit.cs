@@ -840,10 +840,8 @@ public partial class Mapa
 	  pozicijaZivotinjeX[11+BROJ_ZIVOTINJA_PO_STRANICI*i]=690;
 	  pozicijaZivotinjeY[11+BROJ_ZIVOTINJA_PO_STRANICI*i]=340;
 
-	  pozicijaZivotinjeX[BROJ_BRODOVA_PO_STRANICI +
-			     BROJ_ZIVOTINJA_PO_STRANICI*i]=190;
-	  pozicijaZivotinjeY[BROJ_BRODOVA_PO_STRANICI +
-			     BROJ_ZIVOTINJA_PO_STRANICI*i]=40;
+	  pozicijaZivotinjeX[12+BROJ_ZIVOTINJA_PO_STRANICI*i]=190;
+	  pozicijaZivotinjeY[12+BROJ_ZIVOTINJA_PO_STRANICI*i]=40;
 	  
 	  pozicijaZivotinjeX[13+BROJ_ZIVOTINJA_PO_STRANICI*i]=440;
 	  pozicijaZivotinjeY[13+BROJ_ZIVOTINJA_PO_STRANICI*i]=40;
