@@ -194,7 +194,7 @@ public partial class Mapa : MonoBehaviour {
 
     public bool PrikazZivotinjaMouseOver(GameObject xxx)
     {
-        bool drugiNeaktivniElementID = false;
+        bool mouseOver = false;
 
         // Highlights the hovered button with sprite 1 and resets the other two to sprite 0. It
         // returns true only when the object is one of the three panel buttons.
@@ -204,7 +204,7 @@ public partial class Mapa : MonoBehaviour {
             zivotinjeStrelicaNext.GetComponent<SpriteRenderer>().sprite = mustraZivotinjeStrelicaNext[0].GetComponent<SpriteRenderer>().sprite;
             zivotinjeBack.GetComponent<SpriteRenderer>().sprite = mustraZivotinjeBack[0].GetComponent<SpriteRenderer>().sprite;
 
-            drugiNeaktivniElementID = true;
+            mouseOver = true;
         }
 
         if (zivotinjeStrelicaNext == xxx)
@@ -213,7 +213,7 @@ public partial class Mapa : MonoBehaviour {
             zivotinjeStrelicaPrevious.GetComponent<SpriteRenderer>().sprite = mustraZivotinjeStrelicaPrevious[0].GetComponent<SpriteRenderer>().sprite;
             zivotinjeBack.GetComponent<SpriteRenderer>().sprite = mustraZivotinjeBack[0].GetComponent<SpriteRenderer>().sprite;
 
-            drugiNeaktivniElementID = true;
+            mouseOver = true;
         }
 
         if (zivotinjeBack == xxx)
@@ -222,10 +222,10 @@ public partial class Mapa : MonoBehaviour {
             zivotinjeStrelicaPrevious.GetComponent<SpriteRenderer>().sprite = mustraZivotinjeStrelicaPrevious[0].GetComponent<SpriteRenderer>().sprite;
             zivotinjeStrelicaNext.GetComponent<SpriteRenderer>().sprite = mustraZivotinjeStrelicaNext[0].GetComponent<SpriteRenderer>().sprite;
 
-            drugiNeaktivniElementID = true;
+            mouseOver = true;
         }
 
-        return drugiNeaktivniElementID;
+        return mouseOver;
     }
 
     public void PrikazZivotinjaMouseNotOver()
@@ -277,9 +277,9 @@ public partial class Mapa : MonoBehaviour {
         }
 
         images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
-        foreach (Image imageID in images)
+        foreach (Image im in images)
         {
-            imageID.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
+            im.color = new Color(0.0f, 0.0f, 0.0f, 0.0f);
         }
 
         for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
@@ -354,9 +354,9 @@ public partial class Mapa : MonoBehaviour {
         // The Image children are fetched again each frame, so images added under the name panel
         // are picked up too.
         images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
-        foreach (Image imageID in images)
+        foreach (Image im in images)
         {
-            imageID.color = new Color(r1, r1, r1, a1);
+            im.color = new Color(r1, r1, r1, a1);
         }
 
         // Name text stays a fixed 0.3 grey. Only its alpha follows the fade.
@@ -431,9 +431,9 @@ public partial class Mapa : MonoBehaviour {
         }
 
         images = slikaZaIspisImenaZivotinja.GetComponentsInChildren<Image>();
-        foreach (Image imageID in images)
+        foreach (Image im in images)
         {
-            imageID.color = new Color(r1, r1, r1, a1);
+            im.color = new Color(r1, r1, r1, a1);
         }
 
         for (int i = 0; i < BROJ_ZIVOTINJA_PO_STRANICI; i++)
@@ -532,7 +532,7 @@ public partial class Mapa : MonoBehaviour {
         docpath = Application.persistentDataPath;
         // The save file is named with a 1-based number, so player index 0 reads "Player1.text". A
         // missing file throws here, and nothing in this method catches it.
-        string meta = File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex + 1) + ".text");
+        string file = File.ReadAllText(docpath + "/Player" + Convert.ToString(activePlayerIndex + 1) + ".text");
         for (int j = 0; j < 120; j = j + 2)
         {
             // Each of the 60 digits covers three neighbouring animals, giving 60 × 3 = 180 flags.
@@ -542,28 +542,28 @@ public partial class Mapa : MonoBehaviour {
             // Only every other j is used, so the digits read sit at offsets 202, 208, 214 and on
             // up to 556, six characters apart. A file shorter than 557 characters throws an index
             // exception. The digit is turned into a number by subtracting '0'.
-            int zivotinja = meta[202 + 3 * j] - '0';
+            int brojNadjenihZivotinja = file[202 + 3 * j] - '0';
             // Any character other than '0' to '3' matches none of these branches. The three flags
             // then keep whatever they held from the last read, possibly another player's.
-            if (zivotinja == 0)
+            if (brojNadjenihZivotinja == 0)
             {
                 zivotinjaJeNadjena[3 * index] = false;
                 zivotinjaJeNadjena[3 * index + 1] = false;
                 zivotinjaJeNadjena[3 * index + 2] = false;
             }
-            if (zivotinja == 1)
+            if (brojNadjenihZivotinja == 1)
             {
                 zivotinjaJeNadjena[3 * index] = true;
                 zivotinjaJeNadjena[3 * index + 1] = false;
                 zivotinjaJeNadjena[3 * index + 2] = false;
             }
-            if (zivotinja == 2)
+            if (brojNadjenihZivotinja == 2)
             {
                 zivotinjaJeNadjena[3 * index] = true;
                 zivotinjaJeNadjena[3 * index + 1] = true;
                 zivotinjaJeNadjena[3 * index + 2] = false;
             }
-            if (zivotinja == 3)
+            if (brojNadjenihZivotinja == 3)
             {
                 zivotinjaJeNadjena[3 * index] = true;
                 zivotinjaJeNadjena[3 * index + 1] = true;
@@ -595,9 +595,9 @@ public partial class Mapa : MonoBehaviour {
     }
 
     /// <summary>
-    /// Each character is counted as 20 units wide, whatever the glyph. For example, with a limit of
-    /// 240, a 15-character name sums to 300 and gets a scale of 240 / 300 = 0.8. A name that fits
-    /// gets a fixed 0.9, not 1.
+    /// Each character is counted as 20 units wide, whatever the glyph. For example, with the limit
+    /// of 330, an 18-character name sums to 360 and gets a scale of 330 / 360, about 0.92. A name
+    /// that fits gets a fixed 0.9, not 1.
     /// </summary>
     public float VratiSirinuSlovaZivotinja(string ime)
     {
