@@ -117,7 +117,6 @@ public partial class Mapa : MonoBehaviour
 		bool objasnjenLevel = false;
 		
 		string text;
-		int levelBroj = brojLevela;
 		docpath=Application.persistentDataPath;
 		// Save files are numbered from 1, so player index 0 reads Player1.text.
 		text = File.ReadAllText(docpath+"/Player" +System.Convert.ToString(currentPlayerIndexAktivnogIgraca+1)+".text");
@@ -125,7 +124,7 @@ public partial class Mapa : MonoBehaviour
 		// The save file holds one character per level from offset 50. '0' means the intro was not
 		// yet seen, and any other character means it was. For example, player index 0 and level 3
 		// read Player1.text at index 53. A missing file or a shorter text throws.
-		if(text[50+levelBroj]=='0')
+		if(text[50+brojLevela]=='0')
 		{
 			objasnjenLevel = false;
 		}
@@ -142,15 +141,15 @@ public partial class Mapa : MonoBehaviour
 	/// </summary>
 	public bool MouseOverObjasnjenLevel(GameObject xxx)
 	{
-		bool objasnjenLevel = false;
+		bool mouseOver = false;
 		
 		if(objasnjenLevelOK == xxx) 
 		{
 			objasnjenLevelOK.GetComponent<SpriteRenderer>().sprite = mustraObjasnjenLevelOK[1].GetComponent<SpriteRenderer>().sprite;
-			objasnjenLevel = true;
+			mouseOver = true;
 		}
 		
-		return objasnjenLevel;
+		return mouseOver;
 	}
 	
 	public void MouseNotOverObjasnjenLevel()
