@@ -73,7 +73,7 @@ public partial class Mapa : MonoBehaviour
     //pozicije dugmadi
     public const int POZICIJA_X_PLAY = 0;
     /// <summary>
-    /// Play sits half a unit above the button bar row at -450.5, like the other bar buttons.
+    /// Play sits half a unit above the button bar row at -450.5, where the other bar buttons sit.
     /// </summary>
     public const int POZICIJA_Y_PLAY = -450;
 	
