@@ -21,7 +21,7 @@ public partial class Mapa
     if (mapaExit==xxx)
       {
 	mapaExit.GetComponent<SpriteRenderer>()
-	  .sprite=mustraMapaExit[(int)MAPA_EXIT_SELECTED].
+	  .sprite=mustraMapaExit[MAPA_EXIT_SELECTED].
 	  GetComponent<SpriteRenderer>().sprite;
 	rez=true;
       }
@@ -63,14 +63,14 @@ public partial class Mapa
 	  if (i%2==0 && mapaNivo[i]==xxx)
 	    {
 	      mapaNivo[i].GetComponent<SpriteRenderer>()
-		.sprite=mustraMapaNivo[(int)MAPA_NIVO_GOLD_SELECTED].
+		.sprite=mustraMapaNivo[MAPA_NIVO_GOLD_SELECTED].
 		  GetComponent<SpriteRenderer>().sprite;
 	      rez=true;  
 	    }
 	    if (i%2!=0 && mapaNivo[i]==xxx)
 	    {
 	      mapaNivo[i].GetComponent<SpriteRenderer>()
-		.sprite=mustraMapaNivo[(int)MAPA_NIVO_WATER_SELECTED].
+		.sprite=mustraMapaNivo[MAPA_NIVO_WATER_SELECTED].
 		  GetComponent<SpriteRenderer>().sprite;
 	      rez=true;  
 	    }
@@ -84,7 +84,7 @@ public partial class Mapa
 
     tempLevel=currentPlayerMaksimalniOdigraniLevel;
     mapaExit.GetComponent<SpriteRenderer>()
-      .sprite=mustraMapaExit[(int)MAPA_EXIT_UNSELECTED].
+      .sprite=mustraMapaExit[MAPA_EXIT_UNSELECTED].
 	  GetComponent<SpriteRenderer>().sprite;
     mapaPlay.GetComponent<SpriteRenderer>()
       .sprite=mustraPlay[0].
@@ -105,13 +105,13 @@ public partial class Mapa
 	    if (i%2==0)
 	      {
 		mapaNivo[i].GetComponent<SpriteRenderer>()
-		  .sprite=mustraMapaNivo[(int)MAPA_NIVO_GOLD_UNSELECTED].
+		  .sprite=mustraMapaNivo[MAPA_NIVO_GOLD_UNSELECTED].
 		  GetComponent<SpriteRenderer>().sprite;
 	      }
 	    else
 	      {
 		mapaNivo[i].GetComponent<SpriteRenderer>()
-		  .sprite=mustraMapaNivo[(int)MAPA_NIVO_WATER_UNSELECTED].
+		  .sprite=mustraMapaNivo[MAPA_NIVO_WATER_UNSELECTED].
 		  GetComponent<SpriteRenderer>().sprite;
 	      }
 	  }
