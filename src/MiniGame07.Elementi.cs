@@ -12,13 +12,13 @@ public void OsvetliElementeKojiMoguDaSeAktiviraju()
         // UKUPAN_BROJ_ELEMENATA slots are left untouched.
         if (i < brojRazlicitihElemenataPoNivou * brojPojavljivanjaSvakogElementaPoNivou)
         { // IF uzimam u obzir samo indexe od nula do brojRazlicitihElemenataPoNivou * brojPojavljivanjaSvakogElementaPoNivou - 1
-            int indexOd10Vrsta = 0;
+            int indexIzgledaElementa = 0;
             if (indexiElemenataKojiMoguDaSeAktiviraju[i] == true)
             { // IF element sa odredjenim indexom moze da se aktivira
                 // The picture index stored in slot 1 selects which template sprite this tile
                 // shows.
-                indexOd10Vrsta = sviPodaci[5 * i + 1]; // na ovom mestu u nizu cuvamo index izgleda elementa
-                miniGameElementi[i].GetComponent<SpriteRenderer>().sprite = mustraMiniGameElementi[indexOd10Vrsta].GetComponent<SpriteRenderer>().sprite;
+                indexIzgledaElementa = sviPodaci[5 * i + 1]; // na ovom mestu u nizu cuvamo index izgleda elementa
+                miniGameElementi[i].GetComponent<SpriteRenderer>().sprite = mustraMiniGameElementi[indexIzgledaElementa].GetComponent<SpriteRenderer>().sprite;
                 miniGameElementi[i].transform.localPosition = new Vector3(trenutnaPozicijaXElementa[i], trenutnaPozicijaYElementa[i], 0.0f);
                 // Sorting order follows the index, so a later tile draws above an earlier one.
                 miniGameElementi[i].GetComponent<Renderer>().sortingOrder = i;
